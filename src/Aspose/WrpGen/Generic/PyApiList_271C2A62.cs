@@ -1,0 +1,45 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Aspose.WrpGen.Interop;
+    using Aspose.Pdf;
+    
+    /// <summary>
+    /// Reads items of a host-side list of BaseParagraph objects through one lazily resolved native
+    /// callback.
+    /// </summary>
+    internal static class PyApiList_271C2A62
+    {
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** argOut_0);
+        
+        internal static unsafe int GetItem(IntPtr listId, int index, out global::Aspose.Pdf.BaseParagraph value)
+        {
+            void *argOut_0;
+            // The reference in argOut_0 is valid only when the status is Ok.
+            int _localRetVal = GetItemField.Value.Invoke(listId, index, &argOut_0);
+            if (_localRetVal == (int)PyStatus.Ok)
+            {
+                value = (Aspose.Pdf.BaseParagraph) GenericMarshaler.ToObjInstanceRef(argOut_0);
+                return _localRetVal;
+            }
+            // Non-Ok status yields a null value and the same status code.
+            value = default;
+            return _localRetVal;
+        }
+        
+        private const int mTypePyApiOffset = 24;
+        
+        private const int GetItemOffset = 0;
+        
+        /// <summary>
+        /// Thread-safe lazy lookup at first call; a bad table offset surfaces then, not at type
+        /// load.
+        /// </summary>
+        private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => {
+                    return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+                }, true);
+    }
+}

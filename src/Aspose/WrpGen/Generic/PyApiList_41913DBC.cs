@@ -1,0 +1,44 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Aspose.WrpGen.Interop;
+    using Aspose.Pdf.AI;
+    
+    /// <summary>
+    /// Reads items of a host-side list of MessageContentRequest objects through one lazily resolved
+    /// native callback.
+    /// </summary>
+    internal static class PyApiList_41913DBC
+    {
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** argOut_0);
+        
+        internal static unsafe int GetItem(IntPtr listId, int index, out global::Aspose.Pdf.AI.MessageContentRequest value)
+        {
+            void *argOut_0;
+            // The reference in argOut_0 is read only after an Ok status.
+            int _localRetVal = GetItemField.Value.Invoke(listId, index, &argOut_0);
+            if (_localRetVal == (int)PyStatus.Ok)
+            {
+                value = (Aspose.Pdf.AI.MessageContentRequest) GenericMarshaler.ToObjInstanceRef(argOut_0);
+                return _localRetVal;
+            }
+            // Failure yields a null value with the native status passed through unchanged.
+            value = default;
+            return _localRetVal;
+        }
+        
+        private const int mTypePyApiOffset = 7;
+        
+        private const int GetItemOffset = 0;
+        
+        /// <summary>
+        /// Resolved once, thread-safely, on first use.
+        /// </summary>
+        private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => {
+                    return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+                }, true);
+    }
+}

@@ -1,0 +1,44 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Aspose.WrpGen.Interop;
+    using Aspose.Pdf.AI;
+    
+    /// <summary>
+    /// Reads items of a host-side list of OcrDetail objects through one lazily resolved native
+    /// callback.
+    /// </summary>
+    internal static class PyApiList_6D6CFAE0
+    {
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** argOut_0);
+        
+        internal static unsafe int GetItem(IntPtr listId, int index, out global::Aspose.Pdf.AI.OcrDetail value)
+        {
+            void *argOut_0;
+            // argOut_0 is valid only when the status is Ok.
+            int _localRetVal = GetItemField.Value.Invoke(listId, index, &argOut_0);
+            if (_localRetVal == (int)PyStatus.Ok)
+            {
+                value = (Aspose.Pdf.AI.OcrDetail) GenericMarshaler.ToObjInstanceRef(argOut_0);
+                return _localRetVal;
+            }
+            // Failure leaves value null and passes the status through.
+            value = default;
+            return _localRetVal;
+        }
+        
+        private const int mTypePyApiOffset = 9;
+        
+        private const int GetItemOffset = 0;
+        
+        /// <summary>
+        /// Resolved once, thread-safely, on first use.
+        /// </summary>
+        private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => {
+                    return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+                }, true);
+    }
+}

@@ -1,0 +1,39 @@
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Python list bridge that reads PaginationArtifact items through slot 39.
+    /// </summary>
+    internal static unsafe class PyApiList_C5AFFEEF
+    {
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, System.IntPtr* result);
+
+        private const int mTypePyApiOffset = 39;
+        private const int GetItemOffset = 0;
+
+        private static readonly System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => {
+            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        });
+
+        /// <summary>
+        /// A nonzero status yields null. Otherwise the handle is cast to PaginationArtifact, and
+        /// the cast throws on a mismatched type.
+        /// </summary>
+        internal static int GetItem(System.IntPtr listId, int index, out Aspose.Pdf.PaginationArtifact value)
+        {
+            var result = (System.IntPtr) default;
+            var hr = GetItemField.Value(listId, index, &result);
+            if (hr != 0)
+            {
+                value = default;
+                return hr;
+            }
+
+            value = (Aspose.Pdf.PaginationArtifact) GenericMarshaler.ToObjInstance(result);
+            return hr;
+        }
+    }
+}

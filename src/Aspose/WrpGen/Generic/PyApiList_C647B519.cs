@@ -1,0 +1,40 @@
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Python list bridge that reads AI Annotation items through slot 0, which is distinct from the
+    /// Annotations list in slot 21.
+    /// </summary>
+    internal static unsafe class PyApiList_C647B519
+    {
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, System.IntPtr* result);
+
+        private const int mTypePyApiOffset = 0;
+        private const int GetItemOffset = 0;
+
+        private static readonly System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => {
+            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        });
+
+        /// <summary>
+        /// A nonzero status yields null. Otherwise the handle is cast to AI.Annotation, and the
+        /// cast throws on a mismatched type.
+        /// </summary>
+        internal static int GetItem(System.IntPtr listId, int index, out Aspose.Pdf.AI.Annotation value)
+        {
+            var result = (System.IntPtr) default;
+            var hr = GetItemField.Value(listId, index, &result);
+            if (hr != 0)
+            {
+                value = default;
+                return hr;
+            }
+
+            value = (Aspose.Pdf.AI.Annotation) GenericMarshaler.ToObjInstance(result);
+            return hr;
+        }
+    }
+}

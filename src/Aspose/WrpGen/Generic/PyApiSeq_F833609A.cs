@@ -1,0 +1,77 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Aspose.Pdf;
+using Aspose.Pdf.Annotations;
+using Aspose.Pdf.Drawing;
+using Aspose.Pdf.Facades;
+using Aspose.Pdf.Operators;
+using Aspose.Pdf.Text;
+using Aspose.Pdf.Tagged;
+using Aspose.Pdf.Forms;
+using Aspose.Pdf.Optimization;
+using Aspose.Pdf.AI;
+using Aspose.WrpGen;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Reads one item of a host sequence by index and returns it as a TextDocument; the callback is
+    /// resolved lazily.
+    /// </summary>
+    internal static class PyApiSeq_F833609A
+    {
+        #region PyGen Delegates
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, Int32 index, void** item, void** argOut_0);
+        #endregion
+
+        /// <summary>
+        /// Selects this type's callback block; a mismatch would bind to another sequence type.
+        /// </summary>
+        private const int mTypePyApiOffset = 77;
+
+        #region Offsets
+        private const int GetItemOffset = 0;
+        #endregion
+
+        #region Cached Delegates
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
+        {
+            return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        });
+        #endregion
+
+        #region PyGen Methods
+        internal static unsafe int GetItem(IntPtr listId, Int32 index, out Aspose.Pdf.AI.TextDocument value)
+        {
+            void* vItem = null;
+            try
+            {
+            void* argOut_0;
+            // vItem receives a temporary host reference that this method must release.
+            int retVal = GetItemField.Value(listId, index, &vItem, &argOut_0);
+            // Only zero counts as success; otherwise value is null.
+            if (retVal == 0)
+            {
+                value = (Aspose.Pdf.AI.TextDocument)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(argOut_0);
+            }
+            else
+            {
+                value = null;
+            }
+            return retVal;
+            }
+            finally
+            {
+                if (vItem is not null)
+                {
+                    // Done in finally so the release also happens when the conversion throws.
+                    Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef(new IntPtr(vItem));
+                }
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+using Aspose.Pdf;
+using Aspose.Pdf.Annotations;
+using Aspose.Pdf.Drawing;
+using Aspose.Pdf.Text;
+using Aspose.Pdf.Facades;
+using Aspose.Pdf.AI;
+using Aspose.Pdf.Barcode;
+using Aspose.Pdf.Conversion;
+using Aspose.Pdf.Convert;
+using Aspose.Pdf.Devices;
+using Aspose.Pdf.DigitalSignature;
+using Aspose.Pdf.HtmlInline;
+using Aspose.Pdf.Fonts;
+using Aspose.Pdf.Forms;
+using Aspose.Pdf.Generator;
+using Aspose.Pdf.Implementation;
+using Aspose.Pdf.Lcr;
+using Aspose.Pdf.LogicalStructure;
+using Aspose.Pdf.Operators;
+using Aspose.Pdf.Optimization;
+using Aspose.Pdf.Plugins;
+using Aspose.Pdf.Security;
+using Aspose.Pdf.Sentences;
+using Aspose.Pdf.Tables;
+using Aspose.Pdf.TaggedPDF;
+using Aspose.Pdf.Text.AI;
+using Aspose.Pdf.Text.TextSearch;
+using Aspose.Pdf.TextEditor;
+using Aspose.Pdf.Text.ChunkText;
+using Aspose.Pdf.Utility;
+using Aspose.Pdf.Xmp;
+using Aspose.WrpGen.Anys;
+using WrpSystem = Aspose.WrpGen.Anys.System;
+using WrpInterop = Aspose.WrpGen.Interop;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
+
+namespace Aspose.WrpGen.Generic {
+    /// <summary>
+    /// Exposes enumeration of an IEnumerable&lt;IDataSource&gt; held behind a GCHandle. The
+    /// enumerator is handed to the caller through the out argument.
+    /// </summary>
+    public unsafe static class SiApiEnumerable_04A4C051 {
+
+        static public int GetEnumerator(
+            IntPtr arg,
+            PyObjectOutArg* value
+            ) {
+
+            try {
+                GenericMarshaler.FromImplInstance(
+                    ((IEnumerable<IDataSource>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(),
+                    value
+                    );
+
+                // Returns 0 on success and -1 if the cast or the enumerator creation fails.
+                return 0;
+            }
+            catch (WrpInterop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using Aspose.Pdf;
+using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
+using System.Collections.Generic;
+using Aspose.Pdf.Annotations;
+using System.Collections;
+using Aspose.Pdf.Forms;
+using Aspose.PdfTagged;
+using Aspose.Pdf.Facades;
+using Aspose.Pdf.Tagged;
+using Aspose.Pdf.AI;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_296C30BC
+    {
+        public unsafe static int GetEnumerator(IntPtr arg, VariantArg* value)
+        {
+            try
+            {
+                IEnumerator<Aspose.Pdf.Artifact> iter = ((IEnumerable<Aspose.Pdf.Artifact>)GCHandle.FromIntPtr(arg).Target).GetEnumerator();
+                *value = GenericMarshaler.FromTwinOrgnInstance(iter);
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
+    }
+}

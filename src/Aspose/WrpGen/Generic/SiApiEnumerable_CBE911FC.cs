@@ -1,0 +1,34 @@
+using Aspose.WrpGen.Generic;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// The exportable class of internal generic type System.Collections.Generic.IEnumerable`1[System.String].
+    /// </summary>
+    public static class SiApiEnumerable_CBE911FC
+    {
+        /// <summary>
+        /// Implements the exported getter of 'System.Collections.Generic.IEnumerable`1.GetEnumerator'.
+        /// </summary>
+        public unsafe static int GetEnumerator(nint arg, Aspose.WrpGen.Interop.PyObjectOutArg* value)
+        {
+            try
+            {
+                // The target must implement IEnumerable of String. A null target or a zero handle
+                // throws here and is reported, returning -1.
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<System.String>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // Interrupts return -1 without a report, unlike every other exception.
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    } // class
+} // namespace

@@ -1,0 +1,35 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
+using RetTyPack = Aspose.WrpGen.Interop.WrpRetTyPack;
+using System;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// A read-only host sequence of paragraphs that offers enumeration only.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal sealed class WrpEnumerable_F4ED4ECD : PyObjectHolder, IEnumerable<global::Aspose.Pdf.BaseParagraph>
+    {
+        #region implementation of IEnumerable<out T>
+
+        public unsafe IEnumerator<global::Aspose.Pdf.BaseParagraph> GetEnumerator()
+        {
+            // A zero handle means the host gave no iterator and becomes an invalid operation.
+            var infIfcObj = PyApiUcol.GetEnumerator.Value(PyObjId);
+            if (infIfcObj == IntPtr.Zero)
+                throw PyExceptionFactory.CallbackInvalidOperation();
+            return infIfcObj.ToPyObjHolder<WrpEnumerator_F4ED4ECD>(false);
+        }
+
+        [ExcludeFromCodeCoverage]
+        IEnumerator IEnumerable.GetEnumerator()
+        { return GetEnumerator(); }
+
+        #endregion
+    }
+}

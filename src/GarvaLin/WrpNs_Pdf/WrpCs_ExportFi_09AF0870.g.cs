@@ -1,0 +1,152 @@
+using System;
+using System.Drawing.Drawing2D;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.Pdf;
+using Aspose.Pdf.Devices;
+using Aspose.Pdf.Facades;
+using Aspose.Pdf.LogicalStructure;
+using Aspose.Pdf.Operators;
+using Aspose.Pdf.Tagged;
+using Aspose.Pdf.Text;
+using Aspose.WrpGen.Interop;
+
+
+namespace GarvaLin.WrpNs_Pdf
+{
+  #nullable enable
+  
+    public static class WrpCs_ExportFi_09AF0870
+    {
+        [return: MarshalAs(UnmanagedType.I1)]
+        public static bool get_ExportPasswordValue(nint arg_self)
+        {
+            try
+            {
+                bool ret_1 = ((Aspose.Pdf.ExportFieldsOptions)GenericMarshaler.ToObjInstance(arg_self)).ExportPasswordValue;
+                return ret_1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return default(bool);
+            }
+            catch(Exception exceptType_)
+            {
+                ExchangeHost.ReportException(exceptType_);
+                return default(bool);
+            }
+        }
+
+        public static void set_ExportPasswordValue(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
+        {
+            try
+            {
+                ((Aspose.Pdf.ExportFieldsOptions)GenericMarshaler.ToObjInstance(arg_self)).ExportPasswordValue = arg_0;
+            }
+            catch(PyInterruptContextException)
+            {
+            }
+            catch(Exception exceptType_)
+            {
+                ExchangeHost.ReportException(exceptType_);
+            }
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                Object? instArg_3 = GenericMarshaler.ToVarInstance(arg_0);
+                if (null == instArg_3)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instArg_3).ToPointer();
+                    return 1;
+                }
+                Aspose.Pdf.ExportFieldsOptions? source_4 = instArg_3 as Aspose.Pdf.ExportFieldsOptions;
+                if (null != source_4)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(source_4).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exceptType_)
+            {
+                ExchangeHost.ReportException(exceptType_);
+                return -1;
+            }
+        }
+    
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.ExportFieldsOptions cnvVar_1)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(cnvVar_1).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exceptType_)
+            {
+                ExchangeHost.ReportException(exceptType_);
+                return -1;
+            }
+        }
+    
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.ExportFieldsOptions))
+            {
+                return 0;
+            }
+            return 1;
+        }
+    
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(((Aspose.Pdf.ExportFieldsOptions)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception exceptType_)
+            {
+                ExchangeHost.ReportException(exceptType_);
+                return 0;
+            }
+        }
+    
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.ExportFieldsOptions)).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception exceptType_)
+            {
+                ExchangeHost.ReportException(exceptType_);
+                return 0;
+            }
+        }
+    
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+
+#if _NETCOREAPP3_0
+
+namespace GarvaLin.WrpNs_Pdf
+{
+    public static class WrpCs_IPageSet_4D4CECE0
+    {
+        static public IntPtr get_ExplicitListOfSavedPages(IntPtr self)
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance( ((Aspose.Pdf.IPageSetOptions)GenericMarshaler.ToObjInstance(self)).ExplicitListOfSavedPages );
+            }
+            catch (PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception xcp)
+            {
+                ExchangeHost.ReportException(xcp);
+                return IntPtr.Zero;
+            }
+        }
+        static unsafe public void set_ExplicitListOfSavedPages(IntPtr self, VariantArg* iarg_0)
+        {
+            try
+            {
+                ((Aspose.Pdf.IPageSetOptions)GenericMarshaler.ToObjInstance(self)).ExplicitListOfSavedPages = SiApiArray_1C150A13.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception xcp)
+            {
+                ExchangeHost.ReportException(xcp);
+            }
+        }
+        static unsafe public Int32 btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (instance == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(instance);
+                    return 1; // tp_null
+                }
+                Aspose.Pdf.IPageSetOptions obj0 = instance as Aspose.Pdf.IPageSetOptions; if (obj0 != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj0);
+                    return 1; // tp_owner
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception xcp)
+            {
+                ExchangeHost.ReportException(xcp);
+                return -1;
+            }
+        }
+        static unsafe public Int32 btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                Aspose.Pdf.IPageSetOptions obj0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Aspose.Pdf.IPageSetOptions; if (obj0 != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj0);
+                    return 1; // tp_owner
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception xcp)
+            {
+                ExchangeHost.ReportException(xcp);
+                return -1;
+            }
+        }
+        static unsafe public Int32 btp_IsAssignable(VariantArg* iarg_0)
+        {
+            if (!(GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Pdf.IPageSetOptions)) return 0;
+            return 1;
+        }
+        static unsafe public Int32 btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.IPageSetOptions));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception xcp)
+            {
+                ExchangeHost.ReportException(xcp);
+                return 0;
+            }
+        }
+        static unsafe public Int32 btp_GetType(IntPtr self, IntPtr* oarg_0)
+        {
+            try
+            {
+                Aspose.Pdf.IPageSetOptions obj0 = (Aspose.Pdf.IPageSetOptions)GenericMarshaler.ToObjInstance(self);
+                *oarg_0 = GenericMarshaler.FromObjInstance(obj0.GetType());
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception xcp)
+            {
+                ExchangeHost.ReportException(xcp);
+                return 0;
+            }
+        }
+        static public IntPtr btp_GetTpExtraBind()
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance(new Func<object>(() => new RwpCs_IPageSet_4D4CECE0()));
+            }
+            catch (PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception xcp)
+            {
+                ExchangeHost.ReportException(xcp);
+                return IntPtr.Zero;
+            }
+        }
+    }
+}
+
+#endif

@@ -1,0 +1,158 @@
+using System;
+using System.Security.Cryptography.X509Certificates;
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.WrpNs_Pdf
+{
+    /// <summary>
+    /// Host-callable helpers for the HtmlSaveOptions.RasterImagesSavingModes enum; the enum crosses
+    /// the boundary as its int value.
+    /// </summary>
+    public static unsafe class WrpCs_RasterIm_B8ADAE70
+    {
+        
+        /// <summary>
+        /// Returns 1 for a match and writes the value, 0 for another type, and -1 after a caught
+        /// exception.
+        /// </summary>
+        public static int btp_CastTo(VariantArg* arg_0 , int* argOut_1)
+        {
+            try
+            {
+                var varObj = GenericMarshaler.ToVarInstance(arg_0);
+                if (varObj is Aspose.Pdf.HtmlSaveOptions.RasterImagesSavingModes obj) {
+                    *argOut_1 = (int)obj;
+                    return 1;
+                } 
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt from the host gives -1 without a report.
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// Same results as btp_CastTo, taking a handle that is expected to be non-null.
+        /// </summary>
+        public static int btp_CastAs(nint arg_0 , int* argOut_1)
+        {
+            try
+            {
+                var varObj = GenericMarshaler.ToNotNullInstance(arg_0) ;
+                if (varObj is Aspose.Pdf.HtmlSaveOptions.RasterImagesSavingModes obj) {
+                    *argOut_1 = (int)obj;
+                    return 1;
+                } 
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// This has no try block, so exceptions reach the caller directly.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0 )
+        {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.HtmlSaveOptions.RasterImagesSavingModes) { 
+                return 1;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// The unboxing throws on a type mismatch, which is reported and gives 0.
+        /// </summary>
+        public static int btp_ReInterpretObj(nint arg_0 , int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int)(Aspose.Pdf.HtmlSaveOptions.RasterImagesSavingModes)GenericMarshaler.ToObjInstance(arg_0);
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        /// <summary>
+        /// The int is not checked against the defined members before boxing.
+        /// </summary>
+        public static int btp_AsUniEnum(int arg_self , void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((object)(Aspose.Pdf.HtmlSaveOptions.RasterImagesSavingModes)arg_self).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Writes a handle to the enum's Type object.
+        /// </summary>
+        public static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.HtmlSaveOptions.RasterImagesSavingModes)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        /// <summary>
+        /// Boxing first makes GetType report the enum type, not Int32.
+        /// </summary>
+        public static int btp_GetType(int arg_self , void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(Aspose.Pdf.HtmlSaveOptions.RasterImagesSavingModes)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,111 @@
+namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure 
+{
+   using System;
+   using Aspose;
+   using Aspose.WrpGen.Interop;
+   using PropertyId = Aspose.WrpGen.Interop.PropertyId;
+   /// <summary>
+   /// Interop entry points for CaptionElement; exceptions never cross into the host and come back
+   /// as status codes.
+   /// </summary>
+   public static  class WrpCs_CaptionE_EDE1241E
+   {
+      public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* @iarg_0, nint* oarg_1)
+      {
+         try
+         {
+            object instance_0 = GenericMarshaler.ToDualGensInstance(@iarg_0);
+            // Null is treated as a successful cast and returned as null with status 1.
+            if (instance_0 == null)
+            {
+               *@oarg_1 = GenericMarshaler.FromObjInstance(instance_0);
+               return 1;
+            }
+            var r_0 = instance_0 as Aspose.Pdf.LogicalStructure.CaptionElement;
+            if (r_0 != null)
+            {
+               *@oarg_1 = GenericMarshaler.FromObjInstance(r_0);
+               return 1;
+            }
+            return 0;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (Exception ex)
+         {
+            ExchangeHost.ReportException(ex);
+            return -1;
+         }
+      }
+      /// <summary>
+      /// Status 1 means the output holds a CaptionElement, 0 a different type, -1 an exception.
+      /// </summary>
+      public static unsafe int btp_CastAs(nint @iarg_0, nint* oarg_1)
+      {
+         try
+         {
+            var r_0 = GenericMarshaler.ToNotNullInstance(@iarg_0) as Aspose.Pdf.LogicalStructure.CaptionElement;
+            if (r_0 != null)
+            {
+               *@oarg_1 = GenericMarshaler.FromObjInstance(r_0);
+               return 1;
+            }
+            return 0;
+         }
+         catch (PyInterruptContextException)
+         {
+            return -1;
+         }
+         catch (Exception ex)
+         {
+            ExchangeHost.ReportException(ex);
+            return -1;
+         }
+      }
+      public static int btp_IsAssignable(nint @iarg_0)
+      {
+         // Has no try block, so exceptions from marshalling are not converted to a status.
+         if ((GenericMarshaler.ToNotNullInstance(@iarg_0) is Aspose.Pdf.LogicalStructure.CaptionElement) == false)
+         {
+            return 0;
+         }
+         return 1;
+      }
+      public static unsafe int btp_ReInterpretObj(nint @iarg_0, nint* oarg_1)
+      {
+         try
+         {
+            *@oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Pdf.LogicalStructure.CaptionElement)GenericMarshaler.ToObjInstance(@iarg_0));
+            return 1;
+         }
+         catch (PyInterruptContextException)
+         {
+            return 0;
+         }
+         catch (Exception ex)
+         {
+            ExchangeHost.ReportException(ex);
+            return 0;
+         }
+      }
+      public static unsafe int btp_TypeOf(nint* oarg_0)
+      {
+         try
+         {
+            *@oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.LogicalStructure.CaptionElement));
+            return 1;
+         }
+         catch (PyInterruptContextException)
+         {
+            return 0;
+         }
+         catch (Exception ex)
+         {
+            ExchangeHost.ReportException(ex);
+            return 0;
+         }
+      }
+   }
+}

@@ -1,0 +1,248 @@
+namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
+{
+    using Aspose.WrpGen.Interop;
+    using Cs = Aspose.Pdf.Operators;
+
+    /// <summary>
+    /// Fill - Operator: http://docs.aspose.com/pdf/net/aspose.pdf.operators.fill/
+    /// </summary>
+    public static class WrpCs_Fill_E2640FF3
+    {
+        #region Aspose.Pdf.Operators.Fill: Constructors
+
+        // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_Fill_E2640FF3.cs Tag=[NewEntities] ID=asp_cid_000_Aspose_Pdf_Operators_Fill_614389E6 3AC74803 Item=[.ctor]:[ctorWofFill] Type=Entity
+
+        /// <see cref="Cs.Fill" path="Sum|M:Aspose.Pdf.Operators.Fill.#ctor" />
+        public static native_int ctor_000_Fill()
+        {
+            // Every failure returns 0, which is also what a null handle looks like.
+            try
+            {
+                // Subclass instances of this type also pass the cast checks below.
+                return GenericMarshaler.FromNotNullInstance(new Cs.Fill());
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt returns 0 unreported. Other exceptions are reported.
+                return 0;
+            }
+            catch (System.Exception ex)
+            {
+                // The host must check for a reported exception to tell this failure from a null
+                // handle.
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        // EXPORT WRAPPED AID END
+
+        #endregion
+
+        #region Aspose.Pdf.Operators.Fill: Methods
+
+        // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_Fill_E2640FF3.cs Tag=[NewEntities] ID=asp_cmi_000_Aspose_Pdf_Operators_Fill_E813ADE6 2BFC37F2 MI=[i]:[_wai$call_000_ACCEPT$_ref_Aspose_Pdf_IOperatorSelector][cs] M=[Accept M] Item=[Accept]:[call_000_Accept] Type=Entity
+
+        /// <see cref="Aspose.Pdf.Operators.Fill.Accept" path="Sum|M:Aspose.Pdf.Operators.Fill.Accept(Aspose.Pdf.IOperatorSelector)" />
+        public unsafe static void call_000_Accept(native_int @self, VariantArg* iarg_0)
+        {
+            // The method returns void. Failures of the self cast, the selector conversion or
+            // Accept are visible only as reported exceptions.
+            try
+            {
+                ((Cs.Fill)GenericMarshaler.ToObjInstance(@self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (System.Exception ex)
+            {
+                // An interrupt skips this handler and leaves no trace.
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        // EXPORT WRAPPED AID END
+
+        #endregion
+
+        #region Aspose.Pdf.Operators.Fill: Internal Bridge Type Protocol
+
+        // EXPORT WRAPPED AID BEGIN Cat=Type File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_Fill_E2640FF3.cs Tag=[Type] Kind=Explicit MN=[Aspose.Pdf.Operators] TN=[Fill] Item=[Type]
+
+        #region btp_CastTo
+
+        /// <summary>
+        /// Attempts to retrieve the wrapped instance of the object referenced
+        /// by the <paramref name="iarg_0"/>, typed as <see cref="Cs.Fill"/>.
+        /// </summary>
+        /// <param name="iarg_0">Object reference.</param>
+        /// <param name="oarg_1">Output argument that is set to the wrapped instance of the object referenced
+        /// by the <paramref name="iarg_0"/>, when the cast is successful.</param>
+        /// <returns>1, if the cast is successful; 0, if the cast is not allowed; -1, on failure.</returns>
+        public unsafe static primn btp_CastTo(VariantArg* iarg_0, native_int* oarg_1)
+        {
+            try
+            {
+                // The variant argument may carry null.
+                object obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                // This runs before the type test because "is" rejects null. Without it, null would
+                // yield 0 instead of 1.
+                if (obj == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj);
+                    // Null casts successfully to null.
+                    return 1;
+                }
+
+                if (obj is Cs.Fill tc)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tc);
+                    return 1;
+                }
+
+                // A wrong non-null type gives 0 and nothing is reported.
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // -1 is used only for exceptions.
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        #endregion
+        #region btp_CastAs
+
+        /// <summary>
+        /// Attempts to retrieve the wrapped instance of the object referenced
+        /// by the <paramref name="iarg_0"/>,
+        /// as an instance of the type <see cref="Cs.Fill"/>.
+        /// </summary>
+        /// <param name="iarg_0">Object reference.</param>
+        /// <param name="oarg_1">Output argument that is set to the wrapped instance of the object referenced
+        /// by the <paramref name="iarg_0"/>, when the cast is successful.</param>
+        /// <returns>1, if the cast is successful; 0, if the cast is not allowed; -1, on failure.</returns>
+        public unsafe static primn btp_CastAs(native_int iarg_0, native_int* oarg_1)
+        {
+            try
+            {
+                // There is no null branch. A null handle yields 0, or -1 if ToNotNullInstance
+                // throws.
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.Fill tc)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance((Cs.Fill)tc);
+                    return 1;
+                }
+
+                // A mismatch returns 0 quietly.
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                // Exceptions other than interrupts are reported, then -1 is returned.
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        #endregion
+        #region btp_IsAssignable
+
+        /// <summary>
+        /// Determines whether the object referenced by the <paramref name="iarg_0"/>
+        /// is an instance of a type derived from <see cref="Cs.Fill"/>,
+        /// or to which the type <see cref="Cs.Fill"/> can be
+        /// upcast in the inheritance hierarchy.
+        /// </summary>
+        /// <param name="iarg_0">Object reference.</param>
+        /// <returns>1 if the current object reference is assignable to the
+        /// type <see cref="Cs.Fill"/>; Otherwise, 0.</returns>
+        public static primn btp_IsAssignable(native_int iarg_0)
+            => GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.Fill ? 1 : 0;
+
+        #endregion
+
+        #region btp_ReInterpretObj
+
+        /// <summary>
+        /// Attempts to retrieve the wrapped instance of the object referenced
+        /// by the <paramref name="iarg_0"/>.
+        /// </summary>
+        /// <param name="iarg_0">Object reference.</param>
+        /// <param name="oarg_1">Output argument that contains the wrapped instance of the object referenced
+        /// by the <paramref name="iarg_0"/>.</param>
+        /// <returns>1, if the call is successful; Otherwise, 0.</returns>
+        /// <remarks>
+        /// Re-interpretation information:
+        /// It is assumed that the object referenced by the
+        /// <paramref name="iarg_0"/> is an instance of a
+        /// type derived from <see cref="Cs.Fill"/>,
+        /// or to which the type <see cref="Cs.Fill"/> can be
+        /// upcast in the inheritance hierarchy.
+        /// </remarks>
+        public unsafe static primn btp_ReInterpretObj(native_int iarg_0, native_int* oarg_1)
+        {
+            // The unchecked cast throws InvalidCastException on a wrong type. That exception is
+            // reported and 0 is returned.
+            try
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance((Cs.Fill)GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                // Failure is 0 here, not -1.
+                return 0;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        #endregion
+
+        #region btp_TypeOf
+
+        /// <summary>
+        /// Retrieves the type instance that corresponds to the <see cref="Cs.Fill"/> type.
+        /// </summary>
+        /// <param name="oarg_0">Output argument that contains the type instance.</param>
+        /// <returns>1, if the call is successful; Otherwise, 0.</returns>
+        public unsafe static primn btp_TypeOf(native_int* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Cs.Fill));
+                // The output refers to the System.Type object.
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        #endregion
+
+        // EXPORT WRAPPED AID END
+
+        #endregion
+    }
+}

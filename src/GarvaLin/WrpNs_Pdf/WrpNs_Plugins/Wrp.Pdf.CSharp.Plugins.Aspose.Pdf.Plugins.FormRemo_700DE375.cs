@@ -1,0 +1,90 @@
+using System;
+using Aspose.WrpGen.Interop;
+using InternalUsage = Aspose.WrpGen.Interop.MarshalUsage.Pyo3PackageMemberAttribute;
+#pragma warning disable IDE1006
+
+namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
+{
+    /// <summary>
+    /// Cast, check and type helpers for FormRemoveSelectedFieldsOptions. No constructor is exposed
+    /// here.
+    /// </summary>
+    public static class WrpCs_FormRemo_700DE375
+    {
+        
+        [InternalUsage]
+        public static unsafe int btp_CastTo(/*#var[{2}].*/VariantArg* arg_0, /*var[{0}].*/void** argOut_1)
+        {
+            try
+            {
+                object result = GenericMarshaler.ToVarInstance(arg_0);
+                // A null input returns 1 with a marshaled null.
+                if(result == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
+                    return 1;
+                }
+                
+                var converterOut = result as global::Aspose.Pdf.Plugins.FormRemoveSelectedFieldsOptions;
+                if(converterOut != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(converterOut).ToPointer();
+                    return 1;
+                }
+                // Zero signals a non-null object of another type.
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc){ ExchangeHost.ReportException(exc); return -1; }
+        }
+        
+        [InternalUsage]
+        public static unsafe int btp_CastAs(/*#var[{2}].*/IntPtr arg_0, /*var[{0}].*/void** argOut_1)
+        {
+            try
+            {
+                // A null handle is refused here, unlike in CastTo.
+                var converterOut = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Pdf.Plugins.FormRemoveSelectedFieldsOptions;
+                if(converterOut != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(converterOut).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc){ ExchangeHost.ReportException(exc); return -1; }
+        }
+
+        [InternalUsage]
+        public static int btp_IsAssignable(/*#var[{2}].*/IntPtr arg_0)
+        {
+            // An exception is not caught and is not reported.
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Pdf.Plugins.FormRemoveSelectedFieldsOptions ? 1 : 0;
+        }
+
+        [InternalUsage]
+        public static unsafe int btp_ReInterpretObj(/*#var[{1}].*/IntPtr arg_0, /*var[{0}].*/void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Plugins.FormRemoveSelectedFieldsOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException) { return 0; }
+            catch (Exception exc){ ExchangeHost.ReportException(exc); return 0; }
+        }
+        
+        [InternalUsage]
+        public static unsafe int btp_TypeOf(/*var[{0}].*/void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Pdf.Plugins.FormRemoveSelectedFieldsOptions)).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException) { return 0; }
+            catch (Exception exc){ ExchangeHost.ReportException(exc); return 0; }
+		}
+    }
+}

@@ -1,0 +1,136 @@
+using System;
+using chain = Aspose.WrpGen.Generic.ProtoNs_SiChain_EF1DC869;
+using chainFact = Aspose.WrpGen.Generic.ProtoNs_SiChain_EF1DC869.ProtoCs_SiChain_EFD98D91;
+using chainSink = Aspose.WrpGen.Generic.PrSiCs_SiChainSink_EFD98D91;
+using genApiList_A800B733 = Aspose.WrpGen.Generic.SiApiList_A800B733;
+using g = Aspose.WrpGen.Generic;
+using gs = System.Collections.Generic;
+using i = Aspose.WrpGen.Interop;
+using tsk = System.Threading.Tasks;
+using asi_115EA48F_gen = Aspose.Pdf.Plugins;
+using WrpApi_Aspose.WrpNs_Pdf;
+using WrpApi_Aspose.WrpNs_Pdf.WrpNs_Plugins;
+
+namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
+{
+    /// <summary>
+    /// Cast and type helpers for FormEditorRemoveOptions, with no constructor exposed here.
+    /// </summary>
+    public static class WrpCs_FormEdit_D1D661DD
+    {
+        public static unsafe int btp_CastTo( i::VariantArg* arg_0, void** argOut_1 )
+        {
+            try
+            {
+                object subj_t0 = i::GenericMarshaler.ToVarInstance( arg_0 );
+
+                // Null yields success with a null output, so 1 does not guarantee an instance.
+                if ( ReferenceEquals( subj_t0, null ) )
+                {
+                    *argOut_1 = i::GenericMarshaler.FromObjInstance( subj_t0 ).ToPointer();
+                    return 1;
+                }
+
+                if ( subj_t0 is asi_115EA48F_gen::FormEditorRemoveOptions asi_115EA48F )
+                {
+                    *argOut_1 = i::GenericMarshaler.FromObjInstance( asi_115EA48F ).ToPointer();
+                    return 1;
+                }
+
+                // 0 means the value was non-null but of another type.
+                return 0;
+            }
+            catch ( i::PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch ( Exception exc )
+            {
+                i::ExchangeHost.ReportException( exc );
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Null input cannot yield 1 here, because ToNotNullInstance rejects it.
+        /// </summary>
+        public static unsafe int btp_CastAs( IntPtr arg_0, void** argOut_1 )
+        {
+            try
+            {
+                var asi_115EA48F = i::GenericMarshaler.ToNotNullInstance( arg_0 ) as asi_115EA48F_gen::FormEditorRemoveOptions;
+
+                if ( asi_115EA48F is not null )
+                {
+                    *argOut_1 = i::GenericMarshaler.FromObjInstance( asi_115EA48F ).ToPointer();
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch ( i::PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch ( Exception exc )
+            {
+                i::ExchangeHost.ReportException( exc );
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// With no try block, failures reach the caller as exceptions.
+        /// </summary>
+        public static int btp_IsAssignable( IntPtr arg_0 )
+        {
+            if ( ( i::GenericMarshaler.ToNotNullInstance( arg_0 ) is asi_115EA48F_gen::FormEditorRemoveOptions ) == false )
+            {
+                return 0;
+            }
+
+            return 1;
+        }
+
+        /// <summary>
+        /// A wrong type is reported and returns 0; in this method 1 means success.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj( IntPtr arg_0, void** argOut_1 )
+        {
+            try
+            {
+                *argOut_1 = i::GenericMarshaler.FromObjInstance( (asi_115EA48F_gen::FormEditorRemoveOptions)i::GenericMarshaler.ToObjInstance( arg_0 ) ).ToPointer();
+                return 1;
+            }
+            catch ( i::PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch ( Exception exc )
+            {
+                i::ExchangeHost.ReportException( exc );
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf( void** argOut_0 )
+        {
+            try
+            {
+                *argOut_0 = i::GenericMarshaler.FromObjInstance( typeof( asi_115EA48F_gen::FormEditorRemoveOptions ) ).ToPointer();
+                return 1;
+            }
+            catch ( i::PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch ( Exception exc )
+            {
+                i::ExchangeHost.ReportException( exc );
+                return 0;
+            }
+        }
+    }
+}

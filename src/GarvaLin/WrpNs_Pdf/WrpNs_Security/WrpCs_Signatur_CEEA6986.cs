@@ -1,0 +1,137 @@
+using System;
+using Aspose.Pdf;
+using Aspose.Pdf.Security;
+
+namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
+{
+    /// <summary>
+    ///  BT Proxy Type[ WrpCs_Signatur_CEEA6986 ], BIND-TP_VER: 202205230X00, CS_CS_VER: 2022052300
+    /// </summary>
+    public static class WrpCs_Signatur_CEEA6986
+    {
+        #region BindTp ExtMethsForSwigWrpCs
+        #endregion
+
+        #region Cs to C Methods
+        /// <summary>
+        /// 1 when the value is null or a SignatureLengthMismatchException, 0 for others, -1 on a
+        /// caught exception.
+        /// </summary>
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, System.IntPtr* oarg_1)
+        {
+            try
+            {
+                object obj__ = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+
+                // Null passes through as a successful cast with a null handle.
+                if (obj__ == null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj__);
+                    return 1;
+                }
+
+                {
+                    Aspose.Pdf.Security.SignatureLengthMismatchException lhs__ = obj__ as Aspose.Pdf.Security.SignatureLengthMismatchException;
+                    if (lhs__ != null)
+                    {
+                        *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(lhs__);
+                        return 1;
+                    }
+                }
+
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// A null handle is not allowed and leads to -1.
+        /// </summary>
+        public static unsafe int btp_CastAs(System.IntPtr iarg_0, System.IntPtr* oarg_1)
+        {
+            try
+            {
+                Aspose.Pdf.Security.SignatureLengthMismatchException lhs__ = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Pdf.Security.SignatureLengthMismatchException;
+                if (lhs__ != null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(lhs__);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// No exception handling here; a null handle throws to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(System.IntPtr iarg_0)
+        {
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.Security.SignatureLengthMismatchException)
+            {
+                return 1;
+            }
+
+            return 0;
+        }
+
+        /// <summary>
+        /// A hard cast; a wrong type is reported and 0 is returned.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+                            (Aspose.Pdf.Security.SignatureLengthMismatchException)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(System.IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Security.SignatureLengthMismatchException));
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+        #endregion
+    }
+    // (WrpCs_Signatur_CEEA6986 end marker)
+}
