@@ -5,7 +5,6 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Pdf;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System.Runtime.CompilerServices;
 namespace Aspose.WrpGen.Generic

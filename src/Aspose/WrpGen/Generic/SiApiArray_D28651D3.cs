@@ -5,7 +5,6 @@ namespace Aspose.WrpGen.Generic {
     using System.Runtime.InteropServices;
     using System.Linq;
     using Aspose.PyGC;
-    using Aspose.PyGC.WrpValueTypes;
     using static Aspose.WrpGen.Interop.GenericMarshaler;
     using static Aspose.WrpGen.Interop.PyExceptionFactory;
     using Aspose.WrpGen.Interop;

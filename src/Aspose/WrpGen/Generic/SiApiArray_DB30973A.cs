@@ -7,7 +7,6 @@ namespace Aspose.WrpGen.Generic {
     using System.Linq;
     using System.Drawing;
     using Aspose.PyGC;
-    using Aspose.PyGC.WrpValueTypes;
     using static Aspose.WrpGen.Interop.GenericMarshaler;
     using static Aspose.WrpGen.Interop.PyExceptionFactory;
     using Aspose.WrpGen.Interop;

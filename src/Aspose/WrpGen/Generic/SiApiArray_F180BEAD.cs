@@ -7,7 +7,6 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
-    using Aspose.PyGC.WrpValueTypes;
 
     // class SiApiArray<LevelFormat>
     public static class SiApiArray_F180BEAD

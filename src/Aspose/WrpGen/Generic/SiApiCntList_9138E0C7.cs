@@ -5,7 +5,6 @@ using System.Reflection.Metadata;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpValueTypes;
 namespace Aspose.WrpGen.Generic { 
     public static class SiApiCntList_9138E0C7
     {

@@ -4,7 +4,6 @@ using System.Security;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using Aspose;
 using Aspose.Pdf.Generator;

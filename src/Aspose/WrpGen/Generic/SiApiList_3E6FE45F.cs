@@ -1,5 +1,4 @@
 using Aspose.PyGC;
-using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;

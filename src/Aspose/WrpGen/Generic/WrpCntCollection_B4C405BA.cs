@@ -1,4 +1,5 @@
 using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
 using System;
 using System.Collections.Generic;
 using System.Collections;

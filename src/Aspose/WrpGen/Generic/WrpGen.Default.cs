@@ -6,6 +6,7 @@ namespace Aspose.WrpGen.Generic
     using System.Diagnostics.CodeAnalysis;
     using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
+    using PyObjectHolder = Aspose.PyGC.PyObjectHolder;
 
     internal sealed class WrpCntList_B4C405BA : PyObjectHolder, IList<Aspose.Pdf.Operator>
     {

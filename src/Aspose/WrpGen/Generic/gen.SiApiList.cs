@@ -9,7 +9,6 @@ using System.Runtime.CompilerServices;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpValueTypes;
 
 
 namespace Aspose.WrpGen.Generic
