@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Forms
+{
+    public class Form
+    {
+        public class FlattenSettings
+        {
+        }
+    }
+}

@@ -1,0 +1,164 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class Document
+    {
+        public object Actions { get; }
+        public bool AllowReusePageContent { get; set; }
+        public global::Aspose.Pdf.Color Background { get; set; }
+        public bool CenterWindow { get; set; }
+        public global::Aspose.Pdf.Collection Collection { get; set; }
+        public global::Aspose.Pdf.CryptoAlgorithm? CryptoAlgorithm { get; }
+        public object CustomSecurityHandler { get; }
+        public static byte DefaultNodesNumInSubtrees { get; }
+        public object Destinations { get; }
+        public global::Aspose.Pdf.Direction Direction { get; set; }
+        public bool DisableFontLicenseVerifications { get; set; }
+        public bool DisplayDocTitle { get; set; }
+        public global::Aspose.Pdf.PrintDuplex Duplex { get; set; }
+        public bool EmbedStandardFonts { get; set; }
+        public object EmbeddedFiles { get; }
+        public bool EnableNotificationLogging { get; set; }
+        public bool EnableObjectUnload { get; set; }
+        public bool EnableSignatureSanitization { get; set; }
+        public string FileName { get; }
+        public static int FileSizeLimitToMemoryLoading { get; set; }
+        public bool FitWindow { get; set; }
+        public object FontUtilities { get; }
+        private global::Aspose.Pdf.Forms.Form _form;
+        public global::Aspose.Pdf.Forms.Form Form => _form ??= new global::Aspose.Pdf.Forms.Form();
+        public bool HandleSignatureChange { get; set; }
+        public bool HideMenubar { get; set; }
+        public bool HideToolBar { get; set; }
+        public bool HideWindowUI { get; set; }
+        public object Id { get; }
+        public bool IgnoreCorruptedObjects { get; set; }
+        public global::Aspose.Pdf.DocumentInfo Info { get; }
+        public bool IsEncrypted { get; }
+        public static bool IsLicensed { get; }
+        public bool IsLinearized { get; set; }
+        public bool IsPdfUaCompliant { get; }
+        public bool IsPdfaCompliant { get; }
+        public bool IsXrefGapsAllowed { get; set; }
+        public object JavaScript { get; }
+        public object LogicalStructure { get; }
+        public object Metadata { get; }
+        public object NamedDestinations { get; }
+        public global::Aspose.Pdf.PageMode NonFullScreenPageMode { get; set; }
+        public global::Aspose.Pdf.Annotations.IAppointment OpenAction { get; set; }
+        public bool OptimizeSize { get; set; }
+        public object Outlines { get; }
+        public object OutputIntents { get; }
+        public global::Aspose.Pdf.PageInfo PageInfo { get; set; }
+        public object PageLabels { get; }
+        public global::Aspose.Pdf.PageLayout PageLayout { get; set; }
+        public global::Aspose.Pdf.PageMode PageMode { get; set; }
+        public object Pages { get; }
+        public global::Aspose.Pdf.PdfFormat PdfFormat { get; }
+        public int Permissions { get; }
+        public bool PickTrayByPdfSize { get; set; }
+        public global::Aspose.Pdf.PrintScaling PrintScaling { get; set; }
+        public object TaggedContent { get; }
+        public string Version { get; }
+        public void BindXml(global::System.IO.Stream p0) { }
+        public void BindXml(global::System.IO.Stream p0, global::System.IO.Stream p1) { }
+        public void BindXml(string p0) { }
+        public void BindXml(string p0, string p1) { }
+        public void ChangePasswords(string p0, string p1, string p2) { }
+        public bool Check(bool p0) => default;
+        public bool Convert(global::Aspose.Pdf.Fixup p0, global::System.IO.Stream p1, bool p2, object[] p3) => default;
+        public bool Convert(global::Aspose.Pdf.Fixup p0, string p1, bool p2, object[] p3) => default;
+        public bool Convert(global::Aspose.Pdf.PdfFormatConversionOptions p0) => default;
+        public bool Convert(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2) => default;
+        public bool Convert(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2, global::Aspose.Pdf.ConvertTransparencyAction p3) => default;
+        public bool Convert(string p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2) => default;
+        public bool Convert(string p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2, global::Aspose.Pdf.ConvertTransparencyAction p3) => default;
+        public static void Convert(global::System.IO.Stream p0, global::Aspose.Pdf.LoadOptions p1, global::System.IO.Stream p2, global::Aspose.Pdf.SaveOptions p3) { }
+        public static void Convert(global::System.IO.Stream p0, global::Aspose.Pdf.LoadOptions p1, string p2, global::Aspose.Pdf.SaveOptions p3) { }
+        public static void Convert(string p0, global::Aspose.Pdf.LoadOptions p1, global::System.IO.Stream p2, global::Aspose.Pdf.SaveOptions p3) { }
+        public static void Convert(string p0, global::Aspose.Pdf.LoadOptions p1, string p2, global::Aspose.Pdf.SaveOptions p3) { }
+        public void Decrypt() { }
+        public void Encrypt(global::Aspose.Pdf.Permissions p0, global::Aspose.Pdf.CryptoAlgorithm p1, global::System.Collections.Generic.IList<global::System.Security.Cryptography.X509Certificates.X509Certificate2> p2) { }
+        public void Encrypt(string p0, string p1, global::Aspose.Pdf.Facades.DocumentPrivilege p2, global::Aspose.Pdf.CryptoAlgorithm p3, bool p4) { }
+        public void Encrypt(string p0, string p1, global::Aspose.Pdf.Facades.DocumentPrivilege p2, global::Aspose.Pdf.Security.ICustomSecurityHandler p3) { }
+        public void Encrypt(string p0, string p1, global::Aspose.Pdf.Permissions p2, global::Aspose.Pdf.CryptoAlgorithm p3) { }
+        public void Encrypt(string p0, string p1, global::Aspose.Pdf.Permissions p2, global::Aspose.Pdf.CryptoAlgorithm p3, bool p4) { }
+        public void Encrypt(string p0, string p1, global::Aspose.Pdf.Permissions p2, global::Aspose.Pdf.Security.ICustomSecurityHandler p3) { }
+        public void ExportAnnotationsToXfdf(global::System.IO.Stream p0) { }
+        public void ExportAnnotationsToXfdf(string p0) { }
+        public void Flatten() { }
+        public void Flatten(global::Aspose.Pdf.Forms.Form.FlattenSettings p0) { }
+        public void FlattenTransparency() { }
+        public void FreeMemory() { }
+        public object GetCatalogValue(string p0) => default;
+        public object GetObjectById(string p0) => default;
+        public void GetXmpMetadata(global::System.IO.Stream p0) { }
+        public bool HasIncrementalUpdate() => default;
+        public void ImportAnnotationsFromXfdf(global::System.IO.Stream p0) { }
+        public void ImportAnnotationsFromXfdf(string p0) { }
+        public bool IsRepairNeeded(out global::Aspose.Pdf.Document.RepairOptions p0) { p0 = default; return default; }
+        public void LoadFrom(string p0, global::Aspose.Pdf.LoadOptions p1) { }
+        public void Merge(global::Aspose.Pdf.Document.MergeOptions p0, global::Aspose.Pdf.Document[] p1) { }
+        public void Merge(global::Aspose.Pdf.Document.MergeOptions p0, string[] p1) { }
+        public void Merge(global::Aspose.Pdf.Document[] p0) { }
+        public void Merge(string[] p0) { }
+        public static object MergeDocuments(global::Aspose.Pdf.Document.MergeOptions p0, global::Aspose.Pdf.Document[] p1) => default;
+        public static object MergeDocuments(global::Aspose.Pdf.Document.MergeOptions p0, string[] p1) => default;
+        public static object MergeDocuments(global::Aspose.Pdf.Document[] p0) => default;
+        public static object MergeDocuments(string[] p0) => default;
+        public void Optimize() { }
+        public void OptimizeResources() { }
+        public void OptimizeResources(global::Aspose.Pdf.Optimization.OptimizationOptions p0) { }
+        public void PageNodesToBalancedTree(byte p0) { }
+        public void ProcessParagraphs() { }
+        public void RemoveMetadata() { }
+        public void RemovePdfUaCompliance() { }
+        public void RemovePdfaCompliance() { }
+        public void Repair(global::Aspose.Pdf.Document.RepairOptions p0) { }
+        public void Save() { }
+        public void Save(global::Aspose.Pdf.SaveOptions p0) { }
+        public void Save(global::System.IO.Stream p0) { }
+        public void Save(global::System.IO.Stream p0, global::Aspose.Pdf.SaveFormat p1) { }
+        public void Save(global::System.IO.Stream p0, global::Aspose.Pdf.SaveOptions p1) { }
+        public void Save(string p0) { }
+        public void Save(string p0, global::Aspose.Pdf.SaveFormat p1) { }
+        public void Save(string p0, global::Aspose.Pdf.SaveOptions p1) { }
+        public void SaveXml(string p0) { }
+        public void SendTo(global::Aspose.Pdf.Devices.DocumentDevice p0, global::System.IO.Stream p1) { }
+        public void SendTo(global::Aspose.Pdf.Devices.DocumentDevice p0, int p1, int p2, global::System.IO.Stream p3) { }
+        public void SendTo(global::Aspose.Pdf.Devices.DocumentDevice p0, int p1, int p2, string p3) { }
+        public void SendTo(global::Aspose.Pdf.Devices.DocumentDevice p0, string p1) { }
+        public static void SetDefaultFileSizeLimitToMemoryLoading() { }
+        public void SetTitle(string p0) { }
+        public void SetXmpMetadata(global::System.IO.Stream p0) { }
+        public bool Validate(global::Aspose.Pdf.PdfFormatConversionOptions p0) => default;
+        public bool Validate(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1) => default;
+        public bool Validate(string p0, global::Aspose.Pdf.PdfFormat p1) => default;
+        public Document() { }
+        public Document(global::Aspose.Pdf.PdfVersion p0) { }
+        public Document(global::System.IO.Stream p0) { }
+        public Document(global::System.IO.Stream p0, bool p1) { }
+        public Document(global::System.IO.Stream p0, global::Aspose.Pdf.LoadOptions p1) { }
+        public Document(global::System.IO.Stream p0, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1) { }
+        public Document(global::System.IO.Stream p0, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1, bool p2) { }
+        public Document(global::System.IO.Stream p0, string p1) { }
+        public Document(global::System.IO.Stream p0, string p1, bool p2) { }
+        public Document(global::System.IO.Stream p0, string p1, bool p2, global::Aspose.Pdf.Security.ICustomSecurityHandler p3) { }
+        public Document(global::System.IO.Stream p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { }
+        public Document(string p0) { }
+        public Document(string p0, bool p1) { }
+        public Document(string p0, global::Aspose.Pdf.LoadOptions p1) { }
+        public Document(string p0, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1) { }
+        public Document(string p0, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1, bool p2) { }
+        public Document(string p0, string p1) { }
+        public Document(string p0, string p1, bool p2) { }
+        public Document(string p0, string p1, bool p2, global::Aspose.Pdf.Security.ICustomSecurityHandler p3) { }
+        public Document(string p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { }
+        public class MergeOptions
+        {
+        }
+        public class RepairOptions
+        {
+        }
+    }
+}
