@@ -10,12 +10,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security.Permissions;
 using System.Collections.Generic;
 using Aspose.WrpGen;
-using Aspose.WrpGen.Channels;
-using Aspose.WrpGen.Core;
-using Aspose.WrpGen.Interop.Errors;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Models;
-using Aspose.WrpGen.Utils;
 using Aspose.Pdf.Text;
 
 namespace Aspose.WrpGen.Generic

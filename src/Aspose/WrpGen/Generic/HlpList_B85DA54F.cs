@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Drawing.Drawing2D;
-using Aspose.WrpPrologue.RedirProcHost;
 
 using Aspose.WrpGen;
-using Aspose.WrpGen.Codec;
 using Aspose.WrpGen.Generic; // declared on library side
 using Aspose.WrpGen.Interop;
-using Aspose.WrpRt;
 using Aspose.Pdf.Comparison.Diff;
 
 namespace Aspose.WrpGen.Generic

@@ -1,10 +1,7 @@
-using Aspose.WrpPrologue.RedirProcHost;
 
 using Aspose.WrpGen;
-using Aspose.WrpGen.Codec;
 using Aspose.WrpGen.Generic; // declared on library side
 using Aspose.WrpGen.Interop;
-using Aspose.WrpRt;
 using Aspose.Pdf.Comparison.Diff;
 using System;
 using System.Runtime.InteropServices;

@@ -11,8 +11,6 @@ namespace Aspose.WrpGen.Generic {
     using static Aspose.WrpGen.Interop.PyExceptionFactory;
     using Aspose.WrpGen.Interop;
     using static Aspose.WrpGen.Interop.ProtoObjectMarshaler;
-    using static Aspose.WrpGen.Interop.PyApiIndex;
-    using static Aspose.WrpGen.Interop.WrpDrawing;
     
     
     /// <summary>

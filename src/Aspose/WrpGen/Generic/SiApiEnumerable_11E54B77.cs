@@ -34,8 +34,6 @@ using Aspose.Pdf.TextEditor;
 using Aspose.Pdf.Text.ChunkText;
 using Aspose.Pdf.Utility;
 using Aspose.Pdf.Xmp;
-using Aspose.WrpGen.Anys;
-using WrpSystem = Aspose.WrpGen.Anys.System;
 using WrpInterop = Aspose.WrpGen.Interop;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using Aspose.Pdf.Annotations;
 using System.Collections;
 using Aspose.Pdf.Forms;
-using Aspose.PdfTagged;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.Tagged;
 using Aspose.Pdf.AI;

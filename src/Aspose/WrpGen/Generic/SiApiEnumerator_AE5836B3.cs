@@ -23,7 +23,6 @@ using Aspose.Pdf.HtmlParser;
 using Aspose.Pdf.HtmlParser.Tags;
 using Aspose.Pdf.Annotations.Appearance;
 
-using Aspose.WrpGen.Abstractions;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using Aspose.PyGC;
-using Aspose.PdfParser;
-using Aspose.PdfParser.pdf.tables;
 using Aspose.Pdf.AI;
-using Aspose.PdfParser.pdf;
 using Aspose.Pdf.Interop;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf;
@@ -31,7 +28,6 @@ using Aspose.Pdf.Operations.GraphicOperations;
 using Aspose.Pdf.Caching;
 using Aspose.Pdf.Forms;
 using Aspose.Pdf.Activity;
-using Aspose.PdfParser.pdf.annotations;
 using Aspose.Pdf.Barcode.Generation;
 using Aspose.Pdf.OCR;
 using Aspose.Pdf.Tagged;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.BuiltIns;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using System.Linq;
 using Aspose.WrpGen;
-using Aspose.WrpGen.Collections;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;

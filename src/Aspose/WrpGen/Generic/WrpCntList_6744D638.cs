@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using RetTyPack = Aspose.WrpGen.Interop.WrpRetTyPack;
 
 namespace Aspose.WrpGen.Generic
 {

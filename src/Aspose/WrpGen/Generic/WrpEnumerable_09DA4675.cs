@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using RetTyPack = Aspose.WrpGen.Interop.WrpRetTyPack;
 using System;
 
 namespace Aspose.WrpGen.Generic

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using RetTyPack = Aspose.WrpGen.Interop.WrpRetTyPack;
 
 namespace Aspose.WrpGen.Generic
 {

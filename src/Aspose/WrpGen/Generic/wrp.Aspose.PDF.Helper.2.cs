@@ -5,7 +5,6 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.InteropServices;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Types;
 
     /// <summary>
     /// Exposes an IList of 3D views held behind a GCHandle as a mutable sequence: indexing, slices,

@@ -5,7 +5,6 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.InteropServices;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Types;
 
     /// <summary>
     /// Static entry points that let the host treat a GCHandle-wrapped collection of form fields as
