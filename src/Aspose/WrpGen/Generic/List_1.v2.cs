@@ -9,7 +9,6 @@ using global::System.Linq.Expressions;
 using global::System.Runtime.InteropServices;
 using global::Aspose.WrpGen.Interop;
 using global::Aspose.PyGC;
-using global::Aspose.PyGC.Python;
 
 namespace Aspose.WrpGen.Generic
 {

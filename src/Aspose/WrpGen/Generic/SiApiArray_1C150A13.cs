@@ -415,6 +415,20 @@ namespace Aspose.WrpGen.Generic
             return _arr;
         }
         /// <summary>
+        /// Kind 0 is an int[] handle, kind 2 a host list and kind 3 a host sequence, copied into a
+        /// new array; any other kind throws NotSupportedException.
+        /// </summary>
+        internal unsafe static System.Int32[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+        {
+            if (arg->Kind == 0)
+                return (System.Int32[])Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
+            if (arg->Kind == 2)
+                return CreateArrayFromPyList(arg->Value, origin);
+            if (arg->Kind == 3)
+                return CreateArrayFromPySequence(arg->Value, origin);
+            throw new NotSupportedException();
+        }
+        /// <summary>
         /// A null instance counts as a successful cast and is passed on as null. Returns 1 when
         /// cast, 0 when the type differs and -1 on error.
         /// </summary>

@@ -270,7 +270,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var dst = (IList<Aspose.Pdf.Facades.SignatureName>)(GCHandle.FromIntPtr(listPtr).Target);
-				var bsrc = ((*srcPtr).Kind == (int)ArgKind.GcHandle) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
+				var bsrc = ((*srcPtr).Kind == (int)VariantArg.ArgKind.GcHandle) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
 					((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				
 
@@ -347,7 +347,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var dst = (IList<Aspose.Pdf.Facades.SignatureName>)(GCHandle.FromIntPtr(listPtr).Target);
-				var bsrc = ((*srcPtr).Kind == (int)ArgKind.GcHandle) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
+				var bsrc = ((*srcPtr).Kind == (int)VariantArg.ArgKind.GcHandle) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
 					((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				
 

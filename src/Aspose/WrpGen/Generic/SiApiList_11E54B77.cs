@@ -421,7 +421,7 @@ namespace Aspose.WrpGen.Generic
                 var vect = (System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>)objAlloc.Target;
                 // A boxed object is used directly, while a wrapped struct is unwrapped through
                 // ISiApiStruct to reach the value it holds.
-                var obj = srcPtr->Kind == VarKind.BoxedObject ? GCHandle.FromIntPtr((srcPtr->Value)).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var obj = srcPtr->Kind == VariantArg.VarKind.BoxedObject ? GCHandle.FromIntPtr((srcPtr->Value)).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list with itself must not enumerate it while adding to it,
                 // because List<T> throws once it is modified during enumeration. Doubling through
                 // InplaceRepeat copies only the original Count items instead.
@@ -504,7 +504,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                var obj = srcPtr->Kind == VarKind.BoxedObject ? GCHandle.FromIntPtr((srcPtr->Value)).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var obj = srcPtr->Kind == VariantArg.VarKind.BoxedObject ? GCHandle.FromIntPtr((srcPtr->Value)).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 if (object.ReferenceEquals(list, obj))
                 {
                     if (step < 0)
@@ -736,17 +736,17 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VarKind.BoxedObject)
+            if ((*arg).Kind == VariantArg.VarKind.BoxedObject)
             {
                 return (System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>)(GenericMarshaler.ToObjInstance((*arg).Value));
             }
-            if ((*arg).Kind == VarKind.PyListInstance)
+            if ((*arg).Kind == VariantArg.VarKind.PyListInstance)
             {
-                return HlpList_11E54B77.CreateListFromPyList((*arg).Value, origin);
+                return HlpList_C2F91C29.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == VarKind.PySequenceInstance)
+            if ((*arg).Kind == VariantArg.VarKind.PySequenceInstance)
             {
-                return HlpList_11E54B77.CreateListFromPySequence((*arg).Value, origin);
+                return HlpList_C2F91C29.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new System.NotImplementedException();
         }

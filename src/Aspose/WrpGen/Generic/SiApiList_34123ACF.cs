@@ -275,7 +275,7 @@ namespace Aspose.WrpGen.Generic
                 var inst = (List<Aspose.Pdf.Comparison.TextItemComparisonStatistics>)val.Target;
                 // Proxy arguments resolve straight to the managed object; any other kind is
                 // unwrapped through ISiApiStruct.Target to reach the underlying collection.
-                var srcObj = srcPtr->Kind == (int)ArgKind.ArgProxy ? GenericMarshaler.ToNotNullInstance(srcPtr->Value): ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                var srcObj = srcPtr->Kind == (int)VariantArg.ArgKind.ArgProxy ? GenericMarshaler.ToNotNullInstance(srcPtr->Value): ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Concatenating a list onto itself would grow the list while it is being
                 // enumerated, which List forbids; repeating it twice gives the same result without
                 // enumeration.
@@ -342,7 +342,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var val  = GCHandle.FromIntPtr(listPtr);
                 var inst = (List<Aspose.Pdf.Comparison.TextItemComparisonStatistics>)val.Target;
-                var srcObj = srcPtr->Kind == (int)ArgKind.ArgProxy 
+                var srcObj = srcPtr->Kind == (int)VariantArg.ArgKind.ArgProxy 
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning a list to a slice of itself: with a negative step the whole list is

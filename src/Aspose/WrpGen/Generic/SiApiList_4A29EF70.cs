@@ -465,8 +465,8 @@ namespace Aspose.WrpGen.Generic
         internal unsafe static List<Tool> ToProtoList(VariantArg* arg,PyExceptionOrigin origin)
         {
             if ((*arg).Kind == 0) return (List<Tool>)(GenericMarshaler.ToObjInstance((*arg).Value));
-            if ((*arg).Kind == 2) return HlpList_4A29EF70.CreateListFromPyList((*arg).Value,origin);
-            if ((*arg).Kind == 3) return HlpList_4A29EF70.CreateListFromPySequence((*arg).Value,origin);
+            if ((*arg).Kind == 2) return HlpList_C9304C4F.CreateListFromPyList((*arg).Value,origin);
+            if ((*arg).Kind == 3) return HlpList_C9304C4F.CreateListFromPySequence((*arg).Value,origin);
             throw new NotSupportedException();
         }
         /// <summary>

@@ -566,10 +566,10 @@ internal static unsafe List<FileResponse> ToProtoList(VariantArg* arg, PyExcepti
 			return (List<FileResponse>)GenericMarshaler.ToObjInstance(arg->Value);
 		}
 		case 2: { // python list object
-			return HlpList_8F7A723A.CreateListFromPyList(arg->Value, origin);
+			return HlpList_2C41E8FE.CreateListFromPyList(arg->Value, origin);
 		}
 		case 3: { // python sequence object
-			return HlpList_8F7A723A.CreateListFromPySequence(arg->Value, origin);
+			return HlpList_2C41E8FE.CreateListFromPySequence(arg->Value, origin);
 		}
 	}
 

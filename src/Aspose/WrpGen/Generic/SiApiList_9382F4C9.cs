@@ -592,9 +592,9 @@ namespace Aspose.WrpGen.Generic {
 				case VariantKind.ManagedObject:
 					return (List<Double?>)GenericMarshaler.ToObjInstance(arg->Value);
 				case VariantKind.BtpTypeObject:
-					return HlpList_9382F4C9.CreateListFromPyList(arg->Value, origin);
+					return HlpList_C00F7C75.CreateListFromPyList(arg->Value, origin);
 				case VariantKind.BtpCollectionObject:
-					return HlpList_9382F4C9.CreateListFromPySequence(arg->Value, origin);
+					return HlpList_C00F7C75.CreateListFromPySequence(arg->Value, origin);
 				default:
 					throw new NotSupportedException();
 			}	

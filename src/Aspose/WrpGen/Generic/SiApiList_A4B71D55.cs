@@ -621,9 +621,9 @@ namespace Aspose.WrpGen.Generic
 		  if (arg->Kind == 0)
 		    return (List<ThreadMessageResponse>)GenericMarshaler.ToObjInstance(arg->Value);
 		  else if (arg->Kind == 2)
-		    return HlpList_A4B71D55.CreateListFromPyList(arg->Value, origin);
+		    return HlpList_D73043F9.CreateListFromPyList(arg->Value, origin);
 		  else if (arg->Kind == 3)
-		    return HlpList_A4B71D55.CreateListFromPySequence(arg->Value, origin);
+		    return HlpList_D73043F9.CreateListFromPySequence(arg->Value, origin);
 		  else
 		    throw new NotImplementedException();
 		}

@@ -21,9 +21,9 @@ namespace Aspose.WrpGen.Generic
 		  if (arg->Kind == 0)
 		    return (List<FormFieldCreateOptions>)GenericMarshaler.ToObjInstance(arg->Value);
 		  else if (arg->Kind == 2)
-		    return HlpList_A800B733.CreateListFromPyList(arg->Value, origin);
+		    return HlpList_8B129398.CreateListFromPyList(arg->Value, origin);
 		  else if (arg->Kind == 3)
-		    return HlpList_A800B733.CreateListFromPySequence(arg->Value, origin);
+		    return HlpList_8B129398.CreateListFromPySequence(arg->Value, origin);
 		  else
 		    throw new NotImplementedException();
 		}

@@ -11,7 +11,6 @@ using Aspose.WrpGen;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.Internal;
 using sizet = System.IntPtr;
 using ctypes_size_t = System.IntPtr;
 using Py_ssize_t = System.IntPtr;

@@ -765,11 +765,11 @@ namespace Aspose.WrpGen.Generic
             }
             else if (arg->Kind == (int)Interop.Constants.VarTags.VarPyList)
             {
-                return HlpList_DA529489.CreateListFromPyList(arg->Value, origin);
+                return HlpList_D9CBE7CA.CreateListFromPyList(arg->Value, origin);
             }
             else if (arg->Kind == (int)Interop.Constants.VarTags.VarPySequence)
             {
-                return HlpList_DA529489.CreateListFromPySequence(arg->Value, origin);
+                return HlpList_D9CBE7CA.CreateListFromPySequence(arg->Value, origin);
             }
             else
             {

@@ -152,7 +152,7 @@ namespace Aspose.WrpGen.Generic
 
             if (kind == 4)
             {
-                return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntCollection_B4C405BA>((*arg).Value, true, holderScope);
+                return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntCollection_6744D638>((*arg).Value, true, holderScope);
             }
 
             if (kind == 1)

@@ -209,7 +209,7 @@ namespace Aspose.WrpGen.Generic
 
             if (kind == 3)
             {
-                return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_292EBAD0>((*arg).Value, true, holderScope);
+                return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_343F5F1D>((*arg).Value, true, holderScope);
             }
 
             if (kind == 1)

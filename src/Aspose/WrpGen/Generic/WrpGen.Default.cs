@@ -190,7 +190,7 @@ namespace Aspose.WrpGen.Generic
             // This Kind produces a different wrapper type, so callers must not assume the result
             // is a WrpCntList_B4C405BA.
             if (arg->Kind == KnownObjectMarshalFunc.SelfReferencable)
-                return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_B4C405BA>(
+                return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_6744D638>(
                     arg->Value, true, holderScope);
 
             // The value is a GCHandle pointer. The list is the Target of the ISiApiStruct that the
@@ -344,7 +344,7 @@ namespace Aspose.WrpGen.Generic
                     arg->Value, true, holderScope);
 
             if (arg->Kind == KnownObjectMarshalFunc.SelfReferencable)
-                return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_DEF21AE1>(
+                return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_9DE0A9BF>(
                     arg->Value, true, holderScope);
 
             if (arg->Kind == KnownObjectMarshalFunc.ApiList)

@@ -12,7 +12,7 @@ namespace Aspose.WrpGen.Interop
     [StructLayout(LayoutKind.Sequential)]
     public struct VariantArg
     {
-        public int Kind;
+        public byte Kind;
         public nint Value;
 
         // Kinds. Several names stand for the same kind; the callers use them all.
@@ -41,6 +41,8 @@ namespace Aspose.WrpGen.Interop
             public const int Object = KindObject;
             public const int PyList = KindPyList;
             public const int PySequence = KindPySequence;
+            public const int ArgProxy = KindObject;
+            public const int GcHandle = KindObject;
         }
 
         public static class VarKind
@@ -48,6 +50,9 @@ namespace Aspose.WrpGen.Interop
             public const int ObjVar = KindObject;
             public const int PyList = KindPyList;
             public const int PySequence = KindPySequence;
+            public const int BoxedObject = KindObject;
+            public const int PyListInstance = KindPyList;
+            public const int PySequenceInstance = KindPySequence;
         }
 
         public static class TKind
