@@ -39,11 +39,60 @@ namespace GarvaLin.Tests
             Services[5] = (nint)(delegate* unmanaged<nint, byte*, int, int>)&StreamRead;
             Services[6] = (nint)(delegate* unmanaged<nint, byte*, int, int>)&StreamWrite;
             Services[7] = (nint)(delegate* unmanaged<nint, long, int, long>)&StreamSeek;
+            Services[8] = (nint)(delegate* unmanaged<nint, int>)&Length;
+            Services[9] = (nint)(delegate* unmanaged<nint, int>)&Length;
             fixed (nint* services = Services)
             {
                 nint** tables = stackalloc nint*[1] { services };
                 int* lengths = stackalloc int[1] { Services.Length };
                 StartResult = ExchangeHost.Start(tables, lengths, 1);
+            }
+        }
+
+        static readonly object s_startLock = new();
+        static nint[][] s_handedOver;
+
+        /// <summary>
+        /// Gives the runtime a host function in a table other than 0 (table 1: functions of host
+        /// objects that implement library interfaces; 2 + n: host collections of type n), as the
+        /// host does at start: the runtime is started again with every table given so far.
+        /// </summary>
+        public static void SetHostFunction(int table, int slot, nint function)
+        {
+            lock (s_startLock)
+            {
+                var tables = s_handedOver ??= new[] { Services };
+                if (tables.Length <= table)
+                    Array.Resize(ref tables, table + 1);
+                var t = tables[table] ?? Array.Empty<nint>();
+                if (t.Length <= slot)
+                    Array.Resize(ref t, slot + 1);
+                t[slot] = function;
+                tables[table] = t;
+                s_handedOver = tables;
+
+                var handles = new GCHandle[tables.Length];
+                nint*[] pointers = new nint*[tables.Length];
+                int[] lengths = new int[tables.Length];
+                try
+                {
+                    for (int i = 0; i < tables.Length; i++)
+                    {
+                        tables[i] ??= Array.Empty<nint>();
+                        handles[i] = GCHandle.Alloc(tables[i], GCHandleType.Pinned);
+                        pointers[i] = (nint*)handles[i].AddrOfPinnedObject();
+                        lengths[i] = tables[i].Length;
+                    }
+                    fixed (nint** p = pointers)
+                    fixed (int* l = lengths)
+                        Assert.Equal(0, ExchangeHost.Start(p, l, tables.Length));
+                }
+                finally
+                {
+                    foreach (var h in handles)
+                        if (h.IsAllocated)
+                            h.Free();
+                }
             }
         }
 
@@ -103,6 +152,10 @@ namespace GarvaLin.Tests
 
         [UnmanagedCallersOnly]
         static void DecRef(nint id) => DecRefCore(id);
+
+        /// <summary>The length of a host list or sequence (kept as a .NET list); -1 for another host object.</summary>
+        [UnmanagedCallersOnly]
+        static int Length(nint id) => HostObject(id) is System.Collections.IList list ? list.Count : -1;
 
         [UnmanagedCallersOnly]
         static void IncRef(nint id) => s_refs.AddOrUpdate(id, 1, (_, n) => n + 1);

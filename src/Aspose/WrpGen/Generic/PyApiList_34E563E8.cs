@@ -27,7 +27,7 @@ namespace Aspose.WrpGen.Generic
                 #pragma warning disable 162
                 // Conversion goes through the DiffOperation list bridge; origin is forwarded so
                 // its errors are attributed to this call.
-                value = SiApiList_A88CFC2B.ToProtoList(&_localArgOut_0, origin);
+                value = SiApiList_4BA4F1D0.ToProtoList(&_localArgOut_0, origin);
                 #pragma warning restore 162
             }
             else

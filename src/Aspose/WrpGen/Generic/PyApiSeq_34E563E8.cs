@@ -60,7 +60,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // The origin is passed on so that conversion errors can be reported against
                     // the right source.
-                    value = SiApiList_A88CFC2B.ToProtoList(&argOut_0, origin);
+                    value = SiApiList_4BA4F1D0.ToProtoList(&argOut_0, origin);
                 }
                 else
                 {

@@ -5,6 +5,10 @@ namespace Aspose.WrpGen.Generic
 {
     public static class SiApiArray_1986D423
     {
+        /// <summary>Kind 0 is an array handle, kind 2 a host list and kind 3 a host sequence, copied.</summary>
+        internal static unsafe Aspose.Pdf.XForm[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+            => HostSequences.ToProto(arg, origin, CreateArrayFromPyList, CreateArrayFromPySequence);
+
         /// <summary>
         /// Builds a new array from any script sequence. A negative length means the length query
         /// already failed, so the pending script error is raised instead of allocating.

@@ -414,20 +414,9 @@ namespace Aspose.WrpGen.Generic
             }
             return _arr;
         }
-        /// <summary>
-        /// Kind 0 is an int[] handle, kind 2 a host list and kind 3 a host sequence, copied into a
-        /// new array; any other kind throws NotSupportedException.
-        /// </summary>
-        internal unsafe static System.Int32[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
-        {
-            if (arg->Kind == 0)
-                return (System.Int32[])Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == 2)
-                return CreateArrayFromPyList(arg->Value, origin);
-            if (arg->Kind == 3)
-                return CreateArrayFromPySequence(arg->Value, origin);
-            throw new NotSupportedException();
-        }
+        /// <summary>Kind 0 is an array handle, kind 2 a host list and kind 3 a host sequence, copied.</summary>
+        internal static unsafe System.Int32[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+            => HostSequences.ToProto(arg, origin, CreateArrayFromPyList, CreateArrayFromPySequence);
         /// <summary>
         /// A null instance counts as a successful cast and is passed on as null. Returns 1 when
         /// cast, 0 when the type differs and -1 on error.

@@ -362,6 +362,10 @@ namespace Aspose.WrpGen.Generic
 
 		#region internal methods
 
+		/// <summary>Kind 0 is an array handle, kind 2 a host list and kind 3 a host sequence, copied.</summary>
+		internal static unsafe Aspose.Pdf.XmpValue[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+		    => HostSequences.ToProto(arg, origin, CreateArrayFromPyList, CreateArrayFromPySequence);
+
 		/// <summary>
 		/// Copies a Python sequence into a new array; a negative length or any failed item fetch
 		/// raises the pending Python error for the origin.

@@ -350,6 +350,10 @@ namespace Aspose.WrpGen.Generic
 
 		#region internal methods
 
+		/// <summary>Kind 0 is an array handle, kind 2 a host list and kind 3 a host sequence, copied.</summary>
+		internal static unsafe System.IO.Stream[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+		    => HostSequences.ToProto(arg, origin, CreateArrayFromPyList, CreateArrayFromPySequence);
+
 		/// <summary>
 		/// Fills a new Stream[] from a Python sequence; any failed length or item fetch raises the
 		/// pending Python error.
