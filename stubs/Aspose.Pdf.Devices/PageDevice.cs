@@ -3,5 +3,7 @@ namespace Aspose.Pdf.Devices
 {
     public class PageDevice
     {
+        public void Process(global::Aspose.Pdf.Page p0, global::System.IO.Stream p1) { }
+        public void Process(global::Aspose.Pdf.Page p0, string p1) { }
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Pdf.Devices
 {
     public class Resolution
     {
+        public int X { get; set; }
+        public int Y { get; set; }
+        public Resolution(int p0) { }
+        public Resolution(int p0, int p1) { }
     }
 }

@@ -3,5 +3,6 @@ namespace Aspose.Pdf.Security
 {
     public class CertificateEncryptionOptions
     {
+        public CertificateEncryptionOptions(string p0, string p1, string p2) { }
     }
 }

@@ -3,5 +3,7 @@ namespace Aspose.Pdf.Vector
 {
     public class GraphicElementCollection
     {
+        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Vector.GraphicElement> items = new();
+        public global::Aspose.Pdf.Vector.GraphicElement this[int index] { get => items[index]; set => items[index] = value; }
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Pdf
 {
     public class Collection
     {
+        public string DefaultEntry { get; }
+        private global::Aspose.Pdf.CollectionSchema _schema;
+        public global::Aspose.Pdf.CollectionSchema Schema => _schema ??= new global::Aspose.Pdf.CollectionSchema();
+        public object GetSortedCollection() => default;
     }
 }

@@ -3,5 +3,7 @@ namespace Aspose.Pdf
 {
     public class Group
     {
+        public global::Aspose.Pdf.ColorSpace ColorSpace { get; set; }
+        public Group(global::Aspose.Pdf.Page p0) { }
     }
 }

@@ -3,5 +3,9 @@ namespace Aspose.Pdf
 {
     public class HeaderFooter
     {
+        public bool IsClipExtraContent { get; set; }
+        public global::Aspose.Pdf.MarginInfo Margin { get; set; }
+        public global::Aspose.Pdf.Paragraphs Paragraphs { get; set; }
+        public object Clone() => default;
     }
 }

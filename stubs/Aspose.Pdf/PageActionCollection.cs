@@ -3,5 +3,7 @@ namespace Aspose.Pdf
 {
     public class PageActionCollection
     {
+        public global::Aspose.Pdf.Annotations.PdfAction OnClose { get; set; }
+        public global::Aspose.Pdf.Annotations.PdfAction OnOpen { get; set; }
     }
 }

@@ -3,5 +3,15 @@ namespace Aspose.Pdf
 {
     public class Paragraphs
     {
+        public int Count { get; }
+        public void Add(global::Aspose.Pdf.BaseParagraph p0) { }
+        public void Clear() { }
+        public object Clone() => default;
+        public nint FromNotNullInstance() => default;
+        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
+        public object GetRange(int p0, int p1) => default;
+        public void Insert(int p0, global::Aspose.Pdf.BaseParagraph p1) { }
+        public void RemoveRange(int p0, int p1) { }
+        public object this[int p0] { get => default; set { } }
     }
 }

@@ -3,5 +3,33 @@ namespace Aspose.Pdf
 {
     public class Rectangle
     {
+        private static global::Aspose.Pdf.Empty _empty;
+        public static global::Aspose.Pdf.Empty Empty => _empty ??= new global::Aspose.Pdf.Empty();
+        public double Height { get; }
+        public bool IsEmpty { get; }
+        public bool IsPoint { get; }
+        public bool IsTrivial { get; }
+        public double LLX { get; set; }
+        public double LLY { get; set; }
+        public static object Trivial { get; }
+        public double URX { get; set; }
+        public double URY { get; set; }
+        public double Width { get; }
+        public global::Aspose.Pdf.Center Center() => default;
+        public object Clone() => default;
+        public bool ContainsLine(double p0, double p1, double p2, double p3) => default;
+        public bool ContainsPoint(double p0, double p1) => default;
+        public nint FromObjInstance() => default;
+        public static object FromRect(global::System.Drawing.Rectangle p0) => default;
+        public static object FromRect(global::System.Drawing.RectangleF p0) => default;
+        public bool IsIntersect(global::Aspose.Pdf.Rectangle p0) => default;
+        public void MoveBy(double p0, double p1) { }
+        public bool NearEquals(global::Aspose.Pdf.Rectangle p0, double p1) => default;
+        public static object Parse(string p0) => default;
+        public void Rotate(global::Aspose.Pdf.Rotation p0) { }
+        public void Rotate(int p0) { }
+        public object ToPoints() => default;
+        public global::System.Drawing.Rectangle ToRect() => default;
+        public Rectangle(double p0, double p1, double p2, double p3, bool p4) { }
     }
 }

@@ -3,5 +3,11 @@ namespace Aspose.Pdf
 {
     public class Watermark
     {
+        public bool Available { get; }
+        private global::Aspose.Pdf.Image _image;
+        public global::Aspose.Pdf.Image Image => _image ??= new global::Aspose.Pdf.Image();
+        public global::Aspose.Pdf.Text.Position Position { get; }
+        public Watermark(global::System.Drawing.Image p0) { }
+        public Watermark(global::System.Drawing.Image p0, global::Aspose.Pdf.Rectangle p1) { }
     }
 }

@@ -3,5 +3,8 @@ namespace Aspose.Pdf
 {
     public class XmpPdfAExtensionField
     {
+        public string Name { get; }
+        public string ValueType { get; }
+        public XmpPdfAExtensionField(string p0, string p1, string p2, string p3) { }
     }
 }

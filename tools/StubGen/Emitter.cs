@@ -16,6 +16,7 @@ public static class Emitter
     {
         model.Prepare();
         var files = new Dictionary<string, string>();
+        var usedNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         foreach (var t in model.Types.Values.Where(t => t.Outer == null).OrderBy(t => t.Key, StringComparer.Ordinal))
         {
             var sb = new StringBuilder();
@@ -24,7 +25,9 @@ public static class Emitter
             sb.AppendLine("{");
             EmitType(model, t, sb, "    ");
             sb.AppendLine("}");
-            var file = t.Ns + "/" + t.Name + (t.Arity > 0 ? "_" + t.Arity : "") + ".cs";
+            var stem = t.Ns + "/" + t.Name + (t.Arity > 0 ? "_" + t.Arity : "");
+            var file = stem + ".cs";
+            for (int n = 2; !usedNames.Add(file); n++) file = stem + "." + n + ".cs";
             files[file] = sb.ToString();
         }
         return files;
@@ -81,8 +84,11 @@ public static class Emitter
         // a base class whose derived classes need a constructor without arguments
         if (t.Kind == TKind.Class && model.NeedsProtectedCtor(t))
             sb.Append(mi).Append("protected ").Append(t.Name).AppendLine("() { }");
+        var refless = new HashSet<string>();
         foreach (var m in members.OrderBy(m => (int)m.Kind).ThenBy(m => m.Name, StringComparer.Ordinal).ThenBy(m => m.Key, StringComparer.Ordinal))
         {
+            // C# has no overloads that differ only in ref/out: the first stays
+            if (m.Kind is MKind.Method or MKind.Ctor && !refless.Add(m.Kind + m.Name + m.Static + "(" + string.Join(",", m.Params.Select(p => (p.RefKind is "ref " or "out " ? "&" : p.RefKind) + p.Type)) + ")")) continue;
             if (listBacked && emittedList.Contains(SigKey(m))) continue;
             EmitMember(model, t, m, sb, mi, iface);
         }
@@ -96,6 +102,7 @@ public static class Emitter
         MKind.Method => $"M:{m.Name}`{m.GenericArity}({string.Join(",", m.Params.Select(p => p.Sig))})",
         MKind.Indexer => $"I:({string.Join(",", m.Params.Select(p => p.Sig))})",
         MKind.Ctor => $"C:({string.Join(",", m.Params.Select(p => p.Sig))})",
+        MKind.Conversion => $"X:{m.Type}({m.Params[0].Type})",
         _ => "P:" + m.Name,
     };
 
@@ -212,6 +219,10 @@ public static class Emitter
                 sb.Append(" { ").Append(OutAssign(m)).AppendLine("}");
                 return;
             case MKind.EnumValue:
+                return;
+            case MKind.Conversion:
+                if (iface) return;
+                sb.Append(mi).Append("public static explicit operator ").Append(m.Type).Append('(').Append(m.Params[0].Type).AppendLine(" value) => default;");
                 return;
             case MKind.Event:
                 sb.Append(mi).Append(pub).Append(st).Append("event ").Append(m.Type).Append(' ').Append(m.Name).AppendLine(";");

@@ -43,6 +43,7 @@ public sealed partial class Inference
     readonly Dictionary<SyntaxTree, SemanticModel> sms = new();
     int changes;
     public List<string> Notes = new();
+    public string CurrentDiag;
 
     static readonly Regex QualRx = new(@"(?<![A-Za-z0-9_.])Aspose\.(Pdf|Drawing)(\.[A-Za-z_][A-Za-z0-9_]*)+", RegexOptions.Compiled);
     static readonly Regex RuntimeRx = new(@"^(Py[A-Z]|Shl[A-Z]|NullBlitt|FV_|Delegate_|Wrp|Rwp|SiApi|HlpList|CntList|MoveNextResult|DllExport|NativeCallable|RefCountHelper|Interop[A-Z]|DynamicRuntime|RuntimeCall|PyroFunction|StaticCallback|BtpCallback|GeneratedMarshal|OfClrType|ShutUp|primn|native_int|VariantArg|GenericMarshaler|ExchangeHost|ReverseComparer|SrcCs_|SharedNs_|__)");
@@ -115,8 +116,19 @@ public sealed partial class Inference
 
     static readonly Regex QuotedRx = new(@"'([^']+)'", RegexOptions.Compiled);
     HashSet<string> typeNames = new();
+    HashSet<string> bclNames;
     public void SetCompilation(CSharpCompilation c)
     {
+        if (bclNames == null)
+        {
+            bclNames = new HashSet<string>();
+            void Walk(INamespaceSymbol ns)
+            {
+                foreach (var t in ns.GetTypeMembers()) if (t.DeclaredAccessibility == Accessibility.Public) bclNames.Add(t.Name);
+                foreach (var n in ns.GetNamespaceMembers()) Walk(n);
+            }
+            foreach (var r in c.References) if (c.GetAssemblyOrModuleSymbol(r) is IAssemblySymbol a) Walk(a.GlobalNamespace);
+        }
         comp = c;
         sms.Clear();
         typeNames = new HashSet<string>(Model.Types.Values.SelectMany(t => new[] { t.Name, t.FullNameNoArgs }));
@@ -130,18 +142,39 @@ public sealed partial class Inference
         var node = t.GetRoot().FindNode(d.Location.SourceSpan, getInnermostNodeForTie: true);
         if (node.AncestorsAndSelf().Any(n => n is UsingDirectiveSyntax)) return false; // USING-ONLY lines are mended in src
         string msg = d.GetMessage();
+        if (d.Id is "CS1061" or "CS0117" or "CS1929")
+        {
+            // a missing member of a library type (or of a library member's guessed type)
+            var acc = Access(node);
+            if (acc == null) return false;
+            var sm = SM(t);
+            var rs = sm.GetSymbolInfo(acc.Value.recv).Symbol as ITypeSymbol ?? sm.GetTypeInfo(acc.Value.recv).Type;
+            return Lib(rs) != null || LibMember(acc.Value.recv) != null;
+        }
         if (msg.Contains("Aspose.Pdf") || msg.Contains("Aspose.Drawing")) return true;
         foreach (System.Text.RegularExpressions.Match m in QuotedRx.Matches(msg))
         {
             var q = m.Groups[1].Value.TrimEnd('?', ']', '[');
             int lt = q.IndexOf('<');
             if (lt > 0) q = q[..lt];
-            if (typeNames.Contains(q)) return true;
+            if (typeNames.Contains(q) || typeNames.Contains(q[(q.LastIndexOf('.') + 1)..])) return true;
         }
-        if (d.Id is "CS1061" or "CS1579" or "CS0021" && Access(node) is var acc && acc != null && LibMember(acc.Value.recv) != null) return true;
         if (d.Id is "CS0246" && node is SimpleNameSyntax sn) return IsLibName(sn);
+        if (d.Id is "CS0103" && node is IdentifierNameSyntax idn && LooksLikeTypeUse(idn)) return IsLibName(idn) && InIndex(idn.Identifier.ValueText);
         return false;
     }
+
+    HashSet<string> indexNames;
+    // some file names it under a library namespace (Aspose.Pdf.X.Name)
+    bool InIndex(string name)
+    {
+        indexNames ??= new HashSet<string>(qual.Keys.SelectMany(k => k.Split('.').Skip(2)));
+        return indexNames.Contains(name) || typeNames.Contains(name);
+    }
+
+    // `Name.Member` with an upper-case name: a static use of a type
+    static bool LooksLikeTypeUse(IdentifierNameSyntax n) =>
+        char.IsUpper(n.Identifier.ValueText[0]) && n.Parent is MemberAccessExpressionSyntax ma && ma.Expression == n;
 
     bool IsLibName(SimpleNameSyntax sn)
     {
@@ -157,6 +190,8 @@ public sealed partial class Inference
     public int Apply(CSharpCompilation c, List<Diagnostic> diags)
     {
         changes = 0;
+        ChangeLog.Clear();
+        CurrentDiag = null;
         var seen = new HashSet<string>();
         foreach (var d in diags)
         {
@@ -164,25 +199,30 @@ public sealed partial class Inference
             if (t == null || StubTrees.Contains(t)) { if (t != null) StubDiag(d); continue; }
             var node = t.GetRoot().FindNode(d.Location.SourceSpan, getInnermostNodeForTie: true);
             if (node.AncestorsAndSelf().Any(n => n is UsingDirectiveSyntax)) continue;
+            CurrentDiag = d.ToString();
             try { Handle(d, node); }
             catch (Exception ex) { Notes.Add($"{d.Id} at {d.Location.GetLineSpan()}: {ex.Message}"); }
         }
         return changes;
     }
 
-    void Changed() => changes++;
+    public List<string> ChangeLog = new();
+    void Changed([System.Runtime.CompilerServices.CallerMemberName] string who = "", [System.Runtime.CompilerServices.CallerLineNumber] int line = 0) { changes++; ChangeLog.Add(who + ":" + line + " " + CurrentDiag); }
 
     void Handle(Diagnostic d, SyntaxNode node)
     {
         switch (d.Id)
         {
             case "CS0246": if (node is SimpleNameSyntax sn && IsLibName(sn)) MissingSimpleType(sn); break;
+            case "CS0103": if (node is IdentifierNameSyntax idn && LooksLikeTypeUse(idn) && IsLibName(idn) && InIndex(idn.Identifier.ValueText)) MissingSimpleType(idn); break;
             case "CS0234": MissingQualified(node); break;
             case "CS0426": MissingNested(node); break;
             case "CS0308": GenericArity(node); break;
             case "CS0305": GenericArity(node); break;
             case "CS0117":
+            case "CS1929":
             case "CS1061": MissingMember(node); break;
+            case "CS1739": NamedArgument(node); break;
             case "CS1729": MissingCtor(node); break;
             case "CS1501":
             case "CS7036": Overload(node); break;

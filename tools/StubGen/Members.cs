@@ -215,7 +215,7 @@ public sealed partial class Inference
             ?? (owner != null ? FindType(owner.Name + n, ns, ok) : null);
         if (t != null && t != owner) return new Exp(t.Ref, true);
         if (hint == Hint.Enum) return new Exp(exp.Type ?? "int", true);
-        if (create && hint is Hint.LibObj or Hint.Collection && char.IsUpper(n[0]) && exp?.Type == null)
+        if (create && hint is Hint.LibObj or Hint.Collection && char.IsUpper(n[0]) && exp?.Type == null && !bclNames.Contains(n))
         {
             // a value used as an object with members: a class named like the member
             var nt = Ensure(ns, n == owner?.Name ? n + "Object" : n, 0, TKind.Class);
@@ -234,6 +234,7 @@ public sealed partial class Inference
     // weak types are guessed again each round: the types they name may have come in since
     public int Reguess()
     {
+        CurrentDiag = "reguess";
         int before = changes;
         foreach (var t in Model.Types.Values.ToList())
             foreach (var m in t.Members)
@@ -629,9 +630,9 @@ public sealed partial class Inference
         if (b != null)
         {
             if (a == b) return;
-            if (b.Kind == TKind.Interface) { if (a.Interfaces.Add(b.Ref)) Changed(); return; }
+            if (b.Kind == TKind.Interface) { if (a.Interfaces.Add(b.Arity > 0 ? to : b.Ref)) Changed(); return; }
             if (a.Kind == TKind.Interface && b.Kind == TKind.Class) return;
-            if (b.Kind == TKind.Class && a.Kind == TKind.Class) { SetBase(a, b); return; }
+            if (b.Kind == TKind.Class && a.Kind == TKind.Class) { SetBase(a, b, to); return; }
             return;
         }
         foreach (var pre in new[] { "global::System.Collections.Generic.IEnumerable<", "global::System.Collections.Generic.ICollection<", "global::System.Collections.Generic.IList<",
@@ -650,17 +651,25 @@ public sealed partial class Inference
         if (to is "global::System.Exception" && a.Kind == TKind.Class && a.Base == null) { a.Base = to; Changed(); return; }
     }
 
-    void SetBase(TypeModel derived, TypeModel b)
+    void SetBase(TypeModel derived, TypeModel b, string text = null)
     {
         if (Model.IsAncestor(b, derived)) return;
         if (Model.IsAncestor(derived, b)) return; // would be circular
         // walk up to the first class without a base
         var d = derived;
         var seen = new HashSet<TypeModel>();
-        while (d.Base != null && Model.ByRef(d.Base) is TypeModel up && seen.Add(d)) d = up;
+        string via = null;
+        while (d.Base != null && Model.ByRef(d.Base) is TypeModel up && seen.Add(d)) { via = d.Base; d = up; }
+        // a generic root reached through Base<Args> and a target Other<Args>: Base<T> : Other<T>
+        if (d.Base == null && d.Arity > 0 && b.Arity == d.Arity && via != null && text != null && Args(via) == Args(text) && Args(via) != null)
+        {
+            d.Base = b.RefOpen + d.TypeParams;
+            Changed();
+            return;
+        }
         if (d.Base != null || d == b) return;
         if (Model.IsAncestor(d, b)) return;
-        d.Base = b.Ref;
+        d.Base = text != null && b.Arity > 0 ? text : b.Ref;
         Changed();
     }
 
@@ -693,20 +702,36 @@ public sealed partial class Inference
         var lt = Lib(target);
         if (explicitCast)
         {
-            if (IsIntegral(source) && lt != null) { SetKind(lt, TKind.Enum); return; }
+            if (IsIntegral(source) && lt != null)
+            {
+                if (lt.Members.Any(m => !m.Static || m.Kind == MKind.Ctor) && lt.KindFirm) { AddConversion(lt, Text(source), Text(target)); return; }
+                SetKind(lt, TKind.Enum);
+                return;
+            }
             if (IsIntegral(target) && ls != null)
             {
-                if (ls.Members.Any(m => !m.Static || m.Kind == MKind.Ctor) && ls.KindFirm) return;
+                if (ls.Members.Any(m => !m.Static || m.Kind == MKind.Ctor) && ls.KindFirm) { AddConversion(ls, Text(source), Text(target)); return; }
                 SetKind(ls, TKind.Enum);
                 return;
             }
             if (ls != null && lt != null && ls.Kind == TKind.Class && lt.Kind == TKind.Class)
             {
                 // (Base)(Derived)x: the name that ends with the other's is the derived one
-                if (lt.Name.EndsWith(ls.Name) && lt.Name != ls.Name) SetBase(lt, ls);
-                else SetBase(ls, lt);
+                if (lt.Name.EndsWith(ls.Name) && lt.Name != ls.Name) SetBase(lt, ls, Text(source));
+                else SetBase(ls, lt, Text(target));
                 return;
             }
+            // a framework exception cast to a library one: the library one is an exception
+            if (ls == null && lt != null && lt.Kind == TKind.Class && InheritsException(source))
+            {
+                var r = lt;
+                while (r.Base != null && Model.ByRef(r.Base) is TypeModel up && up != r) r = up;
+                if (r.Base == null) { r.Base = "global::System.Exception"; Changed(); }
+                return;
+            }
+            // a library class with members, converted from or to a framework value: a conversion operator
+            if (lt != null && ls == null && lt.Kind is TKind.Class or TKind.Struct && lt.KindFirm && ConvertibleText(source) is string sx) { AddConversion(lt, sx, Text(target)); return; }
+            if (ls != null && lt == null && ls.Kind is TKind.Class or TKind.Struct && ls.KindFirm && ConvertibleText(target) is string tx && !(IsIntegral(target) && !ls.Members.Any(m => !m.Static))) { AddConversion(ls, Text(source), tx); return; }
             if (ls != null && lt != null && (ls.Kind == TKind.Struct || lt.Kind == TKind.Struct) && lt.Kind != TKind.Interface)
             {
                 SetKind(ls.Kind == TKind.Struct ? ls : lt, TKind.Class);
@@ -718,6 +743,53 @@ public sealed partial class Inference
         }
         if (ls != null && target != null && Text(target) is string tt2) Relate(source, tt2, val);
         else if (source != null && IsIntegral(source) && lt != null && lt.Kind != TKind.Enum) { }
+    }
+
+    static string Args(string t)
+    {
+        int i = t.IndexOf('<');
+        return i < 0 ? null : t[i..];
+    }
+
+    static bool InheritsException(ITypeSymbol t)
+    {
+        for (; t != null; t = t.BaseType) if (t.ToDisplayString() == "System.Exception") return true;
+        return false;
+    }
+
+    string ConvertibleText(ITypeSymbol t)
+    {
+        if (t == null || t.SpecialType == SpecialType.System_Object || t.TypeKind is TypeKind.Interface or TypeKind.Error || IsSrcType(t)) return null;
+        return Text(t);
+    }
+
+    void AddConversion(TypeModel owner, string from, string to)
+    {
+        var m = new Member { Kind = MKind.Conversion, Name = "op_Explicit", Type = to, Static = true, Params = { new Param { Type = from, Name = "value" } } };
+        if (owner.Members.Any(x => x.Kind == MKind.Conversion && x.Type == to && x.Params[0].Type == from)) return;
+        owner.Members.Add(m);
+        Changed();
+    }
+
+    void NamedArgument(SyntaxNode node)
+    {
+        var arg = node.AncestorsAndSelf().OfType<ArgumentSyntax>().FirstOrDefault();
+        if (arg?.NameColon == null || arg.Parent is not BaseArgumentListSyntax al) return;
+        var sm = SM(node.SyntaxTree);
+        var info = al.Parent switch
+        {
+            InvocationExpressionSyntax inv => sm.GetSymbolInfo(inv), BaseObjectCreationExpressionSyntax oc => sm.GetSymbolInfo(oc),
+            ConstructorInitializerSyntax ci => sm.GetSymbolInfo(ci), _ => default,
+        };
+        int idx = al.Arguments.IndexOf(arg);
+        foreach (var s in info.Symbol != null ? new[] { info.Symbol } : info.CandidateSymbols.ToArray())
+            if (ModelMember(s) is Member m && idx < m.Params.Count && !m.Params[idx].Renamed
+                && m.Params.All(p => p.Name != arg.NameColon.Name.Identifier.ValueText))
+            {
+                m.Params[idx].Name = arg.NameColon.Name.Identifier.ValueText;
+                m.Params[idx].Renamed = true;
+                Changed();
+            }
     }
 
     void ForEach(SyntaxNode node)
@@ -948,7 +1020,9 @@ public sealed partial class Inference
     {
         comp = c;
         int before = changes;
+        CurrentDiag = "implementations";
         var fresh = new Dictionary<string, List<Member>>();
+        var settled = new HashSet<Member>(); // the first implementing class (in file order) says a member's type
         foreach (var t in src)
         {
             var root = t.GetRoot();
@@ -981,7 +1055,13 @@ public sealed partial class Inference
                     foreach (var it in targets)
                     {
                         var list = fresh.TryGetValue(it.Key, out var l) ? l : fresh[it.Key] = new List<Member>();
-                        if (!list.Any(x => Emitter.SigKey(x) == Emitter.SigKey(mm)) && !it.Members.Any(x => Emitter.SigKey(x) == Emitter.SigKey(mm))) list.Add(mm);
+                        var own = it.Members.FirstOrDefault(x => Emitter.SigKey(x) == Emitter.SigKey(mm));
+                        if (own != null && (own.Type != mm.Type || own.Setter != mm.Setter) && own.Kind == mm.Kind && settled.Add(own))
+                        {
+                            // the implementing class says the member's type
+                            own.Type = mm.Type; own.Weak = false; own.Setter |= mm.Setter; Changed();
+                        }
+                        if (!list.Any(x => Emitter.SigKey(x) == Emitter.SigKey(mm)) && own == null) list.Add(mm);
                     }
                 }
             }

@@ -4,7 +4,7 @@ using System.Text;
 namespace StubGen;
 
 public enum TKind { Class, Struct, Interface, Enum, Delegate }
-public enum MKind { Property, Method, Ctor, Field, Event, Indexer, EnumValue }
+public enum MKind { Property, Method, Ctor, Field, Event, Indexer, EnumValue, Conversion }
 
 public sealed class Param
 {
@@ -12,6 +12,7 @@ public sealed class Param
     public bool Weak;            // guessed, may be replaced by evidence
     public string RefKind = "";  // "", "ref ", "out ", "in ", "params "
     public string Name;
+    public bool Renamed;
     public string Sig => RefKind + Type;
 }
 
@@ -30,7 +31,7 @@ public sealed class Member
     public List<Param> Params = new();
     public string Key => Kind switch
     {
-        MKind.Method or MKind.Ctor or MKind.Indexer => $"{Kind}:{(Static ? "s:" : "")}{Name}`{GenericArity}({string.Join(",", Params.Select(p => p.Sig))})",
+        MKind.Method or MKind.Ctor or MKind.Indexer or MKind.Conversion => $"{Kind}:{(Static ? "s:" : "")}{Name}`{GenericArity}({string.Join(",", Params.Select(p => p.Sig))})",
         _ => $"{Kind}:{Name}",
     };
 }
@@ -49,7 +50,8 @@ public sealed class TypeModel
     public Dictionary<string, TypeModel> Nested = new();
     public string ElementType;     // collection element type when the wrappers treat it as a collection
     public bool NsConfirmed;       // the namespace was seen in a fully qualified name
-    public string DelegateSig;     // for delegates: "R(params)"
+    public string DelegateSig;
+    public string Origin;          // the first use that made it (for the tool's own report)     // for delegates: "R(params)"
 
     public string Key => (Outer != null ? Outer.Key + "+" : Ns + ".") + Name + (Arity > 0 ? "`" + Arity : "");
     public string TypeParams => Arity == 0 ? "" : "<" + string.Join(", ", Enumerable.Range(0, Arity).Select(i => Arity == 1 ? "T" : "T" + (i + 1))) + ">";

@@ -41,12 +41,23 @@ public static class Program
         var parse = new CSharpParseOptions(LanguageVersion.Latest);
         var files = Directory.GetFiles(src, "*.cs", SearchOption.AllDirectories).OrderBy(f => f, StringComparer.Ordinal).ToArray();
         var srcTrees = new SyntaxTree[files.Length];
+        var injected = new List<string>();
         Parallel.For(0, files.Length, i =>
         {
             // a `global using System.Drawing;` in one src file would make Rectangle, Image, Color... ambiguous in
             // every file; src will not keep it global, so the check leaves it out
             var text = File.ReadAllText(files[i]);
             text = Regex.Replace(text, @"^global using System\.Drawing;", "", RegexOptions.Multiline);
+            // a wrapper file that imports no library namespace at all (its using names nothing, e.g. USING-ONLY):
+            // checked as if it had `using Aspose.Pdf;` and the namespace that its own mirrors (a mend in src)
+            if (Regex.IsMatch(text, @"class (WrpCs|RwpCs)_") && !Regex.IsMatch(text, @"using\s+(global::)?Aspose\.(Pdf|Drawing)|Aspose\.Pdf\."))
+            {
+                var m = Regex.Match(text, @"namespace\s+GarvaLin\.WrpNs_Pdf((\.WrpNs_\w+)*)");
+                var extra = "using Aspose.Pdf;";
+                if (m.Success && m.Groups[1].Value.Length > 0) extra += " using Aspose.Pdf" + m.Groups[1].Value.Replace("WrpNs_", "") + ";";
+                text = extra + " " + text;
+                lock (injected) injected.Add(files[i].Replace(src + "/", "src/") + ": " + extra);
+            }
             srcTrees[i] = CSharpSyntaxTree.ParseText(text, parse, files[i]);
         });
         string declPath = Path.Combine(root, "tools", "StubGen", "RuntimeDecl.cs.txt");
@@ -77,14 +88,18 @@ public static class Program
             changes += inf.CollectImplementations(comp);
             changes += inf.Reguess();
             Console.WriteLine($"round {round}: {diags.Count} errors, {libDiags.Count} on library names, {changes} changes, {inf.Model.Types.Count} types ({sw.Elapsed.TotalSeconds:F0}s)");
+            File.WriteAllLines(Path.Combine(Path.GetTempPath(), "stubgen-changes.txt"), inf.ChangeLog);
             if (changes == 0) break;
         }
-        Write(stubs, Emitter.Emit(inf.Model));
+        var output = Emitter.Emit(inf.Model);
+        Write(stubs, output);
+        WriteProject(stubs, output.Values);
         var summary = libDiags.GroupBy(d => d.Id).OrderByDescending(g => g.Count()).Select(g => $"{g.Key}: {g.Count()}");
         Console.WriteLine("remaining library errors: " + string.Join(", ", summary));
         File.WriteAllLines(Path.Combine(Path.GetTempPath(), "stubgen-remaining.txt"), libDiags.Select(d => d.ToString()));
         File.WriteAllLines(Path.Combine(Path.GetTempPath(), "stubgen-all.txt"), allDiags.Select(d => d.ToString()));
-        File.WriteAllLines(Path.Combine(Path.GetTempPath(), "stubgen-notes.txt"), inf.Notes);
+        File.WriteAllLines(Path.Combine(Path.GetTempPath(), "stubgen-notes.txt"), injected.OrderBy(x => x).Concat(inf.Notes.Distinct()));
+        File.WriteAllLines(Path.Combine(Path.GetTempPath(), "stubgen-types.txt"), inf.Model.Types.Values.OrderBy(t => t.Key).Select(t => t.Key + "\t" + t.Kind + "\t" + (t.NsConfirmed ? "confirmed" : "guessed") + "\t" + t.Origin));
         Console.WriteLine("details: " + Path.Combine(Path.GetTempPath(), "stubgen-remaining.txt"));
         return 0;
     }
@@ -108,6 +123,31 @@ public static class Program
             if (File.Exists(p)) list.Add(MetadataReference.CreateFromFile(p));
         }
         return list;
+    }
+
+    // the served packages whose types the stand-in's signatures name
+    static readonly (string prefix, string package, string version)[] Packages = {
+        ("global::System.Drawing.", "System.Drawing.Common", "10.0.0"),
+        ("global::Microsoft.Extensions.AI.", "Microsoft.Extensions.AI.Abstractions", "10.5.2"),
+        ("global::Microsoft.Extensions.Logging.", "Microsoft.Extensions.Logging.Abstractions", "10.0.0"),
+        ("global::Microsoft.Extensions.VectorData.", "Microsoft.Extensions.VectorData.Abstractions", "10.5.2"),
+        ("global::Microsoft.Extensions.DataIngestion.", "Microsoft.Extensions.DataIngestion.Abstractions", "10.11.0-preview.1.26513.7"),
+        ("global::Newtonsoft.Json.", "Newtonsoft.Json", "13.0.4"),
+    };
+
+    static void WriteProject(string dir, IEnumerable<string> texts)
+    {
+        var all = string.Join("\n", texts);
+        var used = Packages.Where(p => all.Contains(p.prefix)).ToList();
+        var path = Path.Combine(dir, "Stubs.csproj");
+        var proj = File.Exists(path) ? File.ReadAllText(path) : "<Project Sdk=\"Microsoft.NET.Sdk\">\n</Project>\n";
+        proj = Regex.Replace(proj, @"\s*<ItemGroup Label=""ServedPackages"">.*?</ItemGroup>", "", RegexOptions.Singleline);
+        if (used.Count > 0)
+        {
+            var ig = "  <ItemGroup Label=\"ServedPackages\">\n" + string.Concat(used.Select(p => $"    <PackageReference Include=\"{p.package}\" Version=\"{p.version}\" />\n")) + "  </ItemGroup>\n";
+            proj = proj.Replace("</Project>", ig + "</Project>");
+        }
+        File.WriteAllText(path, proj);
     }
 
     static void Write(string dir, Dictionary<string, string> files)

@@ -78,7 +78,7 @@ public sealed partial class Inference
         AddNs(ns);
         string key = ns + "." + name + (arity > 0 ? "`" + arity : "");
         if (Model.Types.TryGetValue(key, out var t)) return t;
-        t = new TypeModel { Ns = ns, Name = name, Arity = arity, Kind = kind, KindFirm = firm, NsConfirmed = qual.ContainsKey(ns + "." + name) };
+        t = new TypeModel { Ns = ns, Name = name, Arity = arity, Kind = kind, KindFirm = firm, NsConfirmed = qual.ContainsKey(ns + "." + name), Origin = CurrentDiag };
         Model.Types[key] = t;
         Changed();
         return t;
@@ -88,7 +88,7 @@ public sealed partial class Inference
     {
         string key = outer.Key + "+" + name + (arity > 0 ? "`" + arity : "");
         if (Model.Types.TryGetValue(key, out var t)) return t;
-        t = new TypeModel { Ns = outer.Ns, Outer = outer, Name = name, Arity = arity, Kind = kind };
+        t = new TypeModel { Ns = outer.Ns, Outer = outer, Name = name, Arity = arity, Kind = kind, Origin = CurrentDiag };
         outer.Nested[name + (arity > 0 ? "`" + arity : "")] = t;
         Model.Types[key] = t;
         Changed();
@@ -127,6 +127,10 @@ public sealed partial class Inference
         var scored = us.Select(u => (u, score: qual.Where(kv => kv.Key == u + "." + name || kv.Key.StartsWith(u + "." + name + ".")).Sum(kv => kv.Value)))
             .Where(x => x.score > 0).OrderByDescending(x => x.score).ToList();
         if (scored.Count > 0) return scored[0].u;
+        // named elsewhere under a namespace this file does not import: the file lacks a using (mend in src)
+        var elsewhere = Model.Namespaces.Where(n => Model.Types.ContainsKey(n + "." + name) || qual.ContainsKey(n + "." + name)).ToList();
+        if (elsewhere.Count > 0) { Notes.Add($"{at.SyntaxTree.FilePath}: '{name}' is {string.Join(" or ", elsewhere.Select(e => e + "." + name))}, not imported here"); return null; }
+        if (bclNames.Contains(name)) { Notes.Add($"{at.SyntaxTree.FilePath}: '{name}' is a framework type not imported here"); return null; }
         var mirror = MirrorNs(at);
         if (mirror != null && us.Contains(mirror)) return mirror;
         if (us.Contains("Aspose.Pdf")) return "Aspose.Pdf";
@@ -139,6 +143,7 @@ public sealed partial class Inference
         int arity = sn is GenericNameSyntax g ? g.TypeArgumentList.Arguments.Count : 0;
         var ns = PickNamespace(name, sn);
         if (ns == null) return;
+        if (Model.Namespaces.Contains(ns + "." + name)) { Notes.Add($"{sn.SyntaxTree.FilePath}: '{name}' names the namespace {ns}.{name}, which a using does not reach"); return; }
         var t = Ensure(ns, name, arity, GuessKind(name, sn), FirmKind(sn));
         if (FirmKind(sn) && !t.KindFirm) { t.KindFirm = true; }
     }
@@ -179,6 +184,18 @@ public sealed partial class Inference
         if (segs.Any(s => s.name == null)) return;
         int i = 0;
         string ns = "";
+        // a leading alias or partial name that binds to a namespace (`using Plugins = Aspose.Pdf.Plugins;`)
+        var sm = SM(node.SyntaxTree);
+        for (int k = segs.Count - 2; k >= 0; k--)
+        {
+            SyntaxNode prefix = segs[k].node;
+            while (prefix.Parent is QualifiedNameSyntax q && q.Right == prefix || prefix.Parent is MemberAccessExpressionSyntax m && m.Name == prefix) prefix = prefix.Parent;
+            if (sm.GetSymbolInfo(prefix).Symbol is INamespaceSymbol nsym || sm.GetAliasInfo(segs[k].node)?.Target is INamespaceSymbol nsa && (nsym = nsa) != null)
+            {
+                if (k == 0 || prefix != segs[k].node) { ns = nsym.ToDisplayString(); i = k + 1; }
+                break;
+            }
+        }
         // namespaces first
         for (; i < segs.Count; i++)
         {

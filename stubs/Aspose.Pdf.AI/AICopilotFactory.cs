@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.AI
+{
+    public class AICopilotFactory
+    {
+        public static object CreateChatCopilot(global::Aspose.Pdf.AI.IChatClient p0, global::Aspose.Pdf.AI.IChatCopilotOptions p1) => default;
+        public static object CreateSummaryCopilot(global::Aspose.Pdf.AI.ISummaryClient p0, global::Aspose.Pdf.AI.ISummaryCopilotOptions p1) => default;
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.AI
+{
+    public class ImageDescriptionResult
+    {
+        public string FilePath { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ImageDescription> ImageDescriptions { get; }
+        public bool IsPdfDocument { get; }
+        public bool IsPdfDocumentPath { get; }
+        public global::Aspose.Pdf.AI.PdfDocument PdfDocument { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.AI
+{
+    public class LastError
+    {
+        public string Code { get; set; }
+        public string Message { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.AI
+{
+    public class LlamaCopilotOptionsBase
+    {
+        public global::Aspose.Pdf.AI.DocumentCollection DocumentCollection { get; set; }
+        public int? MaxCompletionTokens { get; set; }
+        public string Model { get; set; }
+        public string SystemInstructions { get; set; }
+        public float? Temperature { get; set; }
+        public float? TopP { get; set; }
+    }
+}

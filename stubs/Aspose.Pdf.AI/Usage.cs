@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.AI
+{
+    public class Usage
+    {
+        public int CompletionTokens { get; set; }
+        public int PromptTokens { get; set; }
+        public int TotalTokens { get; set; }
+    }
+}

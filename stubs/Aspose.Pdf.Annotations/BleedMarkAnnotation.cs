@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Annotations
+{
+    public class BleedMarkAnnotation
+    {
+        public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
+        public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector p0) { }
+        public BleedMarkAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Annotations.PrinterMarkCornerPosition p1) { }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Annotations
+{
+    public class CommonFigureAnnotation
+    {
+        public global::Aspose.Pdf.Rectangle Frame { get; set; }
+        public global::Aspose.Pdf.Color InteriorColor { get; set; }
+    }
+}

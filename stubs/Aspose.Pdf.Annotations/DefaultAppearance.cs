@@ -1,0 +1,17 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Annotations
+{
+    public class DefaultAppearance
+    {
+        private global::Aspose.Pdf.Text.Font _font;
+        public global::Aspose.Pdf.Text.Font Font => _font ??= new global::Aspose.Pdf.Text.Font();
+        public string FontName { get; set; }
+        public string FontResourceName { get; set; }
+        public double FontSize { get; set; }
+        public string Text { get; }
+        public global::System.Drawing.Color TextColor { get; set; }
+        public DefaultAppearance() { }
+        public DefaultAppearance(global::Aspose.Pdf.Text.Font p0, double p1, global::System.Drawing.Color p2) { }
+        public DefaultAppearance(string p0, double p1, global::System.Drawing.Color p2) { }
+    }
+}

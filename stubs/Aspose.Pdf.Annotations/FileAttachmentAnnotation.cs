@@ -1,0 +1,11 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Annotations
+{
+    public class FileAttachmentAnnotation : global::Aspose.Pdf.Annotations.Annotation
+    {
+        public global::Aspose.Pdf.FileSpecification File { get; set; }
+        public global::Aspose.Pdf.Annotations.FileIcon Icon { get; set; }
+        public double Opacity { get; set; }
+        public FileAttachmentAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1, global::Aspose.Pdf.FileSpecification p2) { }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Annotations
+{
+    public class GoToURIAction
+    {
+        public string URI { get; set; }
+        public GoToURIAction(string p0) { }
+    }
+}

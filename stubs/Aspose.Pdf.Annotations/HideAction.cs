@@ -1,0 +1,16 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Annotations
+{
+    public class HideAction
+    {
+        public bool IsHidden { get; set; }
+        public HideAction(global::Aspose.Pdf.Annotations.Annotation p0) { }
+        public HideAction(global::Aspose.Pdf.Annotations.Annotation p0, bool p1) { }
+        public HideAction(global::Aspose.Pdf.Annotations.Annotation[] p0) { }
+        public HideAction(global::Aspose.Pdf.Annotations.Annotation[] p0, bool p1) { }
+        public HideAction(string p0) { }
+        public HideAction(string p0, bool p1) { }
+        public HideAction(string[] p0) { }
+        public HideAction(string[] p0, bool p1) { }
+    }
+}

@@ -1,0 +1,31 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Annotations
+{
+    public interface IAnnotationVisitor
+    {
+        void Visit(global::Aspose.Pdf.Annotations.BleedMarkAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.CaretAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.CircleAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.FileAttachmentAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.FreeTextAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.HighlightAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.InkAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.LineAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.LinkAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.MovieAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.PageInformationAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.PolygonAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.PolylineAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.PopupAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.RegistrationMarkAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.ScreenAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.SquareAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.SquigglyAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.StampAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.StrikeOutAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.TextAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.TrimMarkAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.UnderlineAnnotation p0);
+        void Visit(global::Aspose.Pdf.Annotations.WidgetAnnotation p0);
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Annotations
+{
+    public class LaunchAction
+    {
+        public string File { get; set; }
+        public global::Aspose.Pdf.ExtendedBoolean NewWindow { get; set; }
+        public LaunchAction(global::Aspose.Pdf.Document p0, string p1) { }
+        public LaunchAction(string p0) { }
+    }
+}

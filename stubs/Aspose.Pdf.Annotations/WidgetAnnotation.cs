@@ -1,0 +1,22 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Annotations
+{
+    public class WidgetAnnotation : global::Aspose.Pdf.Annotations.Annotation
+    {
+        private global::Aspose.Pdf.Annotations.ActionCollection _actions;
+        public global::Aspose.Pdf.Annotations.ActionCollection Actions => _actions ??= new global::Aspose.Pdf.Annotations.ActionCollection();
+        public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
+        public global::Aspose.Pdf.Annotations.DefaultAppearance DefaultAppearance { get; set; }
+        public bool Exportable { get; set; }
+        public global::Aspose.Pdf.Annotations.HighlightingMode Highlighting { get; set; }
+        public global::Aspose.Pdf.Annotations.PdfAction OnActivated { get; set; }
+        public object Parent { get; }
+        public bool ReadOnly { get; set; }
+        public bool Required { get; set; }
+        public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector p0) { }
+        public object ExportToJson(global::System.IO.Stream p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
+        public object ExportToJson(string p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
+        public string GetCheckedStateName() => default;
+        public WidgetAnnotation(global::Aspose.Pdf.Document p0) { }
+    }
+}

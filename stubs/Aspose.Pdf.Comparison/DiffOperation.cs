@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Comparison
+{
+    public class DiffOperation
+    {
+        public global::Aspose.Pdf.Comparison.Operation Operation { get; }
+        public string Text { get; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Comparison
+{
+    public class HtmlDiffOutputGenerator
+    {
+        public string DeleteStyle { get; set; }
+        public string EqualStyle { get; set; }
+        public string InsertStyle { get; set; }
+        public bool StrikethroughDeleted { get; set; }
+        public string GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation> p0) => default;
+        public void GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation> p0, string p1) { }
+        public string GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>> p0) => default;
+        public void GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>> p0, string p1) { }
+        public HtmlDiffOutputGenerator(global::Aspose.Pdf.Comparison.OutputTextStyle p0) { }
+    }
+}

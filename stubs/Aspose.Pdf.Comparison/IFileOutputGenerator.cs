@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Comparison
+{
+    public interface IFileOutputGenerator
+    {
+        void GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation> p0, string p1);
+        void GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>> p0, string p1);
+    }
+}

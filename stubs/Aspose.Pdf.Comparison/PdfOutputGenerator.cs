@@ -1,0 +1,13 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Comparison
+{
+    public class PdfOutputGenerator
+    {
+        public void GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation> p0, string p1) { }
+        public void GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>> p0, string p1) { }
+        public PdfOutputGenerator() { }
+        public PdfOutputGenerator(global::Aspose.Pdf.Comparison.OutputTextStyle pageInfo) { }
+        public PdfOutputGenerator(global::Aspose.Pdf.Comparison.OutputTextStyle pageInfo, global::Aspose.Pdf.PageInfo p1) { }
+        public PdfOutputGenerator(global::Aspose.Pdf.PageInfo pageInfo) { }
+    }
+}

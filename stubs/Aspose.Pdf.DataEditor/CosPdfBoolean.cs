@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.DataEditor
+{
+    public class CosPdfBoolean : global::Aspose.Pdf.DataEditor.CosPdfPrimitive
+    {
+        public bool Value { get; }
+        public CosPdfBoolean(bool p0) { }
+    }
+}

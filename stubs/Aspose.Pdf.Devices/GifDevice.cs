@@ -1,0 +1,13 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Devices
+{
+    public class GifDevice : global::Aspose.Pdf.Devices.PageDevice
+    {
+        public GifDevice() { }
+        public GifDevice(global::Aspose.Pdf.Devices.Resolution p0) { }
+        public GifDevice(global::Aspose.Pdf.PageSize p0) { }
+        public GifDevice(global::Aspose.Pdf.PageSize p0, global::Aspose.Pdf.Devices.Resolution p1) { }
+        public GifDevice(int p0, int p1) { }
+        public GifDevice(int p0, int p1, global::Aspose.Pdf.Devices.Resolution p2) { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Devices
+{
+    public class Margins
+    {
+        public int Bottom { get; set; }
+        public int Left { get; set; }
+        public int Right { get; set; }
+        public int Top { get; set; }
+        public Margins(int p0, int p1, int p2, int p3) { }
+    }
+}

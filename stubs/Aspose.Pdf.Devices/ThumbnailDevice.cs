@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Devices
+{
+    public class ThumbnailDevice : global::Aspose.Pdf.Devices.PageDevice
+    {
+        public void Process(global::Aspose.Pdf.Page p0, global::System.IO.Stream p1) { }
+        public ThumbnailDevice(int p0, int p1) { }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Engine.IO.ConvertStrategies.ConvertHelpers
+{
+    public class FieldSerializationResult
+    {
+        public string FieldFullName { get; }
+        public global::Aspose.Pdf.Engine.IO.ConvertStrategies.ConvertHelpers.FieldSerializationStatus FieldSerializationStatus { get; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Facades
+{
+    public class BDCProperties
+    {
+        public string E { get; set; }
+        public string Lang { get; set; }
+        public int? MCID { get; }
+        public BDCProperties(int? p0, string p1, string p2) { }
+        public BDCProperties(string p0, string p1) { }
+    }
+}

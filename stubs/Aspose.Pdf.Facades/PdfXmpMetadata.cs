@@ -1,0 +1,26 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Facades
+{
+    public class PdfXmpMetadata
+    {
+        public int Count { get; }
+        public bool IsFixedSize { get; }
+        public bool IsReadOnly { get; }
+        public bool IsSynchronized { get; }
+        public object Keys { get; }
+        public object SyncRoot { get; }
+        public object Values { get; }
+        public void Add(global::Aspose.Pdf.Facades.DefaultMetadataProperties p0, global::Aspose.Pdf.XmpValue p1) { }
+        public void Add(global::Aspose.Pdf.XmpPdfAExtensionObject p0, string p1, string p2, string p3) { }
+        public void Add(string p0, global::Aspose.Pdf.XmpValue p1) { }
+        public void Clear() { }
+        public bool ContainsKey(string p0) => default;
+        public string GetNamespaceURIByPrefix(string p0) => default;
+        public string GetPrefixByNamespaceURI(string p0) => default;
+        public byte[] GetXmpMetadata() => default;
+        public byte[] GetXmpMetadata(string p0) => default;
+        public void RegisterNamespaceURI(string p0, string p1) { }
+        public bool TryGetValue(string p0, out global::Aspose.Pdf.XmpValue p1) { p1 = default; return default; }
+        public PdfXmpMetadata(global::Aspose.Pdf.Document p0) { }
+    }
+}

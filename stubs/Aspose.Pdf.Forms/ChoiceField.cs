@@ -1,0 +1,16 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Forms
+{
+    public class ChoiceField : global::Aspose.Pdf.Forms.Field
+    {
+        public bool CommitImmediately { get; set; }
+        public bool MultiSelect { get; set; }
+        private global::Aspose.Pdf.Forms.OptionCollection _options;
+        public global::Aspose.Pdf.Forms.OptionCollection Options => _options ??= new global::Aspose.Pdf.Forms.OptionCollection();
+        public int Selected { get; set; }
+        public object SelectedItems { get; set; }
+        public void AddOption(string p0) { }
+        public void AddOption(string p0, string p1) { }
+        public void DeleteOption(string p0) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.LogicalStructure
+{
+    public class IllustrationElement
+    {
+        public void AdjustPosition(global::Aspose.Pdf.Tagged.PositionSettings p0) { }
+        public void SetImage(string p0, double p1) { }
+        public void SetImage(string p0, double p1, double p2) { }
+    }
+}

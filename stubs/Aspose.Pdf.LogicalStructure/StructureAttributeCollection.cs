@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.LogicalStructure
+{
+    public class StructureAttributeCollection
+    {
+        public object CreateAttributes(global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard p0) => default;
+        public object GetAttributes(global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard p0) => default;
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Multithreading
+{
+    public class InterruptMonitor
+    {
+        public static global::Aspose.Pdf.Multithreading.IInterruptMonitor ThreadLocalInstance { get; set; }
+        public void Interrupt() { }
+    }
+}

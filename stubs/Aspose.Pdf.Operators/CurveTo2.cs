@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class CurveTo2 : global::Aspose.Pdf.Operator
+    {
+        public object Points { get; }
+        public CurveTo2(double p0, double p1, double p2, double p3) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class MoveTo : global::Aspose.Pdf.Operator
+    {
+        public double X { get; set; }
+        public double Y { get; set; }
+        public MoveTo(double p0, double p1) { }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class Re : global::Aspose.Pdf.Operator
+    {
+        public double Height { get; set; }
+        public double Width { get; set; }
+        public double X { get; set; }
+        public double Y { get; set; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public Re(double p0, double p1, double p2, double p3) { }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SelectFont : global::Aspose.Pdf.Operator
+    {
+        public string Name { get; }
+        public double Size { get; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public SelectFont(string p0, double p1) { }
+    }
+}

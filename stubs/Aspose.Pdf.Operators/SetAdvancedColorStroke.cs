@@ -1,0 +1,15 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetAdvancedColorStroke : global::Aspose.Pdf.Operators.SetColorOperator
+    {
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public global::System.Drawing.Color getColor() => default;
+        public SetAdvancedColorStroke() { }
+        public SetAdvancedColorStroke(double p0) { }
+        public SetAdvancedColorStroke(double p0, double p1, double p2, double p3, string p4) { }
+        public SetAdvancedColorStroke(double p0, double p1, double p2, string p3) { }
+        public SetAdvancedColorStroke(double p0, string p1) { }
+        public SetAdvancedColorStroke(double[] p0, string p1) { }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetCMYKColorStroke : global::Aspose.Pdf.Operators.SetColorOperator
+    {
+        public double C { get; set; }
+        public double K { get; set; }
+        public double M { get; set; }
+        public double Y { get; set; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public SetCMYKColorStroke(double p0, double p1, double p2, double p3) { }
+    }
+}

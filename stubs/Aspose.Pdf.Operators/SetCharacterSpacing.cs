@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetCharacterSpacing : global::Aspose.Pdf.Operator
+    {
+        public double CharSpacing { get; set; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public SetCharacterSpacing(double p0) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetColorRenderingIntent : global::Aspose.Pdf.Operator
+    {
+        public string IntentName { get; set; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public SetColorRenderingIntent(string p0) { }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetColorSpace : global::Aspose.Pdf.Operator
+    {
+        public string Name { get; set; }
+        public SetColorSpace(string p0) { }
+    }
+}

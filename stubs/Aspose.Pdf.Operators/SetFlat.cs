@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetFlat : global::Aspose.Pdf.Operator
+    {
+        public double Flatness { get; set; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public SetFlat(double p0) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetHorizontalTextScaling : global::Aspose.Pdf.Operator
+    {
+        public double HorizontalScaling { get; set; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public SetHorizontalTextScaling(double p0) { }
+    }
+}

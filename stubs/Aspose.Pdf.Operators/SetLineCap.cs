@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetLineCap : global::Aspose.Pdf.Operator
+    {
+        public global::Aspose.Pdf.Operators.LineCap Cap { get; set; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public SetLineCap(global::Aspose.Pdf.Operators.LineCap p0) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetLineJoin : global::Aspose.Pdf.Operator
+    {
+        public global::Aspose.Pdf.Operators.LineJoin Join { get; set; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public SetLineJoin(global::Aspose.Pdf.Operators.LineJoin p0) { }
+    }
+}

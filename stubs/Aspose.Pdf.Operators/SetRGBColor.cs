@@ -1,0 +1,14 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Operators
+{
+    public class SetRGBColor : global::Aspose.Pdf.Operators.SetColorOperator
+    {
+        public double B { get; set; }
+        public double G { get; set; }
+        public double R { get; set; }
+        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public global::System.Drawing.Color getColor() => default;
+        public SetRGBColor(double p0, double p1, double p2) { }
+        public SetRGBColor(global::System.Drawing.Color p0) { }
+    }
+}

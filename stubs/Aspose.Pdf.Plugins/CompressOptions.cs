@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class CompressOptions
+    {
+        public nint FromNotNullInstance() => default;
+        public nint FromObjInstance() => default;
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class FileResult
+    {
+        public object Data { get; }
+        public bool IsFile { get; }
+        public bool IsStream { get; }
+        public bool IsString { get; }
+        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
+        public string ToFile() => default;
+        public global::System.IO.MemoryStream ToStream() => default;
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class FormComboBoxFieldCreateOptions
+    {
+        public bool? Editable { get; set; }
+        public global::System.Collections.Generic.List<string> Options { get; set; }
+        public int? Selected { get; set; }
+        public FormComboBoxFieldCreateOptions(int p0, global::Aspose.Pdf.Rectangle p1) { }
+    }
+}

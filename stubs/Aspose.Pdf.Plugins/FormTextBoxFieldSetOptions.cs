@@ -1,0 +1,11 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class FormTextBoxFieldSetOptions
+    {
+        public bool? ForceCombs { get; set; }
+        public int? MaxLen { get; set; }
+        public bool? Multiline { get; set; }
+        public bool? SpellCheck { get; set; }
+    }
+}

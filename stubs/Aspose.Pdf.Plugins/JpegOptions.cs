@@ -1,0 +1,8 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class JpegOptions : global::Aspose.Pdf.Plugins.PdfToImageOptions
+    {
+        public int Quality { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class ObjectResult
+    {
+        public object Data { get; }
+        public bool IsFile { get; }
+        public bool IsObject { get; }
+        public bool IsStream { get; }
+        public bool IsString { get; }
+        public string Text { get; }
+        public string ToFile() => default;
+        public object ToStream() => default;
+    }
+}

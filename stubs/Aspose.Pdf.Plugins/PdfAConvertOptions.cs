@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfAConvertOptions
+    {
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.IDataSource> Outputs { get; }
+        public void AddOutput(global::Aspose.Pdf.Plugins.IDataSource p0) { }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfAOptionsBase
+    {
+        public bool AlignText { get; set; }
+        public global::Aspose.Pdf.ConvertErrorAction ErrorAction { get; set; }
+        public global::Aspose.Pdf.PdfFormatConversionOptions.RemoveFontsStrategy ExcludeFontsStrategy { get; set; }
+        private global::Aspose.Pdf.FontEmbeddingOptions _fontEmbeddingOptions;
+        public global::Aspose.Pdf.FontEmbeddingOptions FontEmbeddingOptions => _fontEmbeddingOptions ??= new global::Aspose.Pdf.FontEmbeddingOptions();
+        public string IccProfileFileName { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.IDataSource> Inputs { get; }
+        public bool IsLowMemoryMode { get; set; }
+        public global::Aspose.Pdf.Plugins.IDataSource LogOutputSource { get; set; }
+        public object NonSpecificationFlags { get; }
+        public bool OptimizeFileSize { get; set; }
+        public global::Aspose.Pdf.Plugins.PdfAStandardVersion PdfAVersion { get; set; }
+        public global::Aspose.Pdf.PdfFormatConversionOptions.PuaProcessingStrategy PuaSymbolsProcessingStrategy { get; set; }
+        public global::Aspose.Pdf.ConvertSoftMaskAction SoftMaskAction { get; set; }
+        public global::Aspose.Pdf.PdfASymbolicFontEncodingStrategy SymbolicFontEncodingStrategy { get; set; }
+        public global::Aspose.Pdf.ToUnicodeProcessingRules UnicodeProcessingRules { get; set; }
+        public void AddInput(global::Aspose.Pdf.Plugins.IDataSource p0) { }
+    }
+}

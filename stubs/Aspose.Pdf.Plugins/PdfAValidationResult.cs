@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfAValidationResult
+    {
+        public object DataSource { get; }
+        public bool IsValid { get; }
+        public int StandardVersion { get; }
+    }
+}

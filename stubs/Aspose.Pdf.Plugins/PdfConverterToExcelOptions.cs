@@ -1,0 +1,14 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfConverterToExcelOptions
+    {
+        public global::Aspose.Pdf.Plugins.PdfConverterToExcelOptions.ExcelFormat Format { get; set; }
+        public bool InsertBlankColumnAtFirst { get; set; }
+        public bool MinimizeTheNumberOfWorksheets { get; set; }
+        public enum ExcelFormat
+        {
+            
+        }
+    }
+}

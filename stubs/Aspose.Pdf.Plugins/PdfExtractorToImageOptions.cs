@@ -1,0 +1,12 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfExtractorToImageOptions : global::Aspose.Pdf.Plugins.PdfExtractorOptions
+    {
+        public int ExtractionMode { get; }
+        public enum ImageExtractionMode
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfFormComboBoxFieldSetOptions
+    {
+        public bool? Editable { get; set; }
+        public global::System.Collections.Generic.List<string> Options { get; set; }
+        public int? Selected { get; set; }
+    }
+}

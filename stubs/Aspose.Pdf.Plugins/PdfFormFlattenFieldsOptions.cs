@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfFormFlattenFieldsOptions
+    {
+        public PdfFormFlattenFieldsOptions(int p0) { }
+        public PdfFormFlattenFieldsOptions(int p0, int p1) { }
+    }
+}

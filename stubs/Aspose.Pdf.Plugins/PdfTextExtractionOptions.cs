@@ -1,0 +1,13 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfTextExtractionOptions : global::Aspose.Pdf.Plugins.PdfExtractorOptions
+    {
+        public int FormattingMode { get; }
+        public PdfTextExtractionOptions(global::Aspose.Pdf.Plugins.PdfTextExtractionOptions.TextFormattingMode p0) { }
+        public enum TextFormattingMode
+        {
+            Pure, Raw, Plain
+        }
+    }
+}

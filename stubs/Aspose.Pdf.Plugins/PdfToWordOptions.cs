@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfToWordOptions : global::Aspose.Pdf.Plugins.PdfConverterOptions
+    {
+        public global::Aspose.Pdf.Plugins.ConversionMode ConversionMode { get; set; }
+        public global::Aspose.Pdf.Plugins.SaveFormat SaveFormat { get; set; }
+        public PdfToWordOptions(global::Aspose.Pdf.Plugins.SaveFormat p0, global::Aspose.Pdf.Plugins.ConversionMode p1) { }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class PdfToXlsOptions : global::Aspose.Pdf.Plugins.PdfConverterOptions
+    {
+        public global::Aspose.Pdf.Plugins.PdfToXlsOptions.ExcelFormat Format { get; set; }
+        public bool InsertBlankColumnAtFirst { get; set; }
+        public bool MinimizeTheNumberOfWorksheets { get; set; }
+        public enum ExcelFormat
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Plugins
+{
+    public class StreamDataSource
+    {
+        public object Data { get; }
+        public global::Aspose.Pdf.Plugins.DataType DataType { get; }
+        public StreamDataSource(global::System.IO.Stream p0) { }
+    }
+}

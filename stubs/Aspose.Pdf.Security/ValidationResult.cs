@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Security
+{
+    public class ValidationResult
+    {
+        public string Message { get; }
+        public int Status { get; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Text
+{
+    public class AbsorbedTable
+    {
+        public int PageNum { get; }
+        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        public object RowList { get; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Text
+{
+    public class CharInfo
+    {
+        public global::Aspose.Pdf.Point Position { get; }
+        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+    }
+}

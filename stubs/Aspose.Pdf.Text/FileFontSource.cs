@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Text
+{
+    public class FileFontSource
+    {
+        public string FilePath { get; set; }
+        public FileFontSource(string p0) { }
+    }
+}

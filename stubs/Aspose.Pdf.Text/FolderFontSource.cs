@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Text
+{
+    public class FolderFontSource
+    {
+        public string FolderPath { get; set; }
+        public FolderFontSource(string p0) { }
+    }
+}

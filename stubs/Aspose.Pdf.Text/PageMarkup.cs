@@ -1,0 +1,15 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Text
+{
+    public class PageMarkup
+    {
+        public bool IsMulticolumnParagraphsAllowed { get; set; }
+        public int Number { get; }
+        private global::Aspose.Pdf.Paragraphs _paragraphs;
+        public global::Aspose.Pdf.Paragraphs Paragraphs => _paragraphs ??= new global::Aspose.Pdf.Paragraphs();
+        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        public object Sections { get; }
+        private global::Aspose.Pdf.Text.TextFragmentCollection _textFragments;
+        public global::Aspose.Pdf.Text.TextFragmentCollection TextFragments => _textFragments ??= new global::Aspose.Pdf.Text.TextFragmentCollection();
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Text
+{
+    public class ParagraphAbsorber
+    {
+        public bool IsMulticolumnParagraphsAllowed { get; set; }
+        public object PageMarkups { get; }
+        public global::Aspose.Pdf.Text.ParagraphAbsorberOptions ParagraphAbsorberOptions { get; set; }
+        public int SectionsSearchDepth { get; set; }
+        public global::Aspose.Pdf.Text.TextReplaceOptions TextReplaceOptions { get; set; }
+        public void Visit(global::Aspose.Pdf.Document p0) { }
+        public void Visit(global::Aspose.Pdf.Page p0) { }
+        public ParagraphAbsorber() { }
+        public ParagraphAbsorber(global::Aspose.Pdf.Text.ParagraphAbsorberOptions p0) { }
+        public ParagraphAbsorber(int p0) { }
+        public ParagraphAbsorber(int p0, global::Aspose.Pdf.Text.ParagraphAbsorberOptions p1) { }
+    }
+}

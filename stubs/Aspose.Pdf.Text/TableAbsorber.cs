@@ -1,0 +1,13 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Text
+{
+    public class TableAbsorber
+    {
+        public object TableList { get; }
+        public global::Aspose.Pdf.Text.TextSearchOptions TextSearchOptions { get; set; }
+        public bool UseFlowEngine { get; set; }
+        public void Visit(global::Aspose.Pdf.Document p0) { }
+        public void Visit(global::Aspose.Pdf.Page p0) { }
+        public TableAbsorber(global::Aspose.Pdf.Text.TextSearchOptions p0) { }
+    }
+}

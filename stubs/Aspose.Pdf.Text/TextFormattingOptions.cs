@@ -1,0 +1,21 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Text
+{
+    public class TextFormattingOptions
+    {
+        public float FirstLineIndent { get; set; }
+        public string HyphenSymbol { get; set; }
+        public global::Aspose.Pdf.Text.TextFormattingOptions.LineSpacingMode LineSpacing { get; set; }
+        public float SubsequentLinesIndent { get; set; }
+        public global::Aspose.Pdf.Text.TextFormattingOptions.WordWrapMode WrapMode { get; set; }
+        public TextFormattingOptions(object p0) { }
+        public enum LineSpacingMode
+        {
+            
+        }
+        public enum WordWrapMode
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Vector
+{
+    public class GraphicsAbsorber
+    {
+        private global::Aspose.Pdf.Structure.ElementCollection _elements;
+        public global::Aspose.Pdf.Structure.ElementCollection Elements => _elements ??= new global::Aspose.Pdf.Structure.ElementCollection();
+        public void ResumeUpdate() { }
+        public void SuppressUpdate() { }
+        public void Visit(global::Aspose.Pdf.Page p0) { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf.Vector
+{
+    public class XFormPlacement : global::Aspose.Pdf.Vector.GraphicElement
+    {
+        private global::Aspose.Pdf.Structure.ElementCollection _elements;
+        public global::Aspose.Pdf.Structure.ElementCollection Elements => _elements ??= new global::Aspose.Pdf.Structure.ElementCollection();
+        public string Name { get; }
+        private global::Aspose.Pdf.XForm _xForm;
+        public global::Aspose.Pdf.XForm XForm => _xForm ??= new global::Aspose.Pdf.XForm();
+    }
+}

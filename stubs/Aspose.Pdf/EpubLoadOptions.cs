@@ -1,0 +1,13 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class EpubLoadOptions
+    {
+        public string CustomCss { get; set; }
+        public global::Aspose.Pdf.MarginInfo Margin { get; set; }
+        public global::Aspose.Pdf.LoadOptions.MarginsAreaUsageModes MarginsAreaUsageMode { get; set; }
+        public global::System.Drawing.SizeF PageSize { get; }
+        public global::Aspose.Pdf.LoadOptions.PageSizeAdjustmentModes PageSizeAdjustmentMode { get; set; }
+        public EpubLoadOptions(global::System.Drawing.SizeF p0) { }
+    }
+}

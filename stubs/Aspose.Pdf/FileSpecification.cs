@@ -1,0 +1,29 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class FileSpecification
+    {
+        public global::Aspose.Pdf.AFRelationship AFRelationship { get; set; }
+        private global::Aspose.Pdf.CollectionItem _collectionItem;
+        public global::Aspose.Pdf.CollectionItem CollectionItem => _collectionItem ??= new global::Aspose.Pdf.CollectionItem();
+        public global::System.IO.Stream Contents { get; set; }
+        public string Description { get; set; }
+        public global::Aspose.Pdf.FileEncoding Encoding { get; set; }
+        public global::Aspose.Pdf.EncryptedPayload EncryptedPayload { get; }
+        public string FileSystem { get; set; }
+        public bool IncludeContents { get; set; }
+        public string MIMEType { get; set; }
+        public string Name { get; set; }
+        public object Params { get; set; }
+        public object StreamContents { get; }
+        public string UnicodeName { get; set; }
+        public string GetValue(string p0) => default;
+        public void SetValue(string p0, string p1) { }
+        public FileSpecification() { }
+        public FileSpecification(global::System.IO.Stream p0, string p1) { }
+        public FileSpecification(global::System.IO.Stream p0, string p1, string p2) { }
+        public FileSpecification(string p0) { }
+        public FileSpecification(string p0, global::Aspose.Pdf.Annotations.Annotation p1) { }
+        public FileSpecification(string p0, string p1) { }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class ImagePlacement
+    {
+        public global::Aspose.Pdf.CompositingParameters CompositingParameters { get; }
+        private global::Aspose.Pdf.Image _image;
+        public global::Aspose.Pdf.Image Image => _image ??= new global::Aspose.Pdf.Image();
+        private global::Aspose.Pdf.Matrix _matrix;
+        public global::Aspose.Pdf.Matrix Matrix => _matrix ??= new global::Aspose.Pdf.Matrix();
+        private global::Aspose.Pdf.Operator _operator;
+        public global::Aspose.Pdf.Operator Operator => _operator ??= new global::Aspose.Pdf.Operator();
+        private global::Aspose.Pdf.Page _page;
+        public global::Aspose.Pdf.Page Page => _page ??= new global::Aspose.Pdf.Page();
+        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        public global::Aspose.Pdf.Devices.Resolution Resolution { get; }
+        public float Rotation { get; }
+        public void Hide() { }
+        public void Save(global::System.IO.Stream p0) { }
+        public void Save(global::System.IO.Stream p0, global::System.Drawing.Imaging.ImageFormat p1) { }
+    }
+}

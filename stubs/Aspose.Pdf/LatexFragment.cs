@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class LatexFragment
+    {
+        public LatexFragment(string p0) { }
+        public LatexFragment(string p0, bool p1) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class LocalHyperlink
+    {
+        public global::Aspose.Pdf.BaseParagraph Target { get; set; }
+        public int TargetPageNumber { get; set; }
+        public LocalHyperlink(global::Aspose.Pdf.BaseParagraph p0) { }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class PdfException
+    {
+        public static void GenerateCrashReport(global::Aspose.Pdf.CrashReportOptions p0) { }
+        public PdfException(string p0) { }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class Point
+    {
+        public static global::Aspose.Pdf.Point Trivial { get; }
+        public double X { get; set; }
+        public double Y { get; set; }
+        public static double Distance(global::Aspose.Pdf.Point p0, global::Aspose.Pdf.Point p1) => default;
+        public global::System.Drawing.PointF ToPoint() => default;
+        public Point(double p0, double p1) { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class Point3D
+    {
+        public static global::Aspose.Pdf.Point3D Trivial { get; }
+        public double X { get; set; }
+        public double Y { get; set; }
+        public double Z { get; set; }
+        public Point3D(double p0, double p1, double p2) { }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class PsLoadOptions
+    {
+        public bool ConvertFontsToTTF { get; set; }
+        public string[] FontsFolders { get; set; }
+        public nint FromNotNullInstance() => default;
+        public nint FromObjInstance() => default;
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class PsSaveOptions
+    {
+        public bool EmbedFont { get; set; }
+        public string EmbedFontAs { get; set; }
+        public nint FromNotNullInstance() => default;
+        public nint FromObjInstance() => default;
+        public PsSaveOptions(global::Aspose.Pdf.SaveFormat p0) { }
+    }
+}

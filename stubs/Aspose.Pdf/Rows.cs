@@ -1,0 +1,15 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class Rows
+    {
+        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Row> items = new();
+        public void Add(global::Aspose.Pdf.Row p0) { items.Add(p0); }
+        public void RemoveAt(int p0) { items.RemoveAt(p0); }
+        public global::Aspose.Pdf.Row this[int index] { get => items[index]; set => items[index] = value; }
+        public int Count => items.Count;
+        public object Add() => default;
+        public void Dispose() { }
+        public void RemoveRange(int p0, int p1) { }
+    }
+}

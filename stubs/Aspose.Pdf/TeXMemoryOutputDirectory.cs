@@ -1,0 +1,9 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class TeXMemoryOutputDirectory
+    {
+        public object GetFile(string p0, out string p1, bool p2) { p1 = default; return default; }
+        public object GetOutputFile(string p0, out string p1) { p1 = default; return default; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class TimestampSettings
+    {
+        public string BasicAuthCredentials { get; set; }
+        public global::Aspose.Pdf.DigestHashAlgorithm DigestHashAlgorithm { get; set; }
+        public string ServerUrl { get; set; }
+        public TimestampSettings(string p0, string p1, global::Aspose.Pdf.DigestHashAlgorithm p2) { }
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class XForm
+    {
+        public global::Aspose.Pdf.Rectangle BBox { get; set; }
+        public object Contents { get; }
+        public string IT { get; }
+        public global::Aspose.Pdf.Matrix Matrix { get; set; }
+        public string Name { get; set; }
+        public global::Aspose.Pdf.Opi Opi { get; }
+        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        private global::Aspose.Pdf.Resources _resources;
+        public global::Aspose.Pdf.Resources Resources => _resources ??= new global::Aspose.Pdf.Resources();
+        public string Subtype { get; }
+        public static object CreateNewForm(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Document p1) => default;
+        public void FreeMemory() { }
+        public global::Aspose.Pdf.Resources GetResources() => default;
+        public global::Aspose.Pdf.Resources GetResources(bool p0) => default;
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class XImageCollection
+    {
+        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.XImage> items = new();
+        public void Delete(int p0) { items.RemoveAt(p0); }
+        public global::Aspose.Pdf.XImage this[int index] { get => items[index]; set => items[index] = value; }
+        public bool IsSynchronized { get; }
+        public object Names { get; }
+        public object SyncRoot { get; }
+        public string Add(global::Aspose.Pdf.BitmapInfo p0) => default;
+        public string Add(global::Aspose.Pdf.BitmapInfo p0, global::Aspose.Pdf.ImageFilterType p1) => default;
+        public string Add(global::Aspose.Pdf.XImage p0) => default;
+        public string Add(global::System.IO.Stream p0) => default;
+        public string Add(global::System.IO.Stream p0, global::Aspose.Pdf.ImageFilterType p1) => default;
+        public void Add(global::System.IO.Stream p0, int p1) { }
+        public void Delete() { }
+        public void Delete(int p0, global::Aspose.Pdf.ImageDeleteAction p1) { }
+        public void Delete(string p0) { }
+        public void Delete(string p0, global::Aspose.Pdf.ImageDeleteAction p1) { }
+        public string GetImageName(global::Aspose.Pdf.XImage p0) => default;
+    }
+}

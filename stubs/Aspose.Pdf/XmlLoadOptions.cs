@@ -1,0 +1,14 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class XmlLoadOptions
+    {
+        private global::Aspose.Pdf.XslStream _xslStream;
+        public global::Aspose.Pdf.XslStream XslStream => _xslStream ??= new global::Aspose.Pdf.XslStream();
+        public nint FromNotNullInstance() => default;
+        public nint FromObjInstance() => default;
+        public XmlLoadOptions() { }
+        public XmlLoadOptions(global::System.IO.Stream p0) { }
+        public XmlLoadOptions(string p0) { }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
+namespace Aspose.Pdf
+{
+    public class XmpPdfAExtensionProperty
+    {
+        public int Category { get; }
+        public nint FromNotNullInstance() => default;
+        public nint FromObjInstance() => default;
+        public XmpPdfAExtensionProperty(string p0, string p1, string p2, object p3, string p4) { }
+    }
+}
