@@ -44,7 +44,10 @@ namespace GarvaLin.Tests
             return 0;
         }
 
+        // A page and layers the host holds (their own entry points belong to the documents part).
         static nint NewPage() => GenericMarshaler.FromObjInstance(new Aspose.Pdf.Page());
+
+        static Aspose.Pdf.Layer NewLayer() => new Aspose.Pdf.Layer("id", "name");
 
         static nint Handle(object value) => GenericMarshaler.FromObjInstance(value);
 
@@ -68,8 +71,8 @@ namespace GarvaLin.Tests
         [Fact]
         public void A_host_list_or_sequence_becomes_a_library_list_that_comes_back_as_a_handle()
         {
-            var a = new Aspose.Pdf.Layer();
-            var b = new Aspose.Pdf.Layer();
+            var a = NewLayer();
+            var b = NewLayer();
             nint page = NewPage();
 
             nint fromList = SetLayersFromHost(page, VariantArg.KindPyList, a, b);
@@ -82,8 +85,8 @@ namespace GarvaLin.Tests
         [Fact]
         public void The_host_enumerates_a_library_list()
         {
-            var a = new Aspose.Pdf.Layer();
-            var b = new Aspose.Pdf.Layer();
+            var a = NewLayer();
+            var b = NewLayer();
             nint list = SetLayersFromHost(NewPage(), VariantArg.KindPyList, a, b);
 
             VariantArg enumerator;
@@ -99,9 +102,9 @@ namespace GarvaLin.Tests
         [Fact]
         public void The_host_counts_reads_adds_inserts_replaces_and_removes_items()
         {
-            var a = new Aspose.Pdf.Layer();
-            var b = new Aspose.Pdf.Layer();
-            var c = new Aspose.Pdf.Layer();
+            var a = NewLayer();
+            var b = NewLayer();
+            var c = NewLayer();
             nint list = SetLayersFromHost(NewPage(), VariantArg.KindPyList, a);
 
             SiApiList_0CCA1377.Add(list, Handle(c));
@@ -192,7 +195,7 @@ namespace GarvaLin.Tests
         [Fact]
         public void A_failing_host_list_leaves_the_page_as_it_was()
         {
-            var a = new Aspose.Pdf.Layer();
+            var a = NewLayer();
             nint page = NewPage();
             SetLayersFromHost(page, VariantArg.KindPyList, a);
             nint notAList = HostFixture.NewHostObject("not a list");  // its length is refused (-1)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
-using Aspose.Pdf.Facades.Form;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System.Runtime.CompilerServices;

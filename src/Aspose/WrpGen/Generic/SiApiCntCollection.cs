@@ -126,7 +126,7 @@ namespace Aspose.WrpGen.Generic
                 var targetList = (global::System.Collections.Generic.ICollection<Aspose.Pdf.Vector.SubPath>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 holds a reference object; any other kind holds a boxed struct that is
                 // unwrapped through ISiApiStruct.
-                var srcList = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var srcList = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Concatenating a list with itself would enumerate it while it grows, so doubling
                 // is used instead.
                 if (object.ReferenceEquals(targetList, srcList))

@@ -1,7 +1,6 @@
 global using System;
 global using System.Collections;
 global using System.Collections.Generic;
-global using System.Drawing;
 global using System.IO;
 global using System.Linq;
 global using System.Runtime.InteropServices;
@@ -9,6 +8,7 @@ global using Aspose.WrpGen.Generic;
 global using System.Collections.Concurrent;
 global using Aspose.WrpGen.Interop;
 global using System.Reflection;
+using System.Drawing;
 
 namespace Aspose.WrpGen.Generic
 {

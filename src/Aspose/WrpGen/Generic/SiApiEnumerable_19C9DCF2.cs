@@ -9,31 +9,14 @@ using Aspose.Pdf.Drawing;
 using Aspose.Pdf.Text;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.AI;
-using Aspose.Pdf.Barcode;
-using Aspose.Pdf.Conversion;
-using Aspose.Pdf.Convert;
 using Aspose.Pdf.Devices;
-using Aspose.Pdf.DigitalSignature;
-using Aspose.Pdf.HtmlInline;
-using Aspose.Pdf.Fonts;
 using Aspose.Pdf.Forms;
 using Aspose.Pdf.Generator;
-using Aspose.Pdf.Implementation;
-using Aspose.Pdf.Lcr;
 using Aspose.Pdf.LogicalStructure;
 using Aspose.Pdf.Operators;
 using Aspose.Pdf.Optimization;
 using Aspose.Pdf.Plugins;
 using Aspose.Pdf.Security;
-using Aspose.Pdf.Sentences;
-using Aspose.Pdf.Tables;
-using Aspose.Pdf.TaggedPDF;
-using Aspose.Pdf.Text.AI;
-using Aspose.Pdf.Text.TextSearch;
-using Aspose.Pdf.TextEditor;
-using Aspose.Pdf.Text.ChunkText;
-using Aspose.Pdf.Utility;
-using Aspose.Pdf.Xmp;
 using WrpInterop = Aspose.WrpGen.Interop;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 
@@ -51,7 +34,7 @@ namespace Aspose.WrpGen.Generic {
 
             try {
                 GenericMarshaler.FromImplInstance(
-                    ((IEnumerable<Annotation>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(),
+                    ((IEnumerable<Aspose.Pdf.Annotations.Annotation>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(),
                     value
                     );
 

@@ -7,14 +7,10 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
 using Aspose.Pdf.AI;
-using Aspose.Pdf.Barcode;
-using Aspose.Pdf.BarcodeGenerator;
 using Aspose.Pdf.Comparison;
 using Aspose.Pdf.Forms;
 using Aspose.Pdf.Plugins;
-using Aspose.Pdf.SpecialFunctions;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Vertical;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic

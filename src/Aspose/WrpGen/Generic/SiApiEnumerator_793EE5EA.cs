@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.Pdf.Facades.Form;
 using Aspose.WrpGen.Interop;
+using static Aspose.Pdf.Facades.Form;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>

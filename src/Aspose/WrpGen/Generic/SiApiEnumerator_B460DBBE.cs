@@ -10,18 +10,9 @@ using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Drawing;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.LogicalStructure;
-using Aspose.Pdf.LogicalStructure.Tags;
 using Aspose.Pdf.Forms;
-using Aspose.Pdf.Dom;
-using Aspose.Pdf.Dom.Events;
 using Aspose.Pdf.Operators;
-using Aspose.Pdf.Google;
-using Aspose.Pdf.Tables;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Rendering;
-using Aspose.Pdf.HtmlParser;
-using Aspose.Pdf.HtmlParser.Tags;
-using Aspose.Pdf.Annotations.Appearance;
 
 using Aspose.WrpGen.Interop;
 

@@ -5,33 +5,16 @@ using System.Runtime.InteropServices;
 
 using Aspose.PyGC;
 using Aspose.Pdf.AI;
-using Aspose.Pdf.Interop;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf;
 using Aspose.Pdf.Text;
 using Aspose.Pdf.Optimization;
-using Aspose.Pdf.IO;
-using Aspose.Pdf.Responses;
-using Aspose.Pdf.Language;
 using Aspose.Pdf.Devices;
-using Aspose.Pdf.Rendering;
-using Aspose.Pdf.Tables;
-using Aspose.Pdf.Text.Shapes;
 using Aspose.Pdf.Operators;
-using Aspose.Pdf.Optimization.StructureOptimization;
 using Aspose.Pdf.Drawing;
 using Aspose.Pdf.Annotations;
-using Aspose.Pdf.Lightbox;
-using Aspose.Pdf.Actions;
-using Aspose.Pdf.Operations;
-using Aspose.Pdf.Operations.GraphicOperations;
-using Aspose.Pdf.Caching;
 using Aspose.Pdf.Forms;
-using Aspose.Pdf.Activity;
-using Aspose.Pdf.Barcode.Generation;
-using Aspose.Pdf.OCR;
 using Aspose.Pdf.Tagged;
-using Aspose.Pdf.Barcodes;
 
 using Aspose.WrpGen.Interop;
 
