@@ -9,6 +9,9 @@ namespace Aspose.WrpGen.Interop
         Error = -1,
         NotApplicable = 0,
         Success = 1,
+        InterruptState = Error,
+        Unavailable = NotApplicable,
+        Succeeded = Success,
     }
 
     public enum PyCastEnum
