@@ -24,6 +24,5 @@ namespace Aspose.Pdf.Facades
         public static object Print { get; }
         public int PrintAllowLevel { get; set; }
         public static object ScreenReaders { get; }
-        public nint FromObjInstance() => default;
     }
 }

@@ -7,8 +7,6 @@ namespace Aspose.Pdf
         public void Add(global::Aspose.Pdf.BaseParagraph p0) { }
         public void Clear() { }
         public object Clone() => default;
-        public nint FromNotNullInstance() => default;
-        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
         public object GetRange(int p0, int p1) => default;
         public void Insert(int p0, global::Aspose.Pdf.BaseParagraph p1) { }
         public void RemoveRange(int p0, int p1) { }

@@ -19,7 +19,6 @@ namespace Aspose.Pdf
         public object Clone() => default;
         public bool ContainsLine(double p0, double p1, double p2, double p3) => default;
         public bool ContainsPoint(double p0, double p1) => default;
-        public nint FromObjInstance() => default;
         public static object FromRect(global::System.Drawing.Rectangle p0) => default;
         public static object FromRect(global::System.Drawing.RectangleF p0) => default;
         public bool IsIntersect(global::Aspose.Pdf.Rectangle p0) => default;

@@ -3,7 +3,5 @@ namespace Aspose.Pdf
 {
     public class XmlSaveOptions
     {
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
     }
 }

@@ -14,7 +14,6 @@ namespace Aspose.Pdf
         public string NamespaceUri { get; set; }
         public string Prefix { get; set; }
         public object Value { get; }
-        public nint FromObjInstance() => default;
         public object ToStructure() => default;
     }
 }
