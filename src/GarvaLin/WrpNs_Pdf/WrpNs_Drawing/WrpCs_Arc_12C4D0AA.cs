@@ -5,12 +5,6 @@ using Aspose.WrpGen.Interop;
 using RTS = Aspose.WrpGen.Interop.ExchangeHost;
 using GarvaLin.WrpNs_Pdf.WrpNs_Drawing;
 using WrpNs_System;
-using WrpNs_System.WrpNs_Text;
-using WrpNs_System.WrpNs_Drawing;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
-using WrpNs_System.WrpNs_Collections;
-using WrpNs_System.WrpNs_Drawing.WrpNs_Imaging;
-using WrpNs_System.WrpNs_Globalization;
 
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Drawing 

@@ -5,10 +5,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Drawing
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using Aspose.WrpGen.ApiServices;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.PyTypSys;
 
     /// <summary>
     /// Static entry points that let the Python host build a Line, test its bounds and read or

@@ -4,10 +4,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Drawing
 {
     using System;
     using System.Runtime.CompilerServices;
-    using Aspose.WrpGen.ApiServices;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.PyTypSys;
 
     /// <summary>
     /// Exposes only type relations for PatternColorSpace; no constructor or members are reached

@@ -2,7 +2,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Pdf;
 using WrpNs_System;
-using WrpNs_System.WrpNs_Drawing;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Drawing
 {

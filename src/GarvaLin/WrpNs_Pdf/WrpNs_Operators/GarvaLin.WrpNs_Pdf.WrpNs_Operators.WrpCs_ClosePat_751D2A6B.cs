@@ -1,7 +1,4 @@
 using System;
-using Microsoft.Extensions.AI;
-using Microsoft.Extensions.DataIngestion;
-using Microsoft.Extensions.VectorData;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.Json.Serialization; 

@@ -1,8 +1,5 @@
 using Aspose.Pdf.Operators;
 using Aspose.WrpGen.Interop;
-using RwpNs_Pdf.RwpNs_FileIO;
-using RwpNs_Pdf.RwpNs_Operators;
-using RwpNs_Pdf.RwpNs_Text;
 using System;
 using System.Security;
 

@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using Aspose.Metrics;
 using Aspose.WrpGen.Interop;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 {

@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 var self = (Aspose.Pdf.Operators.SetDash)GenericMarshaler.ToObjInstance(self_);
                 // The host-side selector is wrapped so that Accept can call back into the script
                 // for this operator.
-                self.Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, global::RwpCs_IOperato_F9A3A5B7>(iarg_0));
+                self.Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
             }
             catch (PyInterruptContextException)
             {

@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 var self = (Aspose.Pdf.Operators.SetFlat)GenericMarshaler.ToObjInstance(self_);
                 // The selector wraps a host object, so visitor callbacks run script code before
                 // this call returns.
-                self.Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, global::RwpCs_IOperato_F9A3A5B7>(iarg_0));
+                self.Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
             }
             catch (PyInterruptContextException)
             {

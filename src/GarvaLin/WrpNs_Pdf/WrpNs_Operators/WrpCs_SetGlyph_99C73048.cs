@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 var self = (Aspose.Pdf.Operators.SetGlyphsPositionShowText)GenericMarshaler.ToObjInstance(self_);
                 // Script callbacks may run inside Accept; an interrupt raised there is left
                 // pending and not reported again.
-                self.Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, global::RwpCs_IOperato_F9A3A5B7>(iarg_0));
+                self.Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
             }
             catch (PyInterruptContextException)
             {

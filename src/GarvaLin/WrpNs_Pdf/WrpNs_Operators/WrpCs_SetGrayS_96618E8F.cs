@@ -61,7 +61,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 var self = (Aspose.Pdf.Operators.SetGrayStroke)GenericMarshaler.ToObjInstance(self_);
                 // Visitor dispatch may run script code; an interrupt raised there returns quietly
                 // because it is already pending.
-                self.Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, global::RwpCs_IOperato_F9A3A5B7>(iarg_0));
+                self.Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
             }
             catch (PyInterruptContextException)
             {

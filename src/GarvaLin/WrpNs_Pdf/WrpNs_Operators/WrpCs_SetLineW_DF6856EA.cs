@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				((Aspose.Pdf.Operators.SetLineWidth)GenericMarshaler.ToObjInstance(self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, GarvaLin.WrpNs_Pdf.WrpNs_Operators.RwpCs_IOperato_F9A3A5B7>(iarg_0));
+				((Aspose.Pdf.Operators.SetLineWidth)GenericMarshaler.ToObjInstance(self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
 				return;
 			}
 			catch (PyInterruptContextException)

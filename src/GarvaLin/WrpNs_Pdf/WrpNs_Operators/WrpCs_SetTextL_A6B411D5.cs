@@ -1,7 +1,6 @@
 using System;
 using Aspose.Pdf;
 using Aspose.WrpGen.Interop;
-using RwpCs_IOperato_F9A3A5B7 = global::Aspose.WrpGen.Interop.RealizationOrigins.RealizationOrigin_IOperatorSelector_27E0C681;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 {
   /// <summary>

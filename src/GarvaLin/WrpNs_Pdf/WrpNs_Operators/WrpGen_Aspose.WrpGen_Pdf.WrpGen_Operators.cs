@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         {
             try
             {
-                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetMiterLimit)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Accept(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, WrpCs_IOperato_F9A3A5B7.RwpCs_IOperato_F9A3A5B7>(iarg_0));
+                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetMiterLimit)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Accept(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -344,7 +344,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         {
             try
             {
-                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetRGBColor)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Accept(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, WrpCs_IOperato_F9A3A5B7.RwpCs_IOperato_F9A3A5B7>(iarg_0));
+                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetRGBColor)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Accept(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -710,7 +710,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         {
             try
             {
-                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetRGBColorStroke)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Accept(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, WrpCs_IOperato_F9A3A5B7.RwpCs_IOperato_F9A3A5B7>(iarg_0));
+                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetRGBColorStroke)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Accept(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1029,7 +1029,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         {
             try
             {
-                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetSpacingMoveToNextLineShowText)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Accept(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, WrpCs_IOperato_F9A3A5B7.RwpCs_IOperato_F9A3A5B7>(iarg_0));
+                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetSpacingMoveToNextLineShowText)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Accept(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

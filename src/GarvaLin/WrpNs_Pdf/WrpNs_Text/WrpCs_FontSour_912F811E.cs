@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpNs_Pdf;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 {

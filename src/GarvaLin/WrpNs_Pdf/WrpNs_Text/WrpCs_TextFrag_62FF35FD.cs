@@ -4,7 +4,6 @@ using System.Numerics;
 using System.Runtime.CompilerServices;
 using Microsoft.Win32.SafeHandles;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.HPyInterop;
 using Aspose.Pdf.Text;
 using Aspose.Pdf;
 using GarvaLin.WrpNs_Pdf.WrpNs_Text;

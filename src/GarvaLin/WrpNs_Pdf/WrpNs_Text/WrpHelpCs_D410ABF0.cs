@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Newtonsoft.Json;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;

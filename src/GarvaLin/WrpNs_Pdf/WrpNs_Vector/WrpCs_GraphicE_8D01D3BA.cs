@@ -5,13 +5,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector
   using System.Collections.Generic;
   using Aspose.WrpGen.Generic;
   using Aspose.WrpGen.Interop;
-  using Aspose.WrpGen.Collections;
-  using Aspose.WrpGen.Interop.Wrappers;
-  using Aspose.WrpGen.Interop.Coders;
-  using Aspose.WrpGen.Interop.Collections;
-  using Aspose.WrpGen.Interop.Coders.Generic;
-  using Aspose.WrpGen.Interop.Coders.Collections;
-  using Aspose.WrpGen.Interop.Pickle;
 
   /// <summary>
   /// Bridge functions for GraphicElement; each converts the handle, calls the library and reports

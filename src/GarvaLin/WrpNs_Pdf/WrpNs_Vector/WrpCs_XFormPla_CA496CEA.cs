@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Newtonsoft.Json;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.PyExceptionFactory;
 using static Aspose.WrpGen.Interop.ExchangeHost;
