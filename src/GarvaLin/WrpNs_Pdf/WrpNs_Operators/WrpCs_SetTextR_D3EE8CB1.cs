@@ -1,6 +1,7 @@
 using System;
 using Aspose.Pdf;
 using Aspose.WrpGen.Interop;
+using Operators = Aspose.Pdf.Operators;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 {
   /// <summary>
