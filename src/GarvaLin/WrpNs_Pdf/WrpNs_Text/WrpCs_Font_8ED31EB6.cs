@@ -2,6 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.Pdf.Text;
 using System.Drawing;
+using Font = Aspose.Pdf.Text.Font;
 
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Text {

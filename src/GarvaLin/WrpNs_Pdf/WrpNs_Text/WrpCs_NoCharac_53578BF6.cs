@@ -1,5 +1,4 @@
 using System;
-using Aspose.Pdf.Text.TextEditOptions;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 

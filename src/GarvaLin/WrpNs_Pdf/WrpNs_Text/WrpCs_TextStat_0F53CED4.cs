@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 
 using Aspose.Pdf;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Text.TaggedText;
 using JetBrains.Annotations;
 using Aspose.WrpGen.Interop;
 

@@ -4,10 +4,6 @@ using System.IO.Compression;
 
 using Aspose.Pdf;
 using Aspose.Pdf.AI;
-using Aspose.Pdf.AI.DataIngestion;
-using Aspose.Pdf.Cloud.Examples;
-using Aspose.Pdf.Cloud.Examples.Misc;
-using Aspose.Pdf.Cloud.Sdk.Model;
 using Aspose.Pdf.Operators;
 using Aspose.Pdf.Vector;
 using Aspose.WrpGen.Generic;

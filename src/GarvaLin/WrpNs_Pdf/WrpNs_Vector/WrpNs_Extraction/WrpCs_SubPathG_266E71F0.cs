@@ -1,7 +1,7 @@
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector.WrpNs_Extraction
 {
     using System;
-    using Aspose.Pdf.Vector.Extraction;
+    using Aspose.Pdf.Vector;
     using Aspose.WrpGen.Interop;
 
     /// <summary>

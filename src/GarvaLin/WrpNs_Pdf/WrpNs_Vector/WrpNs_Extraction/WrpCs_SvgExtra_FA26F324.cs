@@ -4,7 +4,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector.WrpNs_Extraction
     using System.Collections.Generic;
     using Aspose.Pdf;
     using Aspose.Pdf.Vector;
-    using Aspose.Pdf.Vector.Extraction;
     using Aspose.WrpGen.Interop;
 
     /// <summary>
