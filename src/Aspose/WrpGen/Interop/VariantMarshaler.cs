@@ -28,7 +28,7 @@ namespace Aspose.WrpGen.Interop
             () => ExchangeHost.Delegate<ReleasePyBufferViewDelegate>(0, ExchangeHost.SlotReleaseBufferView));
 
         /// <summary>An object-typed result goes to the host as a handle, whatever it holds.</summary>
-        public static nint FromVariant(object value, PyExceptionOrigin origin)
+        public static nint FromVariant(object value, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {
             return GenericMarshaler.FromObjInstance(value);
         }
