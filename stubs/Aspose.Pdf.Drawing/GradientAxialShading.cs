@@ -7,6 +7,7 @@ namespace Aspose.Pdf.Drawing
         public global::Aspose.Pdf.Color EndColor { get; set; }
         public global::Aspose.Pdf.Point Start { get; set; }
         public global::Aspose.Pdf.Color StartColor { get; set; }
+        public GradientAxialShading() { }
         public GradientAxialShading(global::Aspose.Pdf.Color p0, global::Aspose.Pdf.Color p1) { }
     }
 }

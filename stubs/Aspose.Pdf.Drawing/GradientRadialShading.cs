@@ -9,6 +9,7 @@ namespace Aspose.Pdf.Drawing
         public global::Aspose.Pdf.Point Start { get; set; }
         public global::Aspose.Pdf.Color StartColor { get; set; }
         public double StartingRadius { get; set; }
+        public GradientRadialShading() { }
         public GradientRadialShading(global::Aspose.Pdf.Color p0, global::Aspose.Pdf.Color p1) { }
     }
 }

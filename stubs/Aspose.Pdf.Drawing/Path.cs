@@ -4,6 +4,7 @@ namespace Aspose.Pdf.Drawing
     public class Path : global::Aspose.Pdf.Drawing.Shape
     {
         public global::System.Collections.Generic.List<global::Aspose.Pdf.Drawing.Shape> Shapes { get; }
+        public Path() { }
         public Path(global::Aspose.Pdf.Drawing.Shape[] p0) { }
     }
 }

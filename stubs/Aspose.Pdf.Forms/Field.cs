@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class Field
+    public class Field : global::Aspose.Pdf.BaseParagraph
     {
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Field> items = new();
         public global::Aspose.Pdf.Forms.Field this[int index] { get => items[index]; set => items[index] = value; }

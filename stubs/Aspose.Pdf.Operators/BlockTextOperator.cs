@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Operators
 {
     public class BlockTextOperator
     {
+        public BlockTextOperator() { }
         public BlockTextOperator(global::Aspose.Pdf.Facades.TextProperties p0) { }
     }
 }

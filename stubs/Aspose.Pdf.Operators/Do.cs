@@ -4,6 +4,7 @@ namespace Aspose.Pdf.Operators
     public class Do : global::Aspose.Pdf.Operator
     {
         public string Name { get; set; }
+        public Do() { }
         public Do(string p0) { }
     }
 }

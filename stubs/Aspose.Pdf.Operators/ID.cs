@@ -1,8 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class ID
+    public class ID : global::Aspose.Pdf.Operator
     {
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
     }
 }

@@ -1,11 +1,10 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class MoveTextPositionSetLeading
+    public class MoveTextPositionSetLeading : global::Aspose.Pdf.Operator
     {
         public double X { get; set; }
         public double Y { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public MoveTextPositionSetLeading(double p0, double p1) { }
     }
 }

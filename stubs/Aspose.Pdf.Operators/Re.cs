@@ -7,7 +7,7 @@ namespace Aspose.Pdf.Operators
         public double Width { get; set; }
         public double X { get; set; }
         public double Y { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public Re() { }
         public Re(double p0, double p1, double p2, double p3) { }
     }
 }

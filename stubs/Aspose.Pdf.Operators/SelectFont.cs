@@ -5,7 +5,6 @@ namespace Aspose.Pdf.Operators
     {
         public string Name { get; }
         public double Size { get; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SelectFont(string p0, double p1) { }
     }
 }

@@ -3,7 +3,6 @@ namespace Aspose.Pdf.Operators
 {
     public class SetAdvancedColorStroke : global::Aspose.Pdf.Operators.SetColorOperator
     {
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public global::System.Drawing.Color getColor() => default;
         public SetAdvancedColorStroke() { }
         public SetAdvancedColorStroke(double p0) { }

@@ -7,7 +7,6 @@ namespace Aspose.Pdf.Operators
         public double K { get; set; }
         public double M { get; set; }
         public double Y { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetCMYKColorStroke(double p0, double p1, double p2, double p3) { }
     }
 }

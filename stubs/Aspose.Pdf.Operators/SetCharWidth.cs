@@ -5,7 +5,6 @@ namespace Aspose.Pdf.Operators
     {
         public double Wx { get; }
         public double Wy { get; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetCharWidth(double p0, double p1) { }
     }
 }

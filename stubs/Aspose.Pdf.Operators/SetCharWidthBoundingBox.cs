@@ -9,7 +9,6 @@ namespace Aspose.Pdf.Operators
         public double Ury { get; }
         public double Wx { get; }
         public double Wy { get; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetCharWidthBoundingBox(double p0, double p1, double p2, double p3, double p4, double p5) { }
     }
 }

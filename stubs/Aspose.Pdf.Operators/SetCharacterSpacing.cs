@@ -4,7 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetCharacterSpacing : global::Aspose.Pdf.Operator
     {
         public double CharSpacing { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetCharacterSpacing(double p0) { }
     }
 }

@@ -4,7 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetColorRenderingIntent : global::Aspose.Pdf.Operator
     {
         public string IntentName { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetColorRenderingIntent(string p0) { }
     }
 }

@@ -10,7 +10,6 @@ namespace Aspose.Pdf.Operators
         public double M { get; set; }
         public double R { get; set; }
         public double Y { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetColorStroke() { }
         public SetColorStroke(double p0) { }
         public SetColorStroke(double p0, double p1, double p2) { }

@@ -5,7 +5,6 @@ namespace Aspose.Pdf.Operators
     {
         public uint[] Pattern { get; set; }
         public int Phase { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetDash(object p0, int p1) { }
     }
 }

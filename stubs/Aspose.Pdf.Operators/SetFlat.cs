@@ -4,7 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetFlat : global::Aspose.Pdf.Operator
     {
         public double Flatness { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetFlat(double p0) { }
     }
 }

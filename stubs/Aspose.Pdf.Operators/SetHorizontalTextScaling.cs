@@ -4,7 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetHorizontalTextScaling : global::Aspose.Pdf.Operator
     {
         public double HorizontalScaling { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetHorizontalTextScaling(double p0) { }
     }
 }

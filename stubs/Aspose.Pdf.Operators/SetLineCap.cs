@@ -4,7 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetLineCap : global::Aspose.Pdf.Operator
     {
         public global::Aspose.Pdf.Operators.LineCap Cap { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetLineCap(global::Aspose.Pdf.Operators.LineCap p0) { }
     }
 }

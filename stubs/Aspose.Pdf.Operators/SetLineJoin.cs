@@ -4,7 +4,7 @@ namespace Aspose.Pdf.Operators
     public class SetLineJoin : global::Aspose.Pdf.Operator
     {
         public global::Aspose.Pdf.Operators.LineJoin Join { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
+        public SetLineJoin() { }
         public SetLineJoin(global::Aspose.Pdf.Operators.LineJoin p0) { }
     }
 }

@@ -4,7 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetMiterLimit : global::Aspose.Pdf.Operator
     {
         public double MiterLimit { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetMiterLimit(double p0) { }
     }
 }

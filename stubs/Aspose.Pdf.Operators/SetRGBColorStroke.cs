@@ -6,7 +6,6 @@ namespace Aspose.Pdf.Operators
         public double B { get; set; }
         public double G { get; set; }
         public double R { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public global::System.Drawing.Color getColor() => default;
         public SetRGBColorStroke(double p0, double p1, double p2) { }
         public SetRGBColorStroke(global::System.Drawing.Color p0) { }

@@ -5,7 +5,6 @@ namespace Aspose.Pdf.Operators
     {
         public double Ac { get; }
         public double Aw { get; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetSpacingMoveToNextLineShowText(double p0, double p1, string p2) { }
     }
 }

@@ -1,10 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class SetTextMatrix
+    public class SetTextMatrix : global::Aspose.Pdf.Operator
     {
         public global::Aspose.Pdf.Matrix Matrix { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetTextMatrix(double p0, double p1, double p2, double p3, double p4, double p5) { }
         public SetTextMatrix(global::Aspose.Pdf.Matrix p0) { }
     }

@@ -1,10 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class SetTextRise
+    public class SetTextRise : global::Aspose.Pdf.Operator
     {
         public double TextRise { get; set; }
-        public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetTextRise(double p0) { }
     }
 }

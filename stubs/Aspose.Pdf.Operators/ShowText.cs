@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class ShowText : global::Aspose.Pdf.Operator
+    public class ShowText : global::Aspose.Pdf.Operators.TextShowOperator
     {
         public ShowText() { }
         public ShowText(int p0, string p1) { }

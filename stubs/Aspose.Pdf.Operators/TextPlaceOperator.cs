@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Operators
 {
     public class TextPlaceOperator
     {
+        public TextPlaceOperator() { }
         public TextPlaceOperator(global::Aspose.Pdf.Facades.TextProperties p0) { }
     }
 }

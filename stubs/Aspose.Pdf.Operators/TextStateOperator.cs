@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Operators
 {
     public class TextStateOperator
     {
+        public TextStateOperator() { }
         public TextStateOperator(global::Aspose.Pdf.Facades.TextProperties p0) { }
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Text
 {
     public class AbsorbedCell
     {
+        public int CompareTo(global::Aspose.Pdf.Text.AbsorbedCell p0) => default;
         private global::Aspose.Pdf.BorderInfo _borderInfo;
         public global::Aspose.Pdf.BorderInfo BorderInfo => _borderInfo ??= new global::Aspose.Pdf.BorderInfo();
         public int ColSpan { get; }

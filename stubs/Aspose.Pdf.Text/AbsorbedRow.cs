@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Text
 {
     public class AbsorbedRow
     {
+        public int CompareTo(global::Aspose.Pdf.Text.AbsorbedRow p0) => default;
         public object CellList { get; }
         public global::Aspose.Pdf.Rectangle Rectangle { get; }
     }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Text
 {
     public class AbsorbedTable
     {
+        public int CompareTo(global::Aspose.Pdf.Text.AbsorbedTable p0) => default;
         public int PageNum { get; }
         public global::Aspose.Pdf.Rectangle Rectangle { get; }
         public object RowList { get; }

@@ -7,6 +7,7 @@ namespace Aspose.Pdf.Text
         public bool IsReadOnly { get; }
         public global::Aspose.Pdf.Text.TabLeaderType LeaderType { get; set; }
         public float Position { get; set; }
+        public TabStop() { }
         public TabStop(float p0) { }
     }
 }

@@ -3,11 +3,14 @@ namespace Aspose.Pdf.Text
 {
     public class TableAbsorber
     {
+        public void Remove(global::Aspose.Pdf.Text.AbsorbedTable p0) { }
+        public void Replace(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Text.AbsorbedTable p1, global::Aspose.Pdf.Table p2) { }
         public object TableList { get; }
         public global::Aspose.Pdf.Text.TextSearchOptions TextSearchOptions { get; set; }
         public bool UseFlowEngine { get; set; }
         public void Visit(global::Aspose.Pdf.Document p0) { }
         public void Visit(global::Aspose.Pdf.Page p0) { }
+        public TableAbsorber() { }
         public TableAbsorber(global::Aspose.Pdf.Text.TextSearchOptions p0) { }
     }
 }

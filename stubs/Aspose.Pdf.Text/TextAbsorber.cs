@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Text
 {
     public class TextAbsorber
     {
-        protected TextAbsorber() { }
+        public TextAbsorber() { }
         public object Errors { get; }
         public global::Aspose.Pdf.Text.TextExtractionOptions ExtractionOptions { get; set; }
         public bool HasErrors { get; }

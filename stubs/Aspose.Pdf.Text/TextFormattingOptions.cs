@@ -8,6 +8,7 @@ namespace Aspose.Pdf.Text
         public global::Aspose.Pdf.Text.TextFormattingOptions.LineSpacingMode LineSpacing { get; set; }
         public float SubsequentLinesIndent { get; set; }
         public global::Aspose.Pdf.Text.TextFormattingOptions.WordWrapMode WrapMode { get; set; }
+        public TextFormattingOptions() { }
         public TextFormattingOptions(object p0) { }
         public enum LineSpacingMode
         {

@@ -7,6 +7,7 @@ namespace Aspose.Pdf.Vector
         public void Extract(global::Aspose.Pdf.Page p0, string p1) { }
         public string Extract(global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Vector.GraphicElement> p0, global::Aspose.Pdf.Page p1) => default;
         public void Extract(global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Vector.GraphicElement> p0, global::Aspose.Pdf.Page p1, string p2) { }
+        public SvgExtractor() { }
         public SvgExtractor(global::Aspose.Pdf.Vector.SvgExtractionOptions p0) { }
     }
 }
