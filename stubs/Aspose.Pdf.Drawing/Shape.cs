@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Drawing
 {
-    public class Shape
+    public class Shape : global::Aspose.Pdf.IBoundsCheckableItem
     {
         public global::Aspose.Pdf.GraphInfo GraphInfo { get; set; }
         public double PosX { get; set; }

@@ -3,8 +3,8 @@ namespace Aspose.Pdf.Vector
 {
     public class GraphicsAbsorber
     {
-        private global::Aspose.Pdf.Structure.ElementCollection _elements;
-        public global::Aspose.Pdf.Structure.ElementCollection Elements => _elements ??= new global::Aspose.Pdf.Structure.ElementCollection();
+        private global::Aspose.Pdf.Vector.GraphicElementCollection _elements;
+        public global::Aspose.Pdf.Vector.GraphicElementCollection Elements => _elements ??= new global::Aspose.Pdf.Vector.GraphicElementCollection();
         public void ResumeUpdate() { }
         public void SuppressUpdate() { }
         public void Visit(global::Aspose.Pdf.Page p0) { }
