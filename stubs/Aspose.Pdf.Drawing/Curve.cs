@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Drawing
 {
     public class Curve : global::Aspose.Pdf.Drawing.Shape
     {
-        public object PositionArray { get; set; }
-        public Curve(object p0) { }
+        public float[] PositionArray { get; set; }
+        public Curve(float[] p0) { }
     }
 }

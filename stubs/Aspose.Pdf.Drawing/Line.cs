@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Drawing
 {
     public class Line : global::Aspose.Pdf.Drawing.Shape
     {
-        public object PositionArray { get; set; }
-        public Line(object p0) { }
+        public float[] PositionArray { get; set; }
+        public Line(float[] p0) { }
     }
 }
