@@ -3,8 +3,8 @@ namespace Aspose.Pdf.Operators
 {
     public class SetDash : global::Aspose.Pdf.Operator
     {
-        public uint[] Pattern { get; set; }
+        public int[] Pattern { get; set; }
         public int Phase { get; set; }
-        public SetDash(object p0, int p1) { }
+        public SetDash(int[] p0, int p1) { }
     }
 }

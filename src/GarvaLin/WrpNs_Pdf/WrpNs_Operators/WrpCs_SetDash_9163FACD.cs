@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         public delegate nint ProtoTypeExt_get_Pattern(nint self_);
         public static nint get_Pattern(nint self_)
         {
-            uint[] rval = default(uint[]);
+            int[] rval = default(int[]);
             try
             {
                 var self = (Aspose.Pdf.Operators.SetDash)GenericMarshaler.ToObjInstance(self_);

@@ -4,7 +4,6 @@ using Aspose.Pdf.Text;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Pdf;
 using GarvaLin.WrpNs_Pdf.WrpNs_Text;
-using Font = Aspose.Pdf.Text.Font;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 {

@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 
 using System.Security.Cryptography.X509Certificates;
 using GarvaLin.WrpNs_Pdf.WrpNs_Text;
-using Font = Aspose.Pdf.Text.Font;
 
 // GarvaLin.WrpNs_Pdf.WrpNs_Text.WrpCs_FontColl_A220375F
 

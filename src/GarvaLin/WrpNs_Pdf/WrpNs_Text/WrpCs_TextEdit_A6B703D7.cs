@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.Pdf.Text;
-using Font = Aspose.Pdf.Text.Font;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 {

@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.Pdf;
 using Aspose.Pdf.Text;
-using Font = Aspose.Pdf.Text.Font;
-using Color = Aspose.Pdf.Color;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 {

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.Pdf;
 using Aspose.Pdf.Text;
 using Aspose.WrpGen.Interop;
-using Rectangle = Aspose.Pdf.Rectangle;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 {
