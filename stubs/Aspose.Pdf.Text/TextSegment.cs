@@ -15,6 +15,7 @@ namespace Aspose.Pdf.Text
         public global::Aspose.Pdf.Text.TextEditOptions TextEditOptions { get; set; }
         public global::Aspose.Pdf.Text.TextState TextState { get; set; }
         public static string MyHtmlEncode(string p0) => default;
+        public TextSegment() { }
         public TextSegment(string p0) { }
     }
 }
