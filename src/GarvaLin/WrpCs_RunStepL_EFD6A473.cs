@@ -9,7 +9,6 @@ namespace GarvaLin
     {
         namespace WrpNs_AI
         {
-            using WrpNs_System_Collections;
             using WrpNs_System;
 
             /// <summary>

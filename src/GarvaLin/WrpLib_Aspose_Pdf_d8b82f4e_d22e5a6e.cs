@@ -18,16 +18,7 @@ namespace GarvaLin
 namespace WrpNs_Pdf{
 #region NamespaceAliases_Pdf_Facades_
 namespace WrpNs_Facades{
-using WrpNS_WrpLibCl = global::GarvaLin.WrpNs_CommonLLI._Impl_;
 using WrpNS = global::GarvaLin.WrpNs_Pdf.WrpNs_Facades;
-using WrpNS_L0 = global::GarvaLin.WrpNs_CommonLLI;
-using WrpNS_L2 = global::GarvaLin.WrpNs_CommonLLI._L2_;
-using WrpNS_System = global::GarvaLin.WrpNs_System;
-using WrpNS_FieldAspect_ = global::GarvaLin.WrpNs_CommonLLI.WrpNs_Aspects.WrpNs_FieldAspect_;
-using WrpNS_PropertyAspect_ = global::GarvaLin.WrpNs_CommonLLI.WrpNs_Aspects.WrpNs_PropertyAspect_;
-using WrpNS_MethodAspect_ = global::GarvaLin.WrpNs_CommonLLI.WrpNs_Aspects.WrpNs_MethodAspect_;
-using WrpNS_NestedTypeAspect_ = global::GarvaLin.WrpNs_CommonLLI.WrpNs_Aspects.WrpNs_NestedTypeAspect_;
-using WrpNSe_System_ = global::GarvaLin.WrpNs_System.WrpNs_WrpEnm_;
 #region Class_Pdf_Facades_DefaultMetadataProperties
 #region Class_Pdf_Facades_DefaultMetadataProperties_Functions{
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using FenlaNo;
 using System.IO;
 namespace GarvaLin.WrpNs_Pdf
 {

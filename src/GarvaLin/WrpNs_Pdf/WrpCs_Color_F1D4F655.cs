@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 
-using Aspose.WrpGen.Engine;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.InteropEnums;
 using Aspose;
 
 using Aspose.Pdf;

@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Win32.SafeHandles;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpPyCore;
 using System.Security.Cryptography.X509Certificates;
 
 namespace GarvaLin.WrpNs_Pdf

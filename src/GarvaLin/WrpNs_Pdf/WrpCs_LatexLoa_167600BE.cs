@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using WrpRuntime_Instance;
 using System.Collections.Concurrent;
 
 namespace GarvaLin.WrpNs_Pdf

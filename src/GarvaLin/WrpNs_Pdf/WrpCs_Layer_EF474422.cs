@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using WrpRuntime_Instance;
 using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
 

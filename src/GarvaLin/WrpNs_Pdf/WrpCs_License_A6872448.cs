@@ -3,7 +3,6 @@ using System.IO;
 using Aspose.Pdf;
 using Aspose.Pdf.Text;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Component;
 namespace GarvaLin.WrpNs_Pdf
 {
   /// <summary>

@@ -2,7 +2,6 @@ using System;
 using Aspose.Pdf;
 using Aspose.Pdf.Text;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Component;
 namespace GarvaLin.WrpNs_Pdf
 {
   /// <summary>

@@ -1,6 +1,5 @@
 using Aspose.Pdf.SaveOptions;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;

@@ -1,6 +1,5 @@
 using Aspose.Pdf;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Runtime;
 using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;

@@ -4,9 +4,6 @@ using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 
 using PyObject = System.IntPtr;
-using PyInterruptArgs = Aspose.WrpGen.Interop.IPyInterruptArgs;
-using PyVoidReturnType = Aspose.WrpGen.Interop.PyReturnType<Aspose.WrpGen.Interop.PyVoidNativeType>;
-using PyBoolReturnType = Aspose.WrpGen.Interop.PyReturnType<Aspose.WrpGen.Interop.PyBoolNativeType>;
 
 namespace GarvaLin.WrpNs_Pdf
 {

@@ -1,7 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.ServiceComposer;
 using Aspose.Pdf;
 
 namespace GarvaLin.WrpNs_Pdf

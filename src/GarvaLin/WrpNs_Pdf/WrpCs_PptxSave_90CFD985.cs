@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen;
-using Aspose.WrpGen.ApiGen;
 using Aspose.WrpGen.Interop;
 
 namespace GarvaLin.WrpNs_Pdf

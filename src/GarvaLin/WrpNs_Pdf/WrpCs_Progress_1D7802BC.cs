@@ -4,9 +4,7 @@ using System;
 using System.Runtime.CompilerServices;
 
 using Aspose.Pdf;
-using Aspose.WrpGen.Flags;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Shared;
 using Aspose.WrpGen.Interop;
 
 

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 
 using Aspose.Pdf;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Shared;
 using Aspose.WrpGen.Interop;
 
 

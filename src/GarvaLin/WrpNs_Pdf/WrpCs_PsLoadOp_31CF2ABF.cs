@@ -5,9 +5,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using Aspose.Pdf;
-using Aspose.WrpGen.Flags;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Shared;
 using Aspose.WrpGen.Interop;
 
 

@@ -5,8 +5,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using Aspose.Pdf;
-using Aspose.WrpGen.Flags;
-using Aspose.WrpGen.Shared;
 using Aspose.WrpGen.Interop;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using SharedNs_Aspose;
 using GarvaLin;
 using GarvaLin.WrpNs_Pdf;
 using WrpStringArg = global::Aspose.WrpGen.Interop.PyStringArg;

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using SharedNs_Aspose;
 using GarvaLin;
 using GarvaLin.WrpNs_Pdf;
 using WrpStringArg = global::Aspose.WrpGen.Interop.PyStringArg;

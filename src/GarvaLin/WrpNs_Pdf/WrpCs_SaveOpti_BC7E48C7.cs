@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Pdf
                 Aspose.Pdf.SaveOptions s0 = (Aspose.Pdf.SaveOptions) GenericMarshaler.ToObjInstance(self);
                 // The host value is converted to an IWarningCallback by way of the twin wrapper
                 // type before it is stored.
-                s0.WarningHandler = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IWarningCallback, WrpCs_IWarning_0F7060BE.RwpCs_IWarning_0F7060BE>(iarg_0);
+                s0.WarningHandler = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IWarningCallback, RwpCs_IWarning_0F7060BE>(iarg_0);
                 return ;
             }
             catch (PyInterruptContextException) { return ; }

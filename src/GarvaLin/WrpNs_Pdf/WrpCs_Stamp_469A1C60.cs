@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Backends;
 using Aspose.PyGC;
 using GarvaLin.WrpNs_Pdf;
 using GenImpl_5288E1E7 = Aspose.WrpGen.Interop.GenericMarshaler;

@@ -2,7 +2,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using i = Aspose.WrpGen.Interop;
 using g = Aspose.WrpGen.Generic;
-using m = Aspose.WrpGen.Meta;
 using System.IO.Compression;
 using System.Runtime.CompilerServices;
 using Aspose.PyGC;

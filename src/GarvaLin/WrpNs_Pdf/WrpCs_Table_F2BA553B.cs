@@ -3,7 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using i = Aspose.WrpGen.Interop;
 using g = Aspose.WrpGen.Generic;
-using m = Aspose.WrpGen.Meta;
 using System.Drawing;
 using System.IO.Compression;
 using System.Runtime.CompilerServices;

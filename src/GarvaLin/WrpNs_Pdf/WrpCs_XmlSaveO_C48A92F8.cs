@@ -4,25 +4,11 @@ namespace GarvaLin.WrpNs_Pdf
     using System.Globalization;
     using System.Runtime.CompilerServices;
 
-    using STD_LCT = __Aspose.WrpGen.Interop.System.Globalization.CultureInfo.__DynLCT;
-    using __ASM = Aspose.WrpGen.Interop.__ASM;
-    using __DotNETEnvMode = Aspose.WrpGen.Interop.__DotNETEnvMode;
     using exchost = Aspose.WrpGen.Interop.ExchangeHost;
     using gm = Aspose.WrpGen.Interop.GenericMarshaler;
     using GenMarshIntProxy = Aspose.WrpGen.Interop.GenericMarshaler.GenMarshIntProxy;
-    using indir_PyBase = __Aspose.WrpGen.Interop.__indir_PyBase;
-    using macro = Aspose.WrpGen.Interop.__PropMacro;
-    using PyCo_STD = Aspose.WrpGen.Interop.PyCollectionOrigin;
-    using __CoBuf = Aspose.WrpGen.Interop.__PropMacro.CoBuf;
     using PyEO_STD = Aspose.WrpGen.Interop.PyExceptionOrigin;
-    using pybase = Aspose.WrpGen.Interop.PyBase;
     using PyIE = Aspose.WrpGen.Interop.PyInterruptContextException;
-    using PyPO_STD = Aspose.WrpGen.Interop.PyPropertyOrigin;
-    using __SeCLib = Aspose.WrpGen.Interop.PyStreamingAdapter.__SeCLib;
-    using PyTypeCvtNotSup = Aspose.WrpGen.Interop.PyTypeCvtNotSup;
-    using PyTypeSysNull = Aspose.WrpGen.Interop.PyTypeSysNull;
-    using STD_string_J2 = Aspose.WrpGen.Interop.System.String.__J2;
-    using __PyTy = Aspose.WrpGen.Interop.WrpCollection.__PyTy;
 
     /// <summary>
     /// Native-callable entry points for XmlSaveOptions. It offers only a parameterless constructor

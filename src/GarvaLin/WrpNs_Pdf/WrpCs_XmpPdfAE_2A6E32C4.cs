@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.WrpEeOperators;
 namespace GarvaLin.WrpNs_Pdf
 {
    /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices.ComTypes;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.WrpEeOperators;
 namespace GarvaLin.WrpNs_Pdf
 {
    /// <summary>

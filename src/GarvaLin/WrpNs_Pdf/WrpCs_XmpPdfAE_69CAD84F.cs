@@ -5,8 +5,6 @@ namespace GarvaLin.WrpNs_Pdf
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
     using Aspose.Pdf;
-    using WrpTw_Aspose;
-    using WrpTw_Aspose.WrpTw_Pdf;
 
 
     /// <summary>

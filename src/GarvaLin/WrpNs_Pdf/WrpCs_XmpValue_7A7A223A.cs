@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.PyGC;
-using Aspose.PygcExtra;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using ApsPdf = Aspose.Pdf;

@@ -2,7 +2,6 @@
 
 using System;
 using Aspose.PyGC;
-using Aspose.PygcExtra;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using ApsPdf = Aspose.Pdf;

@@ -1,13 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 using System.Runtime.CompilerServices;
-using WrpNs_System.WrpNs_IO.WrpNs_Compression;
-using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography;
 using GarvaLin.WrpNs_Pdf;
-using WrpNs_System.WrpNs_Runtime.WrpNs_Loader;
-using Shl = Aspose.WrpGen.Interop.Shell;
 using Aspose.Pdf;
 using Aspose.Pdf.Security;
 using Aspose.Pdf.Security.Verification;
