@@ -47,6 +47,53 @@ namespace GarvaLin.Tests
             }
         }
 
+        static readonly object s_startLock = new();
+        static nint[][] s_handedOver;
+
+        /// <summary>
+        /// Gives the runtime a host function in a table other than 0 (table 1: functions of host
+        /// objects that implement library interfaces; 2 + n: host collections of type n), as the
+        /// host does at start: the runtime is started again with every table given so far.
+        /// </summary>
+        public static void SetHostFunction(int table, int slot, nint function)
+        {
+            lock (s_startLock)
+            {
+                var tables = s_handedOver ??= new[] { Services };
+                if (tables.Length <= table)
+                    Array.Resize(ref tables, table + 1);
+                var t = tables[table] ?? Array.Empty<nint>();
+                if (t.Length <= slot)
+                    Array.Resize(ref t, slot + 1);
+                t[slot] = function;
+                tables[table] = t;
+                s_handedOver = tables;
+
+                var handles = new GCHandle[tables.Length];
+                nint*[] pointers = new nint*[tables.Length];
+                int[] lengths = new int[tables.Length];
+                try
+                {
+                    for (int i = 0; i < tables.Length; i++)
+                    {
+                        tables[i] ??= Array.Empty<nint>();
+                        handles[i] = GCHandle.Alloc(tables[i], GCHandleType.Pinned);
+                        pointers[i] = (nint*)handles[i].AddrOfPinnedObject();
+                        lengths[i] = tables[i].Length;
+                    }
+                    fixed (nint** p = pointers)
+                    fixed (int* l = lengths)
+                        Assert.Equal(0, ExchangeHost.Start(p, l, tables.Length));
+                }
+                finally
+                {
+                    foreach (var h in handles)
+                        if (h.IsAllocated)
+                            h.Free();
+                }
+            }
+        }
+
         /// <summary>Makes sure the runtime is started.</summary>
         public static void Start()
         {

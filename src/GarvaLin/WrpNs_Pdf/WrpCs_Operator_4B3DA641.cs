@@ -27,7 +27,7 @@ public static class WrpCs_Operator_4B3DA641
    public static void call_000_Delete(nint self, int iarg_0) 
    {
       try {
-         /* text */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Delete /*int index*/(iarg_0));
+         /* text */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Delete /*int index*/(iarg_0);
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -42,7 +42,7 @@ public static class WrpCs_Operator_4B3DA641
    public static unsafe void call_001_Delete(nint self, VariantArg* iarg_0) 
    {
       try {
-         /* array */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Delete /*int[] index*/(SiApiArray_00000007.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
+         /* array */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Delete /*int[] index*/(SiApiArray_00000007.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -57,7 +57,7 @@ public static class WrpCs_Operator_4B3DA641
    public static unsafe void call_002_Delete(nint self, VariantArg* iarg_0) 
    {
       try {
-         /* list */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Delete /*IEnumerable`1 index*/(WrpCntList_00001101.ToProtoList(iarg_0)));
+         /* list */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Delete /*IEnumerable`1 index*/(WrpCntList_00001101.ToProtoList(iarg_0));
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -72,7 +72,7 @@ public static class WrpCs_Operator_4B3DA641
    public static void call_000_Insert(nint self, int iarg_0, nint iarg_1) 
    {
       try {
-         /* text */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Insert /*int index, Operator op*/(iarg_0, (Operator)GenericMarshaler.ToObjInstance(iarg_1)));
+         /* text */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Insert /*int index, Operator op*/(iarg_0, (Operator)GenericMarshaler.ToObjInstance(iarg_1));
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -86,7 +86,7 @@ public static class WrpCs_Operator_4B3DA641
    public static unsafe void call_001_Insert(nint self, int iarg_0, VariantArg* iarg_1) 
    {
       try {
-         /* array */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Insert /*int index, Operator[] op*/(iarg_0, SiApiArray_00000007.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt)));
+         /* array */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Insert /*int index, Operator[] op*/(iarg_0, SiApiArray_00000007.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt));
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -97,7 +97,7 @@ public static class WrpCs_Operator_4B3DA641
    public static unsafe void call_002_Insert(nint self, int iarg_0, VariantArg* iarg_1) 
    {
       try {
-         /* list */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Insert /*int index, IEnumerable`1 op*/(iarg_0, WrpCntList_00001101.ToProtoList(iarg_1)));
+         /* list */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Insert /*int index, IEnumerable`1 op*/(iarg_0, WrpCntList_00001101.ToProtoList(iarg_1));
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -111,7 +111,7 @@ public static class WrpCs_Operator_4B3DA641
    public static unsafe void call_000_Add(nint self, VariantArg* iarg_0) 
    {
       try {
-         /* array */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Add /*Operator[] op*/(SiApiArray_00000007.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
+         /* array */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Add /*Operator[] op*/(SiApiArray_00000007.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -125,7 +125,7 @@ public static class WrpCs_Operator_4B3DA641
    public static unsafe void call_001_Add(nint self, VariantArg* iarg_0) 
    {
       try {
-         /* list */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Add /*ICollection`1 op*/(WrpCntCollection_00001100.ToProtoCollection(iarg_0)));
+         /* list */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Add /*ICollection`1 op*/(WrpCntCollection_00001100.ToProtoCollection(iarg_0));
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -140,7 +140,7 @@ public static class WrpCs_Operator_4B3DA641
    public static void call_000_ResumeUpdate(nint self, int iarg_0) 
    {
       try {
-         /* text */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).ResumeUpdate /*bool ForceUpdate*/(Convert.ToBoolean(iarg_0)));
+         /* text */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).ResumeUpdate /*bool ForceUpdate*/(Convert.ToBoolean(iarg_0));
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -151,7 +151,7 @@ public static class WrpCs_Operator_4B3DA641
    public static void call_001_ResumeUpdate(nint self) 
    {
       try {
-         /* () */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).ResumeUpdate());
+         /* () */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).ResumeUpdate();
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -180,7 +180,7 @@ public static class WrpCs_Operator_4B3DA641
    public static unsafe void call_000_Replace(nint self, VariantArg* iarg_0) 
    {
       try {
-         /* list */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Replace /*IEnumerable`1 operators*/(WrpCntList_00001101.ToProtoList(iarg_0)));
+         /* list */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).Replace /*IEnumerable`1 operators*/(WrpCntList_00001101.ToProtoList(iarg_0));
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -191,7 +191,7 @@ public static class WrpCs_Operator_4B3DA641
    public static void call_000_SuppressUpdate(nint self) 
    {
       try {
-         /* () */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).SuppressUpdate());
+         /* () */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).SuppressUpdate();
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
@@ -202,7 +202,7 @@ public static class WrpCs_Operator_4B3DA641
    public static void call_000_CancelUpdate(nint self) 
    {
       try {
-         /* () */(((OperatorCollection)GenericMarshaler.ToObjInstance(self)).CancelUpdate());
+         /* () */((OperatorCollection)GenericMarshaler.ToObjInstance(self)).CancelUpdate();
       }
       catch(PyInterruptContextException) {}
       catch(Exception ex) {
