@@ -7,10 +7,8 @@ namespace GarvaLin.WrpNs_Pdf
 
     using exchost = Aspose.WrpGen.Interop.ExchangeHost;
     using gm = Aspose.WrpGen.Interop.GenericMarshaler;
-    using GenMarshIntProxy = Aspose.WrpGen.Interop.GenericMarshaler.GenMarshIntProxy;
     using PyEO_STD = Aspose.WrpGen.Interop.PyExceptionOrigin;
     using PyIE = Aspose.WrpGen.Interop.PyInterruptContextException;
-    using WrpSEi = Aspose.WrpGen.Interop.WrpStream.__Inn;
 
     /// <summary>
     /// Native-callable entry points for XImage. Each one turns the handle back into the managed

@@ -6,10 +6,8 @@ namespace GarvaLin.WrpNs_Pdf
 
     using exchost = Aspose.WrpGen.Interop.ExchangeHost;
     using gm = Aspose.WrpGen.Interop.GenericMarshaler;
-    using GenMarshIntProxy = Aspose.WrpGen.Interop.GenericMarshaler.GenMarshIntProxy;
     using PyEO_STD = Aspose.WrpGen.Interop.PyExceptionOrigin;
     using PyIE = Aspose.WrpGen.Interop.PyInterruptContextException;
-    using WrpSEi = Aspose.WrpGen.Interop.WrpStream.__Inn;
 
     /// <summary>
     /// Native-callable entry points for XmlLoadOptions. Every catch follows the same rule:

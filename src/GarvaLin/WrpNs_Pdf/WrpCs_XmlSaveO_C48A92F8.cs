@@ -6,7 +6,6 @@ namespace GarvaLin.WrpNs_Pdf
 
     using exchost = Aspose.WrpGen.Interop.ExchangeHost;
     using gm = Aspose.WrpGen.Interop.GenericMarshaler;
-    using GenMarshIntProxy = Aspose.WrpGen.Interop.GenericMarshaler.GenMarshIntProxy;
     using PyEO_STD = Aspose.WrpGen.Interop.PyExceptionOrigin;
     using PyIE = Aspose.WrpGen.Interop.PyInterruptContextException;
 

@@ -39,3 +39,15 @@ namespace Aspose.WrpGen.Interop
         exception = -1,
     }
 }
+
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>
+    /// Kinds of a variant under the names the operator collection's slice setter uses: Pinned is a
+    /// plain object handle; any other kind holds an ISiApiStruct box of the value.
+    /// </summary>
+    public static class VarArgKind
+    {
+        public const int Pinned = VariantArg.KindObject;
+    }
+}
