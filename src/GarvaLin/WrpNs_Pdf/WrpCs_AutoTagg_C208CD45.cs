@@ -1,5 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
+using Aspose.Pdf;
 namespace GarvaLin.WrpNs_Pdf
 {
 	/// <summary>

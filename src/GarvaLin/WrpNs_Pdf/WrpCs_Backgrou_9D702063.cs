@@ -1,5 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
+using Aspose.Pdf;
 using System.IO;
 namespace GarvaLin.WrpNs_Pdf
 {

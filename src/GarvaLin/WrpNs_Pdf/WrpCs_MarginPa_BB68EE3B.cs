@@ -1,4 +1,4 @@
-using Aspose.Pdf.SaveOptions;
+using static Aspose.Pdf.SaveOptions;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.CompilerServices;

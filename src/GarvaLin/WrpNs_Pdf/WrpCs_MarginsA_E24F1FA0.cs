@@ -1,4 +1,4 @@
-using Aspose.Pdf.LoadOptions;
+using static Aspose.Pdf.LoadOptions;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.CompilerServices;
