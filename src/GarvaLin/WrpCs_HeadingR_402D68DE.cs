@@ -1,7 +1,6 @@
 using System;
 using System.Runtime;
 using Aspose.WrpGen.Interop;
-using Aspose.Pdf;
 using Aspose.Pdf.PdfToMarkdown;
 #pragma warning disable
 

@@ -11,7 +11,6 @@ namespace GarvaLin
             using global::System;
             using Aspose.Pdf.Annotations;
             using Aspose.Pdf.Drawing;
-            using Aspose.Pdf.TextExtraction;
             using Aspose.Pdf.Tagged;
             using Aspose.Pdf.LogicalStructure;
 

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Facades
 {
     public class PdfContentEditor : global::Aspose.Pdf.Facades.Facade
     {
+        public PdfContentEditor() { }
         public global::Aspose.Pdf.Facades.ReplaceTextStrategy ReplaceTextStrategy { get; set; }
         public global::Aspose.Pdf.Text.TextEditOptions TextEditOptions { get; set; }
         public global::Aspose.Pdf.Text.TextReplaceOptions TextReplaceOptions { get; set; }

@@ -122,6 +122,7 @@ namespace Aspose.Pdf.Facades
         }
         public class ContentsResizeParameters
         {
+            public ContentsResizeParameters() { }
             public global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue BottomMargin { get; set; }
             public bool ChangeMediaBox { get; set; }
             public global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue ContentsHeight { get; set; }

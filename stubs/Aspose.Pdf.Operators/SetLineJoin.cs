@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Operators
 {
     public class SetLineJoin : global::Aspose.Pdf.Operator
     {
+        public SetLineJoin() { }
         public global::Aspose.Pdf.Operators.LineJoin Join { get; set; }
         public void Accept(global::Aspose.Pdf.IOperatorSelector p0) { }
         public SetLineJoin(global::Aspose.Pdf.Operators.LineJoin p0) { }

@@ -3,5 +3,6 @@ namespace Aspose.Pdf.PdfToMarkdown
 {
     public class HeadingLevels
     {
+        public HeadingLevels() { }
     }
 }

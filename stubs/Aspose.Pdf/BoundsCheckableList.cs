@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class BoundsCheckableList
     {
+        public BoundsCheckableList() { }
         public void Add(global::Aspose.Pdf.IBoundsCheckableItem p0) { }
         public object GetEnumerator() => default;
         public void UpdateBoundsCheckMode(global::Aspose.Pdf.BoundsCheckMode p0) { }

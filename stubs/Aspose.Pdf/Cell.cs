@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class Cell
     {
+        public Cell() { }
         public global::Aspose.Pdf.HorizontalAlignment Alignment { get; set; }
         public global::Aspose.Pdf.Color BackgroundColor { get; set; }
         public global::Aspose.Pdf.Image BackgroundImage { get; set; }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class DeprecatedFeatureException
     {
+        public DeprecatedFeatureException() { }
         public DeprecatedFeatureException(string p0) { }
     }
 }

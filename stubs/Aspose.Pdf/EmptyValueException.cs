@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class EmptyValueException
     {
+        public EmptyValueException() { }
         public EmptyValueException(string p0) { }
     }
 }

@@ -1,8 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class EpubLoadOptions
+    public class EpubLoadOptions : global::Aspose.Pdf.LoadOptions
     {
+        public EpubLoadOptions() { }
         public string CustomCss { get; set; }
         public global::Aspose.Pdf.MarginInfo Margin { get; set; }
         public global::Aspose.Pdf.LoadOptions.MarginsAreaUsageModes MarginsAreaUsageMode { get; set; }

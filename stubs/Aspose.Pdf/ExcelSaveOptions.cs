@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class ExcelSaveOptions
+    public class ExcelSaveOptions : global::Aspose.Pdf.SaveOptions
     {
         public global::Aspose.Pdf.ExcelSaveOptions.ExcelFormat Format { get; set; }
         public bool InsertBlankColumnAtFirst { get; set; }

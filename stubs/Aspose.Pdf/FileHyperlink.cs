@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class FileHyperlink
     {
+        public FileHyperlink() { }
         public global::Aspose.Pdf.ExtendedBoolean NewWindow { get; set; }
         public string Path { get; set; }
         public FileHyperlink(string p0) { }

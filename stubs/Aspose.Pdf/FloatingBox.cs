@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class FloatingBox : global::Aspose.Pdf.BaseParagraph
     {
+        public FloatingBox() { }
         public global::Aspose.Pdf.Color BackgroundColor { get; set; }
         public global::Aspose.Pdf.Image BackgroundImage { get; set; }
         public global::Aspose.Pdf.BorderInfo Border { get; set; }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class HeadingLevels
     {
+        public HeadingLevels() { }
         public object AllLevels { get; }
         public void AddLevels(global::System.Collections.Generic.ICollection<double> p0) { }
         public HeadingLevels(double p0) { }

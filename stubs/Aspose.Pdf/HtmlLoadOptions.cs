@@ -1,8 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class HtmlLoadOptions
+    public class HtmlLoadOptions : global::Aspose.Pdf.LoadOptions
     {
+        public HtmlLoadOptions() { }
         public string BasePath { get; }
         public bool CreateLogicalStructure { get; set; }
         public global::Aspose.Pdf.HtmlMediaType HtmlMediaType { get; set; }

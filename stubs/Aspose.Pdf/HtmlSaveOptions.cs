@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class HtmlSaveOptions
+    public class HtmlSaveOptions : global::Aspose.Pdf.SaveOptions
     {
         public int AdditionalMarginWidthInPoints { get; set; }
         public global::Aspose.Pdf.HtmlSaveOptions.AntialiasingProcessingType AntialiasingProcessing { get; set; }

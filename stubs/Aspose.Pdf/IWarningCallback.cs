@@ -3,6 +3,6 @@ namespace Aspose.Pdf
 {
     public interface IWarningCallback
     {
-        int Warning(object p0);
+        global::Aspose.Pdf.ReturnAction Warning(global::Aspose.Pdf.WarningInfo p0);
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class InvalidCgmFileFormatException
     {
+        public InvalidCgmFileFormatException() { }
         public InvalidCgmFileFormatException(string p0) { }
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class InvalidFileFormatException
     {
+        public InvalidFileFormatException() { }
         public InvalidFileFormatException(string p0) { }
     }
 }

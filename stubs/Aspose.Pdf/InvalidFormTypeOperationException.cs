@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class InvalidFormTypeOperationException
     {
+        public InvalidFormTypeOperationException() { }
         public InvalidFormTypeOperationException(string p0) { }
     }
 }

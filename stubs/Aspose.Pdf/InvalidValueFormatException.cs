@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class InvalidValueFormatException
     {
+        public InvalidValueFormatException() { }
         public InvalidValueFormatException(string p0) { }
     }
 }

@@ -7,7 +7,8 @@ namespace Aspose.Pdf
         private global::Aspose.Pdf.LicenseInfo _licenseInfo;
         public global::Aspose.Pdf.LicenseInfo LicenseInfo => _licenseInfo ??= new global::Aspose.Pdf.LicenseInfo();
         public void ClearLicense() { }
-        public void SetLicense(global::System.IO.Stream p0) { }
-        public void SetLicense(string p0) { }
+        // The licence check stays in force: the stand-in accepts no licence.
+        public void SetLicense(global::System.IO.Stream p0) => throw new global::System.InvalidOperationException("No licence can be set.");
+        public void SetLicense(string p0) => throw new global::System.InvalidOperationException("No licence can be set.");
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class LocalHyperlink
     {
+        public LocalHyperlink() { }
         public global::Aspose.Pdf.BaseParagraph Target { get; set; }
         public int TargetPageNumber { get; set; }
         public LocalHyperlink(global::Aspose.Pdf.BaseParagraph p0) { }

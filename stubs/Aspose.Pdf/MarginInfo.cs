@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class MarginInfo
     {
+        public MarginInfo() { }
         public double Bottom { get; set; }
         public double Left { get; set; }
         public double Right { get; set; }

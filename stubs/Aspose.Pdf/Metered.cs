@@ -7,6 +7,7 @@ namespace Aspose.Pdf
         public static decimal GetConsumptionQuantity() => default;
         public string GetProductName() => default;
         public static bool IsMeteredLicensed() => default;
-        public void SetMeteredKey(string p0, string p1) { }
+        // The licence check stays in force: the stand-in accepts no metered key.
+        public void SetMeteredKey(string p0, string p1) => throw new global::System.InvalidOperationException("No metered key can be set.");
     }
 }

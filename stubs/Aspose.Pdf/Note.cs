@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class Note
     {
+        public Note() { }
         public global::Aspose.Pdf.Paragraphs Paragraphs { get; set; }
         public string Text { get; set; }
         public global::Aspose.Pdf.Text.TextState TextState { get; set; }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class OperatorSelector
     {
+        public OperatorSelector() { }
         public global::System.Collections.IList Selected { get; }
         public void Visit(global::Aspose.Pdf.Operators.BDC p0) { }
         public void Visit(global::Aspose.Pdf.Operators.BI p0) { }

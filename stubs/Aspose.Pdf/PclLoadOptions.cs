@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class PclLoadOptions
+    public class PclLoadOptions : global::Aspose.Pdf.LoadOptions
     {
         public int BatchSize { get; set; }
         public global::Aspose.Pdf.PclLoadOptions.ConversionEngines ConversionEngine { get; set; }

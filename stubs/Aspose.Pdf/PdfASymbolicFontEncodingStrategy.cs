@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class PdfASymbolicFontEncodingStrategy
     {
+        public PdfASymbolicFontEncodingStrategy() { }
         public global::Aspose.Pdf.PdfASymbolicFontEncodingStrategy.QueueItem.CMapEncodingTableType PreferredCmapEncodingTable { get; set; }
         public PdfASymbolicFontEncodingStrategy(object p0) { }
         public class QueueItem

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class PdfException
     {
+        public PdfException() { }
         public static void GenerateCrashReport(global::Aspose.Pdf.CrashReportOptions p0) { }
         public PdfException(string p0) { }
     }

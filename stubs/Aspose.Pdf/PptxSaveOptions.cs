@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class PptxSaveOptions
+    public class PptxSaveOptions : global::Aspose.Pdf.SaveOptions
     {
         public int ImageResolution { get; set; }
         public bool OptimizeTextBoxes { get; set; }

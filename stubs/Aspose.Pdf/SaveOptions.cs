@@ -9,6 +9,7 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.IWarningCallback WarningHandler { get; set; }
         public class BorderInfo
         {
+            public BorderInfo() { }
             public global::Aspose.Pdf.SaveOptions.BorderPartStyle BottomStyleIfAny { get; set; }
             public global::Aspose.Pdf.SaveOptions.BorderPartStyle LeftStyleIfAny { get; set; }
             public global::Aspose.Pdf.SaveOptions.BorderPartStyle RightStyleIfAny { get; set; }
@@ -27,6 +28,7 @@ namespace Aspose.Pdf
         }
         public class MarginInfo
         {
+            public MarginInfo() { }
             public global::Aspose.Pdf.SaveOptions.MarginPartStyle BottomMarginIfAny { get; set; }
             public global::Aspose.Pdf.SaveOptions.MarginPartStyle LeftMarginIfAny { get; set; }
             public global::Aspose.Pdf.SaveOptions.MarginPartStyle RightMarginIfAny { get; set; }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class SvgSaveOptions
+    public class SvgSaveOptions : global::Aspose.Pdf.SaveOptions
     {
         public bool CompressOutputToZipArchive { get; set; }
         public bool ScaleToPixels { get; set; }

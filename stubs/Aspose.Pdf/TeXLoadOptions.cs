@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class TeXLoadOptions
+    public class TeXLoadOptions : global::Aspose.Pdf.LoadOptions
     {
         public global::System.DateTime DateTime { get; set; }
         public global::Aspose.Pdf.ITeXInputDirectory InputDirectory { get; set; }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class TeXSaveOptions
+    public class TeXSaveOptions : global::Aspose.Pdf.SaveOptions
     {
         public string OutDirectoryPath { get; set; }
         public int PagesCount { get; }

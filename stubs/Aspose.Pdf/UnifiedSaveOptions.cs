@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class UnifiedSaveOptions
+    public class UnifiedSaveOptions : global::Aspose.Pdf.SaveOptions
     {
         public bool ExtractOcrSublayerOnly { get; set; }
         public bool IsMultiThreading { get; set; }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class WebHyperlink
     {
+        public WebHyperlink() { }
         public string Url { get; set; }
         public WebHyperlink(string p0) { }
     }

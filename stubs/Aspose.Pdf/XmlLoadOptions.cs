@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class XmlLoadOptions
+    public class XmlLoadOptions : global::Aspose.Pdf.LoadOptions
     {
         private global::Aspose.Pdf.XslStream _xslStream;
         public global::Aspose.Pdf.XslStream XslStream => _xslStream ??= new global::Aspose.Pdf.XslStream();

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class XslFoLoadOptions
+    public class XslFoLoadOptions : global::Aspose.Pdf.LoadOptions
     {
         public string BasePath { get; set; }
         public global::Aspose.Pdf.XslFoLoadOptions.ParsingErrorsHandlingTypes ParsingErrorsHandlingType { get; set; }

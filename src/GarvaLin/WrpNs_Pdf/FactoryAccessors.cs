@@ -2,11 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.Forms;
-using Aspose.Pdf.Forms.Fields;
 using Aspose.Pdf.LogicalStructure;
 using Aspose.Pdf.Operators;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Vertical;
 using Aspose.WrpGen.Interop;
 
 

@@ -10,44 +10,14 @@ namespace GarvaLin.WrpNs_Pdf
     using global::Aspose.Pdf.Annotations;
     using global::Aspose.Pdf.Devices;
     using global::Aspose.Pdf.Forms;
-    using global::Aspose.Pdf.HtmlSettings;
-    using global::Aspose.Pdf.Vertical;
-    using global::Aspose.Pdf.MarkupSupport;
-    using global::Aspose.Pdf.Saving;
     using global::System.Runtime.InteropServices;
     using global::Aspose.Pdf.Tagged;
     using global::Aspose.Pdf.Printing;
-    using global::Aspose.Pdf.FromHtmlSupport;
-    using global::Aspose.Pdf.XfaSupport;
-    using global::Aspose.Pdf.IO;
     using global::Aspose.Pdf.Text;
     using global::Aspose.Pdf.Sanitization;
-    using global::Aspose.Pdf.FromMarkdown;
     using global::Aspose.Pdf.Facades;
-    using global::Aspose.Pdf.PdfA;
-    using global::Aspose.Pdf.ExtSave;
-    using global::Aspose.Pdf.PDF_UA;
     using global::Aspose.Pdf.LogicalStructure;
-    using global::Aspose.Pdf.SizeUtil;
-    using global::Aspose.Pdf.CertificateLic;
-    using global::Aspose.Pdf.Logging;
-    using global::Aspose.Pdf.Patterns;
-    using global::Aspose.Pdf.Shading;
-    using global::Aspose.Pdf.Logic;
-    using global::Aspose.Pdf.DomProcessor;
-    using global::Aspose.Pdf.DomRenderer;
-    using global::Aspose.Pdf.DomParsers;
-    using global::Aspose.Pdf.Tables;
-    using global::Aspose.Pdf.ConvertTagged;
-    using global::Aspose.Pdf.Taggedext;
-    using global::Aspose.Pdf.Alt;
-    using global::Aspose.Pdf.Visio;
-    using global::Aspose.Pdf.Asm;
-    using global::Aspose.Pdf.Quantum;
-    using global::Aspose.Pdf.PDF_X;
-    using global::Aspose.Pdf.Tagged.Standards;
     using global::Aspose.Pdf.Comparison;
-    using global::Aspose.Pdf.Avfid;
     
     /// @brief <summary>Class involved in setting specific settings that are used when creating Table Of Contents in a pdf file.
     [PyGlobalScope(PySupportLevel.Limited)]

@@ -6,8 +6,6 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.Pdf.Drawing;
 using Aspose.Pdf.Tagged;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Interactive.Action;
-using Aspose.Pdf.DataSources;
 using Aspose.Pdf.Devices;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf;
