@@ -10,7 +10,6 @@ namespace Aspose.Pdf.Annotations
         public object LightingScheme { get; set; }
         public global::Aspose.Pdf.Annotations.PDF3DRenderMode RenderMode { get; set; }
         public string ViewName { get; set; }
-        public nint FromObjInstance() => default;
         public PDF3DView(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Annotations.PDF3DView p1, string p2) { }
         public PDF3DView(global::Aspose.Pdf.Document p0, object p1, double p2, string p3) { }
     }

@@ -5,6 +5,5 @@ namespace Aspose.Pdf.Annotations
     {
         public string Name { get; set; }
         public global::Aspose.Pdf.Annotations.RenditionType RenditionType { get; }
-        public nint FromObjInstance() => default;
     }
 }

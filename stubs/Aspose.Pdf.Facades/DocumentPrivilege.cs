@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Facades
 {
     public class DocumentPrivilege
     {
+        public int CompareTo(object p0) => default;
         public static object AllowAll { get; }
         public bool AllowAssembly { get; set; }
         public bool AllowCopy { get; set; }
@@ -24,6 +25,5 @@ namespace Aspose.Pdf.Facades
         public static object Print { get; }
         public int PrintAllowLevel { get; set; }
         public static object ScreenReaders { get; }
-        public nint FromObjInstance() => default;
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Forms
 {
     public class Form
     {
+        public void CopyTo(global::Aspose.Pdf.Forms.Field[] p0, int p1) { }
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Form> items = new();
         public global::Aspose.Pdf.Forms.Form this[int index] { get => items[index]; set => items[index] = value; }
         public bool AutoRecalculate { get; set; }

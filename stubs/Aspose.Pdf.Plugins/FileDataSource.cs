@@ -4,8 +4,6 @@ namespace Aspose.Pdf.Plugins
     public class FileDataSource
     {
         public string Path { get; }
-        public nint FromNotNullInstance() => default;
-        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
         public FileDataSource(string p0) { }
         public enum DataType
         {

@@ -5,8 +5,6 @@ namespace Aspose.Pdf.Plugins
     {
         public string Path { get; }
         public global::Aspose.Pdf.Plugins.SaveTarget SaveTarget { get; }
-        public nint FromNotNullInstance() => default;
-        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
         public FileSaveTarget(string p0) { }
         public enum Target
         {

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfGeneratorTableOptions
     {
+        public static global::Aspose.Pdf.Plugins.PdfGeneratorTableOptions Create() => default;
         public global::Aspose.Pdf.Table AddTable() => default;
         public object SetPage(int p0) => default;
     }

@@ -14,7 +14,6 @@ namespace Aspose.Pdf.Text
         public string Text { get; set; }
         public global::Aspose.Pdf.Text.TextEditOptions TextEditOptions { get; set; }
         public global::Aspose.Pdf.Text.TextState TextState { get; set; }
-        public nint FromObjInstance() => default;
         public static string MyHtmlEncode(string p0) => default;
         public TextSegment(string p0) { }
     }

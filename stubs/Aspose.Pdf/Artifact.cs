@@ -27,7 +27,6 @@ namespace Aspose.Pdf
         public double TopMargin { get; set; }
         public global::Aspose.Pdf.Artifact.ArtifactType Type { get; set; }
         public void BeginUpdates() { }
-        public nint FromObjInstance() => default;
         public string GetValue(string p0) => default;
         public void RemoveValue(string p0) { }
         public void SaveUpdates() { }

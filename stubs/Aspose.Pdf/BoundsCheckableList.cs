@@ -3,6 +3,8 @@ namespace Aspose.Pdf
 {
     public class BoundsCheckableList
     {
+        public void CopyTo(global::Aspose.Pdf.IBoundsCheckableItem[] p0, int p1) { }
+        public int IndexOf(global::Aspose.Pdf.IBoundsCheckableItem p0) => default;
         public BoundsCheckableList() { }
         public void Add(global::Aspose.Pdf.IBoundsCheckableItem p0) { }
         public object GetEnumerator() => default;

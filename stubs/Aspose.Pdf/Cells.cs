@@ -3,6 +3,8 @@ namespace Aspose.Pdf
 {
     public class Cells
     {
+        public void Remove(object p0) { }
+        public void Remove(global::Aspose.Pdf.Cell p0) { items.Remove(p0); }
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Cell> items = new();
         public void Add(global::Aspose.Pdf.Cell p0) { items.Add(p0); }
         public void Insert(int p0, global::Aspose.Pdf.Cell p1) { items.Insert(p0, p1); }

@@ -78,12 +78,12 @@ namespace Aspose.Pdf
         public void ChangePasswords(string p0, string p1, string p2) { }
         public bool Check(bool p0) => default;
         public bool Convert(global::Aspose.Pdf.PdfFormatConversionOptions p0) => default;
-        public object Convert(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2) => default;
-        public object Convert(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2, global::Aspose.Pdf.ConvertTransparencyAction p3) => default;
-        public object Convert(object p0, global::System.IO.Stream p1, bool p2, object[] p3) => default;
-        public object Convert(object p0, string p1, bool p2, object[] p3) => default;
-        public object Convert(string p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2) => default;
-        public object Convert(string p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2, global::Aspose.Pdf.ConvertTransparencyAction p3) => default;
+        public bool Convert(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2) => default;
+        public bool Convert(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2, global::Aspose.Pdf.ConvertTransparencyAction p3) => default;
+        public bool Convert(object p0, global::System.IO.Stream p1, bool p2, object[] p3) => default;
+        public bool Convert(object p0, string p1, bool p2, object[] p3) => default;
+        public bool Convert(string p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2) => default;
+        public bool Convert(string p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2, global::Aspose.Pdf.ConvertTransparencyAction p3) => default;
         public static void Convert(global::System.IO.Stream p0, global::Aspose.Pdf.LoadOptions p1, global::System.IO.Stream p2, global::Aspose.Pdf.SaveOptions p3) { }
         public static void Convert(global::System.IO.Stream p0, global::Aspose.Pdf.LoadOptions p1, string p2, global::Aspose.Pdf.SaveOptions p3) { }
         public static void Convert(string p0, global::Aspose.Pdf.LoadOptions p1, global::System.IO.Stream p2, global::Aspose.Pdf.SaveOptions p3) { }
@@ -143,8 +143,8 @@ namespace Aspose.Pdf
         public void SetTitle(string p0) { }
         public void SetXmpMetadata(global::System.IO.Stream p0) { }
         public bool Validate(global::Aspose.Pdf.PdfFormatConversionOptions p0) => default;
-        public object Validate(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1) => default;
-        public object Validate(string p0, global::Aspose.Pdf.PdfFormat p1) => default;
+        public bool Validate(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1) => default;
+        public bool Validate(string p0, global::Aspose.Pdf.PdfFormat p1) => default;
         public Document() { }
         public Document(global::Aspose.Pdf.PdfVersion p0) { }
         public Document(global::System.IO.Stream p0) { }
@@ -179,6 +179,7 @@ namespace Aspose.Pdf
         }
         public class OptimizationOptions
         {
+            public static global::Aspose.Pdf.Document.OptimizationOptions All() => default;
         }
         public class RepairOptions
         {

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class DocumentInfo
     {
+        public void Remove(string p0) { }
         public string Author { get; set; }
         public global::System.DateTime CreationDate { get; set; }
         public global::System.TimeSpan CreationTimeZone { get; set; }

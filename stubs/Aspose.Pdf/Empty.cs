@@ -3,6 +3,5 @@ namespace Aspose.Pdf
 {
     public class Empty
     {
-        public nint FromObjInstance() => default;
     }
 }

@@ -3,6 +3,8 @@ namespace Aspose.Pdf
 {
     public interface INamedDestinationCollection
     {
+        global::Aspose.Pdf.Annotations.IAppointment this[string p0] { get; }
+        void Remove(string p0);
         int Count { get; }
         string[] Names { get; }
         void Add(string p0, global::Aspose.Pdf.Annotations.IAppointment p1);

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class ImagePlacement
     {
+        public void Replace(global::System.IO.Stream p0) { }
         public global::Aspose.Pdf.CompositingParameters CompositingParameters { get; }
         private global::Aspose.Pdf.Image _image;
         public global::Aspose.Pdf.Image Image => _image ??= new global::Aspose.Pdf.Image();

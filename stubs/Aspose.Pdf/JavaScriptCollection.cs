@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class JavaScriptCollection
     {
+        public bool Remove(string p0) => default;
         public object Keys { get; }
     }
 }

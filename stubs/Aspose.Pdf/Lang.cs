@@ -3,6 +3,5 @@ namespace Aspose.Pdf
 {
     public class Lang
     {
-        public nint FromObjInstance() => default;
     }
 }

@@ -3,6 +3,9 @@ namespace Aspose.Pdf
 {
     public class Metadata
     {
+        public bool Contains(string p0) => default;
+        public void Add(string p0, object p1) { }
+        public bool Remove(string p0) => default;
         public int Count { get; }
         public bool IsFixedSize { get; }
         public bool IsReadOnly { get; }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class NamedDestinationCollection
     {
+        public void Remove(string p0) { }
         public int Count { get; }
         public object Names { get; }
         public void Add(string p0, global::Aspose.Pdf.Annotations.IAppointment p1) { }

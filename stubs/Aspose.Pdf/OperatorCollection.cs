@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class OperatorCollection
     {
+        public void Replace(global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Operator> p0) { }
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> items = new();
         public void Delete(int p0) { items.RemoveAt(p0); }
         public void Insert(int p0, global::Aspose.Pdf.Operator p1) { items.Insert(p0, p1); }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class OptimizedMemoryStream
     {
+        public byte[] ToArray() => default;
         public int BufferSize { get; set; }
         public static int DefaultBufferSize { get; }
         public bool FreeOnDispose { get; set; }

@@ -54,7 +54,6 @@ namespace Aspose.Pdf
         public void DeleteGraphics(global::Aspose.Pdf.Vector.GraphicElementCollection p0) { }
         public void Flatten() { }
         public void FreeMemory() { }
-        public nint FromObjInstance() => default;
         public string GetNotifications() => default;
         public global::Aspose.Pdf.Rectangle GetPageRect(bool p0) => default;
         public global::Aspose.Pdf.Resources GetResources() => default;

@@ -6,6 +6,5 @@ namespace Aspose.Pdf
         public int EndPage { get; set; }
         public int StartPage { get; set; }
         public global::Aspose.Pdf.Subset Subset { get; set; }
-        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
     }
 }

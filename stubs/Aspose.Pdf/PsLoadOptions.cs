@@ -5,7 +5,5 @@ namespace Aspose.Pdf
     {
         public bool ConvertFontsToTTF { get; set; }
         public string[] FontsFolders { get; set; }
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
     }
 }

@@ -6,8 +6,6 @@ namespace Aspose.Pdf
         public PsSaveOptions() { }
         public bool EmbedFont { get; set; }
         public string EmbedFontAs { get; set; }
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
         public PsSaveOptions(global::Aspose.Pdf.SaveFormat p0) { }
     }
 }

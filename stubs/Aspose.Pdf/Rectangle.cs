@@ -3,6 +3,9 @@ namespace Aspose.Pdf
 {
     public class Rectangle
     {
+        public bool Contains(global::Aspose.Pdf.Point p0, bool p1) => default;
+        public global::Aspose.Pdf.Rectangle Join(global::Aspose.Pdf.Rectangle p0) => default;
+        public global::Aspose.Pdf.Rectangle Intersect(global::Aspose.Pdf.Rectangle p0) => default;
         private static global::Aspose.Pdf.Empty _empty;
         public static global::Aspose.Pdf.Empty Empty => _empty ??= new global::Aspose.Pdf.Empty();
         public double Height { get; }
@@ -19,7 +22,6 @@ namespace Aspose.Pdf
         public object Clone() => default;
         public bool ContainsLine(double p0, double p1, double p2, double p3) => default;
         public bool ContainsPoint(double p0, double p1) => default;
-        public nint FromObjInstance() => default;
         public static object FromRect(global::System.Drawing.Rectangle p0) => default;
         public static object FromRect(global::System.Drawing.RectangleF p0) => default;
         public bool IsIntersect(global::Aspose.Pdf.Rectangle p0) => default;

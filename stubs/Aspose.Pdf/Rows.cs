@@ -3,6 +3,8 @@ namespace Aspose.Pdf
 {
     public class Rows
     {
+        public int IndexOf(global::Aspose.Pdf.Row p0) => items.IndexOf(p0);
+        public void Remove(global::Aspose.Pdf.Row p0) { items.Remove(p0); }
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Row> items = new();
         public void Add(global::Aspose.Pdf.Row p0) { items.Add(p0); }
         public void RemoveAt(int p0) { items.RemoveAt(p0); }

@@ -12,7 +12,6 @@ namespace Aspose.Pdf
             public global::Aspose.Pdf.ProgressEventType EventType { get; set; }
             public int MaxValue { get; set; }
             public int Value { get; set; }
-            public nint FromObjInstance() => default;
         }
     }
 }

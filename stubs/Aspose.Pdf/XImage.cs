@@ -14,7 +14,6 @@ namespace Aspose.Pdf
         public int Width { get; }
         public void AddStencilMask(global::System.IO.Stream p0) { }
         public static int DetectColorType(global::System.Drawing.Bitmap p0) => default;
-        public nint FromObjInstance() => default;
         public object GetAlternativeText(global::Aspose.Pdf.Page p0) => default;
         public global::Aspose.Pdf.ColorType GetColorType() => default;
         public string GetNameInCollection() => default;

@@ -3,6 +3,9 @@ namespace Aspose.Pdf
 {
     public class XImageCollection
     {
+        public void Replace(int p0, global::System.IO.Stream p1, int p2, bool p3) { }
+        public void Replace(int p0, global::System.IO.Stream p1, int p2) { }
+        public void Replace(int p0, global::System.IO.Stream p1) { }
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.XImage> items = new();
         public void Delete(int p0) { items.RemoveAt(p0); }
         public global::Aspose.Pdf.XImage this[int index] { get => items[index]; set => items[index] = value; }

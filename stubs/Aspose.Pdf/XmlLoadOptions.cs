@@ -5,8 +5,6 @@ namespace Aspose.Pdf
     {
         private global::Aspose.Pdf.XslStream _xslStream;
         public global::Aspose.Pdf.XslStream XslStream => _xslStream ??= new global::Aspose.Pdf.XslStream();
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
         public XmlLoadOptions() { }
         public XmlLoadOptions(global::System.IO.Stream p0) { }
         public XmlLoadOptions(string p0) { }

@@ -3,7 +3,5 @@ namespace Aspose.Pdf
 {
     public class XmlSaveOptions : global::Aspose.Pdf.SaveOptions
     {
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class XmpField
     {
+        public global::Aspose.Pdf.XmpValue[] ToArray() => default;
         private static global::Aspose.Pdf.Empty _empty;
         public static global::Aspose.Pdf.Empty Empty => _empty ??= new global::Aspose.Pdf.Empty();
         public global::Aspose.Pdf.Facades.FieldType FieldType { get; }
@@ -14,7 +15,6 @@ namespace Aspose.Pdf
         public string NamespaceUri { get; set; }
         public string Prefix { get; set; }
         public object Value { get; }
-        public nint FromObjInstance() => default;
         public object ToStructure() => default;
     }
 }

@@ -4,8 +4,6 @@ namespace Aspose.Pdf
     public class XmpPdfAExtensionProperty
     {
         public int Category { get; }
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
         public XmpPdfAExtensionProperty(string p0, string p1, string p2, object p3, string p4) { }
     }
 }

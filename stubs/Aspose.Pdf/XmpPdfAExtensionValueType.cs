@@ -3,6 +3,8 @@ namespace Aspose.Pdf
 {
     public class XmpPdfAExtensionValueType
     {
+        public void AddRange(global::Aspose.Pdf.XmpPdfAExtensionField[] p0) { }
+        public void Remove(global::Aspose.Pdf.XmpPdfAExtensionField p0) { }
         public object Fields { get; }
         public string NamespaceUri { get; }
         public string Prefix { get; }

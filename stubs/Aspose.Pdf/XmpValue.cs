@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class XmpValue
     {
+        public global::Aspose.Pdf.XmpValue[] ToArray() => default;
         public bool IsArray { get; }
         public bool IsDateTime { get; }
         public bool IsDouble { get; }

@@ -3,6 +3,5 @@ namespace Aspose.Pdf
 {
     public class XslStream
     {
-        public object FromTwinOrgnInstance() => default;
     }
 }

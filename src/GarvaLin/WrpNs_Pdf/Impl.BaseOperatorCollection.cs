@@ -4,6 +4,7 @@ namespace GarvaLin.WrpNs_Pdf
     using Aspose.Pdf;
     using System;
     using System.Runtime.InteropServices;
+    using VariantDataType = System.Int32;
 
     /// <summary>
     /// Host entry points for BaseOperatorCollection: update control, indexing, extended-slice

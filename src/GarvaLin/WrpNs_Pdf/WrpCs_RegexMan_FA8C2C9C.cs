@@ -2,6 +2,7 @@ namespace GarvaLin.WrpNs_Pdf
 {
     using System;
     using Aspose.Pdf;
+    using Aspose.Pdf.Text;
     using Aspose.WrpGen.Interop;
 
     /// <summary>

@@ -1,3 +1,5 @@
+using System;
+
 namespace Aspose.WrpGen.Interop
 {
     // The result codes of the type checks and casts (btp_*) under the names the wrappers use:
@@ -49,5 +51,20 @@ namespace Aspose.WrpGen.Interop
     public static class VarArgKind
     {
         public const int Pinned = VariantArg.KindObject;
+    }
+}
+
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>Marshaler calls in extension form that the documents' wrappers use.</summary>
+    public static unsafe class DocumentsMarshalerExtensions
+    {
+        /// <summary>A Guid for the host: its 16 bytes as a host bytes object.</summary>
+        public static nint FromGuid(this Guid value)
+        {
+            byte* bytes = stackalloc byte[16];
+            GenericMarshaler.FromGuid(value, bytes);
+            return GenericMarshaler.FromBytes(new ReadOnlySpan<byte>(bytes, 16).ToArray());
+        }
     }
 }
