@@ -3,24 +3,25 @@ namespace Aspose.Pdf
 {
     public class Metadata
     {
-        public bool Contains(string p0) => default;
-        public void Add(string p0, object p1) { }
-        public bool Remove(string p0) => default;
-        public int Count { get; }
+        private readonly global::System.Collections.Generic.Dictionary<string, object> entries = new();
+        public bool Contains(string p0) => entries.ContainsKey(p0);
+        public void Add(string p0, object p1) { entries.Add(p0, p1); }
+        public bool Remove(string p0) => entries.Remove(p0);
+        public int Count => entries.Count;
         public bool IsFixedSize { get; }
         public bool IsReadOnly { get; }
         public bool IsSynchronized { get; }
         public object Keys { get; }
         public object SyncRoot { get; }
         public object Values { get; }
-        public void Add(string p0, global::Aspose.Pdf.XmpPdfAExtensionObject p1) { }
-        public void Add(string p0, global::Aspose.Pdf.XmpValue p1) { }
-        public void Clear() { }
-        public bool ContainsKey(string p0) => default;
+        public void Add(string p0, global::Aspose.Pdf.XmpPdfAExtensionObject p1) { entries.Add(p0, p1); }
+        public void Add(string p0, global::Aspose.Pdf.XmpValue p1) { entries.Add(p0, p1); }
+        public void Clear() { entries.Clear(); }
+        public bool ContainsKey(string p0) => entries.ContainsKey(p0);
         public string GetNamespaceUriByPrefix(string p0) => default;
         public string GetPrefixByNamespaceUri(string p0) => default;
         public void RegisterNamespaceUri(string p0, string p1) { }
         public void RegisterNamespaceUri(string p0, string p1, string p2) { }
-        public bool TryGetValue(string p0, out global::Aspose.Pdf.XmpValue p1) { p1 = default; return default; }
+        public bool TryGetValue(string p0, out global::Aspose.Pdf.XmpValue p1) { p1 = entries.TryGetValue(p0, out var value) ? value as global::Aspose.Pdf.XmpValue : null; return p1 != null; }
     }
 }
