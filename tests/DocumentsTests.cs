@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Pdf;
 using Xunit;
@@ -17,7 +18,7 @@ namespace GarvaLin.Tests
         const int WarningSlot = 87;
         [ThreadStatic] static nint t_warnedBy;
         [ThreadStatic] static object t_warning;
-        [ThreadStatic] static int t_warningResult;
+        [ThreadStatic] static int t_warningAnswer;
         [ThreadStatic] static nint t_warningScratch;
 
         static DocumentsTests()
@@ -33,10 +34,10 @@ namespace GarvaLin.Tests
 
         /// <summary>
         /// The host's IWarningCallback.Warning: records the call, takes over the warning's handle,
-        /// hands back a reference for the runtime to drop, and answers t_warningResult
-        /// (0 means the host's own error is pending).
+        /// hands back a reference for the runtime to drop, and answers t_warningAnswer (0 leaves
+        /// the host's own error pending).
         /// </summary>
-        [System.Runtime.InteropServices.UnmanagedCallersOnly]
+        [UnmanagedCallersOnly]
         static int Warning(nint self, nint warning, int* result, nint* toDecRef)
         {
             t_warnedBy = self;
@@ -44,9 +45,9 @@ namespace GarvaLin.Tests
             GenericMarshaler.XcFreeInstance(warning);
             t_warningScratch = HostFixture.NewHostObject("scratch");
             toDecRef[0] = t_warningScratch;
-            if (t_warningResult == 0)
+            if (t_warningAnswer == 0)
                 return 0;
-            *result = t_warningResult;
+            *result = t_warningAnswer;
             return 1;
         }
 
@@ -55,6 +56,186 @@ namespace GarvaLin.Tests
             var text = (string)HostFixture.HostObject(hostString);
             HostFixture.Release(hostString);
             return text;
+        }
+
+        static object Call(string type, string method, params object[] args)
+        {
+            return HostFixture.Entry("GarvaLin.WrpNs_Pdf." + type, method).Invoke(null, args);
+        }
+
+        static void Free(params nint[] handles)
+        {
+            foreach (var h in handles)
+                GenericMarshaler.XcFreeInstance(h);
+        }
+
+        [Fact]
+        public void A_document_is_made_paged_and_saved_to_a_path_and_a_host_stream()
+        {
+            using var path = new HostString("in.pdf");
+            nint fromPath = WrpCs_Document_23C454AF.ctor_010_Document(path.Ptr);
+            nint stream = HostFixture.NewHostObject(new MemoryStream());
+            var streamArg = HostFixture.HostObjectArg(stream);
+            nint fromStream = WrpCs_Document_23C454AF.ctor_000_Document(&streamArg);
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+
+            nint pages = WrpCs_Document_23C454AF.get_Pages(doc);
+            nint added = WrpCs_PageColl_D9BFD787.call_001_Add(pages);
+            void* first;
+            Assert.Equal(0, WrpCs_PageColl_D9BFD787.btp_SqGetItem(pages, 0, &first));
+            Assert.IsType<Aspose.Pdf.Page>(GenericMarshaler.ToObjInstance(added));
+            Assert.Same(GenericMarshaler.ToObjInstance(added), GenericMarshaler.ToObjInstance((nint)first));
+
+            using var outPath = new HostString("out.pdf");
+            WrpCs_Document_23C454AF.call_001_Save(doc, outPath.Ptr);
+            WrpCs_Document_23C454AF.call_000_Save(doc, &streamArg);
+
+            Assert.Empty(HostFixture.Errors);
+            Assert.NotEqual(0, fromPath);
+            Assert.NotEqual(0, fromStream);
+            HostFixture.Release(stream);
+            Free(fromPath, fromStream, doc, pages, added, (nint)first);
+        }
+
+        [Theory]
+        [InlineData("WrpCs_HtmlSave_40452739", "HtmlSaveOptions", "SaveFullFont", true)]
+        [InlineData("WrpCs_DocSaveO_D414125E", "DocSaveOptions", "ImageResolutionX", 150)]
+        [InlineData("WrpCs_ExcelSav_4BD40DF5", "ExcelSaveOptions", "UniformWorksheets", 1)]
+        [InlineData("WrpCs_PptxSave_90CFD985", "PptxSaveOptions", "ImageResolution", 300)]
+        [InlineData("WrpCs_SvgSaveO_3768F16C", "SvgSaveOptions", "ScaleToPixels", true)]
+        [InlineData("WrpCs_XpsSaveO_AF5D23CF", "XpsSaveOptions", "BatchSize", 7)]
+        [InlineData("WrpCs_PsSaveOp_166B8F31", "PsSaveOptions", "EmbedFont", true)]
+        [InlineData("WrpCs_HtmlLoad_672287A2", "HtmlLoadOptions", "IsEmbedFonts", true)]
+        [InlineData("WrpCs_PclLoadO_D54089BD", "PclLoadOptions", "BatchSize", 5)]
+        [InlineData("WrpCs_SvgLoadO_C0FAAE85", "SvgLoadOptions", "AdjustPageSize", true)]
+        [InlineData("WrpCs_TeXLoadO_73546CA9", "TeXLoadOptions", "NoLigatures", true)]
+        [InlineData("WrpCs_XpsLoadO_98CCF77F", "XpsLoadOptions", "BatchSize", 3)]
+        [InlineData("WrpCs_PsLoadOp_31CF2ABF", "PsLoadOptions", "ConvertFontsToTTF", true)]
+        public void Options_of_each_format_are_created_set_and_read(string wrapper, string options, string property, object value)
+        {
+            var handle = (nint)Call(wrapper, "ctor_000_" + options);
+            Call(wrapper, "set_" + property, handle, value);
+            Assert.Equal(value, Call(wrapper, "get_" + property, handle));
+            Assert.Empty(HostFixture.Errors);
+            Free(handle);
+        }
+
+        [Fact]
+        public void A_document_is_loaded_and_saved_with_options_of_a_format()
+        {
+            using var path = new HostString("in.html");
+            nint load = WrpCs_HtmlLoad_672287A2.ctor_000_HtmlLoadOptions();
+            nint doc = WrpCs_Document_23C454AF.ctor_018_Document(path.Ptr, load);
+            nint save = WrpCs_HtmlSave_40452739.ctor_000_HtmlSaveOptions();
+            using var outPath = new HostString("out.html");
+            WrpCs_Document_23C454AF.call_006_Save(doc, outPath.Ptr, save);
+
+            Assert.NotEqual(0, doc);
+            Assert.Empty(HostFixture.Errors);
+            Free(load, doc, save);
+        }
+
+        [Fact]
+        public void Colours_rectangles_points_sizes_and_matrices_pass_both_ways()
+        {
+            // System.Drawing values as the host's structs.
+            nint border = WrpCs_BorderPa_220EE7CB.ctor_000_BorderPartStyle();
+            var red = new ShlColorObject { Argb = unchecked((int)0xFFFF0000) };
+            WrpCs_BorderPa_220EE7CB.set_Color(border, &red);
+            ShlColorObject colour;
+            WrpCs_BorderPa_220EE7CB.get_Color(border, &colour);
+            Assert.Equal(red.Argb, colour.Argb);
+
+            nint cgm = WrpCs_CgmImpor_F89A0669.ctor_000_CgmImportOptions();
+            var a4 = new ShlSizeFObject { Width = 595, Height = 842 };
+            WrpCs_CgmImpor_F89A0669.set_PageSize(cgm, &a4);
+            ShlSizeFObject size;
+            WrpCs_CgmImpor_F89A0669.get_PageSize(cgm, &size);
+            Assert.Equal((a4.Width, a4.Height), (size.Width, size.Height));
+
+            // Library values as handles.
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+            nint pdfColour = WrpCs_Color_F1D4F655.ctor_000_Color();
+            WrpCs_Document_23C454AF.set_Background(doc, pdfColour);
+            nint background = WrpCs_Document_23C454AF.get_Background(doc);
+            Assert.Same(GenericMarshaler.ToObjInstance(pdfColour), GenericMarshaler.ToObjInstance(background));
+
+            nint rect = WrpCs_Rectangl_B51CE30D.ctor_000_Rectangle(0, 0, 1, 1, false);
+            WrpCs_Rectangl_B51CE30D.set_URX(rect, 612.5);
+            Assert.Equal(612.5, WrpCs_Rectangl_B51CE30D.get_URX(rect));
+
+            nint point = WrpCs_Point_49E9716C.ctor_000_Point(0, 0);
+            WrpCs_Point_49E9716C.set_Y(point, -3.25);
+            Assert.Equal(-3.25, WrpCs_Point_49E9716C.get_Y(point));
+
+            nint matrix = WrpCs_Matrix_C7CC662C.ctor_000_Matrix();
+            WrpCs_Matrix_C7CC662C.set_E(matrix, 72);
+            Assert.Equal(72, WrpCs_Matrix_C7CC662C.get_E(matrix));
+
+            Assert.Empty(HostFixture.Errors);
+            Free(border, cgm, doc, pdfColour, background, rect, point, matrix);
+        }
+
+        [Fact]
+        public void Document_info_and_XMP_metadata_are_set_and_read()
+        {
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+            nint info = WrpCs_Document_15CE533A.ctor_000_DocumentInfo(doc);
+            using (var title = new HostString("Annual report"))
+                WrpCs_Document_15CE533A.set_Title(info, title.Ptr);
+            Assert.Equal("Annual report", HostText(WrpCs_Document_15CE533A.get_Title(info)));
+            var created = new DateTime(2024, 5, 17, 8, 30, 0);
+            WrpCs_Document_15CE533A.set_CreationDate(info, created.Ticks);
+            long ticks;
+            WrpCs_Document_15CE533A.get_CreationDate(info, &ticks);
+            Assert.Equal(created, new DateTime(ticks));
+
+            nint metadata = WrpCs_Document_23C454AF.get_Metadata(doc);
+            using var key = new HostString("xmp:CreatorTool");
+            nint value;
+            using (var tool = new HostString("GarvaLin"))
+                value = WrpCs_XmpValue_7A7A223A.ctor_000_XmpValue(tool.Ptr);
+            WrpCs_Metadata_39B9CED6.call_000_Add(metadata, key.Ptr, value);
+            Assert.True(WrpCs_Metadata_39B9CED6.call_000_ContainsKey(metadata, key.Ptr));
+            Assert.Equal(1, WrpCs_Metadata_39B9CED6.get_Count(metadata));
+            void* found;
+            void* pinned;
+            Assert.True(WrpCs_Metadata_39B9CED6.call_000_TryGetValue(metadata, key.Ptr, 0, &found, &pinned));
+            Assert.Same(GenericMarshaler.ToObjInstance(value), GenericMarshaler.ToObjInstance((nint)found));
+
+            Assert.Empty(HostFixture.Errors);
+            Free(doc, info, metadata, value, (nint)found);
+        }
+
+        [Fact]
+        public void Type_checks_and_casts_answer_for_a_class_and_an_enum_and_refuse_a_wrong_type()
+        {
+            nint options = WrpCs_MdLoadOp_83DE37B1.ctor_000_MdLoadOptions();
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+            var optionsArg = HostFixture.ObjectArg(options);
+            void* cast;
+            Assert.Equal(1, WrpCs_MdLoadOp_83DE37B1.btp_CastTo(&optionsArg, &cast));
+            Assert.Same(GenericMarshaler.ToObjInstance(options), GenericMarshaler.ToObjInstance((nint)cast));
+            Assert.Equal(1, WrpCs_MdLoadOp_83DE37B1.btp_IsAssignable(options));
+            Assert.Equal(0, WrpCs_MdLoadOp_83DE37B1.btp_IsAssignable(doc));
+            Assert.Equal(0, WrpCs_MdLoadOp_83DE37B1.btp_CastAs(doc, &cast));
+            void* type;
+            Assert.Equal(1, WrpCs_MdLoadOp_83DE37B1.btp_TypeOf(&type));
+            Assert.Equal(typeof(Aspose.Pdf.MdLoadOptions), GenericMarshaler.ToObjInstance((nint)type));
+
+            // An enum crosses as its number; boxed, it casts back, and a plain number is no enum.
+            nint boxed;
+            Assert.Equal(1, WrpCs_Directio_78055C82.btp_AsUniEnum(1, &boxed));
+            int number;
+            Assert.Equal(1, WrpCs_Directio_78055C82.btp_CastAs(boxed, &number));
+            Assert.Equal(1, number);
+            var plain = new VariantArg { Kind = VariantArg.KindInt, Value = 1 };
+            Assert.Equal(0, WrpCs_Directio_78055C82.btp_CastTo(&plain, &number));
+
+            // A reinterpretation of another type is an error reported to the host.
+            Assert.Equal(0, WrpCs_MdLoadOp_83DE37B1.btp_ReInterpretObj(doc, &cast));
+            Assert.StartsWith("System.InvalidCastException: ", Assert.Single(HostFixture.Errors));
+            Free(options, doc, (nint)type, boxed);
         }
 
         [Fact]
@@ -77,23 +258,63 @@ namespace GarvaLin.Tests
             // makes, on the handler the options keep, through the interface's entry point.
             var kept = ((Aspose.Pdf.LoadOptions)GenericMarshaler.ToObjInstance(options)).WarningHandler;
             nint keptHandle = GenericMarshaler.FromObjInstance(kept);
-            using var message = new HostString("font substituted");
-            nint info = WrpCs_WarningI_79031A69.ctor_000_WarningInfo(0, message.Ptr);
+            nint info;
+            using (var message = new HostString("font substituted"))
+                info = WrpCs_WarningI_79031A69.ctor_000_WarningInfo(0, message.Ptr);
 
-            t_warningResult = 1;
-            int answer = WrpCs_IWarning_EE957843.call_000_Warning(keptHandle, info);
-
-            Assert.Equal(1, answer);
+            t_warningAnswer = 1;
+            Assert.Equal(1, WrpCs_IWarning_EE957843.call_000_Warning(keptHandle, info));
             Assert.Equal(handler, t_warnedBy);
             Assert.Same(GenericMarshaler.ToObjInstance(info), t_warning);
             Assert.Equal(0, HostFixture.RefCount(t_warningScratch));
             Assert.Empty(HostFixture.Errors);
 
-            foreach (var h in new[] { options, keptHandle, info })
-                GenericMarshaler.XcFreeInstance(h);
+            // A failed host call leaves the host's error pending: nothing is reported, 0 comes
+            // back, and the references the host handed over are still dropped.
+            t_warningAnswer = 0;
+            Assert.Equal(0, WrpCs_IWarning_EE957843.call_000_Warning(keptHandle, info));
+            Assert.Empty(HostFixture.Errors);
+            Assert.Equal(0, HostFixture.RefCount(t_warningScratch));
+
+            Free(options, keptHandle, info);
             ((IDisposable)kept).Dispose();
             Assert.Equal(1, HostFixture.RefCount(handler));
             HostFixture.Release(handler);
+        }
+
+        [Fact]
+        public void A_licence_or_metered_key_is_refused_and_reported()
+        {
+            nint license = WrpCs_License_A6872448.ctor_000_License();
+            using (var file = new HostString("Pdf.lic"))
+                WrpCs_License_A6872448.call_000_SetLicense(license, file.Ptr);
+            nint metered = WrpCs_Metered_26C9D123.ctor_000_Metered();
+            using (var publicKey = new HostString("public"))
+            using (var privateKey = new HostString("private"))
+                WrpCs_Metered_26C9D123.call_000_SetMeteredKey(metered, publicKey.Ptr, privateKey.Ptr);
+
+            Assert.Equal(2, HostFixture.Errors.Count);
+            Assert.All(HostFixture.Errors, e => Assert.StartsWith("System.InvalidOperationException: ", e));
+            Assert.False(WrpCs_Metered_26C9D123.call_000_IsMeteredLicensed());
+            Free(license, metered);
+        }
+
+        [Fact]
+        public void A_handle_of_the_wrong_type_is_reported_and_a_page_past_the_end_is_out_of_range()
+        {
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+            using (var title = new HostString("x"))
+                WrpCs_Document_15CE533A.set_Title(doc, title.Ptr);
+            Assert.StartsWith("System.InvalidCastException: ", Assert.Single(HostFixture.Errors));
+            HostFixture.Errors.Clear();
+
+            // The sequence protocol answers 2 for an index past the end, without a report.
+            nint pages = WrpCs_Document_23C454AF.get_Pages(doc);
+            void* page = null;
+            Assert.Equal(2, WrpCs_PageColl_D9BFD787.btp_SqGetItem(pages, 0, &page));
+            Assert.True(page == null);
+            Assert.Empty(HostFixture.Errors);
+            Free(doc, pages);
         }
     }
 }
