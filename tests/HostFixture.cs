@@ -39,6 +39,8 @@ namespace GarvaLin.Tests
             Services[5] = (nint)(delegate* unmanaged<nint, byte*, int, int>)&StreamRead;
             Services[6] = (nint)(delegate* unmanaged<nint, byte*, int, int>)&StreamWrite;
             Services[7] = (nint)(delegate* unmanaged<nint, long, int, long>)&StreamSeek;
+            Services[8] = (nint)(delegate* unmanaged<nint, int>)&Length;
+            Services[9] = (nint)(delegate* unmanaged<nint, int>)&Length;
             fixed (nint* services = Services)
             {
                 nint** tables = stackalloc nint*[1] { services };
@@ -150,6 +152,10 @@ namespace GarvaLin.Tests
 
         [UnmanagedCallersOnly]
         static void DecRef(nint id) => DecRefCore(id);
+
+        /// <summary>The length of a host list or sequence (kept as a .NET list); -1 for another host object.</summary>
+        [UnmanagedCallersOnly]
+        static int Length(nint id) => HostObject(id) is System.Collections.IList list ? list.Count : -1;
 
         [UnmanagedCallersOnly]
         static void IncRef(nint id) => s_refs.AddOrUpdate(id, 1, (_, n) => n + 1);
