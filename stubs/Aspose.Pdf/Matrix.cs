@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class Matrix
     {
+        public Matrix(float[] p0) { }
         public global::Aspose.Pdf.Matrix Reverse() => default;
         public double A { get; set; }
         public double B { get; set; }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class PageCollection
     {
+        public void Delete(int[] p0) { }
         public int IndexOf(global::Aspose.Pdf.Page p0) => items.IndexOf(p0);
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Page> items = new();
         public void Delete(int p0) { items.RemoveAt(p0); }
