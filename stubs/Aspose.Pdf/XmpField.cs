@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class XmpField
     {
+        public global::Aspose.Pdf.XmpValue[] ToArray() => default;
         private static global::Aspose.Pdf.Empty _empty;
         public static global::Aspose.Pdf.Empty Empty => _empty ??= new global::Aspose.Pdf.Empty();
         public global::Aspose.Pdf.Facades.FieldType FieldType { get; }
