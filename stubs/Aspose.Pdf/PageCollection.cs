@@ -1,8 +1,17 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class PageCollection
+    public class PageCollection : global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>
     {
+        public int Count => items.Count;
+        bool global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>.IsReadOnly => false;
+        void global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>.Add(global::Aspose.Pdf.Page item) => items.Add(item);
+        void global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>.Clear() => items.Clear();
+        bool global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>.Contains(global::Aspose.Pdf.Page item) => items.Contains(item);
+        void global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>.CopyTo(global::Aspose.Pdf.Page[] array, int index) => items.CopyTo(array, index);
+        bool global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>.Remove(global::Aspose.Pdf.Page item) => items.Remove(item);
+        public global::System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Page> GetEnumerator() => items.GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
         public void Delete(int[] p0) { }
         public int IndexOf(global::Aspose.Pdf.Page p0) => items.IndexOf(p0);
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Page> items = new();
