@@ -6,8 +6,6 @@ using System.IO;
 using System.Linq;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Realize;
-using Aspose.WrpGen.Realize.Impl;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {
     /// <summary>

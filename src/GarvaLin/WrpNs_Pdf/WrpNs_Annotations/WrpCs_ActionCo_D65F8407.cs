@@ -3,15 +3,12 @@ using Aspose.WrpGen.Interop;
 using System;
 using Aspose.Pdf;
 using Aspose.Pdf.Facades;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography;
 using Aspose;
 using Aspose.Pdf.Text;
 using System.IO.Pipes;
 using Aspose.PyGC;
 using Aspose.WrpGen;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Interop.Marshalers;
 using Aspose.WrpGen.Generic;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations

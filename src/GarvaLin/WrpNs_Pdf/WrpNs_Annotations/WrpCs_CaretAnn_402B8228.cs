@@ -7,14 +7,12 @@ using int8 = System.Byte;
 using int16 = System.Int16;
 using int32 = System.Int32;
 using int64 = System.Int64;
-using int8_ptr_t = System.Void;
 using std_ssize_t = System.Int64;
 using std_ptrdiff_t = System.Int64;
 using uint8 = System.SByte;
 using uint16 = System.UInt16;
 using uint32 = System.UInt32;
 using uint64 = System.UInt64;
-using void_ptr = System.Void;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {

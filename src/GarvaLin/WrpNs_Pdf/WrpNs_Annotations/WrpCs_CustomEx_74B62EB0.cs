@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose;
-using Aspose.Drawing;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.UniHelpers;
-using Aspose.WrpGen.Statics;
-using Aspose.Drawing.Printing;
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Devices;

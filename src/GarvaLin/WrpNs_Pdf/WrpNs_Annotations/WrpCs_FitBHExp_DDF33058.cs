@@ -2,32 +2,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {
     using Aspose.Pdf.Annotations;
     using Aspose.WrpGen.Interop;
-    using Bindings.Interop.Utils;
     using System;
     using System.Security.Cryptography.X509Certificates;
-    using static Aspose.WrpGen.Interop.AsposeRuntime;
-    using Aspose.WrpGen.Interop.Stream;
-    using static Bindings.Interop.Utils.Logger;
-    using static Bindings.Interop.Utils.Helpers;
-    using static Bindings.Interop.BaseTypesKnowledge.BaseTypesKnowledgeExtensions;
-    using static Bindings.Interop.CollectionsKnowledge.InterfacesRestoration;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<byte>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<sbyte>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<char>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<decimal>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<double>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<float>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<int>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<long>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<nint>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<uint>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<ulong>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<short>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<ushort>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<bool>;
-    using static Bindings.Interop.CollectionsKnowledge.CollectionEmbedder<string>;
-    using static Bindings.Interop.CollectionsKnowledge.UniCollectionHolder;
-    using static Bindings.Interop.StreamsKnowledge.StreamAdapter;
 
 
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Python;
 using Aspose.WrpGen.Generic;
 #region === NativeInclude ===
 #endregion

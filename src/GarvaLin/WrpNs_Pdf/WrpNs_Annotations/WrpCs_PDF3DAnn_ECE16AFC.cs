@@ -4,7 +4,6 @@ using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.Lucene;
-using Aspose.Html;
 using Aspose.Pdf.Manual;
 using Aspose.Pdf.Lucene.Analysis;
 using Aspose.Pdf.Text;
@@ -20,7 +19,6 @@ using Aspose.Pdf.Tagged;
 using Aspose.Pdf.Devices;
 using System.Security.Cryptography.X509Certificates;
 using System.Drawing.Imaging;
-using Strings = Aspose.Drawing.Strings;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Impl;
 
 using Ae = Aspose.Pdf.Annotations;
 
@@ -272,16 +271,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 if(value is null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(value);
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
                 
                 if (value is Ae::PolyAnnotation obj)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
 
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(PyInterruptContextException)
             {
@@ -305,10 +304,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 if(GenericMarshaler.ToNotNullInstance(iarg_0) is Ae::PolyAnnotation obj)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
                 
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(PyInterruptContextException)
             {
@@ -328,9 +327,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             if(!(GenericMarshaler.ToNotNullInstance(iarg_0) is Ae::PolyAnnotation))
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
-            return (int)eoutcome.eTrue;
+            return (int)GenericMarshaler.CBoolVal.CBoolTrue;
         }
 
         /// <summary>
@@ -342,16 +341,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 *oarg_1 = GenericMarshaler.FromObjInstance((Ae::PolyAnnotation)GenericMarshaler.ToObjInstance(iarg_0));
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
 
@@ -360,16 +359,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Ae::PolyAnnotation));
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
     }

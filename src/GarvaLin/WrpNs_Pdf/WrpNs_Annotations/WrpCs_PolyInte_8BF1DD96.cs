@@ -2,7 +2,6 @@ using System;
 
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Impl;
 
 using Ae = Aspose.Pdf.Annotations;
 
@@ -26,11 +25,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 {
                     Ae::PolyIntent intent = (Ae::PolyIntent)value;
                     *oarg_1 = (Int32)intent;
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
                 else
                 {
-                    return (int)eoutcome.eFalse;
+                    return (int)GenericMarshaler.CBoolVal.CBoolFalse;
                 }
             }
             catch(PyInterruptContextException)
@@ -57,11 +56,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 {
                     intent = (Ae::PolyIntent)value;
                     *oarg_1 = (Int32)intent;
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
                 else
                 {
-                    return (int)eoutcome.eFalse;
+                    return (int)GenericMarshaler.CBoolVal.CBoolFalse;
                 }
             }
             catch(PyInterruptContextException)
@@ -81,9 +80,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             // method.
             if(!(GenericMarshaler.ToNotNullInstance(iarg_0) is Ae::PolyIntent))
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
-            return (int)eoutcome.eTrue;
+            return (int)GenericMarshaler.CBoolVal.CBoolTrue;
         }
 
         /// <summary>
@@ -95,16 +94,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 *oarg_1 = (Int32)((Ae::PolyIntent)GenericMarshaler.ToObjInstance(iarg_0));
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
 
@@ -118,16 +117,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 Ae::PolyIntent intent = (Ae::PolyIntent)self;
                 *oarg_0 = GenericMarshaler.FromObjInstance((object)intent);
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
 
@@ -136,16 +135,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Ae::PolyIntent));
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
 
@@ -159,16 +158,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 Ae::PolyIntent intent = (Ae::PolyIntent)self;
                 *oarg_0 = GenericMarshaler.FromObjInstance(((object)intent).GetType());
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
     }

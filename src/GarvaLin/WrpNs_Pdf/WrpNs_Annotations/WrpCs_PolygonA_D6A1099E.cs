@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Impl;
 
 using Ae = Aspose.Pdf.Annotations;
 
@@ -109,16 +108,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 if(value is null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(value);
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
                 
                 if (value is Ae::PolygonAnnotation obj)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
 
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(PyInterruptContextException)
             {
@@ -142,10 +141,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 if(GenericMarshaler.ToNotNullInstance(iarg_0) is Ae::PolygonAnnotation obj)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
                 
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(PyInterruptContextException)
             {
@@ -165,9 +164,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             if(!(GenericMarshaler.ToNotNullInstance(iarg_0) is Ae::PolygonAnnotation))
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
-            return (int)eoutcome.eTrue;
+            return (int)GenericMarshaler.CBoolVal.CBoolTrue;
         }
 
         /// <summary>
@@ -178,16 +177,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 *oarg_1 = GenericMarshaler.FromObjInstance((Ae::PolygonAnnotation)GenericMarshaler.ToObjInstance(iarg_0));
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
 
@@ -196,16 +195,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Ae::PolygonAnnotation));
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
     }

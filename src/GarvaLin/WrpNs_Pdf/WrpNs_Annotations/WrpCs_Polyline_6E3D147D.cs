@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Impl;
 
 using Ae = Aspose.Pdf.Annotations;
 
@@ -85,16 +84,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 if(value is null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(value);
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
                 
                 if (value is Ae::PolylineAnnotation obj)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
 
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(PyInterruptContextException)
             {
@@ -117,10 +116,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 if(GenericMarshaler.ToNotNullInstance(iarg_0) is Ae::PolylineAnnotation obj)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)eoutcome.eTrue;
+                    return (int)GenericMarshaler.CBoolVal.CBoolTrue;
                 }
                 
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(PyInterruptContextException)
             {
@@ -140,9 +139,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             if(!(GenericMarshaler.ToNotNullInstance(iarg_0) is Ae::PolylineAnnotation))
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
-            return (int)eoutcome.eTrue;
+            return (int)GenericMarshaler.CBoolVal.CBoolTrue;
         }
 
         /// <summary>
@@ -153,16 +152,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 *oarg_1 = GenericMarshaler.FromObjInstance((Ae::PolylineAnnotation)GenericMarshaler.ToObjInstance(iarg_0));
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
 
@@ -171,16 +170,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Ae::PolylineAnnotation));
-                return (int)eoutcome.eTrue;
+                return (int)GenericMarshaler.CBoolVal.CBoolTrue;
             }
             catch(PyInterruptContextException)
             {
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)eoutcome.eFalse;
+                return (int)GenericMarshaler.CBoolVal.CBoolFalse;
             }
         }
     }

@@ -6,7 +6,6 @@ using AsposeCs = Aspose;
 using System.Runtime.InteropServices.ComTypes;
 using System.Linq;
 using Aspose.WrpGen;
-using Aspose.WrpGen.Interop.AuxPy2Cs;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {

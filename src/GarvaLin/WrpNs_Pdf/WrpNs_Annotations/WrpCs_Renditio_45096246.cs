@@ -2,7 +2,6 @@
   using System.Runtime.ExceptionServices;
   using System.Runtime.CompilerServices;
   using System.Security.Cryptography.X509Certificates;
-  using Aspose.WrpGen.Core;
   using Aspose.WrpGen.Interop;
   using Aspose.WrpGen.Generic;
   using Aspose.PyGC;

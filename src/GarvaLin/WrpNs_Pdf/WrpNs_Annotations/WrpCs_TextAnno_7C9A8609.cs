@@ -1,5 +1,6 @@
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.InteropServices;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
@@ -9,7 +10,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
   using T2 = Aspose.Pdf.Annotations.AnnotationSelector;
   
   using T3 = WrpCs_TextAnno_7C9A8609;
-  using static Aspose.WrpGen.Generic.SiArrayItemConverter_983E4610;
   /// <summary>
   /// Bridge for TextAnnotation; every entry point catches all exceptions so nothing unwinds into
   /// the Python runtime.

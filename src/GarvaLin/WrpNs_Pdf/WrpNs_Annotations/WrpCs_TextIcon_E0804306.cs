@@ -1,5 +1,6 @@
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 using System;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {

@@ -1,12 +1,12 @@
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 using System;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {
   using T = Aspose.Pdf.Annotations.TextMarkupAnnotation;
   
   using T2 = WrpCs_TextMark_3C2DEC50;
-  using static Aspose.WrpGen.Generic.SiArrayItemConverter_983E4610;
   /// <summary>
   /// Bridge for TextMarkupAnnotation members; failures return NullForAny or nothing, after the
   /// exception is reported.

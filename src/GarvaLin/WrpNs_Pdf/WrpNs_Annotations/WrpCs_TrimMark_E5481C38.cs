@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Aspose.Pdf.Annotations;
 using Aspose.WrpGen.Interop;
 
-using SiTypeMapper = Aspose.WrpGen.Interop.TypeMapper;
 using WrpCs_TrimMark_E5481C38 = GarvaLin.WrpNs_Pdf.WrpNs_Annotations.WrpCs_TrimMark_E5481C38;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations

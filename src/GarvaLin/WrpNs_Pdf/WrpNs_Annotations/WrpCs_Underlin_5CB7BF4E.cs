@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Aspose.Pdf.Annotations;
 using Aspose.WrpGen.Interop;
 
-using SiTypeMapper = Aspose.WrpGen.Interop.TypeMapper;
 using WrpCs_Underlin_5CB7BF4E = GarvaLin.WrpNs_Pdf.WrpNs_Annotations.WrpCs_Underlin_5CB7BF4E;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations

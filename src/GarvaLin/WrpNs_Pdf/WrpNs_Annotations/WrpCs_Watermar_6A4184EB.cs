@@ -4,7 +4,6 @@ using Aspose.Pdf.Annotations;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 
-using SiTypeMapper = Aspose.WrpGen.Interop.TypeMapper;
 using WrpCs_Watermar_6A4184EB = GarvaLin.WrpNs_Pdf.WrpNs_Annotations.WrpCs_Watermar_6A4184EB;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations

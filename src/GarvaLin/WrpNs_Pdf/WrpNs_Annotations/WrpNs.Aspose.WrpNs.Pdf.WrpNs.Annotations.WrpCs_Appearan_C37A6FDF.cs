@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Interop.Transfer;
 
 /// <summary>
 /// Exchange interface of Aspose.Pdf.Annotations.AppearanceDictionary class.

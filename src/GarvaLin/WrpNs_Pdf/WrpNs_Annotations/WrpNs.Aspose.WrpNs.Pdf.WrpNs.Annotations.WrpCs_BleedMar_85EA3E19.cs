@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Transfer;
 
 /// <summary>
 /// Exchange interface of Aspose.Pdf.Annotations.BleedMarkAnnotation class.

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Transfer;
 
 /// <summary>
 /// WrpCs class for Aspose.Pdf.Annotations.BorderEffect enum.

@@ -1,7 +1,6 @@
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
 
-    using ErrCd = Aspose.WrpGen.Interop.ErrorCode;
 
     /// C++ class of the Python class GarvaLin.WrpNs_Pdf.WrpNs_Forms.WrpCs_DateFiel_59E7D04C.
     public static class WrpCs_DateFiel_59E7D04C

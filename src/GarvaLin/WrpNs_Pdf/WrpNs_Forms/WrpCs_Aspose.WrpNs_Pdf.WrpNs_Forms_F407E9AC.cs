@@ -1,7 +1,6 @@
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
 
-    using ErrCd = Aspose.WrpGen.Interop.ErrorCode;
 
     /// C++ class of the Python class GarvaLin.WrpNs_Pdf.WrpNs_Forms.WrpCs_ComboBox_F407E9AC.
     public static class WrpCs_ComboBox_F407E9AC

@@ -6,9 +6,6 @@ using TP=System.IntPtr;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
-    using SrcCs_Aspose.WrpSrcCs_Pdf.WrpSrcCs_Forms;
-    using SrcCs_Aspose.WrpSrcCs_Pdf.WrpSrcCs_Drawing;
-    using SrcCs_Aspose.WrpSrcCs_Pdf.WrpSrcCs_Internal.WrpSrcCs_Json;
     /// <summary>
     /// Static entry points for the host over the IconCaptionPosition enum; values cross the
     /// boundary as int, and every call catches its own exceptions so none escapes into native code.

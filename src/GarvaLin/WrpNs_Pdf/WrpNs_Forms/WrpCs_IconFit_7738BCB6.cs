@@ -7,9 +7,6 @@ using TP=System.IntPtr;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
-    using SrcCs_Aspose.WrpSrcCs_Pdf.WrpSrcCs_Forms;
-    using SrcCs_Aspose.WrpSrcCs_Pdf.WrpSrcCs_Drawing;
-    using SrcCs_Aspose.WrpSrcCs_Pdf.WrpSrcCs_Internal.WrpSrcCs_Json;
     /// <summary>
     /// Static entry points for IconFit: name and enum conversions, property access, and the cast
     /// helpers used by the host.

@@ -7,9 +7,6 @@ using TP=System.IntPtr;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
-    using SrcCs_Aspose.WrpSrcCs_Pdf.WrpSrcCs_Forms;
-    using SrcCs_Aspose.WrpSrcCs_Pdf.WrpSrcCs_Drawing;
-    using SrcCs_Aspose.WrpSrcCs_Pdf.WrpSrcCs_Internal.WrpSrcCs_Json;
     /// <summary>
     /// Static entry points for NumberField: constructors, AllowedChars, and the cast helpers.
     /// </summary>
