@@ -15,6 +15,14 @@ namespace Aspose.WrpGen.Interop
         public struct btpc_HideAction_object_b736adf9 { }
     }
 
+    /// <summary>What an item read by index (btp_SqGetItem) gives back.</summary>
+    public enum PySqSetGetResult
+    {
+        SqOk = 0,
+        SqOutOfRange = 2,
+        SqInterrupt = 3,
+    }
+
     /// <summary>
     /// The host's use of a wrapper class's btp_GetTpExtraBind factory: for a host object that
     /// implements a library interface (an annotation visitor, a destination...), the host makes a
