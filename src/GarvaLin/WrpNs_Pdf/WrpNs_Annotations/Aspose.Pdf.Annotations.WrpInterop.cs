@@ -8,27 +8,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
     using Aspose.WrpGen.Interop;
     using Aspose.Pdf;
     using Aspose.Pdf.Text;
-    using Aspose.Pdf.PdfApi;
-    using Aspose.Pdf.PdfApi.PdfContent;
     using Aspose.Pdf.Tagged;
-    using Aspose.Pdf.Live;
-    using Aspose.Pdf.PdfApi.PdfContent.Color;
-    using Aspose.Pdf.PdfApi.PdfContent.Color.Spaces;
-    using Aspose.Pdf.PdfApi.PdfContent.SpecialArtifacts;
-    using Aspose.Pdf.PdfApi.PdfContent.Shadings;
-    using Aspose.Pdf.Text.TextOptions;
     using Aspose.Pdf.Facades;
     using Aspose.Pdf.Devices;
-    using Aspose.Pdf.OperationDirectors;
-    using Aspose.Pdf.PdfApi.PdfContent.Transform;
-    using Aspose.Pdf.Fonts;
-    using Aspose.Pdf.DocumentParts;
     using Aspose.Pdf.Generator;
-    using Aspose.Pdf.TextLayerModel;
     using Aspose.Pdf.Security;
     using Aspose.Pdf.Operators;
     using Aspose.Pdf.Annotations;
-    using Aspose.Pdf.Searchers;
     public unsafe static class WrpCs_PopupAnn_F8327EDB
     {
         /// <summary>

@@ -1,6 +1,5 @@
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
-using Aspose.Pdf.ImplCols;
 using System;
 using Aspose.WrpGen.Interop;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations

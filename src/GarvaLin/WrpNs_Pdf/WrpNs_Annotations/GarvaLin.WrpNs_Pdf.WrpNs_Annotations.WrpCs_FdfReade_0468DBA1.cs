@@ -1,6 +1,5 @@
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
-using Aspose.Pdf.ImplCols;
 using System;
 using System.IO;
 using System.Linq;

@@ -8,7 +8,6 @@ using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Devices;
 using Aspose.Pdf.Drawing;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Vertical;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {

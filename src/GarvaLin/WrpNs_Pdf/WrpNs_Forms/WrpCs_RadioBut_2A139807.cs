@@ -5,10 +5,6 @@ using Aspose.Pdf.Text;
 using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Forms;
 using Aspose.Pdf.Facades;
-using Aspose.Pdf.Drawing;
-using Aspose.Pdf.Text.Tabs;
-using Aspose.Pdf.Converters;
-using Aspose.Pdf.LogicalStructure.StructureElements;
 using Aspose.WrpGen.Interop;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms

@@ -3,8 +3,6 @@ using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Forms;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.Security;
-using Aspose.Pdf.Security.Cryptography;
-using Aspose.Pdf.Security.Cryptography.OCSP;
 using Aspose.Pdf.Tagged;
 using Aspose.WrpGen.Interop;
 using System;

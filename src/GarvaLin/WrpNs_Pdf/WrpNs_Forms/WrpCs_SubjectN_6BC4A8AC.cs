@@ -3,9 +3,6 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Forms;
-using CustomFonts = Aspose.Pdf.CustomFonts;
-using DynamicNode = Aspose.Pdf.DynamicNode;
-using PlainText = Aspose.Pdf.Text.PlainText;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

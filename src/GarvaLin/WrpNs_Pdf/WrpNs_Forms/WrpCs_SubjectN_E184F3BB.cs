@@ -3,24 +3,16 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
-using Aspose.Pdf.CloudEventMetadata;
 using Aspose.Pdf.Devices;
-using Aspose.Pdf.DocumentParts;
 using Aspose.Pdf.Drawing;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.Forms;
 using Aspose.Pdf.LogicalStructure;
-using Aspose.Pdf.LogicalStructure.StructureElementAttributes;
 using Aspose.Pdf.Operators;
 using Aspose.Pdf.Tagged;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Text.TextOptions;
-using Aspose.Pdf.Vertical;
-using Aspose.Pdf.Vertical.Options;
-using Aspose.Pdf.Wpf;
 using SD = System.Drawing;
 using SDI = System.Drawing.Imaging;
-using WV = Aspose.Pdf.Vertical;
 
 
 #pragma warning restore CS0105
