@@ -1,14 +1,15 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class Annotation : global::Aspose.Pdf.Forms.Field
+    public class Annotation : global::Aspose.Pdf.BaseParagraph
     {
-        private global::Aspose.Pdf.Annotations.ActionCollection _actions;
-        public global::Aspose.Pdf.Annotations.ActionCollection Actions => _actions ??= new global::Aspose.Pdf.Annotations.ActionCollection();
+        private global::Aspose.Pdf.Annotations.AnnotationActionCollection _actions;
+        public global::Aspose.Pdf.Annotations.AnnotationActionCollection Actions => _actions ??= new global::Aspose.Pdf.Annotations.AnnotationActionCollection();
         public string ActiveState { get; set; }
         public global::Aspose.Pdf.Annotations.TextAlignment Alignment { get; set; }
         public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
-        public object Appearance { get; }
+        private global::Aspose.Pdf.Annotations.AppearanceDictionary _appearance;
+        public global::Aspose.Pdf.Annotations.AppearanceDictionary Appearance => _appearance ??= new global::Aspose.Pdf.Annotations.AppearanceDictionary();
         public global::Aspose.Pdf.Annotations.Border Border { get; set; }
         private global::Aspose.Pdf.Annotations.Characteristics _characteristics;
         public global::Aspose.Pdf.Annotations.Characteristics Characteristics => _characteristics ??= new global::Aspose.Pdf.Annotations.Characteristics();
@@ -27,7 +28,7 @@ namespace Aspose.Pdf.Annotations
         public static bool UpdateAppearanceOnConvert { get; set; }
         public static bool UseFontSubset { get; set; }
         public double Width { get; set; }
-        public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector p0) { }
+        public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector visitor) { }
         public void ChangeAfterResize(global::Aspose.Pdf.Matrix p0) { }
         public void Flatten() { }
         public global::Aspose.Pdf.Rectangle GetRectangle(bool p0) => default;

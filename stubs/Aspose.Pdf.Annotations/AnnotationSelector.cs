@@ -33,6 +33,7 @@ namespace Aspose.Pdf.Annotations
         public void Visit(global::Aspose.Pdf.Annotations.UnderlineAnnotation p0) { }
         public void Visit(global::Aspose.Pdf.Annotations.WatermarkAnnotation p0) { }
         public void Visit(global::Aspose.Pdf.Annotations.WidgetAnnotation p0) { }
+        public AnnotationSelector() { }
         public AnnotationSelector(global::Aspose.Pdf.Annotations.Annotation p0) { }
     }
 }

@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Annotations
 {
     public class FreeTextAnnotation : global::Aspose.Pdf.Annotations.Annotation
     {
-        public double[] Callout { get; set; }
+        public global::Aspose.Pdf.Point[] Callout { get; set; }
         public string DefaultAppearance { get; set; }
         public object DefaultAppearanceObject { get; }
         public string DefaultStyle { get; set; }

@@ -1,9 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class GoToAction
+    public class GoToAction : global::Aspose.Pdf.Annotations.PdfAction
     {
-        protected GoToAction() { }
+        public GoToAction() { }
         public global::Aspose.Pdf.Annotations.IAppointment Destination { get; set; }
         public GoToAction(global::Aspose.Pdf.Annotations.ExplicitDestination p0) { }
         public GoToAction(global::Aspose.Pdf.Document p0, string p1) { }

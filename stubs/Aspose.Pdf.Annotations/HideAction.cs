@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class HideAction
+    public class HideAction : global::Aspose.Pdf.Annotations.PdfAction
     {
         public bool IsHidden { get; set; }
         public HideAction(global::Aspose.Pdf.Annotations.Annotation p0) { }

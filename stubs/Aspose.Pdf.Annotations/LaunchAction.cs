@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class LaunchAction
+    public class LaunchAction : global::Aspose.Pdf.Annotations.PdfAction
     {
         public string File { get; set; }
         public global::Aspose.Pdf.ExtendedBoolean NewWindow { get; set; }

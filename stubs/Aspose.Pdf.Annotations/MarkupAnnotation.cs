@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class MarkupAnnotation
+    public class MarkupAnnotation : global::Aspose.Pdf.Annotations.Annotation
     {
         public global::System.DateTime CreationDate { get; set; }
         public global::Aspose.Pdf.Annotations.Annotation InReplyTo { get; set; }

@@ -14,6 +14,7 @@ namespace Aspose.Pdf.Annotations
         public void LoadAsU3D(global::System.IO.Stream p0) { }
         public void LoadAsU3D(string p0) { }
         public void SaveToFile(string p0) { }
+        public PDF3DContent() { }
         public PDF3DContent(string p0) { }
     }
 }

@@ -3,9 +3,10 @@ namespace Aspose.Pdf.Annotations
 {
     public class PDF3DCuttingPlaneOrientation
     {
-        public double AngleX { get; set; }
-        public double AngleY { get; set; }
-        public double AngleZ { get; set; }
+        public double? AngleX { get; set; }
+        public double? AngleY { get; set; }
+        public double? AngleZ { get; set; }
+        public PDF3DCuttingPlaneOrientation() { }
         public PDF3DCuttingPlaneOrientation(double? p0, double? p1, double? p2) { }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class RenditionAction
+    public class RenditionAction : global::Aspose.Pdf.Annotations.PdfAction
     {
         public string JavaScript { get; set; }
         private global::Aspose.Pdf.Annotations.Rendition _rendition;

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class SquareAnnotation
+    public class SquareAnnotation : global::Aspose.Pdf.Annotations.Annotation
     {
         public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
         public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector p0) { }

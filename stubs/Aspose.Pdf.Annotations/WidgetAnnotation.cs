@@ -3,8 +3,6 @@ namespace Aspose.Pdf.Annotations
 {
     public class WidgetAnnotation : global::Aspose.Pdf.Annotations.Annotation
     {
-        private global::Aspose.Pdf.Annotations.ActionCollection _actions;
-        public global::Aspose.Pdf.Annotations.ActionCollection Actions => _actions ??= new global::Aspose.Pdf.Annotations.ActionCollection();
         public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
         public global::Aspose.Pdf.Annotations.DefaultAppearance DefaultAppearance { get; set; }
         public bool Exportable { get; set; }
@@ -17,6 +15,7 @@ namespace Aspose.Pdf.Annotations
         public object ExportToJson(global::System.IO.Stream p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
         public object ExportToJson(string p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
         public string GetCheckedStateName() => default;
+        protected WidgetAnnotation() { }
         public WidgetAnnotation(global::Aspose.Pdf.Document p0) { }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class BarcodeField
+    public class BarcodeField : global::Aspose.Pdf.Forms.Field
     {
         public string Caption { get; }
         public int ECC { get; }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class ButtonField
+    public class ButtonField : global::Aspose.Pdf.Forms.Field
     {
         public string AlternateCaption { get; set; }
         public global::Aspose.Pdf.XForm AlternateIcon { get; set; }

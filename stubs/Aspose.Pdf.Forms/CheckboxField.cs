@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class CheckboxField : global::Aspose.Pdf.BaseParagraph
+    public class CheckboxField : global::Aspose.Pdf.Forms.Field
     {
         public global::System.Collections.Generic.List<string> AllowedStates { get; }
         public bool Checked { get; set; }

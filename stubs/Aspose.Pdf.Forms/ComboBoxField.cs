@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class ComboBoxField
+    public class ComboBoxField : global::Aspose.Pdf.Forms.ChoiceField
     {
         public bool Editable { get; set; }
         public bool SpellCheck { get; set; }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class DateField
+    public class DateField : global::Aspose.Pdf.Forms.Field
     {
         public string DateFormat { get; set; }
         public global::System.DateTime Value { get; set; }

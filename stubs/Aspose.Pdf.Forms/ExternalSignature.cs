@@ -6,6 +6,9 @@ namespace Aspose.Pdf.Forms
         private global::Aspose.Pdf.Forms.Certificate _certificate;
         public global::Aspose.Pdf.Forms.Certificate Certificate => _certificate ??= new global::Aspose.Pdf.Forms.Certificate();
         public ExternalSignature(object p0) { }
+        public ExternalSignature(global::System.Security.Cryptography.X509Certificates.X509Certificate2 p0) { }
+        public ExternalSignature(global::System.Security.Cryptography.X509Certificates.X509Certificate2 p0, bool p1) { }
+        public ExternalSignature(global::System.Security.Cryptography.X509Certificates.X509Certificate2 p0, global::Aspose.Pdf.DigestHashAlgorithm p1) { }
         public ExternalSignature(string p0, bool p1) { }
         public ExternalSignature(string p0, global::Aspose.Pdf.DigestHashAlgorithm p1) { }
     }

@@ -3,8 +3,8 @@ namespace Aspose.Pdf.Forms
 {
     public class Form
     {
-        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Form> items = new();
-        public global::Aspose.Pdf.Forms.Form this[int index] { get => items[index]; set => items[index] = value; }
+        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Field> items = new();
+        public global::Aspose.Pdf.Forms.Field this[int index] { get => items[index]; set => items[index] = value; }
         public bool AutoRecalculate { get; set; }
         public bool AutoRestoreForm { get; set; }
         public global::Aspose.Pdf.Annotations.DefaultAppearance DefaultAppearance { get; set; }
@@ -23,18 +23,19 @@ namespace Aspose.Pdf.Forms
         public global::Aspose.Pdf.Forms.FormType Type { get; set; }
         private global::Aspose.Pdf.Forms.XFA _xFA;
         public global::Aspose.Pdf.Forms.XFA XFA => _xFA ??= new global::Aspose.Pdf.Forms.XFA();
-        public void Add(global::Aspose.Pdf.Forms.Field p0) { }
-        public void Add(global::Aspose.Pdf.Forms.Field p0, int p1) { }
+        public void Add(global::Aspose.Pdf.Forms.Field p0) { items.Add(p0); }
+        public void Add(global::Aspose.Pdf.Forms.Field p0, int p1) { items.Add(p0); }
         public object Add(global::Aspose.Pdf.Forms.Field p0, string p1, int p2) => default;
         public void AddFieldAppearance(global::Aspose.Pdf.Forms.Field p0, int p1, global::Aspose.Pdf.Rectangle p2) { }
-        public void Delete(global::Aspose.Pdf.Forms.Field p0) { }
+        public void CopyTo(global::Aspose.Pdf.Forms.Field[] p0, int p1) { items.CopyTo(p0, p1); }
+        public void Delete(global::Aspose.Pdf.Forms.Field p0) { items.Remove(p0); }
         public void Delete(string p0) { }
         public object ExportToJson(global::System.IO.Stream p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
         public object ExportToJson(string p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
         public void Flatten() { }
         public object GetFieldsInRect(global::Aspose.Pdf.Rectangle p0) => default;
-        public object HasField(global::Aspose.Pdf.Forms.Field p0) => default;
-        public object HasField(string p0) => default;
+        public bool HasField(global::Aspose.Pdf.Forms.Field p0) => default;
+        public bool HasField(string p0) => default;
         public bool HasField(string p0, bool p1) => default;
         public object ImportFromJson(global::System.IO.Stream p0) => default;
         public object ImportFromJson(string p0) => default;

@@ -21,6 +21,5 @@ namespace Aspose.Pdf.Forms
         public bool ShowLocation { get; set; }
         public bool ShowReason { get; set; }
         public bool UseDigitalSubjectFormat { get; set; }
-        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class SignatureField
+    public class SignatureField : global::Aspose.Pdf.Forms.Field
     {
         private global::Aspose.Pdf.Forms.Signature _signature;
         public global::Aspose.Pdf.Forms.Signature Signature => _signature ??= new global::Aspose.Pdf.Forms.Signature();

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Text
 {
-    public class TextFragment : global::Aspose.Pdf.Annotations.Annotation
+    public class TextFragment : global::Aspose.Pdf.BaseParagraph
     {
         protected TextFragment() { }
         public global::Aspose.Pdf.Text.Position BaselinePosition { get; set; }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class BaseParagraph : global::Aspose.Pdf.Text.TextFragment
+    public class BaseParagraph
     {
         public global::Aspose.Pdf.HorizontalAlignment HorizontalAlignment { get; set; }
         public global::Aspose.Pdf.Hyperlink Hyperlink { get; set; }

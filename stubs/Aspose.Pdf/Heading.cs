@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class Heading : global::Aspose.Pdf.BaseParagraph
+    public class Heading : global::Aspose.Pdf.Text.TextFragment
     {
         public global::Aspose.Pdf.Page DestinationPage { get; set; }
         public bool IsAutoSequence { get; set; }

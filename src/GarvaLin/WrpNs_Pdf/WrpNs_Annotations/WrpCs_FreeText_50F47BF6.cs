@@ -482,9 +482,9 @@ public static class WrpCs_FreeText_50F47BF6
         try
         {
             global::Aspose.Pdf.Annotations.FreeTextAnnotation freeTextAnnotation = (global::Aspose.Pdf.Annotations.FreeTextAnnotation)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-            // The Python sequence becomes a double[]; conversion errors are raised as PyInterrupt
+            // The Python sequence becomes a Point[]; conversion errors are raised as PyInterrupt
             // and end in the empty interrupt catch.
-            double[] callout = global::Aspose.WrpGen.Generic.SiApiArray_2064D185.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+            global::Aspose.Pdf.Point[] callout = global::Aspose.WrpGen.Generic.SiApiArray_2064D185.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 
             freeTextAnnotation.Callout = callout;
         }

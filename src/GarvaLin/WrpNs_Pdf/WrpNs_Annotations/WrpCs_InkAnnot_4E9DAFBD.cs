@@ -32,14 +32,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		}
 
 		/// <summary>
-		/// Page-and-rectangle overload that converts its list with WrpCntList rather than
-		/// WrpCntList_9DE0A9BF, which is what sets it apart from ctor_002.
+		/// Page-and-rectangle overload; converts its list with WrpCntList_9DE0A9BF, as ctor_002 does.
 		/// </summary>
 		public static unsafe global::System.IntPtr ctor_001_InkAnnotation(global::System.IntPtr iarg_0, global::System.IntPtr iarg_1, VariantArg* iarg_2)
 		{
 			try
 			{
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Annotations.InkAnnotation((global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(iarg_0), (global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(iarg_1), WrpCntList.ToProtoList(iarg_2)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Annotations.InkAnnotation((global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(iarg_0), (global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(iarg_1), WrpCntList_9DE0A9BF.ToProtoList(iarg_2)));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -35,14 +35,14 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
         }
         /// <summary>
-        /// Same signature as ctor_002 but converts the list through WrpCntList instead of
-        /// WrpCntList_DEF21AE1; the two differ only in which converter handles the variant list.
+        /// Same signature as ctor_002; converts the list through WrpCntList_DEF21AE1, as ctor_002
+        /// does.
         /// </summary>
         public static unsafe nint ctor_001_InkAnnotation(nint arg_0, nint arg_1, VariantArg* arg_2)
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Annotations.InkAnnotation((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_0)!, (Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(arg_1)!, WrpCntList.ToProtoList(arg_2)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Annotations.InkAnnotation((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_0)!, (Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(arg_1)!, WrpCntList_DEF21AE1.ToProtoList(arg_2)));
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -84,7 +84,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextMarkupAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).QuadPoints = (System.Double[])SiApiArray_139FA2B8.ToProtoArray((VariantArg*)iarg_0, PyExceptionOrigin.PyInterrupt);
+				((TextMarkupAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).QuadPoints = SiApiArray_139FA2B8.ToProtoArray((VariantArg*)iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
