@@ -12,7 +12,7 @@ namespace Aspose.Pdf
         public void Accept(global::Aspose.Pdf.ImagePlacementAbsorber p0) { }
         public void Accept(global::Aspose.Pdf.Text.TextAbsorber p0) { }
         public void Accept(global::Aspose.Pdf.Text.TextFragmentAbsorber p0) { }
-        public object Add() => default;
+        public global::Aspose.Pdf.Page Add() { var page = new global::Aspose.Pdf.Page(); items.Add(page); return page; }
         public object Add(global::Aspose.Pdf.Page p0) => default;
         public void Add(global::Aspose.Pdf.Page[] p0) { }
         public void Add(global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page> p0) { }
