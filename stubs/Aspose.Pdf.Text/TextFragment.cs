@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Text
 {
     public class TextFragment : global::Aspose.Pdf.BaseParagraph
     {
-        protected TextFragment() { }
+        public TextFragment() { }
         public global::Aspose.Pdf.Text.Position BaselinePosition { get; set; }
         public global::Aspose.Pdf.Note EndNote { get; set; }
         public global::Aspose.Pdf.Note FootNote { get; set; }
