@@ -1,12 +1,9 @@
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
-using Aspose.Pdf.ImplCols;
 using System;
 using System.Linq;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Realize;
-using Aspose.WrpGen.Realize.Impl;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {
     /// <summary>
