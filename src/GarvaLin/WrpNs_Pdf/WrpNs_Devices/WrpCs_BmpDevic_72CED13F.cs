@@ -3,8 +3,6 @@ using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Pdf;
 using GarvaLin.WrpNs_Pdf.WrpNs_Devices;
 using WrpNs_System;
-using WrpNs_System.WrpNs_Drawing;
-using WrpNs_System.WrpNs_IO;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
 {

@@ -3,7 +3,6 @@ using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Pdf;
 using GarvaLin.WrpNs_Pdf.WrpNs_Devices;
 using WrpNs_System;
-using WrpNs_System.WrpNs_Drawing;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using WrpFwk_AsposePdf;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
 {

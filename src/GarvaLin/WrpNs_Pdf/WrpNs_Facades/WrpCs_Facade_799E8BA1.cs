@@ -2,7 +2,6 @@ using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Facades;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Td;
 using System;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 {

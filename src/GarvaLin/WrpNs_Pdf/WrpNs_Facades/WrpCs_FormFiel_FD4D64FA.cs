@@ -12,7 +12,6 @@ using BT_Rotation = System.Int32;
 
 
 using CT = Aspose.WrpGen.Interop.GenericMarshaler;
-using CST = Aspose.WrpGen.Interop.ExchangeBaseTypes;
 using CDM = Aspose.WrpGen.Interop.DrawingMarshaler;
 using CX = Aspose.WrpGen.Interop;
 using CC = Aspose.WrpGen.Interop.ExchangeHost;
@@ -22,7 +21,6 @@ using CAR2 = Aspose.WrpGen.Generic.SiApiArray_951D0259;
 
 using wrp_Aspose_Pdf_Facades = GarvaLin.WrpNs_Pdf.WrpNs_Facades;
 using wrp_Aspose_Pdf = GarvaLin.WrpNs_Pdf;
-using ctx = Aspose.WrpGen.Interop.Internal;
 
 using wrp_Aspose_Pdf_Facades_FormFieldFacade = GarvaLin.WrpNs_Pdf.WrpNs_Facades.WrpCs_FormFiel_FD4D64FA;
 

@@ -6,15 +6,8 @@ using System.Runtime.Intrinsics;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Pdf;
 using Aspose.Pdf.Facades;
-using Aspose.PyGC.Engine;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Microsoft.Extensions.Logging;
-using Microsoft.Extensions.Logging.Abstractions;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Serialization;
-using WrpGen.Generic;
-using Environment = Aspose.PyGC.Engine.Environment;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 {

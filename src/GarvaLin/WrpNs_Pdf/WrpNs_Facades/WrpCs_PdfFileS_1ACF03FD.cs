@@ -7,9 +7,7 @@ using GarvaLin.WrpNs_Pdf;
 using Aspose.Pdf;
 using GarvaLin.WrpNs_Pdf.WrpNs_Facades;
 using Aspose.Pdf.Facades;
-using GarvaLin.WrpNs_Pdf.WrpNs_Encodings;
 using Aspose.Pdf.Devices;
-using GarvaLin.WrpNs_Pdf.WrpNs_Multimedia;
 using Aspose.Pdf.Multimedia;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 {

@@ -2,16 +2,9 @@ using System;
 
 using Aspose.WrpGen.Interop;
 using RTS = Aspose.WrpGen.Interop.ExchangeHost;
-using WrpNs_System.WrpNs_Runtime.WrpNs_Serialization;
 using GarvaLin.WrpNs_Pdf.WrpNs_Facades;
 using GarvaLin.WrpNs_Pdf;
-using WrpNs_System.WrpNs_Text;
 using WrpNs_System;
-using WrpNs_System.WrpNs_Drawing;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
-using WrpNs_System.WrpNs_Collections;
-using WrpNs_System.WrpNs_Drawing.WrpNs_Imaging;
-using WrpNs_System.WrpNs_Globalization;
 
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades 
