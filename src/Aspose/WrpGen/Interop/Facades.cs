@@ -1,10 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
 
-// The delegate types that the entry points of WrpNs_Facades/FacadesWrappers0.cs name in their
-// WrpGenMonoPInvokeCallback attributes: the native shape of each entry point. Nothing calls
-// through them; each has the shape of its first user (the name tells the shape: result first,
-// then the arguments; cptr/ptr a handle, Ref a pointer, RefOptScl an out pointer).
+// Runtime pieces of the facades part. The delegate types that the entry points of
+// WrpNs_Facades/FacadesWrappers0.cs name in their WrpGenMonoPInvokeCallback attributes: the
+// native shape of each entry point. Nothing calls through them; each has the shape of its first
+// user (the name tells the shape: result first, then the arguments; cptr/ptr a handle, Ref a
+// pointer, RefOptScl an out pointer).
 namespace Aspose.WrpGen.Interop
 {
     public delegate IntPtr Delegate_ref_ptr_F();
@@ -33,4 +34,29 @@ namespace Aspose.WrpGen.Interop
     public unsafe delegate int Delegate_Int32__cptrRefOptScl(VariantArg* arg_0, void** argOut_1);
     public unsafe delegate int Delegate_Int32__RefOptScl(void** argOut_0);
     public unsafe delegate int Delegate_Int32_EnumInt32_RefOptScl(int arg_self, void** argOut_0);
+}
+
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>
+    /// Result codes of the type-check entry points: 1 yes, 0 no, negative an error (reported, or
+    /// the host's own error pending).
+    /// </summary>
+    public enum ExchangeResult
+    {
+        True = 1,
+        False = 0,
+        InterruptContextError = -1,
+        UnhandledException = -1,
+    }
+
+    /// <summary>Values the wrappers build from host arguments.</summary>
+    public static class BuiltOverExpressions
+    {
+        /// <summary>A certificate from the host's bytes (DER or PEM); null for None.</summary>
+        public static System.Security.Cryptography.X509Certificates.X509Certificate2 ToX509Certificate2(byte[] data)
+        {
+            return data == null ? null : System.Security.Cryptography.X509Certificates.X509CertificateLoader.LoadCertificate(data);
+        }
+    }
 }
