@@ -49,14 +49,4 @@ namespace Aspose.WrpGen.Interop
         InterruptContextError = -1,
         UnhandledException = -1,
     }
-
-    /// <summary>Values the wrappers build from host arguments.</summary>
-    public static class BuiltOverExpressions
-    {
-        /// <summary>A certificate from the host's bytes (DER or PEM); null for None.</summary>
-        public static System.Security.Cryptography.X509Certificates.X509Certificate2 ToX509Certificate2(byte[] data)
-        {
-            return data == null ? null : System.Security.Cryptography.X509Certificates.X509CertificateLoader.LoadCertificate(data);
-        }
-    }
 }
