@@ -28,12 +28,6 @@ namespace Aspose.WrpGen.Interop
             return (Stream)GenericMarshaler.ToVarInstance(arg);
         }
 
-        /// <summary>The same, for callers that pass the unused options as a null pointer.</summary>
-        public static Stream ToProtoStream(VariantArg* arg, void* options)
-        {
-            return ToProtoStream(arg, (object)null);
-        }
-
         nint PyObj => m_pyObj != 0 ? m_pyObj : throw new ObjectDisposedException(nameof(WrpStream));
 
         public override bool CanRead => m_pyObj != 0;

@@ -29,7 +29,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new typ_PdfFileSecurity(WrpStream.ToProtoStream(arg_0, (void*)0), WrpStream.ToProtoStream(arg_1, (void*)0)));
+                return GenericMarshaler.FromNotNullInstance(new typ_PdfFileSecurity(WrpStream.ToProtoStream(arg_0, null), WrpStream.ToProtoStream(arg_1, null)));
             }
             catch (PyInterruptContextException)
             {
@@ -123,7 +123,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new typ_PdfFileSecurity((typ_Document)GenericMarshaler.ToObjInstance(arg_0), WrpStream.ToProtoStream(arg_1, (void*)0)));
+                return GenericMarshaler.FromNotNullInstance(new typ_PdfFileSecurity((typ_Document)GenericMarshaler.ToObjInstance(arg_0), WrpStream.ToProtoStream(arg_1, null)));
             }
             catch (PyInterruptContextException)
             {
@@ -356,7 +356,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((typ_PdfFileSecurity)GenericMarshaler.ToObjInstance(arg_self)).BindPdf(WrpStream.ToProtoStream(arg_0, (void*)0));
+                ((typ_PdfFileSecurity)GenericMarshaler.ToObjInstance(arg_self)).BindPdf(WrpStream.ToProtoStream(arg_0, null));
             }
             catch (PyInterruptContextException)
             {
