@@ -7,6 +7,7 @@ namespace Aspose.Pdf.Devices
         public int Left { get; set; }
         public int Right { get; set; }
         public int Top { get; set; }
+        public Margins() { }
         public Margins(int p0, int p1, int p2, int p3) { }
     }
 }

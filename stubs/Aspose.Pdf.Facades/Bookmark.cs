@@ -7,7 +7,7 @@ namespace Aspose.Pdf.Facades
         public bool BoldFlag { get; set; }
         public object ChildItem { get; set; }
         public object ChildItems { get; set; }
-        public string[] CustomAcorbatViewerMenuActionName { get; set; }
+        public global::System.Enum[] CustomAcorbatViewerMenuActionName { get; set; }
         public string Destination { get; set; }
         public bool ItalicFlag { get; set; }
         public int Level { get; set; }

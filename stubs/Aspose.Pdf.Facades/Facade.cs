@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Facades
 {
-    public class Facade : global::Aspose.Pdf.Facades.SaveableFacade
+    public class Facade : global::Aspose.Pdf.Facades.IFacade
     {
         private global::Aspose.Pdf.Document _document;
         public global::Aspose.Pdf.Document Document => _document ??= new global::Aspose.Pdf.Document();

@@ -6,6 +6,7 @@ namespace Aspose.Pdf.Facades
         public int Blue { get; set; }
         public int Green { get; set; }
         public int Red { get; set; }
+        public FontColor() { }
         public FontColor(int p0, int p1, int p2) { }
     }
 }

@@ -28,6 +28,7 @@ namespace Aspose.Pdf.Facades
         public void FlattenAllFields() { }
         public void FlattenField(string p0) { }
         public string GetButtonOptionCurrentValue(string p0) => default;
+        public string GetField(string p0) => default;
         public global::Aspose.Pdf.Facades.FormFieldFacade GetFieldFacade(string p0) => default;
         public int GetFieldFlag(string p0) => default;
         public int GetFieldLimit(string p0) => default;

@@ -30,6 +30,7 @@ namespace Aspose.Pdf.Facades
         public void ModifyAnnotations(int p0, int p1, global::System.Enum p2, global::Aspose.Pdf.Annotations.Annotation p3) { }
         public void ModifyAnnotationsAuthor(int p0, int p1, string p2, string p3) { }
         public void RedactArea(int p0, global::Aspose.Pdf.Rectangle p1, global::System.Drawing.Color p2) { }
+        public PdfAnnotationEditor() { }
         public PdfAnnotationEditor(global::Aspose.Pdf.Document p0) { }
     }
 }

@@ -21,6 +21,7 @@ namespace Aspose.Pdf.Facades
         public void ImportBookmarksWithXML(global::System.IO.Stream p0) { }
         public void ImportBookmarksWithXML(string p0) { }
         public void ModifyBookmarks(string p0, string p1) { }
+        public PdfBookmarkEditor() { }
         public PdfBookmarkEditor(global::Aspose.Pdf.Document p0) { }
     }
 }

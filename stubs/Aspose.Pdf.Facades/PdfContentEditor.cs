@@ -61,12 +61,13 @@ namespace Aspose.Pdf.Facades
         public void MoveStampById(int p0, int p1, double p2, double p3) { }
         public void RemoveDocumentOpenAction() { }
         public void ReplaceImage(int p0, int p1, string p2) { }
-        public object ReplaceText(string p0, int p1, string p2) => default;
+        public bool ReplaceText(string p0, int p1, string p2) => default;
         public bool ReplaceText(string p0, int p1, string p2, global::Aspose.Pdf.Text.TextState p3) => default;
         public bool ReplaceText(string p0, string p1) => default;
-        public object ReplaceText(string p0, string p1, global::Aspose.Pdf.Text.TextState p2) => default;
-        public object ReplaceText(string p0, string p1, int p2) => default;
+        public bool ReplaceText(string p0, string p1, global::Aspose.Pdf.Text.TextState p2) => default;
+        public bool ReplaceText(string p0, string p1, int p2) => default;
         public void ShowStampById(int p0, int p1) { }
+        public PdfContentEditor() { }
         public PdfContentEditor(global::Aspose.Pdf.Document p0) { }
     }
 }

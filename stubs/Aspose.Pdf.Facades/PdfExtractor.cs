@@ -30,6 +30,7 @@ namespace Aspose.Pdf.Facades
         public void GetText(string p0) { }
         public bool HasNextImage() => default;
         public bool HasNextPageText() => default;
+        public PdfExtractor() { }
         public PdfExtractor(global::Aspose.Pdf.Document p0) { }
     }
 }

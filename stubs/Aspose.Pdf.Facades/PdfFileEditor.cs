@@ -78,6 +78,10 @@ namespace Aspose.Pdf.Facades
         public bool SplitToEnd(string p0, int p1, string p2) => default;
         public void SplitToPages(global::System.IO.Stream p0, string p1) { }
         public void SplitToPages(string p0, string p1) { }
+        public bool Append(global::System.IO.Stream p0, global::System.IO.Stream p1, int p2, int p3, global::System.IO.Stream p4) => default;
+        public bool Append(global::System.IO.Stream p0, global::System.IO.Stream[] p1, int p2, int p3, global::System.IO.Stream p4) => default;
+        public bool Append(string p0, string p1, int p2, int p3, string p4) => default;
+        public bool Append(string p0, string[] p1, int p2, int p3, string p4) => default;
         public bool TryAppend(global::System.IO.Stream p0, global::System.IO.Stream[] p1, int p2, int p3, global::System.IO.Stream p4) => default;
         public bool TryAppend(string p0, string[] p1, int p2, int p3, string p4) => default;
         public bool TryConcatenate(global::Aspose.Pdf.Document[] p0, global::Aspose.Pdf.Document p1) => default;
@@ -135,6 +139,7 @@ namespace Aspose.Pdf.Facades
             public static object MarginsPercent(double p0, double p1, double p2, double p3) => default;
             public static object PageResize(double p0, double p1) => default;
             public static object PageResizePct(double p0, double p1) => default;
+            public ContentsResizeParameters() { }
             public ContentsResizeParameters(global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p0, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p1, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p2, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p3, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p4, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p5) { }
         }
         public class ContentsResizeValue

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Facades
 {
-    public class PdfFileInfo : global::Aspose.Pdf.Facades.Facade
+    public class PdfFileInfo : global::Aspose.Pdf.Facades.SaveableFacade
     {
         public string Author { get; set; }
         public string CreationDate { get; set; }

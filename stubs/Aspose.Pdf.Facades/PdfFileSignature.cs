@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Facades
 {
-    public class PdfFileSignature : global::Aspose.Pdf.Facades.Facade
+    public class PdfFileSignature : global::Aspose.Pdf.Facades.SaveableFacade
     {
         public bool IsCertified { get; }
         public bool IsLtvEnabled { get; }

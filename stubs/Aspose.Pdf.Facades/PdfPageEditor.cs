@@ -20,6 +20,7 @@ namespace Aspose.Pdf.Facades
         public global::Aspose.Pdf.PageSize GetPageSize(int p0) => default;
         public int GetPages() => default;
         public void MovePosition(float p0, float p1) { }
+        public PdfPageEditor() { }
         public PdfPageEditor(global::Aspose.Pdf.Document p0) { }
     }
 }

@@ -54,6 +54,7 @@ namespace Aspose.Pdf.Facades
         public void PrintLargePdf(string p0, global::Aspose.Pdf.Printing.PrinterSettings p1) { }
         public void Save(global::System.IO.Stream p0) { }
         public void Save(string p0) { }
+        public PdfViewer() { }
         public PdfViewer(global::Aspose.Pdf.Document p0) { }
     }
 }

@@ -13,14 +13,20 @@ namespace Aspose.Pdf.Facades
         public void Add(global::Aspose.Pdf.Facades.DefaultMetadataProperties p0, global::Aspose.Pdf.XmpValue p1) { }
         public void Add(global::Aspose.Pdf.XmpPdfAExtensionObject p0, string p1, string p2, string p3) { }
         public void Add(string p0, global::Aspose.Pdf.XmpValue p1) { }
+        public void Add(string p0, object p1) { }
         public void Clear() { }
+        public bool Contains(global::Aspose.Pdf.Facades.DefaultMetadataProperties p0) => default;
+        public bool Contains(string p0) => default;
         public bool ContainsKey(string p0) => default;
         public string GetNamespaceURIByPrefix(string p0) => default;
         public string GetPrefixByNamespaceURI(string p0) => default;
         public byte[] GetXmpMetadata() => default;
         public byte[] GetXmpMetadata(string p0) => default;
         public void RegisterNamespaceURI(string p0, string p1) { }
+        public void Remove(global::Aspose.Pdf.Facades.DefaultMetadataProperties p0) { }
+        public bool Remove(string p0) => default;
         public bool TryGetValue(string p0, out global::Aspose.Pdf.XmpValue p1) { p1 = default; return default; }
+        public PdfXmpMetadata() { }
         public PdfXmpMetadata(global::Aspose.Pdf.Document p0) { }
     }
 }

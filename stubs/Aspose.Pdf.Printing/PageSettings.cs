@@ -12,6 +12,7 @@ namespace Aspose.Pdf.Printing
         public global::Aspose.Pdf.Printing.PaperSource PaperSource { get; set; }
         public global::Aspose.Pdf.Printing.PrinterResolution PrinterResolution { get; set; }
         public global::Aspose.Pdf.Printing.PrinterSettings PrinterSettings { get; set; }
+        public PageSettings() { }
         public PageSettings(object p0) { }
     }
 }

@@ -7,6 +7,7 @@ namespace Aspose.Pdf.Printing
         public int Kind { get; }
         public string PaperName { get; set; }
         public int Width { get; set; }
+        public PaperSize() { }
         public PaperSize(string p0, int p1, int p2) { }
     }
 }

@@ -6,6 +6,7 @@ namespace Aspose.Pdf.Printing
         public global::Aspose.Pdf.Printing.PaperSourceKind Kind { get; set; }
         public int RawKind { get; set; }
         public string SourceName { get; set; }
+        public PaperSource() { }
         public PaperSource(global::Aspose.Pdf.Printing.PaperSourceKind p0, string p1) { }
     }
 }

@@ -13,5 +13,6 @@ namespace Aspose.Pdf.Security.HiddenDataSanitization
         public bool RemoveJavaScriptsAndActions { get; set; }
         public bool RemoveMetadata { get; set; }
         public bool RemoveSearchIndexAndPrivateInfo { get; set; }
+        public static global::Aspose.Pdf.Security.HiddenDataSanitization.HiddenDataSanitizationOptions All() => default;
     }
 }

@@ -12,5 +12,10 @@ namespace Aspose.Pdf.Security
             public object Success { get; }
             public object UnsignedContent { get; }
         }
+        public class UnsignedContent
+        {
+            public object Forms { get; }
+            public object Pages { get; }
+        }
     }
 }

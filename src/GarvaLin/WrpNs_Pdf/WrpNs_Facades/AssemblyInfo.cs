@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.Pdf;
 using Aspose.Pdf.Facades;
-using Aspose.Pdf.Saving;
 using Aspose.Pdf.Tagged;
 using Aspose.WrpGen.Interop;
 

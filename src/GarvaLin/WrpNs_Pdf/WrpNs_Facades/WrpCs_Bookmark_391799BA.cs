@@ -176,14 +176,14 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             }
         }
         /// <summary>
-        /// The array comes in as a VariantArg and is converted by the string-array helper. The
-        /// result is cast to string[], so an element type that does not match fails here.
+        /// The array comes in as a VariantArg and is converted by the Enum-array helper. The
+        /// result is cast to Enum[], so an element type that does not match fails here.
         /// </summary>
         public static unsafe void set_CustomAcorbatViewerMenuActionName(IntPtr self, VariantArg* iarg_0)
         {
             try
             {
-                (((global::Aspose.Pdf.Facades.Bookmark)GenericMarshaler.ToObjInstance(self)).CustomAcorbatViewerMenuActionName) = (string[])SiApiArray_8D0DE04B.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+                (((global::Aspose.Pdf.Facades.Bookmark)GenericMarshaler.ToObjInstance(self)).CustomAcorbatViewerMenuActionName) = (System.Enum[])SiApiArray_8D0DE04B.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) {  }
             catch (TExc e_) 

@@ -453,7 +453,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).ExportItems = (System.String[])(CAR2.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
+                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).ExportItems = (System.String[][])(CAR2.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
             catch (System.Exception exc) { CC.ReportException(exc); }

@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
-using Aspose.Pdf.Facades.Form;
 using Aspose.WrpGen.Interop;
 
 using HWRAP = System.IntPtr;

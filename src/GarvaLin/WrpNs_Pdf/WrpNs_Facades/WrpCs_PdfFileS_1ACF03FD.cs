@@ -8,7 +8,6 @@ using Aspose.Pdf;
 using GarvaLin.WrpNs_Pdf.WrpNs_Facades;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.Devices;
-using Aspose.Pdf.Multimedia;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 {
 	/// <summary>
