@@ -13,7 +13,12 @@ namespace Aspose.Pdf.Facades
         public bool AddImage(global::System.IO.Stream p0, int p1, float p2, float p3, float p4, float p5, global::Aspose.Pdf.CompositingParameters p6) => default;
         public bool AddImage(string p0, int p1, float p2, float p3, float p4, float p5) => default;
         public bool AddImage(string p0, int p1, float p2, float p3, float p4, float p5, global::Aspose.Pdf.CompositingParameters p6) => default;
+        public bool AddImage(global::System.IO.Stream p0, int[] p1, float p2, float p3, float p4, float p5) => default;
+        public bool AddImage(global::System.IO.Stream p0, int[] p1, float p2, float p3, float p4, float p5, global::Aspose.Pdf.CompositingParameters p6) => default;
+        public bool AddImage(string p0, int[] p1, float p2, float p3, float p4, float p5) => default;
+        public bool AddImage(string p0, int[] p1, float p2, float p3, float p4, float p5, global::Aspose.Pdf.CompositingParameters p6) => default;
         public bool AddText(global::Aspose.Pdf.Facades.FormattedText p0, int p1, float p2, float p3) => default;
+        public bool AddText(global::Aspose.Pdf.Facades.FormattedText p0, int[] p1, float p2, float p3, float p4, float p5) => default;
         public bool AddText(global::Aspose.Pdf.Facades.FormattedText p0, int p1, float p2, float p3, float p4, float p5) => default;
         public PdfFileMend() { }
         public PdfFileMend(global::Aspose.Pdf.Document p0) { }

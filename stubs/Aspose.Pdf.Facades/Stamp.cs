@@ -7,7 +7,7 @@ namespace Aspose.Pdf.Facades
         public bool IsBackground { get; set; }
         public float Opacity { get; set; }
         public int PageNumber { get; set; }
-        public global::Aspose.Pdf.PageCollection Pages { get; set; }
+        public int[] Pages { get; set; }
         public int Quality { get; set; }
         public float Rotation { get; set; }
         public int StampId { get; set; }

@@ -1,7 +1,6 @@
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Facades;
-using FontStyle = Aspose.Pdf.Facades.FontStyle;
 using Aspose.WrpGen.Interop;
 using System;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades

@@ -1,7 +1,6 @@
 using System;
 using Aspose.Pdf.Facades;
 using Aspose.WrpGen.Interop;
-using FontStyle = Aspose.Pdf.Facades.FontStyle;
 using Color = System.Drawing.Color;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
