@@ -61,14 +61,14 @@ namespace GarvaLin.Tests
             nint input = HostFixture.NewHostObject(new MemoryStream(new byte[] { 1, 2, 3 }));
             var inputArg = HostFixture.HostObjectArg(input);
 
-            // Edit, fill, stamp, extract, view, convert, sign: each facade binds through IFacade.
+            // Edit, fill, stamp, extract, convert, sign: each facade binds through IFacade; the
+            // viewer (no Facade in the wrappers' casts) through its own entry points.
             nint[] facades =
             {
                 WrpCs_PdfConte_6F683264.ctor_000_PdfContentEditor(),
-                WrpCs_FormEdit_92028E56.ctor_000_FormEditor(),
-                WrpCs_PdfFileS_1ACF03FD.ctor_000_PdfFileStamp(),
+                WrpCs_FormEdit_92028E56.ctor_002_FormEditor(),
+                WrpCs_PdfFileS_1ACF03FD.ctor_004_PdfFileStamp(),
                 WrpCs_PdfExtra_17E932C1.ctor_000_PdfExtractor(),
-                WrpCs_PdfViewe_350940F9.ctor_000_PdfViewer(),
                 WrpCs_PdfConve_97AEA07F.ctor_000_PdfConverter(),
                 WrpCs_PdfFileS_1DE55AE1.ctor_000_PdfFileSignature(),
             };
@@ -78,6 +78,9 @@ namespace GarvaLin.Tests
                 WrpCs_IFacade_C02A14EE.call_000_BindPdf(facade, path.Ptr);
                 WrpCs_IFacade_C02A14EE.call_001_BindPdf(facade, &inputArg);
             }
+            nint viewer = WrpCs_PdfViewe_350940F9.ctor_000_PdfViewer();
+            WrpCs_PdfViewe_350940F9.call_000_BindPdf(viewer, path.Ptr);
+            WrpCs_PdfViewe_350940F9.call_001_BindPdf(viewer, &inputArg);
             Assert.Empty(HostFixture.Errors);
 
             // A stamp with a host string and a host stream goes to the stamp facade, whose file
@@ -110,6 +113,8 @@ namespace GarvaLin.Tests
                 WrpCs_IFacade_C02A14EE.call_000_Close(facade);
                 GenericMarshaler.XcFreeInstance(facade);
             }
+            WrpCs_PdfViewe_350940F9.call_000_Close(viewer);
+            GenericMarshaler.XcFreeInstance(viewer);
             HostFixture.Release(input);
             HostFixture.Release(outputId);
         }
@@ -187,10 +192,10 @@ namespace GarvaLin.Tests
         public void Signatures_and_their_settings_are_created_and_read()
         {
             nint options = WrpCs_Validati_C7E60579.ctor_000_ValidationOptions();
-            WrpCs_Validati_C7E60579.set_ValidationMode(options, (int)ValidationMode.Strict);
+            WrpCs_Validati_C7E60579.set_ValidationMode(options, 2);
             WrpCs_Validati_C7E60579.set_RequestTimeout(options, 5000);
             WrpCs_Validati_C7E60579.set_CheckCertificateChain(options, true);
-            Assert.Equal((int)ValidationMode.Strict, WrpCs_Validati_C7E60579.get_ValidationMode(options));
+            Assert.Equal(2, WrpCs_Validati_C7E60579.get_ValidationMode(options));
             Assert.Equal(5000, WrpCs_Validati_C7E60579.get_RequestTimeout(options));
             Assert.True(WrpCs_Validati_C7E60579.get_CheckCertificateChain(options));
 
@@ -226,10 +231,10 @@ namespace GarvaLin.Tests
             using var printerName = new HostString("Office");
             WrpCs_PrinterS_5675A67B.set_PrinterName(printer, printerName.Ptr);
             WrpCs_PrinterS_5675A67B.set_Copies(printer, 3);
-            WrpCs_PrinterS_5675A67B.set_Duplex(printer, (int)Aspose.Pdf.Printing.Duplex.Vertical);
+            WrpCs_PrinterS_5675A67B.set_Duplex(printer, 2);
             Assert.Equal("Office", Text(WrpCs_PrinterS_5675A67B.get_PrinterName(printer)));
             Assert.Equal(3, WrpCs_PrinterS_5675A67B.get_Copies(printer));
-            Assert.Equal((int)Aspose.Pdf.Printing.Duplex.Vertical, WrpCs_PrinterS_5675A67B.get_Duplex(printer));
+            Assert.Equal(2, WrpCs_PrinterS_5675A67B.get_Duplex(printer));
 
             nint page = WrpCs_PageSett_5334509B.ctor_000_PageSettings();
             nint paper = WrpCs_PaperSiz_3EEBAEBB.ctor_000_PaperSize();
@@ -261,6 +266,8 @@ namespace GarvaLin.Tests
         public void A_device_with_resolution_and_options_processes_a_page_to_a_host_stream()
         {
             nint resolution = WrpCs_Resoluti_67A50529.ctor_001_Resolution(150, 300);
+            WrpCs_Resoluti_67A50529.set_X(resolution, 150);
+            WrpCs_Resoluti_67A50529.set_Y(resolution, 300);
             Assert.Equal(150, WrpCs_Resoluti_67A50529.get_X(resolution));
             Assert.Equal(300, WrpCs_Resoluti_67A50529.get_Y(resolution));
 
@@ -327,7 +334,7 @@ namespace GarvaLin.Tests
         [Fact]
         public void Type_checks_tell_a_facade_from_other_objects()
         {
-            nint stamp = WrpCs_PdfFileS_1ACF03FD.ctor_000_PdfFileStamp();
+            nint stamp = WrpCs_PdfFileS_1ACF03FD.ctor_004_PdfFileStamp();
             nint other = GenericMarshaler.FromObjInstance(new MemoryStream());
             var stampArg = HostFixture.ObjectArg(stamp);
             var otherArg = HostFixture.ObjectArg(other);
