@@ -140,7 +140,6 @@ namespace Aspose.Pdf.Facades
             public static object MarginsPercent(double p0, double p1, double p2, double p3) => default;
             public static object PageResize(double p0, double p1) => default;
             public static object PageResizePct(double p0, double p1) => default;
-            public ContentsResizeParameters() { }
             public ContentsResizeParameters(global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p0, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p1, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p2, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p3, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p4, global::Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue p5) { }
         }
         public class ContentsResizeValue
