@@ -426,8 +426,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         }
 
         /// <summary>
-        /// Items and ExportItems each use their own array marshaller, both producing a string
-        /// array.
+        /// Items and ExportItems each use their own array marshaller: a string array and an
+        /// array of string arrays.
         /// </summary>
         public static unsafe void set_Items(IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
