@@ -78,6 +78,10 @@ namespace Aspose.Pdf.Facades
         public bool SplitToEnd(string p0, int p1, string p2) => default;
         public void SplitToPages(global::System.IO.Stream p0, string p1) { }
         public void SplitToPages(string p0, string p1) { }
+        public bool Append(global::System.IO.Stream p0, global::System.IO.Stream p1, int p2, int p3, global::System.IO.Stream p4) => default;
+        public bool Append(global::System.IO.Stream p0, global::System.IO.Stream[] p1, int p2, int p3, global::System.IO.Stream p4) => default;
+        public bool Append(string p0, string p1, int p2, int p3, string p4) => default;
+        public bool Append(string p0, string[] p1, int p2, int p3, string p4) => default;
         public bool TryAppend(global::System.IO.Stream p0, global::System.IO.Stream[] p1, int p2, int p3, global::System.IO.Stream p4) => default;
         public bool TryAppend(string p0, string[] p1, int p2, int p3, string p4) => default;
         public bool TryConcatenate(global::Aspose.Pdf.Document[] p0, global::Aspose.Pdf.Document p1) => default;

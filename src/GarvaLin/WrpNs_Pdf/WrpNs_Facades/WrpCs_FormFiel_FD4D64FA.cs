@@ -12,7 +12,6 @@ using BT_Rotation = System.Int32;
 
 
 using CT = Aspose.WrpGen.Interop.GenericMarshaler;
-using CST = Aspose.WrpGen.Interop.ExchangeBaseTypes;
 using CDM = Aspose.WrpGen.Interop.DrawingMarshaler;
 using CX = Aspose.WrpGen.Interop;
 using CC = Aspose.WrpGen.Interop.ExchangeHost;
@@ -22,7 +21,6 @@ using CAR2 = Aspose.WrpGen.Generic.SiApiArray_951D0259;
 
 using wrp_Aspose_Pdf_Facades = GarvaLin.WrpNs_Pdf.WrpNs_Facades;
 using wrp_Aspose_Pdf = GarvaLin.WrpNs_Pdf;
-using ctx = Aspose.WrpGen.Interop.Internal;
 
 using wrp_Aspose_Pdf_Facades_FormFieldFacade = GarvaLin.WrpNs_Pdf.WrpNs_Facades.WrpCs_FormFiel_FD4D64FA;
 
@@ -428,8 +426,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         }
 
         /// <summary>
-        /// Items and ExportItems each use their own array marshaller, both producing a string
-        /// array.
+        /// Items and ExportItems each use their own array marshaller: a string array and an
+        /// array of string arrays.
         /// </summary>
         public static unsafe void set_Items(IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
@@ -455,7 +453,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).ExportItems = (System.String[])(CAR2.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
+                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).ExportItems = (System.String[][])(CAR2.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
             catch (System.Exception exc) { CC.ReportException(exc); }
