@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Marshallers;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {

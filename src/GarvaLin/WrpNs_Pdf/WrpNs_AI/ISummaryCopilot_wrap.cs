@@ -1,31 +1,10 @@
 using System;
-using PyCs_Basic;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.Pdf.AI;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {
-    /// <summary>
-    /// Managed implementation of ISummaryCopilot that forwards every call to a Python-side object
-    /// held in m_proto, so a script can supply its own copilot.
-    /// </summary>
-    public class RwpCs_ISummary_FA8946B2 : Aspose.Pdf.AI.ISummaryCopilot
-    {
-        private IRwpPy_ISummary_FA8946B2 m_proto;
-        public RwpCs_ISummary_FA8946B2 (IRwpPy_ISummary_FA8946B2 proto)  { m_proto = proto;  }
-        /// <summary>
-        /// Parameterless form leaves m_proto null; any interface call on an instance built this way
-        /// throws until a proto is supplied elsewhere.
-        /// </summary>
-        public RwpCs_ISummary_FA8946B2 ()  {  }
-        public object GetSummaryDocument() { return m_proto.GetSummaryDocument(); }
-        public object GetSummaryDocument(Aspose.Pdf.PageInfo pageInfo) { return m_proto.GetSummaryDocument(pageInfo); }
-        public void SaveSummary(string summaryFile) { m_proto.SaveSummary(summaryFile); }
-        public void SaveSummary(string summaryFile, Aspose.Pdf.SaveFormat saveFormat) { m_proto.SaveSummary(summaryFile, saveFormat); }
-        public string GetSummary() { return m_proto.GetSummary(); }
-    }
-
     /// <summary>
     /// Entry points the Python side calls for ISummaryCopilot. Every one catches all exceptions so
     /// none cross into the host: an interrupt returns quietly, anything else is reported to the
@@ -206,8 +185,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                // Hands Python a factory for the parameterless forwarder, whose m_proto is not set
-                // by this factory.
+                // Hands Python a factory for the host-backed ISummaryCopilot (GenWrappers.cs), not
+                // yet bound to a host object.
                 return GenericMarshaler.FromObjInstance((Func<object>)(() => new RwpCs_ISummary_FA8946B2()));
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }

@@ -9,7 +9,6 @@ using System.Reflection.Emit;
 
 using Aspose;
 using Aspose.WrpGen;
-using Aspose.WrpGen.Runtime;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using GarvaLin.WrpNs_Pdf;

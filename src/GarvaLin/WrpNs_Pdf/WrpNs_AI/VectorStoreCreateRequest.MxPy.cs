@@ -2,7 +2,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {
     using System;
 
-    using Aspose.WrpGen.Enums;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
 

@@ -3,7 +3,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
     using System;
     using System.Collections.Generic;
 
-    using Aspose.WrpGen.Enums;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
 

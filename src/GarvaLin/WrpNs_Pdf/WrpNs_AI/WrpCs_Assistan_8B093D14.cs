@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Collection;
-using Aspose.WrpGen.StrongListClass;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {

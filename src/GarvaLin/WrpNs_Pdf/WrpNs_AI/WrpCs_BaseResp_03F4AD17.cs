@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.Pdf.AI;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Tools;
-using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 using GarvaLin.WrpNs_Pdf;
 using GarvaLin.WrpNs_Pdf.WrpNs_AI;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI

@@ -5,9 +5,6 @@ using Aspose.Pdf;
 using Aspose.Pdf.AI;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Tools;
-using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 using GarvaLin.WrpNs_Pdf;
 using GarvaLin.WrpNs_Pdf.WrpNs_AI;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI

@@ -1,9 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Route.Api.Interop;
-using Aspose.WrpGen.Route.Api;
-using Aspose.WrpGen.Route.Assist;
 using WrpNs_ExchRoute = Aspose.WrpGen.Route.Api.Interop.WrpNs_ExchRoute;
 using PyDispatchTransGetBindInstance = System.Func<object>;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {

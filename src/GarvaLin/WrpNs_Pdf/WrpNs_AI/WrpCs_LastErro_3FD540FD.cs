@@ -1,5 +1,4 @@
 using System;
-using PyCs_Basic;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.Pdf.AI;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PyCs_Basic;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.Pdf.AI;

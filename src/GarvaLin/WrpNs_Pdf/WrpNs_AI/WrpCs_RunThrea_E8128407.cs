@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
-using WrpGenLib.Dispatcher;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using NSpM = Aspose.Pdf.AI;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using WrpGenLib.Dispatcher;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using NSpM = Aspose.Pdf.AI;

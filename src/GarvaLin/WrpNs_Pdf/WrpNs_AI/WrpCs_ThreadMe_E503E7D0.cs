@@ -3,7 +3,6 @@ using Aspose.Pdf;
 using Aspose.Pdf.AI;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Reflect;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {
 /// <summary>

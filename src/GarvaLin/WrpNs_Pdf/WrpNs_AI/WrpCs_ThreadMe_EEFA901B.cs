@@ -4,7 +4,6 @@ using Aspose.Pdf.AI;
 using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Reflect;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {
 /// <summary>

@@ -8,27 +8,6 @@ using System.Runtime.CompilerServices;
 
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.WrpNs_Pdf;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_AI;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Comparison;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Conversion;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Facades;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Forms;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Interface;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Lib;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Lib.WrpNs_Gen;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Lib.WrpNs_Svg;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Lib.WrpNs_Svg.WrpNs_Css;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Text;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Text.WrpNs_Match;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Text.WrpNs_Ocr;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Text.WrpNs_Raster;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Tools;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Vector;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Vector.WrpNs_Drawing;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Vector.WrpNs_Render;
-using Aspose.WrpGen.WrpNs_Pdf.WrpNs_Vector.WrpNs_Text;
-using Aspose.WrpGen.Misc.WrpInterop.Aspose.WrpGen.Generic;
 
 using AttachedAnnotationNs = Aspose.Pdf.Annotations.AttachedAnnotation;
 using SdGraphicsPathNs = System.Drawing.Drawing2D.GraphicsPath;

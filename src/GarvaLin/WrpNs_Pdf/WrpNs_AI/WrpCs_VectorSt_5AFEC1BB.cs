@@ -4,7 +4,6 @@ using System;
 using System.Runtime;
 using System.Security.Permissions;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Exceptions;
 using Aspose.WrpGen.Generic;
 using Aspose.Pdf;
 

@@ -3,7 +3,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 	using System;
 	using Aspose.WrpGen.Interop;
 	using Aspose.PyGC;
-	using Microsoft.Extensions.Logging;
 	using GarvaLin;
 	using GarvaLin.WrpNs_Pdf;
 	using GarvaLin.WrpNs_Pdf.WrpNs_Plugins;

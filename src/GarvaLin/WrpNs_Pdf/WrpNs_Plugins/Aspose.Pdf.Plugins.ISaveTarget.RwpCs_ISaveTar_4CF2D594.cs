@@ -4,7 +4,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
-    using Microsoft.Extensions.Logging;
     using GarvaLin;
     using GarvaLin.WrpNs_Pdf;
     using GarvaLin.WrpNs_Pdf.WrpNs_Plugins;

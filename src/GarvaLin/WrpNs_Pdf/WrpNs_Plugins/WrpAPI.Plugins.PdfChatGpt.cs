@@ -6,7 +6,6 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.Pdf;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.ManualCode;
 using Plugins = Aspose.Pdf.Plugins;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins

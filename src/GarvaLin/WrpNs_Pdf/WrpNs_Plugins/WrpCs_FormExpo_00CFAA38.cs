@@ -8,8 +8,6 @@ using gs = System.Collections.Generic;
 using i = Aspose.WrpGen.Interop;
 using tsk = System.Threading.Tasks;
 using asi_115EA48F_gen = Aspose.Pdf.Plugins;
-using WrpApi_Aspose.WrpNs_Pdf;
-using WrpApi_Aspose.WrpNs_Pdf.WrpNs_Plugins;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 {

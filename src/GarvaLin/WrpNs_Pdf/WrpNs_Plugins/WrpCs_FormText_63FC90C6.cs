@@ -16,7 +16,6 @@ using Aspose.Pdf.Text.Search;
 using Aspose.Pdf.Vertical;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Py;
 using bytes = System.Byte;
 using complex = System.Numerics.Complex;
 

@@ -5,10 +5,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using Aspose;
     using Aspose.Pdf;
     using Aspose.Pdf.Plugins;
-    using Aspose.PdfViewer;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.Exceptions;
     using Aspose.Pdf.Facades;
 
     /// <summary>

@@ -31,7 +31,6 @@ using Aspose.Pdf.Tables;
 using Aspose.Pdf.Tagged;
 using Aspose.Pdf.Text;
 using Aspose.Pdf.Text.Search;
-using Microsoft.Extensions.Logging;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 {

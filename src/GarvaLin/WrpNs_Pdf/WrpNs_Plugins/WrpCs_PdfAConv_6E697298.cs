@@ -1,5 +1,3 @@
-using RwpCsAs_Aspose_67D13440;
-using RwpCsAs_Interop_672A3BF2;
 using System;
 using Aspose.WrpGen.Interop;
 

@@ -2,10 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Com;
-using Aspose.WrpGen.Interop.Dynamic;
-using Aspose.WrpGen.Interop.Managed;
-using Aspose.WrpGen.Interop.Python;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 {

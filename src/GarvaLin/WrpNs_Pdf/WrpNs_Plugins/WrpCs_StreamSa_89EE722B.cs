@@ -1,10 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Com;
-using Aspose.WrpGen.Interop.Dynamic;
-using Aspose.WrpGen.Interop.Managed;
-using Aspose.WrpGen.Interop.Python;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 {
