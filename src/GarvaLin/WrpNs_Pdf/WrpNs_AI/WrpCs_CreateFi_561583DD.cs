@@ -16,7 +16,6 @@ using SiInlineCodeAdHoc_B6D8FAC2 = System.Object[];
 using SiInlineCodeAdHoc_F8279AAC = System.Object;
 using SiInlineCodeAdHoc_A8227630 = System.Object;
 using SiInlineCodeAdHoc_FEF10820 = System.Object;
-using SiDefaultValueRestoreMark = Aspose.WrpGen.Generic.OwnedTaskFactory;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {

@@ -17,7 +17,6 @@ using SiInlineCodeAdHoc_58A02C42 = System.Object;
 using SiInlineCodeAdHoc_F1F39818 = System.Object;
 using SiInlineCodeAdHoc_A4D12A80 = System.Object;
 using SiInlineCodeAdHoc_BD8B1EE5 = System.Object;
-using SiDefaultValueRestoreMark = Aspose.WrpGen.Generic.OwnedTaskFactory;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {

@@ -17,7 +17,6 @@ using SiInlineCodeAdHoc_1319B254 = System.Object;
 using SiInlineCodeAdHoc_0BDDBB26 = System.Object;
 using SiInlineCodeAdHoc_92E5788F = System.Object;
 using SiInlineCodeAdHoc_A3B3F476 = System.Object;
-using SiDefaultValueRestoreMark = Aspose.WrpGen.Generic.OwnedTaskFactory;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using WrpNs_ExchRoute = Aspose.WrpGen.Route.Api.Interop.WrpNs_ExchRoute;
 using PyDispatchTransGetBindInstance = System.Func<object>;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
 public static partial class WrpCs_IChatCli_933D6FC3 {

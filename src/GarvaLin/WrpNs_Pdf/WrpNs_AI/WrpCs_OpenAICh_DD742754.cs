@@ -1,6 +1,6 @@
 using Aspose.Pdf.AI;
-using RwpCs_IOpenAIC_390705FC = RwpCs_Aspose.RwpCs_Pdf.RwpCs_AI.RwpCs_IOpenAIC_390705FC;
-using RwpCs_IChatCop_00E0F7EF = RwpCs_Aspose.RwpCs_Pdf.RwpCs_AI.RwpCs_IChatCop_00E0F7EF;
+using RwpCs_IOpenAIC_390705FC = GarvaLin.WrpNs_Pdf.WrpNs_AI.RwpCs_IOpenAIC_390705FC;
+using RwpCs_IChatCop_00E0F7EF = GarvaLin.WrpNs_Pdf.WrpNs_AI.RwpCs_IChatCop_00E0F7EF;
 using Aspose.WrpGen.Generic;
 using System;
 using Aspose.WrpGen.Interop;

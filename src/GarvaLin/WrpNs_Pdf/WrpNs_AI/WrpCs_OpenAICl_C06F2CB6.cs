@@ -1,6 +1,6 @@
 using Aspose.Pdf.AI;
-using RwpCs_IChatCop_00E0F7EF = RwpCs_Aspose.RwpCs_Pdf.RwpCs_AI.RwpCs_IChatCop_00E0F7EF;
-using RwpCs_ISummary_92BFF1D9 = RwpCs_Aspose.RwpCs_Pdf.RwpCs_AI.RwpCs_ISummary_92BFF1D9;
+using RwpCs_IChatCop_00E0F7EF = GarvaLin.WrpNs_Pdf.WrpNs_AI.RwpCs_IChatCop_00E0F7EF;
+using RwpCs_ISummary_92BFF1D9 = GarvaLin.WrpNs_Pdf.WrpNs_AI.RwpCs_ISummary_92BFF1D9;
 using Aspose.WrpGen.Generic;
 using System;
 using Aspose.WrpGen.Interop;

@@ -406,7 +406,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
       try
       {
         OpenAISummaryCopilotOptions self_0 = ((OpenAISummaryCopilotOptions) GenericMarshaler.ToObjInstance(self));
-        (((Aspose.Pdf.AI.OpenAISummaryCopilotOptions)self_0).MaxPromptTokens = NullBlittMarshaler.ToValue_1C150A13(iarg_0));
+        ((Aspose.Pdf.AI.OpenAISummaryCopilotOptions)self_0).MaxPromptTokens = NullBlittMarshaler.ToValue_1C150A13(iarg_0);
       }
       catch(PyInterruptContextException)
       {
@@ -448,7 +448,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
       try
       {
         OpenAISummaryCopilotOptions self_0 = ((OpenAISummaryCopilotOptions) GenericMarshaler.ToObjInstance(self));
-        (((Aspose.Pdf.AI.OpenAISummaryCopilotOptions)self_0).SummaryPrompt = GenericMarshaler.ToString(iarg_0));
+        ((Aspose.Pdf.AI.OpenAISummaryCopilotOptions)self_0).SummaryPrompt = GenericMarshaler.ToString(iarg_0);
       }
       catch(PyInterruptContextException)
       {
@@ -486,7 +486,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
       try
       {
         OpenAISummaryCopilotOptions self_0 = ((OpenAISummaryCopilotOptions) GenericMarshaler.ToObjInstance(self));
-        (((Aspose.Pdf.AI.OpenAISummaryCopilotOptions)self_0).AssistantName = GenericMarshaler.ToString(iarg_0));
+        ((Aspose.Pdf.AI.OpenAISummaryCopilotOptions)self_0).AssistantName = GenericMarshaler.ToString(iarg_0);
       }
       catch(PyInterruptContextException)
       {

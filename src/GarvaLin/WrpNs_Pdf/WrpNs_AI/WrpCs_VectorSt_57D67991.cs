@@ -11,10 +11,7 @@ using Aspose.WrpGen.Generic;
 
 using AttachedAnnotationNs = Aspose.Pdf.Annotations.AttachedAnnotation;
 using SdGraphicsPathNs = System.Drawing.Drawing2D.GraphicsPath;
-using ApsAppContainerNs = Aspose.WrpGen.Misc.WrpInterop.Aspose.WrpGen.aps.AppContainer;
 using SdBrushesNs = System.Drawing.Brushes;
-using SiBrushApiNs = Aspose.WrpGen.WrpNs_Pdf.WrpNs_Vector.SiApiParam.SIBrushApi;
-using ApsGwBrushFrameNs = Aspose.WrpGen.Misc.WrpInterop.Aspose.WrpGen.gw.WrpNs_Pdf.WrpNs_Lib.WrpNs_Vector.BrushFrame;
 using SdPathGradientBrushNs = System.Drawing.Drawing2D.PathGradientBrush;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI

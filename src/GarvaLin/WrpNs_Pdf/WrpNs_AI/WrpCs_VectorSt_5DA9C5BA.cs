@@ -60,7 +60,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreResponse>>)(global::Aspose.Pdf.AI.VectorStoreListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FirstId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0));
+                ((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreResponse>>)(global::Aspose.Pdf.AI.VectorStoreListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FirstId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -90,7 +90,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreResponse>>)(global::Aspose.Pdf.AI.VectorStoreListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).LastId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0));
+                ((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreResponse>>)(global::Aspose.Pdf.AI.VectorStoreListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).LastId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -125,7 +125,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreResponse>>)(global::Aspose.Pdf.AI.VectorStoreListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasMore = arg_0);
+                ((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreResponse>>)(global::Aspose.Pdf.AI.VectorStoreListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasMore = arg_0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -160,7 +160,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.DataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreResponse>>)(global::Aspose.Pdf.AI.VectorStoreListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Data = global::Aspose.WrpGen.Generic.SiApiList_B7786D54.ToProtoList(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
+                ((global::Aspose.Pdf.AI.DataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreResponse>>)(global::Aspose.Pdf.AI.VectorStoreListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Data = global::Aspose.WrpGen.Generic.SiApiList_B7786D54.ToProtoList(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)

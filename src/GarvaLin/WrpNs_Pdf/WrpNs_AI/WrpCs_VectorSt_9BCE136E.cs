@@ -76,7 +76,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>>)(global::Aspose.Pdf.AI.VectorStoreFileListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FirstId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0));
+                ((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>>)(global::Aspose.Pdf.AI.VectorStoreFileListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FirstId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -112,7 +112,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>>)(global::Aspose.Pdf.AI.VectorStoreFileListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).LastId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0));
+                ((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>>)(global::Aspose.Pdf.AI.VectorStoreFileListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).LastId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -151,7 +151,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>>)(global::Aspose.Pdf.AI.VectorStoreFileListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasMore = arg_0);
+                ((global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>>)(global::Aspose.Pdf.AI.VectorStoreFileListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasMore = arg_0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -186,7 +186,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.DataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>>)(global::Aspose.Pdf.AI.VectorStoreFileListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Data = global::Aspose.WrpGen.Generic.SiApiList_11E54B77.ToProtoList(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
+                ((global::Aspose.Pdf.AI.DataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>>)(global::Aspose.Pdf.AI.VectorStoreFileListResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Data = global::Aspose.WrpGen.Generic.SiApiList_11E54B77.ToProtoList(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)

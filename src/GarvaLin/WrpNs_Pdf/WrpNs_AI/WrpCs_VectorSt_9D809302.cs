@@ -55,7 +55,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Id = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0));
+                ((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Id = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -88,7 +88,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Object = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0));
+                ((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Object = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -143,7 +143,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 {
                     arg_0_Nullable = new System.Nullable<int>(arg_0);
                 }
-                (((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CreatedAt = arg_0_Nullable);
+                ((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CreatedAt = arg_0_Nullable;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -176,7 +176,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).VectorStoreId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0));
+                ((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).VectorStoreId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -209,7 +209,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Status = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0));
+                ((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Status = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)
@@ -247,7 +247,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                (((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FileCounts = (global::Aspose.Pdf.AI.FileCounts)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0));
+                ((global::Aspose.Pdf.AI.VectorStoreFileBatchResponse)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FileCounts = (global::Aspose.Pdf.AI.FileCounts)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception ex)

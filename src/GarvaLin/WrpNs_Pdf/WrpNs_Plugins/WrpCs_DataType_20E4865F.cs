@@ -4,17 +4,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using global::System.Reflection;
     using global::Aspose.WrpGen.Interop;
     using global::WrpNs_System;
-    using global::WrpNs_System.WrpNs_Collections;
-    using global::WrpNs_System.WrpNs_Collections.WrpNs_Generic;
-    using global::WrpNs_System.WrpNs_Drawing;
-    using global::WrpNs_System.WrpNs_IO;
-    using global::WrpNs_System.WrpNs_Text;
-    using global::WrpNs_System.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Forms;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Annotations;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Security;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Engine.WrpNs_Data;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Document;
 
     /// <summary>Wrapper ("Aspose::Pdf::Plugins::DataType"). Type: .NET-Enum.</summary>
     /// <remarks>Ruby class "Aspose::Pdf::Plugins::DataType" wraps a .NET type "Aspose.Pdf.Plugins.DataType" representing an enumerated type.</remarks>

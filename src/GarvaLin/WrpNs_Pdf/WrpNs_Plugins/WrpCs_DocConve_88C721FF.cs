@@ -4,17 +4,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using global::System.Reflection;
     using global::Aspose.WrpGen.Interop;
     using global::WrpNs_System;
-    using global::WrpNs_System.WrpNs_Collections;
-    using global::WrpNs_System.WrpNs_Collections.WrpNs_Generic;
-    using global::WrpNs_System.WrpNs_Drawing;
-    using global::WrpNs_System.WrpNs_IO;
-    using global::WrpNs_System.WrpNs_Text;
-    using global::WrpNs_System.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Forms;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Annotations;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Security;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Engine.WrpNs_Data;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Document;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Printing;
 
     /// <summary>Wrapper ("Aspose::Pdf::Plugins::DocConverter"). Type: .NET-Class.</summary>

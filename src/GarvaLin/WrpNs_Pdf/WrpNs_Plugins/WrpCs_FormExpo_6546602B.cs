@@ -1,7 +1,4 @@
 using System;
-using chain = Aspose.WrpGen.Generic.ProtoNs_SiChain_EF1DC869;
-using chainFact = Aspose.WrpGen.Generic.ProtoNs_SiChain_EF1DC869.ProtoCs_SiChain_EFD98D91;
-using chainSink = Aspose.WrpGen.Generic.PrSiCs_SiChainSink_EFD98D91;
 using genApiList_A800B733 = Aspose.WrpGen.Generic.SiApiList_A800B733;
 using g = Aspose.WrpGen.Generic;
 using gs = System.Collections.Generic;

@@ -49,7 +49,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 return GenericMarshaler.FromObjInstance(
                     ((global::Aspose.Pdf.Plugins.Splitter)
                         GenericMarshaler.ToObjInstance(self)).Process(
-                        GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IPluginOptions, global::RwpNs_Aspose.RwpNs_Pdf.RwpNs_Plugins.RwpCs_IPluginO_FD3A8F66>(iarg_0)
+                        GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IPluginOptions, global::GarvaLin.WrpNs_Pdf.WrpNs_Plugins.RwpCs_IPluginO_FD3A8F66>(iarg_0)
                     ));
             }
             catch (PyInterruptContextException)

@@ -4,7 +4,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
     using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
-    using BtpStatic = Aspose.WrpGen.Interop.StaticMarshaler.N253b14177a9a3ceab0ce0365809a93b9a2783b0a4f279b8488117f0f555eb491;
 
     /// <summary>
     /// Native entry points for HtmlToPdfOptions. Its properties are not nullable, so the getters

@@ -12,3 +12,26 @@ namespace Aspose.WrpGen.Interop
     public unsafe delegate void FV_nint_VariantH_void(nint arg_0, VariantArg* arg_1);
     public unsafe delegate nint FV_VariantH_nint(VariantArg* arg_0);
 }
+
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>Result codes of the type-check entry points: 1 yes, 0 no, -1 an error (reported or pending).</summary>
+    public static class StandardMethodsSchema
+    {
+        public static class ReturnedResultBoolean
+        {
+            public const int PyErrorResultCode = -1;
+
+            public static int GetBooleanResultCode(bool value) => value ? 1 : 0;
+        }
+    }
+}
+
+namespace Aspose.WrpGen.Interop.MarshalUsage
+{
+    /// <summary>Marks an entry point of a plugin-options wrapper; nothing reads it at run time.</summary>
+    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
+    public sealed class Pyo3PackageMemberAttribute : System.Attribute
+    {
+    }
+}
