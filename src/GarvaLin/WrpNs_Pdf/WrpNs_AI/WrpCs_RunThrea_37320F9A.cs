@@ -1,6 +1,7 @@
 using System;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
+using Generic = Aspose.WrpGen.Generic;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using SR = System.Reflection;
-using Aspose = global::Aspose;
 using Aspose.WrpGen.Interop;
 #pragma warning disable 108
 #pragma warning disable 114
