@@ -5,7 +5,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
     using System.Collections.Generic;
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
-    using static Aspose.WrpGen.Interop.PyInterruptExportAdaptor;
     using IO=System.IO;
 
     // WrpInterop.Aspose.Pdf\WrpCs_Aspose.Pdf.AI_8F863B18.cs
