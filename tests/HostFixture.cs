@@ -47,6 +47,34 @@ namespace GarvaLin.Tests
             }
         }
 
+        static readonly List<nint[]> s_tables = new() { Services };
+
+        /// <summary>
+        /// Hands one more host function over (table 1: host objects that implement library
+        /// interfaces; table 2 + n: host collections of type n): the runtime is started again with
+        /// every table given so far.
+        /// </summary>
+        public static void HandOver(int table, int slot, nint function)
+        {
+            lock (s_tables)
+            {
+                while (s_tables.Count <= table)
+                    s_tables.Add(new nint[256]);
+                s_tables[table][slot] = function;
+                var handles = new List<GCHandle>();
+                nint** tables = stackalloc nint*[s_tables.Count];
+                int* lengths = stackalloc int[s_tables.Count];
+                for (int i = 0; i < s_tables.Count; i++)
+                {
+                    handles.Add(GCHandle.Alloc(s_tables[i], GCHandleType.Pinned));
+                    tables[i] = (nint*)handles[i].AddrOfPinnedObject();
+                    lengths[i] = s_tables[i].Length;
+                }
+                Assert.Equal(0, ExchangeHost.Start(tables, lengths, s_tables.Count));
+                handles.ForEach(h => h.Free());
+            }
+        }
+
         /// <summary>Makes sure the runtime is started.</summary>
         public static void Start()
         {
