@@ -47,31 +47,50 @@ namespace GarvaLin.Tests
             }
         }
 
-        static readonly List<nint[]> s_tables = new() { Services };
+        static readonly object s_startLock = new();
+        static nint[][] s_handedOver;
 
         /// <summary>
-        /// Hands one more host function over (table 1: host objects that implement library
-        /// interfaces; table 2 + n: host collections of type n): the runtime is started again with
-        /// every table given so far.
+        /// Gives the runtime a host function in a table other than 0 (table 1: functions of host
+        /// objects that implement library interfaces; 2 + n: host collections of type n), as the
+        /// host does at start: the runtime is started again with every table given so far.
         /// </summary>
-        public static void HandOver(int table, int slot, nint function)
+        public static void SetHostFunction(int table, int slot, nint function)
         {
-            lock (s_tables)
+            lock (s_startLock)
             {
-                while (s_tables.Count <= table)
-                    s_tables.Add(new nint[256]);
-                s_tables[table][slot] = function;
-                var handles = new List<GCHandle>();
-                nint** tables = stackalloc nint*[s_tables.Count];
-                int* lengths = stackalloc int[s_tables.Count];
-                for (int i = 0; i < s_tables.Count; i++)
+                var tables = s_handedOver ??= new[] { Services };
+                if (tables.Length <= table)
+                    Array.Resize(ref tables, table + 1);
+                var t = tables[table] ?? Array.Empty<nint>();
+                if (t.Length <= slot)
+                    Array.Resize(ref t, slot + 1);
+                t[slot] = function;
+                tables[table] = t;
+                s_handedOver = tables;
+
+                var handles = new GCHandle[tables.Length];
+                nint*[] pointers = new nint*[tables.Length];
+                int[] lengths = new int[tables.Length];
+                try
                 {
-                    handles.Add(GCHandle.Alloc(s_tables[i], GCHandleType.Pinned));
-                    tables[i] = (nint*)handles[i].AddrOfPinnedObject();
-                    lengths[i] = s_tables[i].Length;
+                    for (int i = 0; i < tables.Length; i++)
+                    {
+                        tables[i] ??= Array.Empty<nint>();
+                        handles[i] = GCHandle.Alloc(tables[i], GCHandleType.Pinned);
+                        pointers[i] = (nint*)handles[i].AddrOfPinnedObject();
+                        lengths[i] = tables[i].Length;
+                    }
+                    fixed (nint** p = pointers)
+                    fixed (int* l = lengths)
+                        Assert.Equal(0, ExchangeHost.Start(p, l, tables.Length));
                 }
-                Assert.Equal(0, ExchangeHost.Start(tables, lengths, s_tables.Count));
-                handles.ForEach(h => h.Free());
+                finally
+                {
+                    foreach (var h in handles)
+                        if (h.IsAllocated)
+                            h.Free();
+                }
             }
         }
 
