@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using Aspose.WrpGen.Interop;
-using Aspose.Pdf.AI.ResponseFormat;
+using static Aspose.Pdf.AI.ResponseFormat;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using Aspose.WrpGen.Interop;
-using Aspose.Pdf.AI.ToolChoice;
+using static Aspose.Pdf.AI.ToolChoice;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 {
     /// <summary>

@@ -7,7 +7,6 @@ using Aspose.Pdf.AI;
 using Aspose.Pdf.Devices;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.Forms;
-using Aspose.Pdf.Grids;
 using Aspose.Pdf.LogicalStructure;
 using Aspose.Pdf.Optimization;
 using Aspose.Pdf.Text;

@@ -9,7 +9,6 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
-using AttachedAnnotationNs = Aspose.Pdf.Annotations.AttachedAnnotation;
 using SdGraphicsPathNs = System.Drawing.Drawing2D.GraphicsPath;
 using SdBrushesNs = System.Drawing.Brushes;
 using SdPathGradientBrushNs = System.Drawing.Drawing2D.PathGradientBrush;

@@ -13,15 +13,12 @@ using Aspose.Pdf.Devices;
 using Aspose.Pdf.Drawing;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.Forms;
-using Aspose.Pdf.Forms.Navigation;
 using Aspose.Pdf.LogicalStructure;
 using Aspose.Pdf.Operators;
-using Aspose.Pdf.Operators.Predefined;
 using Aspose.Pdf.Plugins;
 using Aspose.Pdf.Printing;
 using Aspose.Pdf.Text;
 using Aspose.Pdf.Text.TextOptions;
-using SaveFormat = Aspose.Pdf.Facades.SaveFormat;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 {

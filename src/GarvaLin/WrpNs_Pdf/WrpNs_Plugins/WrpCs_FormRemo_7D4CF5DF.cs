@@ -12,8 +12,6 @@ using Aspose.Pdf.Operators;
 using Aspose.Pdf.Plugins;
 using Aspose.Pdf.Security;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Text.Search;
-using Aspose.Pdf.Vertical;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using bytes = System.Byte;

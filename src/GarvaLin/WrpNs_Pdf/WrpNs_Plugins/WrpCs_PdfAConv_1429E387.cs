@@ -4,33 +4,19 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
-using Aspose.Pdf.AutoTag;
-using Aspose.Pdf.Bookmarks;
-using Aspose.Pdf.Cloud.Common;
 using Aspose.Pdf.Comparison;
-using Aspose.Pdf.Configuration;
-using Aspose.Pdf.Conversion;
-using Aspose.Pdf.Document_Parts;
 using Aspose.Pdf.Drawing;
 using Aspose.Pdf.Engine;
 using Aspose.Pdf.Facades;
 using Aspose.Pdf.Forms;
 using Aspose.Pdf.Generator;
-using Aspose.Pdf.HtmlStyles;
 using Aspose.Pdf.LogicalStructure;
 using Aspose.Pdf.Operators;
 using Aspose.Pdf.Optimization;
-using Aspose.Pdf.Optimization.LogicalStructure;
-using Aspose.Pdf.OverSave;
-using Aspose.Pdf.Pdfa;
-using Aspose.Pdf.Pdfa.Comparison;
 using Aspose.Pdf.Plugins;
-using Aspose.Pdf.PS;
 using Aspose.Pdf.Security;
-using Aspose.Pdf.Tables;
 using Aspose.Pdf.Tagged;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Text.Search;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 {
