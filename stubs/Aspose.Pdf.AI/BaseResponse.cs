@@ -6,7 +6,7 @@ namespace Aspose.Pdf.AI
         public string Detail { get; set; }
         public global::Aspose.Pdf.AI.Error Error { get; set; }
         public string ErrorMessage { get; }
-        public object IsSuccessful { get; }
+        public bool IsSuccessful { get; }
         public string ReasonPhrase { get; }
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.AI
 {
     public class ChatMessage
     {
+        public ChatMessage() { }
         public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.MessageContentRequest> Content { get; set; }
         public string Name { get; set; }
         public string Role { get; set; }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.AI
 {
     public class ChatMessageResponse
     {
+        public ChatMessageResponse() { }
         public string Content { get; set; }
         public string Id { get; set; }
         public string Name { get; set; }

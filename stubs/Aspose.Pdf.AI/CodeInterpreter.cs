@@ -4,6 +4,5 @@ namespace Aspose.Pdf.AI
     public class CodeInterpreter
     {
         public global::System.Collections.Generic.List<string> FileIds { get; set; }
-        public nint FromObjInstance() => default;
     }
 }

@@ -3,6 +3,6 @@ namespace Aspose.Pdf.AI
 {
     public class DataResponse<T>
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.RunResponse> Data { get; set; }
+        public T Data { get; set; }
     }
 }

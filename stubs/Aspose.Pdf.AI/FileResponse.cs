@@ -9,6 +9,5 @@ namespace Aspose.Pdf.AI
         public string Id { get; set; }
         public string Object { get; set; }
         public string Purpose { get; set; }
-        public nint FromObjInstance() => default;
     }
 }

@@ -5,6 +5,5 @@ namespace Aspose.Pdf.AI
     {
         public global::System.Collections.Generic.List<string> VectorStoreIds { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStore> VectorStores { get; set; }
-        public nint FromObjInstance() => default;
     }
 }

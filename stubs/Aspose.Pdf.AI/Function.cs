@@ -6,6 +6,5 @@ namespace Aspose.Pdf.AI
         public string Description { get; set; }
         public string Name { get; set; }
         public object Parameters { get; set; }
-        public nint FromObjInstance() => default;
     }
 }

@@ -3,6 +3,9 @@ namespace Aspose.Pdf.AI
 {
     public interface IChatCopilot
     {
+        string GetResponse(global::System.Collections.Generic.List<string> p0);
+        void SaveResponse(global::System.Collections.Generic.List<string> p0, string p1);
+        void SaveResponse(global::System.Collections.Generic.List<string> p0, string p1, global::Aspose.Pdf.SaveFormat p2);
         void DeleteContext();
         string GetResponse(string p0);
         void SaveContext(string p0);

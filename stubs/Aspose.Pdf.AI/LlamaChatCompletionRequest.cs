@@ -6,7 +6,7 @@ namespace Aspose.Pdf.AI
         public float? FrequencyPenalty { get; set; }
         public object LogitBias { get; set; }
         public int? MaxTokens { get; set; }
-        public object Messages { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ChatMessage> Messages { get; set; }
         public string Model { get; set; }
         public int? NumberOfChoices { get; set; }
         public float? PresencePenalty { get; set; }

@@ -7,7 +7,7 @@ namespace Aspose.Pdf.AI
         public int? MaxCompletionTokens { get; set; }
         public string Model { get; set; }
         public string SystemInstructions { get; set; }
-        public float? Temperature { get; set; }
-        public float? TopP { get; set; }
+        public double? Temperature { get; set; }
+        public double? TopP { get; set; }
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.AI
 {
     public class OcrDetail
     {
+        public int CompareTo(global::Aspose.Pdf.AI.OcrDetail p0) => default;
         public string ErrorMessage { get; set; }
         public string ExtractedText { get; set; }
         public int PageNumber { get; set; }

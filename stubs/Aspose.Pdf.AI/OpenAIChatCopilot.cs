@@ -3,6 +3,9 @@ namespace Aspose.Pdf.AI
 {
     public class OpenAIChatCopilot
     {
+        public string GetResponse(global::System.Collections.Generic.List<string> p0) => default;
+        public void SaveResponse(global::System.Collections.Generic.List<string> p0, string p1) { }
+        public void SaveResponse(global::System.Collections.Generic.List<string> p0, string p1, global::Aspose.Pdf.SaveFormat p2) { }
         public bool HasContext { get; }
         public void DeleteContext() { }
         public string GetResponse(string p0) => default;

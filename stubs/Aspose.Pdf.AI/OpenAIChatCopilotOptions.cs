@@ -3,6 +3,7 @@ namespace Aspose.Pdf.AI
 {
     public class OpenAIChatCopilotOptions
     {
+        public static global::Aspose.Pdf.AI.OpenAIChatCopilotOptions Create() => new();
         public string AssistantName { get; set; }
         public string ContextBackupJsonPath { get; set; }
         public int? MaxPromptTokens { get; set; }
@@ -16,6 +17,7 @@ namespace Aspose.Pdf.AI
         public object WithDocument(global::Aspose.Pdf.AI.TextDocument p0) => default;
         public object WithDocument(string p0) => default;
         public object WithDocuments(global::Aspose.Pdf.AI.DocumentCollection p0) => default;
+        public object WithDocuments(global::System.Collections.Generic.List<string> p0) => default;
         public object WithDocuments(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.PdfDocument> p0) => default;
         public object WithDocuments(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.TextDocument> p0) => default;
         public object WithInstructions(string p0) => default;

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.AI
 {
     public class OpenAIImageDescriptionCopilotOptions
     {
+        public static global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions Create() => new();
         public string AssistantName { get; set; }
         public string ImageDescriptionPrompt { get; set; }
         public string ImageDetail { get; set; }
@@ -12,6 +13,7 @@ namespace Aspose.Pdf.AI
         public global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions WithDocument(global::Aspose.Pdf.AI.PdfDocument p0) => default;
         public global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions WithDocument(string p0) => default;
         public global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions WithDocuments(global::Aspose.Pdf.AI.DocumentCollection p0) => default;
+        public global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions WithDocuments(global::System.Collections.Generic.List<string> p0) => default;
         public global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions WithDocuments(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.PdfDocument> p0) => default;
         public global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions WithImageDescriptionPrompt(string p0) => default;
         public global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions WithImageDetail(string p0) => default;

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.AI
 {
     public class OpenAIOcrCopilotOptions
     {
+        public static global::Aspose.Pdf.AI.OpenAIOcrCopilotOptions Create() => new();
         public global::Aspose.Pdf.AI.Detail Detail { get; set; }
         public int Resolution { get; set; }
         public string UserInstructions { get; set; }
@@ -11,6 +12,7 @@ namespace Aspose.Pdf.AI
         public object WithDocument(global::Aspose.Pdf.AI.PdfDocument p0) => default;
         public object WithDocument(string p0) => default;
         public object WithDocuments(global::Aspose.Pdf.AI.DocumentCollection p0) => default;
+        public object WithDocuments(global::System.Collections.Generic.List<string> p0) => default;
         public object WithDocuments(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.PdfDocument> p0) => default;
         public object WithMaxCompletionTokens(int? p0) => default;
         public object WithModel(string p0) => default;

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.AI
 {
     public class OpenAISummaryCopilotOptions
     {
+        public static global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions Create() => new();
         public string AssistantName { get; set; }
         public int? MaxPromptTokens { get; set; }
         public string SummaryPrompt { get; set; }
@@ -12,6 +13,7 @@ namespace Aspose.Pdf.AI
         public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithDocument(global::Aspose.Pdf.AI.TextDocument p0) => default;
         public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithDocument(string p0) => default;
         public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithDocuments(global::Aspose.Pdf.AI.DocumentCollection p0) => default;
+        public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithDocuments(global::System.Collections.Generic.List<string> p0) => default;
         public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithDocuments(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.PdfDocument> p0) => default;
         public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithDocuments(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.TextDocument> p0) => default;
         public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithInstructions(string p0) => default;

@@ -9,8 +9,6 @@ namespace Aspose.Pdf.AI
         public static global::Aspose.Pdf.AI.FileSearch FileSearch => _fileSearch ??= new global::Aspose.Pdf.AI.FileSearch();
         public global::Aspose.Pdf.AI.Function ToolFunction { get; set; }
         public string ToolType { get; set; }
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
         public static global::Aspose.Pdf.AI.Function Function(global::Aspose.Pdf.AI.Function p0) => default;
         public Tool() { }
         public Tool(global::Aspose.Pdf.AI.Function p0) { }

@@ -6,7 +6,5 @@ namespace Aspose.Pdf.AI
         public global::Aspose.Pdf.AI.Function Function { get; set; }
         public string Id { get; set; }
         public string ToolType { get; set; }
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
     }
 }

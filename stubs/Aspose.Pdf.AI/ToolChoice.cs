@@ -7,8 +7,6 @@ namespace Aspose.Pdf.AI
         public bool IsStringValue { get; }
         public object ObjectValue { get; set; }
         public string StringValue { get; set; }
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
         public class ObjectType
         {
             public global::Aspose.Pdf.AI.CompletionFunction Function { get; set; }

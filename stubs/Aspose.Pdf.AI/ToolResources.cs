@@ -5,7 +5,5 @@ namespace Aspose.Pdf.AI
     {
         public global::Aspose.Pdf.AI.CodeInterpreter CodeInterpreter { get; set; }
         public global::Aspose.Pdf.AI.FileSearch FileSearch { get; set; }
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
     }
 }

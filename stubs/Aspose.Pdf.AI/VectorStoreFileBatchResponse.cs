@@ -3,7 +3,7 @@ namespace Aspose.Pdf.AI
 {
     public class VectorStoreFileBatchResponse
     {
-        public long? CreatedAt { get; set; }
+        public int? CreatedAt { get; set; }
         public global::Aspose.Pdf.AI.FileCounts FileCounts { get; set; }
         public string Id { get; set; }
         public string Object { get; set; }

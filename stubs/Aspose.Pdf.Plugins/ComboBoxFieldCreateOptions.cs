@@ -4,7 +4,7 @@ namespace Aspose.Pdf.Plugins
     public class ComboBoxFieldCreateOptions
     {
         public bool? Editable { get; set; }
-        public global::Aspose.Pdf.Forms.OptionCollection Options { get; set; }
+        public global::System.Collections.Generic.List<string> Options { get; set; }
         public int? Selected { get; set; }
         public ComboBoxFieldCreateOptions(int p0, global::Aspose.Pdf.Rectangle p1) { }
     }

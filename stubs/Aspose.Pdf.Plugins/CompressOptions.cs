@@ -3,7 +3,5 @@ namespace Aspose.Pdf.Plugins
 {
     public class CompressOptions
     {
-        public nint FromNotNullInstance() => default;
-        public nint FromObjInstance() => default;
     }
 }

@@ -7,8 +7,6 @@ namespace Aspose.Pdf.Plugins
         public global::Aspose.Pdf.Facades.DocumentPrivilege DocumentPrivilege { get; set; }
         public string OwnerPassword { get; set; }
         public string UserPassword { get; set; }
-        public nint FromNotNullInstance() => default;
-        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
         public EncryptionOptions(string p0, string p1, global::Aspose.Pdf.Facades.DocumentPrivilege p2, global::Aspose.Pdf.CryptoAlgorithm p3) { }
     }
 }

@@ -1,15 +1,10 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class FileDataSource
+    public class FileDataSource : global::Aspose.Pdf.Plugins.IDataSource
     {
+        public global::Aspose.Pdf.Plugins.DataType DataType { get; }
         public string Path { get; }
-        public nint FromNotNullInstance() => default;
-        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
         public FileDataSource(string p0) { }
-        public enum DataType
-        {
-            
-        }
     }
 }

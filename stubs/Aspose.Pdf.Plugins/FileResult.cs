@@ -7,7 +7,6 @@ namespace Aspose.Pdf.Plugins
         public bool IsFile { get; }
         public bool IsStream { get; }
         public bool IsString { get; }
-        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
         public string ToFile() => default;
         public global::System.IO.MemoryStream ToStream() => default;
     }

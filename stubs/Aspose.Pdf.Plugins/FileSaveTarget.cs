@@ -1,16 +1,10 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class FileSaveTarget
+    public class FileSaveTarget : global::Aspose.Pdf.Plugins.ISaveTarget
     {
         public string Path { get; }
-        public global::Aspose.Pdf.Plugins.SaveTarget SaveTarget { get; }
-        public nint FromNotNullInstance() => default;
-        public global::Aspose.Pdf.FromObjInstance FromObjInstance() => default;
+        public global::Aspose.Pdf.Plugins.DataType SaveTarget { get; }
         public FileSaveTarget(string p0) { }
-        public enum Target
-        {
-            
-        }
     }
 }

@@ -3,6 +3,5 @@ namespace Aspose.Pdf.Plugins
 {
     public interface IPluginOptions
     {
-        global::System.ValueType FromTwinOrgnInstance();
     }
 }

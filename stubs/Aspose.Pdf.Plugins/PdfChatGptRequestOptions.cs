@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfChatGptRequestOptions
     {
+        public PdfChatGptRequestOptions() { }
         public string ApiKey { get; set; }
         public string ApiUrl { get; set; }
         public int? MaxTokens { get; set; }

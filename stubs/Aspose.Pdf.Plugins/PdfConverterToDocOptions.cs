@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfConverterToDocOptions : global::Aspose.Pdf.Plugins.PdfConverterOptions
     {
+        public PdfConverterToDocOptions() { }
         public global::Aspose.Pdf.Plugins.ConversionMode ConversionMode { get; set; }
         public global::Aspose.Pdf.Plugins.SaveFormat SaveFormat { get; set; }
         public PdfConverterToDocOptions(global::Aspose.Pdf.Plugins.SaveFormat p0, global::Aspose.Pdf.Plugins.ConversionMode p1) { }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfConverterToHtmlOptions : global::Aspose.Pdf.Plugins.PdfConverterOptions
     {
+        public PdfConverterToHtmlOptions() { }
         public int OutputDataType { get; }
         public PdfConverterToHtmlOptions(object p0) { }
         public enum SaveDataType

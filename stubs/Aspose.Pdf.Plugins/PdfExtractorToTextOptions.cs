@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfExtractorToTextOptions : global::Aspose.Pdf.Plugins.PdfExtractorOptions
     {
+        public PdfExtractorToTextOptions() { }
         public int FormattingMode { get; }
         public PdfExtractorToTextOptions(global::Aspose.Pdf.Plugins.PdfExtractorToTextOptions.TextFormattingMode p0) { }
         public enum TextFormattingMode

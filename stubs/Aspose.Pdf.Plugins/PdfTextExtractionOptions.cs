@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfTextExtractionOptions : global::Aspose.Pdf.Plugins.PdfExtractorOptions
     {
+        public PdfTextExtractionOptions() { }
         public int FormattingMode { get; }
         public PdfTextExtractionOptions(global::Aspose.Pdf.Plugins.PdfTextExtractionOptions.TextFormattingMode p0) { }
         public enum TextFormattingMode

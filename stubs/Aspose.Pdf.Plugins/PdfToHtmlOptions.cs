@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfToHtmlOptions : global::Aspose.Pdf.Plugins.PdfConverterOptions
     {
+        public PdfToHtmlOptions() { }
         public int OutputDataType { get; }
         public PdfToHtmlOptions(global::Aspose.Pdf.Plugins.PdfToHtmlOptions.SaveDataType p0) { }
         public enum SaveDataType

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfToWordOptions : global::Aspose.Pdf.Plugins.PdfConverterOptions
     {
+        public PdfToWordOptions() { }
         public global::Aspose.Pdf.Plugins.ConversionMode ConversionMode { get; set; }
         public global::Aspose.Pdf.Plugins.SaveFormat SaveFormat { get; set; }
         public PdfToWordOptions(global::Aspose.Pdf.Plugins.SaveFormat p0, global::Aspose.Pdf.Plugins.ConversionMode p1) { }

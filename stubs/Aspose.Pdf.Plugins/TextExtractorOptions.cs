@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class TextExtractorOptions : global::Aspose.Pdf.Plugins.PdfExtractorOptions
     {
+        public TextExtractorOptions() { }
         public int FormattingMode { get; }
         public TextExtractorOptions(object p0) { }
         public enum TextFormattingMode

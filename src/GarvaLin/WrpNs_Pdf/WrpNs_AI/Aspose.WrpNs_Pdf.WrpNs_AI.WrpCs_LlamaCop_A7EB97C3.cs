@@ -54,7 +54,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
    }
 
   /// <summary>
-  /// Nullable float values go out through a blittable struct written to rbpval. Null stays distinct
+  /// Nullable double values go out through a blittable struct written to rbpval. Null stays distinct
   /// from 0, so an unset Temperature does not read as 0.0.
   /// </summary>
   public static unsafe void get_Temperature(System.IntPtr self, NullBlittCsToPyArg_23DE84C0* rbpval)
@@ -62,7 +62,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
      try
       {
         var instance = (Aspose.Pdf.AI.LlamaCopilotOptionsBase)GenericMarshaler.ToObjInstance(self);
-        float? netRetVal = instance.Temperature;
+        double? netRetVal = instance.Temperature;
         *rbpval = NullBlittMarshaler.FromValue_23DE84C0(netRetVal);
       }
      catch (PyInterruptContextException)
@@ -84,7 +84,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
      try
       {
         var instance = (Aspose.Pdf.AI.LlamaCopilotOptionsBase)GenericMarshaler.ToObjInstance(self);
-        float? netarg_0;
+        double? netarg_0;
         netarg_0 = NullBlittMarshaler.ToValue_23DE84C0(iarg_0);
         instance.Temperature = netarg_0;
       }
@@ -104,7 +104,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
      try
       {
         var instance = (Aspose.Pdf.AI.LlamaCopilotOptionsBase)GenericMarshaler.ToObjInstance(self);
-        float? netRetVal = instance.TopP;
+        double? netRetVal = instance.TopP;
         *rbpval = NullBlittMarshaler.FromValue_23DE84C0(netRetVal);
       }
      catch (PyInterruptContextException)
@@ -126,7 +126,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
      try
       {
         var instance = (Aspose.Pdf.AI.LlamaCopilotOptionsBase)GenericMarshaler.ToObjInstance(self);
-        float? netarg_0;
+        double? netarg_0;
         netarg_0 = NullBlittMarshaler.ToValue_23DE84C0(iarg_0);
         instance.TopP = netarg_0;
       }
@@ -142,7 +142,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
    }
 
   /// <summary>
-  /// Nullable int uses a different struct variant (1C150A13) from the float fields. Null means no
+  /// Nullable int uses a different struct variant (1C150A13) from the double fields. Null means no
   /// token limit has been set here.
   /// </summary>
   public static unsafe void get_MaxCompletionTokens(System.IntPtr self, NullBlittCsToPyArg_1C150A13* rbpval)

@@ -63,11 +63,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         // set_Aspose_Pdf_AI_LlamaChatCompletionRequest_Messages
         public static unsafe void set_Messages(IntPtr self, VariantArg* iarg_0)
         {
-            // The Python sequence is converted to a new List<LlamaMessage> and that list replaces
-            // the old one; the cast throws if the converter produces another type.
+            // The Python sequence is converted to a new list of chat messages and that list replaces
+            // the old one.
             try
             {
-                 ((Aspose.Pdf.AI.LlamaChatCompletionRequest)GenericMarshaler.ToObjInstance(self)).Messages = ((System.Collections.Generic.List<Aspose.Pdf.AI.LlamaMessage>) SiApiList_AC1DCB33.ToProtoList(iarg_0,PyExceptionOrigin.PyInterrupt));
+                 ((Aspose.Pdf.AI.LlamaChatCompletionRequest)GenericMarshaler.ToObjInstance(self)).Messages = SiApiList_AC1DCB33.ToProtoList(iarg_0,PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { }
             catch (System.Exception x) { ExchangeHost.ReportException(x); }

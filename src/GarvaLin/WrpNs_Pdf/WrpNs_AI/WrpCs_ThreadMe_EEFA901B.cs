@@ -172,7 +172,7 @@ public static unsafe void set_Data(IntPtr arg_self, VariantArg* arg_0)
 // The host value is converted to List<ThreadMessageResponse> before assignment. If conversion
 // throws, Data keeps its previous list.
 try
-{((global::Aspose.Pdf.AI.ThreadMessageListResponse)(GenericMarshaler.ToObjInstance(arg_self))).Data = (SiApiList_A4B71D55.ToProtoList<global::Aspose.Pdf.AI.ThreadMessageResponse>(arg_0, PyExceptionOrigin.PyInterrupt));
+{((global::Aspose.Pdf.AI.ThreadMessageListResponse)(GenericMarshaler.ToObjInstance(arg_self))).Data = (SiApiList_A4B71D55.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt));
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 {

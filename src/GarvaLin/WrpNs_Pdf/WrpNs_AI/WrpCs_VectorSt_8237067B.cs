@@ -132,7 +132,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         /// </summary>
         public static unsafe void get_CreatedAt(nint self, NullBlittCsToPyArg_1C150A13* rbpval)
         {
-            // CreatedAt is a nullable long. It is returned by writing a blittable struct through
+            // CreatedAt is a nullable int. It is returned by writing a blittable struct through
             // rbpval, which can carry the null case as well as a value, instead of through the
             // return value.
             try
@@ -140,7 +140,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 // If an exception occurs here or in the conversion, *rbpval is never written. The
                 // host's struct then keeps whatever it held before the call.
                 Aspose.Pdf.AI.VectorStoreFileBatchResponse csSelf = (Aspose.Pdf.AI.VectorStoreFileBatchResponse)GenericMarshaler.ToObjInstance(self);
-                System.Nullable<System.Int64> csretVal = csSelf.CreatedAt;
+                System.Nullable<System.Int32> csretVal = csSelf.CreatedAt;
                 *rbpval = NullBlittMarshaler.FromValue_1C150A13(csretVal);
             }
             catch (PyInterruptContextException)

@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.IO;
 
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
@@ -18,7 +17,6 @@ using Aspose.Pdf.Operators;
 using Aspose.Pdf.Plugins;
 using Aspose.Pdf.Printing;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Text.TextOptions;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 {

@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         {
             try
             {
-                global::Aspose.Pdf.Plugins.FileDataSource.DataType cs_return = ((global::Aspose.Pdf.Plugins.FileDataSource)arg_self.ToObjInstance()).DataType;
+                var cs_return = ((global::Aspose.Pdf.Plugins.FileDataSource)arg_self.ToObjInstance()).DataType;
                 return (int)cs_return;
             }
             catch (PyInterruptContextException)

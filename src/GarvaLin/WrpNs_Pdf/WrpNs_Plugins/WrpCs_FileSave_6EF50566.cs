@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         {
             try
             {
-                global::Aspose.Pdf.Plugins.FileSaveTarget.Target cs_return = ((global::Aspose.Pdf.Plugins.FileSaveTarget)arg_self.ToObjInstance()).SaveTarget;
+                var cs_return = ((global::Aspose.Pdf.Plugins.FileSaveTarget)arg_self.ToObjInstance()).SaveTarget;
                 return (int)cs_return;
             }
             catch (PyInterruptContextException)

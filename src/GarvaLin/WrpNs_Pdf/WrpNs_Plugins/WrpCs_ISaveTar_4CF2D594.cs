@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				Aspose.Pdf.Plugins.ISaveTarget _self = (Aspose.Pdf.Plugins.ISaveTarget)GenericMarshaler.ToObjInstance(self);
-				Aspose.Pdf.Plugins.SaveTarget _prop = _self.SaveTarget;
+				var _prop = _self.SaveTarget;
 				return (int)_prop;
 			}
 			catch (PyInterruptContextException)
