@@ -1,13 +1,13 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.AI
 {
-    public class OpenAISummaryCopilotOptions
+    public class OpenAISummaryCopilotOptions : global::Aspose.Pdf.AI.ISummaryCopilotOptions
     {
         public static global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions Create() => new();
         public string AssistantName { get; set; }
         public int? MaxPromptTokens { get; set; }
         public string SummaryPrompt { get; set; }
-        public global::Aspose.Pdf.Forms.OptionCollection GetOptions() => default;
+        public object GetOptions() => default;
         public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithAssistantName(string p0) => default;
         public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithDocument(global::Aspose.Pdf.AI.PdfDocument p0) => default;
         public global::Aspose.Pdf.AI.OpenAISummaryCopilotOptions WithDocument(global::Aspose.Pdf.AI.TextDocument p0) => default;

@@ -7,7 +7,7 @@ namespace Aspose.Pdf.Plugins
         public bool IsFile { get; }
         public bool IsStream { get; }
         public bool IsString { get; }
-        public object ResultCollection { get; }
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.IOperationResult> ResultCollection { get; } = new();
         public string ToFile() => default;
         public global::System.IO.Stream ToStream() => default;
     }
