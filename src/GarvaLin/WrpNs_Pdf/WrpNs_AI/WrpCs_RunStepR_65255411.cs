@@ -717,34 +717,34 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
       {
         var res0 = GenericMarshaler.ToDualGensInstance(iarg_0);
         // A null source counts as a successful cast to null rather than a failure, so the host
-        // gets a null handle with status Success. Moving the type test ahead of this check would
-        // turn null input into NotApplicable.
+        // gets a null handle with status Succeeded. Moving the type test ahead of this check would
+        // turn null input into Unavailable.
         if (res0 == null)
         {
           *oarg_1 = GenericMarshaler.FromObjInstance(res0);
-          return (int) CastStatus.Success;
+          return (int) CastStatus.Succeeded;
         }
-        // Using as rather than a direct cast means an object of another type gives NotApplicable
+        // Using as rather than a direct cast means an object of another type gives Unavailable
         // instead of raising, which lets the host try other target types.
         var bObj = res0 as Aspose.Pdf.AI.RunStepResponse;
         if (bObj != null)
         {
           *oarg_1 = GenericMarshaler.FromObjInstance(bObj);
-          return (int) CastStatus.Success;
+          return (int) CastStatus.Succeeded;
         }
-        return (int) CastStatus.NotApplicable;
+        return (int) CastStatus.Unavailable;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        // Both an interrupt and a reported exception return Error, which keeps them apart
-        // from a plain type mismatch (NotApplicable). The host can then tell a failed attempt from a
+        // Both an interrupt and a reported exception return InterruptState, which keeps them apart
+        // from a plain type mismatch (Unavailable). The host can then tell a failed attempt from a
         // negative answer.
-        return (int) Aspose.WrpGen.Interop.CastStatus.Error;
+        return (int) Aspose.WrpGen.Interop.CastStatus.InterruptState;
       }
       catch (System.Exception __exn)
       {
         Aspose.WrpGen.Interop.ExchangeHost.ReportException(__exn);
-        return (int) Aspose.WrpGen.Interop.CastStatus.Error;
+        return (int) Aspose.WrpGen.Interop.CastStatus.InterruptState;
       }
     }
 
@@ -762,18 +762,18 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         if (res0 != null)
         {
           *oarg_1 = GenericMarshaler.FromObjInstance(res0);
-          return (int) CastStatus.Success;
+          return (int) CastStatus.Succeeded;
         }
-        return (int) CastStatus.NotApplicable;
+        return (int) CastStatus.Unavailable;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        return (int) Aspose.WrpGen.Interop.CastStatus.Error;
+        return (int) Aspose.WrpGen.Interop.CastStatus.InterruptState;
       }
       catch (System.Exception __exn)
       {
         Aspose.WrpGen.Interop.ExchangeHost.ReportException(__exn);
-        return (int) Aspose.WrpGen.Interop.CastStatus.Error;
+        return (int) Aspose.WrpGen.Interop.CastStatus.InterruptState;
       }
     }
 
@@ -787,8 +787,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
       // throw.
       var candi0 = GenericMarshaler.ToNotNullInstance(iarg_0);
       var obj0 = candi0 as Aspose.Pdf.AI.RunStepResponse;
-      if (obj0 == null) return (int) CastStatus.NotApplicable;
-      return (int) CastStatus.Success;
+      if (obj0 == null) return (int) CastStatus.Unavailable;
+      return (int) CastStatus.Succeeded;
     }
 
 
@@ -799,23 +799,23 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
       try
       {
         // A direct cast throws when the object is not a RunStepResponse. The exception is reported
-        // and NotApplicable is returned, so this expects the caller to have already established the
+        // and Unavailable is returned, so this expects the caller to have already established the
         // type.
         var baseObj = (Aspose.Pdf.AI.RunStepResponse)
                       GenericMarshaler.ToObjInstance(iarg_0);
         *oarg_1 = GenericMarshaler.FromObjInstance(baseObj);
-        return (int) Aspose.WrpGen.Interop.CastStatus.Success;
+        return (int) Aspose.WrpGen.Interop.CastStatus.Succeeded;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        // Failures here return NotApplicable, not Error as in the cast methods. Host code
+        // Failures here return Unavailable, not InterruptState as in the cast methods. Host code
         // comparing statuses across these entry points must allow for the difference.
-        return (int) Aspose.WrpGen.Interop.CastStatus.NotApplicable;
+        return (int) Aspose.WrpGen.Interop.CastStatus.Unavailable;
       }
       catch (System.Exception __exn)
       {
         Aspose.WrpGen.Interop.ExchangeHost.ReportException(__exn);
-        return (int) Aspose.WrpGen.Interop.CastStatus.NotApplicable;
+        return (int) Aspose.WrpGen.Interop.CastStatus.Unavailable;
       }
     }
 
@@ -830,16 +830,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         // object handle.
         var trep = typeof(Aspose.Pdf.AI.RunStepResponse);
         *oarg_0 = GenericMarshaler.FromObjInstance(trep);
-        return (int) Aspose.WrpGen.Interop.CastStatus.Success;
+        return (int) Aspose.WrpGen.Interop.CastStatus.Succeeded;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        return (int) Aspose.WrpGen.Interop.CastStatus.NotApplicable;
+        return (int) Aspose.WrpGen.Interop.CastStatus.Unavailable;
       }
       catch (System.Exception __exn)
       {
         Aspose.WrpGen.Interop.ExchangeHost.ReportException(__exn);
-        return (int) Aspose.WrpGen.Interop.CastStatus.NotApplicable;
+        return (int) Aspose.WrpGen.Interop.CastStatus.Unavailable;
       }
     }
   }
