@@ -3,6 +3,8 @@ namespace Aspose.Pdf
 {
     public class Paragraphs
     {
+        public void InsertRange(int p0, global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.BaseParagraph> p1) { }
+        public void Remove(global::Aspose.Pdf.BaseParagraph p0) { }
         public int Count { get; }
         public void Add(global::Aspose.Pdf.BaseParagraph p0) { }
         public void Clear() { }

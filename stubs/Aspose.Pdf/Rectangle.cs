@@ -3,6 +3,9 @@ namespace Aspose.Pdf
 {
     public class Rectangle
     {
+        public bool Contains(global::Aspose.Pdf.Point p0, bool p1) => default;
+        public global::Aspose.Pdf.Rectangle Join(global::Aspose.Pdf.Rectangle p0) => default;
+        public global::Aspose.Pdf.Rectangle Intersect(global::Aspose.Pdf.Rectangle p0) => default;
         private static global::Aspose.Pdf.Empty _empty;
         public static global::Aspose.Pdf.Empty Empty => _empty ??= new global::Aspose.Pdf.Empty();
         public double Height { get; }
