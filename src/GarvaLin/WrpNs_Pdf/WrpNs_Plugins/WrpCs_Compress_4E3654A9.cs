@@ -6,7 +6,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using global::WrpNs_System;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Forms;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Annotations;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Security;
 
     /// <summary>Wrapper ("Aspose::Pdf::Plugins::CompressOptions"). Type: .NET-Class.</summary>
     /// <remarks>Ruby class "Aspose::Pdf::Plugins::CompressOptions" wraps a .NET type "Aspose.Pdf.Plugins.CompressOptions".<para>Allows file compression with configurable compression level, specifying compression mode (lossless or lossy) and compression type (uncompressed, deflate, lzw, run length, ccitt or jbig2).</para></remarks>

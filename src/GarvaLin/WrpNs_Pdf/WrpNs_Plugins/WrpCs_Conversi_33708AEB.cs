@@ -6,8 +6,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using global::WrpNs_System;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Forms;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Annotations;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Security;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Printing;
 
     /// <summary>Wrapper ("Aspose::Pdf::Plugins::ConversionMode"). Type: .NET-Enum.</summary>
     /// <remarks>Ruby class "Aspose::Pdf::Plugins::ConversionMode" wraps a .NET type "Aspose.Pdf.Plugins.ConversionMode" representing an enumerated type.<para>Specifies conversion mode during file conversion.</para></remarks>

@@ -6,7 +6,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using global::WrpNs_System;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Forms;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Annotations;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Security;
 
     /// <summary>Wrapper ("Aspose::Pdf::Plugins::DataType"). Type: .NET-Enum.</summary>
     /// <remarks>Ruby class "Aspose::Pdf::Plugins::DataType" wraps a .NET type "Aspose.Pdf.Plugins.DataType" representing an enumerated type.</remarks>

@@ -6,8 +6,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using global::WrpNs_System;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Forms;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Annotations;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Security;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Printing;
 
     /// <summary>Wrapper ("Aspose::Pdf::Plugins::DecryptionOptions"). Type: .NET-Class.</summary>
     /// <remarks>Ruby class "Aspose::Pdf::Plugins::DecryptionOptions" wraps a .NET type "Aspose.Pdf.Plugins.DecryptionOptions".<para>Allows decrypting PDF file using an owner and a user password</para></remarks>

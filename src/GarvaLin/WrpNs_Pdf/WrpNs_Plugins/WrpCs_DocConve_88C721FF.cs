@@ -6,8 +6,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
     using global::WrpNs_System;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Forms;
     using global::GarvaLin.WrpNs_Pdf.WrpNs_Annotations;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Security;
-    using global::GarvaLin.WrpNs_Pdf.WrpNs_Printing;
 
     /// <summary>Wrapper ("Aspose::Pdf::Plugins::DocConverter"). Type: .NET-Class.</summary>
     /// <remarks>Ruby class "Aspose::Pdf::Plugins::DocConverter" wraps a .NET type "Aspose.Pdf.Plugins.DocConverter".<para>Converts input PDF file using a specific plugin.</para></remarks>
