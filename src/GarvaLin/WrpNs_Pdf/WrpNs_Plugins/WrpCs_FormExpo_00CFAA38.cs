@@ -1,15 +1,10 @@
 using System;
-using chain = Aspose.WrpGen.Generic.ProtoNs_SiChain_EF1DC869;
-using chainFact = Aspose.WrpGen.Generic.ProtoNs_SiChain_EF1DC869.ProtoCs_SiChain_EFD98D91;
-using chainSink = Aspose.WrpGen.Generic.PrSiCs_SiChainSink_EFD98D91;
 using genApiList_A800B733 = Aspose.WrpGen.Generic.SiApiList_A800B733;
 using g = Aspose.WrpGen.Generic;
 using gs = System.Collections.Generic;
 using i = Aspose.WrpGen.Interop;
 using tsk = System.Threading.Tasks;
 using asi_115EA48F_gen = Aspose.Pdf.Plugins;
-using WrpApi_Aspose.WrpNs_Pdf;
-using WrpApi_Aspose.WrpNs_Pdf.WrpNs_Plugins;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 {

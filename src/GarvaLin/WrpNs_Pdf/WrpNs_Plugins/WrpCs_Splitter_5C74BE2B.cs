@@ -1,10 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Com;
-using Aspose.WrpGen.Interop.Dynamic;
-using Aspose.WrpGen.Interop.Managed;
-using Aspose.WrpGen.Interop.Python;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 {
@@ -53,7 +49,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 return GenericMarshaler.FromObjInstance(
                     ((global::Aspose.Pdf.Plugins.Splitter)
                         GenericMarshaler.ToObjInstance(self)).Process(
-                        GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IPluginOptions, global::RwpNs_Aspose.RwpNs_Pdf.RwpNs_Plugins.RwpCs_IPluginO_FD3A8F66>(iarg_0)
+                        GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IPluginOptions, global::GarvaLin.WrpNs_Pdf.WrpNs_Plugins.RwpCs_IPluginO_FD3A8F66>(iarg_0)
                     ));
             }
             catch (PyInterruptContextException)
