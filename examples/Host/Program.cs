@@ -131,13 +131,17 @@ unsafe static class Program
         bool shown = ((delegate*<nint, bool>)Entry(Document, "get_DisplayDocTitle"))(doc);
         Console.WriteLine($"set_DisplayDocTitle(true); get_DisplayDocTitle -> {shown}");
 
-        // 4. Enumerate the pages: the pages collection, its enumerator, MoveNext until the end.
+        // 4. Enumerate the pages: the pages collection (two pages added), its enumerator, MoveNext until the end.
         var free = (delegate*<nint, void>)Entry("Aspose.WrpGen.Interop.GenericMarshaler", "XcFreeInstance", typeof(nint));
         s_lastError = null;
         nint pages = ((delegate*<nint, nint>)Entry(Document, "get_Pages"))(doc);
+        var addPage = (delegate*<nint, nint>)Entry("GarvaLin.WrpNs_Pdf.WrpCs_PageColl_D9BFD787", "call_001_Add");
+        for (int i = 0; i < 2; i++)
+            free(addPage(pages));
+        Console.WriteLine("get_Pages; call_001_Add twice");
         HostObjectOut enumerator = default;
         int rc = ((delegate*<nint, HostObjectOut*, int>)Entry("Aspose.WrpGen.Generic.SiApiEnumerable_577BE5A1", "GetEnumerator"))(pages, &enumerator);
-        Console.WriteLine($"get_Pages; GetEnumerator -> {rc}, error: {s_lastError ?? "none"}");
+        Console.WriteLine($"GetEnumerator -> {rc}, error: {s_lastError ?? "none"}");
         var moveNext = (delegate*<nint, void**, int>)Entry("Aspose.WrpGen.Generic.SiApiEnumerator_577BE5A1", "MoveNext");
         var number = (delegate*<nint, int>)Entry(Page, "get_Number");
         void* page;
