@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.CBind;
 
 #if NETCOREAPP3_0 || NETCOREAPP3_1
 using System.Runtime.CompilerServices;

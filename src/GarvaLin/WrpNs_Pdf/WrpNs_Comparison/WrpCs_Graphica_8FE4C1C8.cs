@@ -1,11 +1,8 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
-using Aspose.RendererInterop;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Protobuf.Commons;
-using Aspose.WrpGen.Protobuf.Multimedia;
 using System.Diagnostics.CodeAnalysis;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison

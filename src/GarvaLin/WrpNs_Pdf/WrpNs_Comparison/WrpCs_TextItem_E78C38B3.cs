@@ -3,8 +3,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using Aspose.Pdf;
 using Aspose.Pdf.Facades;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography;
 using Aspose;
 using Aspose.Pdf.Text;
 using System.IO.Pipes;

@@ -4,8 +4,6 @@ using System;
 using Aspose.Pdf;
 using Aspose.Pdf.Facades;
 using System.Drawing;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography;
 using Aspose;
 using Aspose.Pdf.Text;
 using System.IO.Pipes;

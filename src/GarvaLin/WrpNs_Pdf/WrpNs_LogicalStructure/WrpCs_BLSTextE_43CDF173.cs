@@ -3,7 +3,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
    using System;
    using Aspose;
    using Aspose.WrpGen.Interop;
-   using PropertyId = Aspose.WrpGen.Interop.PropertyId;
    /// <summary>
    /// Interop entry points for BLSTextElement, covering text, position and text state as well as
    /// the casts.

@@ -3,7 +3,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
    using System;
    using Aspose;
    using Aspose.WrpGen.Interop;
-   using PropertyId = Aspose.WrpGen.Interop.PropertyId;
    /// <summary>
    /// Interop entry points for BibEntryElement; every method returns a status code instead of
    /// letting an exception cross into the Python host.

@@ -3,7 +3,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
    using System;
    using Aspose;
    using Aspose.WrpGen.Interop;
-   using PropertyId = Aspose.WrpGen.Interop.PropertyId;
    /// <summary>
    /// Interop entry points for BlockQuoteElement; failures become status codes and reports, never
    /// exceptions crossing into the host.

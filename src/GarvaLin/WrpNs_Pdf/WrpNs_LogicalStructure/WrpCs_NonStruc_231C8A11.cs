@@ -4,13 +4,9 @@ using Aspose;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 {
-using Com.PyInterop;
-using Com.PyInterop.Runtime.Converters;
-using Com.PyInterop.Runtime.Converters.Tools;
 		using Aspose.WrpGen.Interop;
 
 
-        using Com.PyInterop.Equivalence;
         using Aspose.Pdf.LogicalStructure;
         
 

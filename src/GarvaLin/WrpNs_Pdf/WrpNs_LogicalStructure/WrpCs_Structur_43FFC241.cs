@@ -14,7 +14,6 @@ using System.IO.Compression;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Arg;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.Pdf.LogicalStructure;
 

@@ -4,7 +4,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
     using System.Runtime.CompilerServices;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.OfCompiler;
 
     /// <summary>
     /// Static entry points exposing AnnotElement type checks to Python; it has no members of its

@@ -5,7 +5,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
     using System.Runtime.InteropServices;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.OfCompiler;
 
     /// <summary>
     /// Lazily resolved function pointers into Python for the ITextElement callbacks; the numbers

@@ -4,7 +4,6 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Multithreading
     using System.Runtime.CompilerServices;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.OfCompiler;
 
     /// <summary>
     /// Static entry points that let Python call IInterruptMonitor members on a wrapped .NET object

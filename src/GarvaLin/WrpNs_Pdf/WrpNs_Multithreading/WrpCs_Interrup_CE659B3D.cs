@@ -1,6 +1,5 @@
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.OfCompiler;
 using System;
 using System.Runtime.CompilerServices;
 

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Text;
 using Aspose.WrpGen.Interop;
-using CancellationToken = Aspose.WrpGen.Interop.CancellationToken;
-using alib_util_AsposeReference = Aspose.WrpGen.Interop.WrpNs_alib.WrpNs_util.WrpCs_AsposeRefere_0D036EA5;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Optimization
 {

@@ -1,7 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using CancellationToken = Aspose.WrpGen.Interop.CancellationToken;
-using alib_util_AsposeReference = Aspose.WrpGen.Interop.WrpNs_alib.WrpNs_util.WrpCs_AsposeRefere_0D036EA5;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Optimization
 {

@@ -8,10 +8,7 @@ using WrpTypeTs98_7 = System.Double;
 using WrpTypeTs98_8 = System.IO.Stream;
 using WrpTypeTs98_9 = System.IntPtr;
 using WrpTypeTs98_10 = System.Char;
-using WrpTypeTs98_11 = Aspose.WrpGen.Interop.WrpIndirectRef_0;
 using WrpTypeTs98_12 = System.Byte;
-using WrpTypeTs98_13 = Aspose.WrpGen.Interop.WrpIndirectRef_1;
-using WrpTypeTs98_14 = Aspose.WrpGen.Interop.WrpIndirectRef_2;
 using WrpTypeTs98_15 = Aspose.Pdf.Optimization.ImageEncoding;
 using WrpTypeTs98_16 = System.Convert;
 
