@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Comparison.Diff
 {
     public class DiffOperation
     {
-        public global::Aspose.Pdf.Comparison.Operation Operation { get; }
+        public global::Aspose.Pdf.Comparison.Diff.Operation Operation { get; }
         public string Text { get; }
     }
 }

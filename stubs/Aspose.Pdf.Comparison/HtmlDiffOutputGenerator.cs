@@ -11,6 +11,7 @@ namespace Aspose.Pdf.Comparison
         public void GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation> p0, string p1) { }
         public string GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>> p0) => default;
         public void GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>> p0, string p1) { }
+        public HtmlDiffOutputGenerator() { }
         public HtmlDiffOutputGenerator(global::Aspose.Pdf.Comparison.OutputTextStyle p0) { }
     }
 }

@@ -6,8 +6,8 @@ namespace Aspose.Pdf.Comparison
         public void GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation> p0, string p1) { }
         public void GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>> p0, string p1) { }
         public PdfOutputGenerator() { }
-        public PdfOutputGenerator(global::Aspose.Pdf.Comparison.OutputTextStyle pageInfo) { }
-        public PdfOutputGenerator(global::Aspose.Pdf.Comparison.OutputTextStyle pageInfo, global::Aspose.Pdf.PageInfo p1) { }
+        public PdfOutputGenerator(global::Aspose.Pdf.Comparison.OutputTextStyle textStyle) { }
+        public PdfOutputGenerator(global::Aspose.Pdf.Comparison.OutputTextStyle textStyle, global::Aspose.Pdf.PageInfo pageInfo) { }
         public PdfOutputGenerator(global::Aspose.Pdf.PageInfo pageInfo) { }
     }
 }

@@ -11,6 +11,7 @@ namespace Aspose.Pdf.DataEditor
         public void Add(string p0, global::Aspose.Pdf.DataEditor.ICosPdfPrimitive p1) { }
         public void Clear() { }
         public bool ContainsKey(string p0) => default;
+        public bool Remove(string p0) => default;
         public static object CreateEmptyDictionary(global::Aspose.Pdf.Document p0) => default;
         public static object CreateEmptyDictionary(global::Aspose.Pdf.Page p0) => default;
         public bool TryGetValue(string p0, out global::Aspose.Pdf.DataEditor.ICosPdfPrimitive p1) { p1 = default; return default; }

@@ -4,6 +4,7 @@ namespace Aspose.Pdf.DataEditor
     public class CosPdfNumber : global::Aspose.Pdf.DataEditor.CosPdfPrimitive
     {
         public double Value { get; }
+        public CosPdfNumber() { }
         public CosPdfNumber(double p0) { }
     }
 }

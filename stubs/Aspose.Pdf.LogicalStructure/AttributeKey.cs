@@ -3,6 +3,7 @@ namespace Aspose.Pdf.LogicalStructure
 {
     public class AttributeKey
     {
+        public static explicit operator global::Aspose.Pdf.LogicalStructure.AttributeKey(string p0) => default;
         private static global::Aspose.Pdf.LogicalStructure.AttributeKey _bBox;
         public static global::Aspose.Pdf.LogicalStructure.AttributeKey BBox => _bBox ??= new global::Aspose.Pdf.LogicalStructure.AttributeKey();
         private static global::Aspose.Pdf.LogicalStructure.AttributeKey _backgroundColor;

@@ -18,6 +18,7 @@ namespace Aspose.Pdf.LogicalStructure
         public void ClearId() { }
         public void GenerateId() { }
         public void RemoveAndMoveItsChildObjectsToItsParent(bool p0) { }
+        public void Remove() { }
         public void SetId(string p0) { }
         public void SetTag(string p0) { }
     }

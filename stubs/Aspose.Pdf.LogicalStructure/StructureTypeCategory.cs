@@ -3,6 +3,7 @@ namespace Aspose.Pdf.LogicalStructure
 {
     public class StructureTypeCategory
     {
+        public static explicit operator global::Aspose.Pdf.LogicalStructure.StructureTypeCategory(string p0) => default;
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeCategory _bLSEs;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeCategory BLSEs => _bLSEs ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeCategory();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeCategory _groupingElements;

@@ -4,6 +4,7 @@ namespace Aspose.Pdf.Optimization
     public class OptimizationOptions
     {
         public bool AllowReusePageContent { get; set; }
+        public static global::Aspose.Pdf.Optimization.OptimizationOptions All() => default;
         public bool CompressAllContentStreams { get; set; }
         public bool CompressImages { get; set; }
         public bool CompressObjects { get; set; }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Sanitization
 {
     public class SanitizationException
     {
+        public SanitizationException() { }
         public SanitizationException(string p0) { }
     }
 }

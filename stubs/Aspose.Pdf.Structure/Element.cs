@@ -8,5 +8,6 @@ namespace Aspose.Pdf.Structure
         public object Children { get; }
         public string E { get; set; }
         public string Lang { get; set; }
+        public void Remove() { }
     }
 }

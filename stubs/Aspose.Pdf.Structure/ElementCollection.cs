@@ -6,5 +6,6 @@ namespace Aspose.Pdf.Structure
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Structure.Element> items = new();
         public global::Aspose.Pdf.Structure.Element this[int index] { get => items[index]; set => items[index] = value; }
         public int Count => items.Count;
+        public bool Remove(global::Aspose.Pdf.Structure.Element p0) => items.Remove(p0);
     }
 }

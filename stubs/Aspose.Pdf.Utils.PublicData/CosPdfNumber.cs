@@ -4,6 +4,7 @@ namespace Aspose.Pdf.Utils.PublicData
     public class CosPdfNumber : global::Aspose.Pdf.Utils.PublicData.CosPdfPrimitive
     {
         public double Value { get; }
+        public CosPdfNumber() { }
         public CosPdfNumber(double p0) { }
     }
 }

@@ -11,6 +11,7 @@ namespace Aspose.Pdf.Utils
         public void Add(string p0, global::Aspose.Pdf.Utils.PublicData.ICosPdfPrimitive p1) { }
         public void Clear() { }
         public bool ContainsKey(string p0) => default;
+        public bool Remove(string p0) => default;
         public bool TryGetValue(string p0, out global::Aspose.Pdf.Utils.PublicData.ICosPdfPrimitive p1) { p1 = default; return default; }
         public DictionaryEditor(global::Aspose.Pdf.Document p0) { }
         public DictionaryEditor(global::Aspose.Pdf.Page p0) { }

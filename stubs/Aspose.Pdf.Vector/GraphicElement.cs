@@ -11,6 +11,7 @@ namespace Aspose.Pdf.Vector
         public global::Aspose.Pdf.Rectangle Rectangle { get; }
         public object SourcePage { get; }
         public void AddOnPage(global::Aspose.Pdf.Page p0) { }
+        public void Remove() { }
         public string SaveToSvg() => default;
         public void SaveToSvg(string p0) { }
     }

@@ -4,7 +4,6 @@ using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Drawing;
 using Aspose.Pdf.LogicalStructure;
-using Aspose.Pdf.LogicalStructure.NodeSupports;
 using System.Drawing;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure {

@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using Aspose.Pdf;
-using Aspose.Pdf.Exceptions;
 using Aspose.Pdf.Tagged;
 using Aspose.WrpGen.Interop;
 

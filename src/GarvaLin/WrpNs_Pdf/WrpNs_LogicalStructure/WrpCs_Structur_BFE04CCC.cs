@@ -4,7 +4,6 @@ using Aspose.WrpGen.Generic;
 using t0009_AttributeKey = Aspose.Pdf.LogicalStructure.AttributeKey;
 using t0027_StructureAttribute = Aspose.Pdf.LogicalStructure.StructureAttribute;
 using t0034_StructureAttributes = Aspose.Pdf.LogicalStructure.StructureAttributes;
-using t0035_BaseStructureElement = Aspose.Pdf.LogicalStructure.BaseStructureElement;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure {
 /// <summary>
 /// Exports for StructureAttributes. They follow the same error convention, where an interrupt is
