@@ -24,10 +24,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison { public static class WrpCs_Compar
 /// The bool is marshalled as one byte, so the host must read a single byte, not a 32-bit int. On
 /// failure the host sees false, which looks the same as a real false.
 /// </summary>
-[return: MarshalAs(UnmanagedType.I1)]
-[UnmanagedCallersOnly(EntryPoint = "67F1484C_0522_4E4B_9EC9_BC86216CDDBF")] public static bool get_ExcludeTables(nint arg_self) { try { return ((global::Aspose.Pdf.Comparison.ComparisonOptions)GenericMarshaler.ToObjInstance(arg_self)).ExcludeTables; } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return false; } catch (System.Exception exc) { ExchangeHost.ReportException(exc); return false; } }
-[UnmanagedCallersOnly(EntryPoint = "1A8BF39B_E294_4844_9FC9_EADE53C9FC63")] public static void set_ExcludeTables(nint arg_self, [MarshalAs(UnmanagedType.I1)]
-bool arg_0) { try { ((global::Aspose.Pdf.Comparison.ComparisonOptions)GenericMarshaler.ToObjInstance(arg_self)).ExcludeTables = arg_0; } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { } catch (System.Exception exc) { ExchangeHost.ReportException(exc); } }
+[UnmanagedCallersOnly(EntryPoint = "67F1484C_0522_4E4B_9EC9_BC86216CDDBF")] public static byte get_ExcludeTables(nint arg_self) { try { return ((global::Aspose.Pdf.Comparison.ComparisonOptions)GenericMarshaler.ToObjInstance(arg_self)).ExcludeTables ? (byte)1 : (byte)0; } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { ExchangeHost.ReportException(exc); return 0; } }
+[UnmanagedCallersOnly(EntryPoint = "1A8BF39B_E294_4844_9FC9_EADE53C9FC63")] public static void set_ExcludeTables(nint arg_self, byte arg_0) { try { ((global::Aspose.Pdf.Comparison.ComparisonOptions)GenericMarshaler.ToObjInstance(arg_self)).ExcludeTables = arg_0 != 0; } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { } catch (System.Exception exc) { ExchangeHost.ReportException(exc); } }
 /// <summary>
 /// The getter returns the array as an object handle, while the setter below takes a variant.
 /// Reading and writing therefore use different representations.

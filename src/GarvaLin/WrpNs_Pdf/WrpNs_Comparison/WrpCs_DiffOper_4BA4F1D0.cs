@@ -9,8 +9,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison { public static class WrpCs_DiffOp
 /// The I1 return is one byte. Both handles are hard-cast, so if the argument is not a DiffOperation
 /// the call reports and returns false instead of comparing.
 /// </summary>
-[return: MarshalAs(UnmanagedType.I1)]
-[UnmanagedCallersOnly(EntryPoint = "7EE20BD3_B061_49E0_BC9E_EE14C1898513")] public static bool call_000_Equals(nint arg_self, nint arg_0) { try { return ((global::Aspose.Pdf.Comparison.DiffOperation)GenericMarshaler.ToObjInstance(arg_self)).Equals((global::Aspose.Pdf.Comparison.DiffOperation)GenericMarshaler.ToObjInstance(arg_0)); } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return false; } catch (System.Exception exc) { ExchangeHost.ReportException(exc); return false; } }
+[UnmanagedCallersOnly(EntryPoint = "7EE20BD3_B061_49E0_BC9E_EE14C1898513")] public static byte call_000_Equals(nint arg_self, nint arg_0) { try { return ((global::Aspose.Pdf.Comparison.DiffOperation)GenericMarshaler.ToObjInstance(arg_self)).Equals((global::Aspose.Pdf.Comparison.DiffOperation)GenericMarshaler.ToObjInstance(arg_0)) ? (byte)1 : (byte)0; } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { ExchangeHost.ReportException(exc); return 0; } }
 /// <summary>
 /// The operation kind is returned as its int value, and 0 is also what a failure returns.
 /// </summary>
