@@ -1,12 +1,12 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.DataEditor
 {
-    public class CosPdfPrimitive
+    public class CosPdfPrimitive : global::Aspose.Pdf.DataEditor.ICosPdfPrimitive
     {
-        public object ToCosPdfBoolean() => default;
-        public object ToCosPdfDictionary() => default;
-        public object ToCosPdfName() => default;
-        public object ToCosPdfNumber() => default;
-        public object ToCosPdfString() => default;
+        public global::Aspose.Pdf.DataEditor.CosPdfBoolean ToCosPdfBoolean() => default;
+        public global::Aspose.Pdf.DataEditor.CosPdfDictionary ToCosPdfDictionary() => default;
+        public global::Aspose.Pdf.DataEditor.CosPdfName ToCosPdfName() => default;
+        public global::Aspose.Pdf.DataEditor.CosPdfNumber ToCosPdfNumber() => default;
+        public global::Aspose.Pdf.DataEditor.CosPdfString ToCosPdfString() => default;
     }
 }

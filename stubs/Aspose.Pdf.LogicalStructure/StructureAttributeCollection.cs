@@ -3,7 +3,7 @@ namespace Aspose.Pdf.LogicalStructure
 {
     public class StructureAttributeCollection
     {
-        public object CreateAttributes(global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard p0) => default;
-        public object GetAttributes(global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard p0) => default;
+        public global::Aspose.Pdf.LogicalStructure.StructureAttributes CreateAttributes(global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard p0) => default;
+        public global::Aspose.Pdf.LogicalStructure.StructureAttributes GetAttributes(global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard p0) => default;
     }
 }

@@ -5,7 +5,8 @@ namespace Aspose.Pdf.LogicalStructure
     {
         public string ActualText { get; set; }
         public string AlternativeText { get; set; }
-        public object Attributes { get; }
+        private global::Aspose.Pdf.LogicalStructure.StructureAttributeCollection _attributes;
+        public global::Aspose.Pdf.LogicalStructure.StructureAttributeCollection Attributes => _attributes ??= new global::Aspose.Pdf.LogicalStructure.StructureAttributeCollection();
         public object DefaultAttributeOwner { get; }
         public string ExpansionText { get; set; }
         public string ID { get; }

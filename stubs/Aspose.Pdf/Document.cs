@@ -69,7 +69,8 @@ namespace Aspose.Pdf
         public int Permissions { get; }
         public bool PickTrayByPdfSize { get; set; }
         public global::Aspose.Pdf.PrintScaling PrintScaling { get; set; }
-        public object TaggedContent { get; }
+        private global::Aspose.Pdf.Tagged.ITaggedContent _taggedContent;
+        public global::Aspose.Pdf.Tagged.ITaggedContent TaggedContent => _taggedContent ??= new global::Aspose.Pdf.Tagged.TaggedContent();
         public string Version { get; }
         public void BindXml(global::System.IO.Stream p0) { }
         public void BindXml(global::System.IO.Stream p0, global::System.IO.Stream p1) { }
