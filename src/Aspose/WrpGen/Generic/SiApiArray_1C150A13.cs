@@ -414,6 +414,9 @@ namespace Aspose.WrpGen.Generic
             }
             return _arr;
         }
+        /// <summary>Kind 0 is an array handle, kind 2 a host list and kind 3 a host sequence, copied.</summary>
+        internal static unsafe System.Int32[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+            => HostSequences.ToProto(arg, origin, CreateArrayFromPyList, CreateArrayFromPySequence);
         /// <summary>
         /// A null instance counts as a successful cast and is passed on as null. Returns 1 when
         /// cast, 0 when the type differs and -1 on error.

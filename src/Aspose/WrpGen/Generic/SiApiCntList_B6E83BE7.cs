@@ -8,45 +8,14 @@ using Aspose.WrpGen.Interop;
 using Aspose;
 using Aspose.Pdf.Generator;
 using Aspose.Pdf.Annotations;
-using Aspose.Pdf.Bookmarks;
 using Aspose.Pdf.Comparison;
-using Aspose.Pdf.Converters;
-using Aspose.Pdf.Converters.Csv.Configuration;
-using Aspose.Pdf.Converters.Csv.Schema;
-using Aspose.Pdf.ConvertGifToPDF;
-using Aspose.Pdf.ConvertHTMLToPdf;
-using Aspose.Pdf.DataManipulator;
-using Aspose.Pdf.Debugging;
 using Aspose.Pdf.Facades;
-using Aspose.Pdf.Forms.AcroJavascript;
 using Aspose.Pdf.Forms;
-using Aspose.Pdf.HTMLGenerator;
-using Aspose.Pdf.Internal.Html.Web.Http;
-using Aspose.Pdf.Internal.Html.Web.Services;
-using Aspose.Pdf.Internal.Html.XPath;
-using Aspose.Pdf.Lightning;
-using Aspose.Pdf.Lightning.Configuration;
-using Aspose.Pdf.Lightning.Generator;
 using Aspose.Pdf.Operators;
-using Aspose.Pdf.Operators.Macros;
-using Aspose.Pdf.Operators.Media;
-using Aspose.Pdf.Optimization.Compression;
 using Aspose.Pdf.Plugins;
 using Aspose.Pdf.Printing;
-using Aspose.Pdf.Security.Primitives;
 using Aspose.Pdf.Security;
-using Aspose.Pdf.Settings;
-using Aspose.Pdf.Text.Search;
 using Aspose.Pdf.Text;
-using Aspose.Pdf.Tools;
-using Aspose.Pdf.Vertexarray.Primitive;
-using Aspose.Pdf.Vertexarray;
-using Aspose.Pdf.Web.Converters;
-using Aspose.Pdf.Text.Placeholders;
-using Aspose.Pdf.Text.Stamps;
-using Aspose.Pdf.Text.Fonts;
-using Aspose.Pdf.Text.TextElements;
-using Aspose.Pdf.Text.TextOptions;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -270,7 +239,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var dst = (IList<Aspose.Pdf.Facades.SignatureName>)(GCHandle.FromIntPtr(listPtr).Target);
-				var bsrc = ((*srcPtr).Kind == (int)ArgKind.GcHandle) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
+				var bsrc = ((*srcPtr).Kind == (int)VariantArg.ArgKind.GcHandle) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
 					((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				
 
@@ -347,7 +316,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var dst = (IList<Aspose.Pdf.Facades.SignatureName>)(GCHandle.FromIntPtr(listPtr).Target);
-				var bsrc = ((*srcPtr).Kind == (int)ArgKind.GcHandle) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
+				var bsrc = ((*srcPtr).Kind == (int)VariantArg.ArgKind.GcHandle) ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
 					((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				
 

@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using Aspose.Metrics;
 using Aspose.WrpGen.Interop;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 {
@@ -40,7 +39,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
       {
          try
            {
-             ( ( (Aspose.Pdf.Operators.MoveTextPosition) GenericMarshaler.ToObjInstance(self) ).Accept( GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0) ) );
+             ( (Aspose.Pdf.Operators.MoveTextPosition) GenericMarshaler.ToObjInstance(self) ).Accept( GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(iarg_0) );
            }
          catch (PyInterruptContextException) { }
          catch(Exception e)
