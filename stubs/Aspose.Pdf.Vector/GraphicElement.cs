@@ -3,7 +3,6 @@ namespace Aspose.Pdf.Vector
 {
     public class GraphicElement
     {
-        public void Remove() { }
         private global::Aspose.Pdf.Matrix _matrix;
         public global::Aspose.Pdf.Matrix Matrix => _matrix ??= new global::Aspose.Pdf.Matrix();
         public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> Operators { get; }
