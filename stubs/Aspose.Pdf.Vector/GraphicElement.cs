@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Vector
 {
     public class GraphicElement
     {
+        public void Remove() { }
         private global::Aspose.Pdf.Matrix _matrix;
         public global::Aspose.Pdf.Matrix Matrix => _matrix ??= new global::Aspose.Pdf.Matrix();
         public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> Operators { get; }
@@ -11,7 +12,6 @@ namespace Aspose.Pdf.Vector
         public global::Aspose.Pdf.Rectangle Rectangle { get; }
         public object SourcePage { get; }
         public void AddOnPage(global::Aspose.Pdf.Page p0) { }
-        public void Remove() { }
         public string SaveToSvg() => default;
         public void SaveToSvg(string p0) { }
     }
