@@ -3,8 +3,8 @@ namespace Aspose.Pdf.Operators
 {
     public class SetLineJoin : global::Aspose.Pdf.Operator
     {
-        public global::Aspose.Pdf.Operators.LineJoin Join { get; set; }
         public SetLineJoin() { }
+        public global::Aspose.Pdf.Operators.LineJoin Join { get; set; }
         public SetLineJoin(global::Aspose.Pdf.Operators.LineJoin p0) { }
     }
 }

@@ -3,6 +3,8 @@ namespace Aspose.Pdf
 {
     public class Matrix
     {
+        public Matrix(float[] p0) { }
+        public global::Aspose.Pdf.Matrix Reverse() => default;
         public double A { get; set; }
         public double B { get; set; }
         public double C { get; set; }
