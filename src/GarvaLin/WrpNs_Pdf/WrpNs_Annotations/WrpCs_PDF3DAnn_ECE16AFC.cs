@@ -3,16 +3,9 @@ using Aspose.WrpGen.Interop;
 using Aspose.Pdf;
 using Aspose.Pdf.Annotations;
 using Aspose.Pdf.Facades;
-using Aspose.Pdf.Lucene;
-using Aspose.Html;
-using Aspose.Pdf.Manual;
-using Aspose.Pdf.Lucene.Analysis;
 using Aspose.Pdf.Text;
 using System.Drawing;
 using Aspose.Pdf.Forms;
-using Aspose.Pdf.Traversal;
-using Aspose.Pdf.Annotations.Sound;
-using Aspose.Pdf.Interfaces;
 using Aspose.Pdf.Generator;
 using Aspose.Pdf.Optimization;
 using Aspose.Pdf.Operators;
@@ -20,7 +13,6 @@ using Aspose.Pdf.Tagged;
 using Aspose.Pdf.Devices;
 using System.Security.Cryptography.X509Certificates;
 using System.Drawing.Imaging;
-using Strings = Aspose.Drawing.Strings;
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 {
     /// <summary>
