@@ -3,6 +3,6 @@ namespace Aspose.Pdf
 {
     public interface ITeXInputDirectory
     {
-        object GetFile(string p0, out string p1, bool p2);
+        global::System.IO.Stream GetFile(string p0, out string p1, bool p2);
     }
 }

@@ -3,6 +3,6 @@ namespace Aspose.Pdf
 {
     public interface ITeXOutputDirectory
     {
-        object GetOutputFile(string p0, out string p1);
+        global::System.IO.Stream GetOutputFile(string p0, out string p1);
     }
 }

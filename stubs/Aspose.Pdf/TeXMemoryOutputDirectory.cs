@@ -3,7 +3,7 @@ namespace Aspose.Pdf
 {
     public class TeXMemoryOutputDirectory
     {
-        public object GetFile(string p0, out string p1, bool p2) { p1 = default; return default; }
-        public object GetOutputFile(string p0, out string p1) { p1 = default; return default; }
+        public global::System.IO.Stream GetFile(string p0, out string p1, bool p2) { p1 = default; return default; }
+        public global::System.IO.Stream GetOutputFile(string p0, out string p1) { p1 = default; return default; }
     }
 }

@@ -33,10 +33,10 @@ public static partial class WrpCs_IDocumen_53CC7D5C {
     /// </summary>
     /// <param name="arg_self">An instance of type `Aspose::Pdf::Document::Aspose.Pdf.Document.IDocumentFontUtilities`.</param>
     public static IntPtr call_000_GetAllFonts(IntPtr arg_self) {
-        // The font collection is wrapped as a new handle that the host then holds.
+        // The fonts are wrapped as a new handle that the host then holds.
         try {
             // call wrapped object
-            Aspose.Pdf.Text.FontCollection result = ((Aspose.Pdf.Document.IDocumentFontUtilities)GenericMarshaler.ToObjInstance(arg_self)).GetAllFonts();
+            var result = ((Aspose.Pdf.Document.IDocumentFontUtilities)GenericMarshaler.ToObjInstance(arg_self)).GetAllFonts();
 
             // return result
             return GenericMarshaler.FromObjInstance(result);

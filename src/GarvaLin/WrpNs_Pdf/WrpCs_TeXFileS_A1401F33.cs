@@ -40,11 +40,11 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 string _tr_arg_1 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1);
-                // The second string is passed by ref, so the updated value goes back to the caller
+                // The second string is an out argument of the library method; its value goes back to the caller
                 // through argTrPyObjStack, and the stream goes back through argRes.
                 global::System.IO.Stream ret = ((global::Aspose.Pdf.TeXFileSystemInputDirectory)(
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).GetFile(
-                    Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), ref _tr_arg_1, arg_2);
+                    Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), out _tr_arg_1, arg_2);
                 *argTrPyObjStack = Aspose.WrpGen.Interop.GenericMarshaler.FromString(_tr_arg_1, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt).ToPointer();
                 // This line is reached only if GetFile returned. After a caught exception nothing
                 // is written to argRes.

@@ -35,11 +35,11 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 string _tr_arg_1 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1);
-                // The second string is a by-ref argument. Its value after the call is handed back
+                // The second string is an out argument. Its value after the call is handed back
                 // through argTrPyObjStack, apart from the returned stream.
                 global::System.IO.Stream ret = ((global::Aspose.Pdf.TeXFileSystemOutputDirectory)(
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).GetOutputFile(
-                    Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), ref _tr_arg_1);
+                    Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), out _tr_arg_1);
                 *argTrPyObjStack = Aspose.WrpGen.Interop.GenericMarshaler.FromString(_tr_arg_1, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt).ToPointer();
                 // After a caught exception neither output is written, so the caller must not read
                 // argRes unless no error was reported.

@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Pdf
 		}
 
 		/// <summary>
-		/// arg_1 is a ref parameter. Its possibly updated value is returned through
+		/// arg_1 is an out parameter of the library method. Its value is returned through
 		/// argTrPyObjStack, and the stream is returned through argRes.
 		/// </summary>
 		public unsafe static void call_000_GetFile(nint arg_self, PyStringArg* arg_0, PyStringArg* arg_1, [MarshalAsAttribute(UnmanagedType.I1)] bool arg_2, PyCollectionArg* argRes, void** argTrPyObjStack)
@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Pdf
 			try
 			{
 				string s2 = GenericMarshaler.ToString(arg_1);
-				Stream t1 = ((global::Aspose.Pdf.TeXMemoryOutputDirectory)GenericMarshaler.ToObjInstance(arg_self)).GetFile(GenericMarshaler.ToString(arg_0), ref s2, (bool)arg_2);
+				Stream t1 = ((global::Aspose.Pdf.TeXMemoryOutputDirectory)GenericMarshaler.ToObjInstance(arg_self)).GetFile(GenericMarshaler.ToString(arg_0), out s2, (bool)arg_2);
 				*argTrPyObjStack = GenericMarshaler.FromString(s2, PyExceptionOrigin.PyInterrupt).ToPointer();
 				ProtoObjectMarshaler.FromProtoImplInstance(t1, argRes);
 			}
@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Pdf
 			try
 			{
 				string s2 = GenericMarshaler.ToString(arg_1);
-				Stream t1 = ((global::Aspose.Pdf.TeXMemoryOutputDirectory)GenericMarshaler.ToObjInstance(arg_self)).GetOutputFile(GenericMarshaler.ToString(arg_0), ref s2);
+				Stream t1 = ((global::Aspose.Pdf.TeXMemoryOutputDirectory)GenericMarshaler.ToObjInstance(arg_self)).GetOutputFile(GenericMarshaler.ToString(arg_0), out s2);
 				*argTrPyObjStack = GenericMarshaler.FromString(s2, PyExceptionOrigin.PyInterrupt).ToPointer();
 				ProtoObjectMarshaler.FromProtoImplInstance(t1, argRes);
 			}
