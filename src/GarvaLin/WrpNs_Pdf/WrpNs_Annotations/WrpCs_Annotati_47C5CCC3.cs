@@ -61,10 +61,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         // ['System.Void Aspose.Pdf.Annotations.AnnotationCollection.Add(Aspose.Pdf.Annotations.Annotation,System.Boolean)']
 
         [UnmanagedCallersOnly]
-        public static void call_000_Add(nint arg_self, nint arg_0, [MarshalAs(UnmanagedType.I1)]bool arg_1)
+        public static void call_000_Add(nint arg_self, nint arg_0, byte arg_1)
         {
             try {
-                ((Aspose.Pdf.Annotations.AnnotationCollection)GenericMarshaler.ToObjInstance(arg_self)).Add((Aspose.Pdf.Annotations.Annotation)GenericMarshaler.ToObjInstance(arg_0), arg_1);
+                ((Aspose.Pdf.Annotations.AnnotationCollection)GenericMarshaler.ToObjInstance(arg_self)).Add((Aspose.Pdf.Annotations.Annotation)GenericMarshaler.ToObjInstance(arg_0), arg_1 != 0);
             }
             catch (PyInterruptContextException) {
             }
@@ -107,18 +107,17 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         // public bool IsSynchronized { get; }
 
         [UnmanagedCallersOnly]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool get_IsSynchronized(nint arg_self)
+        public static byte get_IsSynchronized(nint arg_self)
         {
             try {
-                return ((Aspose.Pdf.Annotations.AnnotationCollection)GenericMarshaler.ToObjInstance(arg_self)).IsSynchronized;
+                return ((Aspose.Pdf.Annotations.AnnotationCollection)GenericMarshaler.ToObjInstance(arg_self)).IsSynchronized ? (byte)1 : (byte)0;
             }
             catch (PyInterruptContextException) {
-                return false;
+                return 0;
             }
             catch (System.Exception e) {
                 ExchangeHost.ReportException(e);
-                return false;
+                return 0;
             }
         }
         // public object SyncRoot { get; }
