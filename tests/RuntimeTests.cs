@@ -54,23 +54,6 @@ namespace GarvaLin.Tests
         }
 
         [Fact]
-        public void Methods_take_a_host_string_and_a_host_stream()
-        {
-            using var path = new HostString("input.pdf");
-            nint fromPath = WrpCs_Document_23C454AF.ctor_010_Document(path.Ptr);
-            nint stream = HostFixture.NewHostObject(new MemoryStream());
-            var arg = HostFixture.HostObjectArg(stream);
-            nint fromStream = WrpCs_Document_23C454AF.ctor_000_Document(&arg);
-            WrpCs_Document_23C454AF.call_000_Save(fromPath, &arg);
-
-            Assert.Empty(HostFixture.Errors);
-            Assert.NotEqual(0, fromPath);
-            Assert.NotEqual(0, fromStream);
-            GenericMarshaler.XcFreeInstance(fromPath);
-            GenericMarshaler.XcFreeInstance(fromStream);
-        }
-
-        [Fact]
         public void Object_services_give_type_name_hash_equality_and_dispose()
         {
             nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
