@@ -72,12 +72,12 @@ namespace Aspose.WrpGen.Interop
             return obj == null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(obj));
         }
 
-        /// <summary>Refuses null.</summary>
         public static nint FromObjInstance<T>(T obj)
         {
             return FromObjInstance((object)obj);
         }
 
+        /// <summary>Refuses null.</summary>
         public static nint FromNotNullInstance<T>(T obj)
         {
             return FromNotNullInstance((object)obj);
