@@ -3,13 +3,14 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using GarvaLin.WrpNs_Pdf;
+using GarvaLin.WrpNs_Pdf.WrpNs_Plugins;
 using Xunit;
 
 namespace GarvaLin.Tests
 {
     /// <summary>
     /// The collection adapters' jobs, through their entry points as the host calls them (lists of
-    /// layers from a page, lists of nullable numbers), then the rules they rest on.
+    /// layers from a page, lists of nullable numbers, nullable options), then the rules they rest on.
     /// </summary>
     public unsafe class CollectionsTests
     {
@@ -144,6 +145,27 @@ namespace GarvaLin.Tests
             Assert.Equal(0, SiApiList_C00F7C75.SqGetItem(list, 1, &none));
             Assert.Equal((1, 2.5), (value.HasValue, value.Value));
             Assert.Equal((0, 0.0), (none.HasValue, none.Value));
+        }
+
+        [Fact]
+        public void Nullable_booleans_and_enums_pass_both_ways_null_included()
+        {
+            nint options = WrpCs_FormChec_E0BEDFA9.ctor_000_FormCheckBoxFieldSetOptions();
+
+            WrpCs_FormChec_E0BEDFA9.set_Checked(options, new NullBlittPyToCsArg_422E2CC8 { HasValue = 1, Value = 0 });
+            var isChecked = WrpCs_FormChec_E0BEDFA9.get_Checked(options);
+            Assert.Equal((1, 0), (isChecked.HasValue, isChecked.Value));      // false, not null
+            WrpCs_FormChec_E0BEDFA9.set_Checked(options, new NullBlittPyToCsArg_422E2CC8 { HasValue = 0, Value = 1 });
+            Assert.Equal(0, WrpCs_FormChec_E0BEDFA9.get_Checked(options).HasValue);
+
+            WrpCs_FormChec_E0BEDFA9.set_Style(options, new NullBlittPyToCsArg_0E74B5A1 { HasValue = 1, Value = 3 });
+            var style = WrpCs_FormChec_E0BEDFA9.get_Style(options);
+            Assert.Equal((1, 3), (style.HasValue, style.Value));
+            Assert.Equal((Aspose.Pdf.Forms.BoxStyle)3, ((Aspose.Pdf.Plugins.FormCheckBoxFieldSetOptions)Target(options)).Style);
+            WrpCs_FormChec_E0BEDFA9.set_Style(options, new NullBlittPyToCsArg_0E74B5A1 { HasValue = 0, Value = 3 });
+            Assert.Equal(0, WrpCs_FormChec_E0BEDFA9.get_Style(options).HasValue);
+            Assert.Empty(HostFixture.Errors);
+            GenericMarshaler.XcFreeInstance(options);
         }
 
         [Fact]

@@ -208,7 +208,7 @@ namespace GarvaLin.Tests
         }
 
         [Fact]
-        public void Type_checks_and_casts_answer_for_a_class_and_an_enum_and_refuse_a_wrong_type()
+        public void Type_checks_and_casts_answer_for_a_class_a_struct_and_an_enum_and_refuse_a_wrong_type()
         {
             nint options = WrpCs_MdLoadOp_83DE37B1.ctor_000_MdLoadOptions();
             nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
@@ -223,6 +223,13 @@ namespace GarvaLin.Tests
             Assert.Equal(1, WrpCs_MdLoadOp_83DE37B1.btp_TypeOf(&type));
             Assert.Equal(typeof(Aspose.Pdf.MdLoadOptions), GenericMarshaler.ToObjInstance((nint)type));
 
+            // A struct crosses as a struct handle of its value: a size is a SizeF, a colour is not.
+            var size = new VariantArg { Kind = VariantArg.KindStruct, Value = GenericMarshaler.FromObjInstance(new System.Drawing.SizeF(595, 842)) };
+            var colour = new VariantArg { Kind = VariantArg.KindStruct, Value = GenericMarshaler.FromObjInstance(System.Drawing.Color.Red) };
+            Assert.Equal(1, Aspose.WrpGen.Generic.WrpQr_SizeF_D655386A.btp_IsAssignable(&size));
+            Assert.Equal(0, Aspose.WrpGen.Generic.WrpQr_SizeF_D655386A.btp_IsAssignable(&colour));
+            Assert.Equal(1, Aspose.WrpGen.Generic.WrpQr_Color_186684281.btp_IsAssignable(&colour));
+
             // An enum crosses as its number; boxed, it casts back, and a plain number is no enum.
             nint boxed;
             Assert.Equal(1, WrpCs_Directio_78055C82.btp_AsUniEnum(1, &boxed));
@@ -235,7 +242,7 @@ namespace GarvaLin.Tests
             // A reinterpretation of another type is an error reported to the host.
             Assert.Equal(0, WrpCs_MdLoadOp_83DE37B1.btp_ReInterpretObj(doc, &cast));
             Assert.StartsWith("System.InvalidCastException: ", Assert.Single(HostFixture.Errors));
-            Free(options, doc, (nint)type, boxed);
+            Free(options, doc, (nint)type, boxed, size.Value, colour.Value);
         }
 
         [Fact]

@@ -158,7 +158,7 @@ namespace GarvaLin.Tests
         }
 
         [Fact]
-        public void Pagination_artifacts_are_made_and_set()
+        public void Pagination_and_background_artifacts_are_made_and_set()
         {
             nint settings = WrpCs_HeaderFo_B2F15AF2.ctor_000_HeaderFooterSettings();
             nint header = WrpCs_Header_4A8A4E52.ctor_000_Header();
@@ -185,8 +185,21 @@ namespace GarvaLin.Tests
             WrpCs_HeaderFo_B2F15AF2.set_PageRange(settings, range);
             Assert.Same(Obj(range), Obj(WrpCs_HeaderFo_B2F15AF2.get_PageRange(settings)));
 
+            // A background artifact: its colour and its image (a host stream) are set and read.
+            nint background = WrpCs_Backgrou_9D702063.ctor_000_BackgroundArtifact();
+            nint colour = WrpCs_Color_F1D4F655.ctor_000_Color();
+            WrpCs_Backgrou_9D702063.set_BackgroundColor(background, colour);
+            Assert.Same(Obj(colour), Obj(WrpCs_Backgrou_9D702063.get_BackgroundColor(background)));
+            nint image = HostFixture.NewHostObject(new System.IO.MemoryStream(new byte[] { 0x89, 0x50 }));
+            var imageArg = HostFixture.HostObjectArg(image);
+            WrpCs_Backgrou_9D702063.set_BackgroundImage(background, &imageArg);
+            VariantArg read;
+            WrpCs_Backgrou_9D702063.get_BackgroundImage(background, &read);
+            Assert.Equal(0x89, ((System.IO.Stream)Obj(read.Value)).ReadByte());
+
             Assert.Empty(HostFixture.Errors);
-            foreach (var h in new[] { settings, header, footer, pageNumber, data, range })
+            HostFixture.Release(image);
+            foreach (var h in new[] { settings, header, footer, pageNumber, data, range, background, colour, read.Value })
                 GenericMarshaler.XcFreeInstance(h);
         }
 
