@@ -65,13 +65,6 @@ namespace GarvaLin.Tests
             return 1;
         }
 
-        static string HostText(nint hostString)
-        {
-            var text = (string)HostFixture.HostObject(hostString);
-            HostFixture.Release(hostString);
-            return text;
-        }
-
         /// <summary>
         /// What the library does with a host object it is given: the wrapper's holder of type
         /// holderName (bound to the host object, with its own reference), as a handle.
@@ -91,7 +84,7 @@ namespace GarvaLin.Tests
             nint options = WrpCs_OpenAISu_A0AB20E2.call_000_Create();
             using (var prompt = new HostString("Summarize in one line."))
                 WrpCs_OpenAISu_A0AB20E2.set_SummaryPrompt(options, prompt.Ptr);
-            Assert.Equal("Summarize in one line.", HostText(WrpCs_OpenAISu_A0AB20E2.get_SummaryPrompt(options)));
+            Assert.Equal("Summarize in one line.", HostFixture.TakeString(WrpCs_OpenAISu_A0AB20E2.get_SummaryPrompt(options)));
 
             var clientArg = HostFixture.ObjectArg(client);
             var optionsArg = HostFixture.ObjectArg(options);
@@ -102,8 +95,7 @@ namespace GarvaLin.Tests
             Assert.Equal(0, WrpCs_OpenAISu_D76AB431.call_000_GetSummary(copilot));
             Assert.Empty(HostFixture.Errors);
 
-            foreach (var h in new[] { client, options, copilot })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(client, options, copilot);
         }
 
         [Fact]
@@ -112,7 +104,7 @@ namespace GarvaLin.Tests
             nint message = WrpCs_ChatMess_0F27B4F7.ctor_000_ChatMessage();
             using (var role = new HostString("user"))
                 WrpCs_ChatMess_0F27B4F7.set_Role(message, role.Ptr);
-            Assert.Equal("user", HostText(WrpCs_ChatMess_0F27B4F7.get_Role(message)));
+            Assert.Equal("user", HostFixture.TakeString(WrpCs_ChatMess_0F27B4F7.get_Role(message)));
 
             // A nullable number goes as a flag and a value; no flag is null.
             nint batch = WrpCs_VectorSt_8237067B.ctor_000_VectorStoreFileBatchResponse();
@@ -153,7 +145,7 @@ namespace GarvaLin.Tests
 
             // The library asks the host's copilot for its summary.
             nint copilot = HolderOf("GarvaLin.WrpNs_Pdf.WrpNs_AI.RwpCs_ISummary_FA8946B2", t_copilot);
-            Assert.Equal("a short summary", HostText(WrpCs_ISummary_FA8946B2.call_000_GetSummary(copilot)));
+            Assert.Equal("a short summary", HostFixture.TakeString(WrpCs_ISummary_FA8946B2.call_000_GetSummary(copilot)));
             Assert.Empty(HostFixture.Errors);
 
             foreach (var h in new[] { client, copilot })
@@ -199,8 +191,7 @@ namespace GarvaLin.Tests
             ((IDisposable)held).Dispose();
             Assert.Equal(1, HostFixture.RefCount(output));
             HostFixture.Release(output);
-            foreach (var h in new[] { merger, options, inputs, result })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(merger, options, inputs, result);
         }
 
         [Fact]

@@ -59,19 +59,6 @@ namespace GarvaLin.Tests
 
         static nint NewPage() => GenericMarshaler.FromObjInstance(new Aspose.Pdf.Page());
 
-        static string HostString(nint id)
-        {
-            var s = (string)HostFixture.HostObject(id);
-            HostFixture.Release(id);
-            return s;
-        }
-
-        static void Free(params nint[] handles)
-        {
-            foreach (var h in handles)
-                GenericMarshaler.XcFreeInstance(h);
-        }
-
         [Fact]
         public void Operators_are_created_from_host_values_and_their_values_read_back()
         {
@@ -85,7 +72,7 @@ namespace GarvaLin.Tests
             Assert.Equal(3.5, WrpCs_SetLineW_DF6856EA.get_Width(width));
             Assert.Equal(1, WrpCs_SetLineW_DF6856EA.btp_IsAssignable(width));
             Assert.Empty(HostFixture.Errors);
-            Free(color, width);
+            HostFixture.Free(color, width);
         }
 
         [Fact]
@@ -102,7 +89,7 @@ namespace GarvaLin.Tests
             Assert.Same(GenericMarshaler.ToObjInstance(fill), visit.Operator);
             Assert.Empty(HostFixture.Errors);
             HostFixture.Release(selector);
-            Free(fill);
+            HostFixture.Free(fill);
         }
 
         [Fact]
@@ -119,13 +106,13 @@ namespace GarvaLin.Tests
             nint segment = WrpCs_TextSegm_E94BF164.ctor_001_TextSegment(hello.Ptr);
             WrpCs_TextSegm_E94BF164.set_TextState(segment, state);
 
-            Assert.Equal("Hello", HostString(WrpCs_TextFrag_70730DEC.get_Text(fragment)));
+            Assert.Equal("Hello", HostFixture.TakeString(WrpCs_TextFrag_70730DEC.get_Text(fragment)));
             nint stateAgain = WrpCs_TextFrag_70730DEC.get_TextState(fragment);
             Assert.Equal(14f, WrpCs_TextStat_CDE80398.get_FontSize(stateAgain));
             nint segmentState = WrpCs_TextSegm_E94BF164.get_TextState(segment);
             Assert.Same(GenericMarshaler.ToObjInstance(state), GenericMarshaler.ToObjInstance(segmentState));
             Assert.Empty(HostFixture.Errors);
-            Free(fragment, state, font, segment, stateAgain, segmentState);
+            HostFixture.Free(fragment, state, font, segment, stateAgain, segmentState);
         }
 
         [Fact]
@@ -143,10 +130,10 @@ namespace GarvaLin.Tests
             WrpCs_TextFrag_C2C73802.call_000_Visit(absorber, page);
 
             Assert.Empty(HostFixture.Errors);
-            Assert.Equal("invoice", HostString(WrpCs_TextFrag_C2C73802.get_Phrase(absorber)));
+            Assert.Equal("invoice", HostFixture.TakeString(WrpCs_TextFrag_C2C73802.get_Phrase(absorber)));
             nint optionsBack = WrpCs_TextFrag_C2C73802.get_TextReplaceOptions(absorber);
             Assert.Equal(1.5, WrpCs_TextRepl_06CE627E.get_LeftAdjustment(optionsBack));
-            Free(absorber, options, page, optionsBack);
+            HostFixture.Free(absorber, options, page, optionsBack);
         }
 
         [Fact]
@@ -177,7 +164,7 @@ namespace GarvaLin.Tests
             Assert.Equal(2.5f, WrpCs_GraphInf_874ADE5F.get_LineWidth(styleBack));
             Assert.Equal(new float[] { 0, 0, 200, 100 }, ((Aspose.Pdf.Drawing.Line)GenericMarshaler.ToObjInstance(line)).PositionArray);
             HostFixture.Release(positions.Value);
-            Free(graph, shapes, circle, style, line, graphShapes, styleBack);
+            HostFixture.Free(graph, shapes, circle, style, line, graphShapes, styleBack);
         }
 
         [Fact]
@@ -200,7 +187,7 @@ namespace GarvaLin.Tests
             Assert.Equal(1, WrpCs_SvgExtra_32C399D5.get_ExtractEverySubPathToSvg(options));
             Assert.Equal(0.5, WrpCs_SvgExtra_32C399D5.get_MinStrokeWidth(options));
             Assert.IsType<Aspose.Pdf.Vector.GraphicElementCollection>(GenericMarshaler.ToObjInstance(elements));
-            Free(options, extractor, absorber, page, elements);
+            HostFixture.Free(options, extractor, absorber, page, elements);
         }
 
         [Fact]
@@ -219,7 +206,7 @@ namespace GarvaLin.Tests
             Assert.Equal(1, WrpCs_SetLineW_DF6856EA.btp_CastTo(&none, &result));
             Assert.Equal(0, result);
             Assert.Single(HostFixture.Errors);
-            Free(fill);
+            HostFixture.Free(fill);
         }
 
         [Fact]
@@ -237,7 +224,7 @@ namespace GarvaLin.Tests
             Assert.Empty(HostFixture.Errors);
             Assert.Equal(0, HostFixture.RefCount(t_visitTemp));
             HostFixture.Release(selector);
-            Free(fill);
+            HostFixture.Free(fill);
         }
 
         [Fact]

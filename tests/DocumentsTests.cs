@@ -51,22 +51,9 @@ namespace GarvaLin.Tests
             return 1;
         }
 
-        static string HostText(nint hostString)
-        {
-            var text = (string)HostFixture.HostObject(hostString);
-            HostFixture.Release(hostString);
-            return text;
-        }
-
         static object Call(string type, string method, params object[] args)
         {
             return HostFixture.Entry("GarvaLin.WrpNs_Pdf." + type, method).Invoke(null, args);
-        }
-
-        static void Free(params nint[] handles)
-        {
-            foreach (var h in handles)
-                GenericMarshaler.XcFreeInstance(h);
         }
 
         [Fact]
@@ -94,7 +81,7 @@ namespace GarvaLin.Tests
             Assert.NotEqual(0, fromPath);
             Assert.NotEqual(0, fromStream);
             HostFixture.Release(stream);
-            Free(fromPath, fromStream, doc, pages, added, (nint)first);
+            HostFixture.Free(fromPath, fromStream, doc, pages, added, (nint)first);
         }
 
         [Theory]
@@ -117,7 +104,7 @@ namespace GarvaLin.Tests
             Call(wrapper, "set_" + property, handle, value);
             Assert.Equal(value, Call(wrapper, "get_" + property, handle));
             Assert.Empty(HostFixture.Errors);
-            Free(handle);
+            HostFixture.Free(handle);
         }
 
         [Fact]
@@ -132,7 +119,7 @@ namespace GarvaLin.Tests
 
             Assert.NotEqual(0, doc);
             Assert.Empty(HostFixture.Errors);
-            Free(load, doc, save);
+            HostFixture.Free(load, doc, save);
         }
 
         [Fact]
@@ -173,7 +160,7 @@ namespace GarvaLin.Tests
             Assert.Equal(72, WrpCs_Matrix_C7CC662C.get_E(matrix));
 
             Assert.Empty(HostFixture.Errors);
-            Free(border, cgm, doc, pdfColour, background, rect, point, matrix);
+            HostFixture.Free(border, cgm, doc, pdfColour, background, rect, point, matrix);
         }
 
         [Fact]
@@ -183,7 +170,7 @@ namespace GarvaLin.Tests
             nint info = WrpCs_Document_15CE533A.ctor_000_DocumentInfo(doc);
             using (var title = new HostString("Annual report"))
                 WrpCs_Document_15CE533A.set_Title(info, title.Ptr);
-            Assert.Equal("Annual report", HostText(WrpCs_Document_15CE533A.get_Title(info)));
+            Assert.Equal("Annual report", HostFixture.TakeString(WrpCs_Document_15CE533A.get_Title(info)));
             var created = new DateTime(2024, 5, 17, 8, 30, 0);
             WrpCs_Document_15CE533A.set_CreationDate(info, created.Ticks);
             long ticks;
@@ -204,7 +191,7 @@ namespace GarvaLin.Tests
             Assert.Same(GenericMarshaler.ToObjInstance(value), GenericMarshaler.ToObjInstance((nint)found));
 
             Assert.Empty(HostFixture.Errors);
-            Free(doc, info, metadata, value, (nint)found);
+            HostFixture.Free(doc, info, metadata, value, (nint)found);
         }
 
         [Fact]
@@ -242,7 +229,7 @@ namespace GarvaLin.Tests
             // A reinterpretation of another type is an error reported to the host.
             Assert.Equal(0, WrpCs_MdLoadOp_83DE37B1.btp_ReInterpretObj(doc, &cast));
             Assert.StartsWith("System.InvalidCastException: ", Assert.Single(HostFixture.Errors));
-            Free(options, doc, (nint)type, boxed, size.Value, colour.Value);
+            HostFixture.Free(options, doc, (nint)type, boxed, size.Value, colour.Value);
         }
 
         [Fact]
@@ -283,7 +270,7 @@ namespace GarvaLin.Tests
             Assert.Empty(HostFixture.Errors);
             Assert.Equal(0, HostFixture.RefCount(t_warningScratch));
 
-            Free(options, keptHandle, info);
+            HostFixture.Free(options, keptHandle, info);
             ((IDisposable)kept).Dispose();
             Assert.Equal(1, HostFixture.RefCount(handler));
             HostFixture.Release(handler);
@@ -303,7 +290,7 @@ namespace GarvaLin.Tests
             Assert.Equal(2, HostFixture.Errors.Count);
             Assert.All(HostFixture.Errors, e => Assert.StartsWith("System.InvalidOperationException: ", e));
             Assert.False(WrpCs_Metered_26C9D123.call_000_IsMeteredLicensed());
-            Free(license, metered);
+            HostFixture.Free(license, metered);
         }
 
         [Fact]
@@ -321,7 +308,7 @@ namespace GarvaLin.Tests
             Assert.Equal(2, WrpCs_PageColl_D9BFD787.btp_SqGetItem(pages, 0, &page));
             Assert.True(page == null);
             Assert.Empty(HostFixture.Errors);
-            Free(doc, pages);
+            HostFixture.Free(doc, pages);
         }
     }
 }

@@ -44,13 +44,6 @@ namespace GarvaLin.Tests
             HostFixture.Errors.Clear();
         }
 
-        static string Text(nint hostString)
-        {
-            var s = (string)HostFixture.HostObject(hostString);
-            HostFixture.Release(hostString);
-            return s;
-        }
-
         // Job: facade objects are bound to a document by path and by host stream, and their
         // methods are called with host strings and streams.
         [Fact]
@@ -91,7 +84,7 @@ namespace GarvaLin.Tests
             WrpCs_Stamp_E627E19D.call_001_BindImage(stamp, &inputArg);
             WrpCs_PdfFileS_1ACF03FD.call_000_AddStamp(stampFacade, stamp);
             WrpCs_PdfFileS_1ACF03FD.set_InputFile(stampFacade, path.Ptr);
-            Assert.Equal("in.pdf", Text(WrpCs_PdfFileS_1ACF03FD.get_InputFile(stampFacade)));
+            Assert.Equal("in.pdf", HostFixture.TakeString(WrpCs_PdfFileS_1ACF03FD.get_InputFile(stampFacade)));
 
             var output = new MemoryStream();
             nint outputId = HostFixture.NewHostObject(output);
@@ -219,8 +212,7 @@ namespace GarvaLin.Tests
             }
             Assert.Empty(HostFixture.Errors);
 
-            foreach (var h in new[] { options, signer, rect, name, validation })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(options, signer, rect, name, validation);
         }
 
         // Job: printer, page and paper settings pass both ways.
@@ -232,7 +224,7 @@ namespace GarvaLin.Tests
             WrpCs_PrinterS_5675A67B.set_PrinterName(printer, printerName.Ptr);
             WrpCs_PrinterS_5675A67B.set_Copies(printer, 3);
             WrpCs_PrinterS_5675A67B.set_Duplex(printer, 2);
-            Assert.Equal("Office", Text(WrpCs_PrinterS_5675A67B.get_PrinterName(printer)));
+            Assert.Equal("Office", HostFixture.TakeString(WrpCs_PrinterS_5675A67B.get_PrinterName(printer)));
             Assert.Equal(3, WrpCs_PrinterS_5675A67B.get_Copies(printer));
             Assert.Equal(2, WrpCs_PrinterS_5675A67B.get_Duplex(printer));
 
@@ -247,7 +239,7 @@ namespace GarvaLin.Tests
 
             nint paperBack = WrpCs_PageSett_5334509B.get_PaperSize(page);
             Assert.Same(GenericMarshaler.ToObjInstance(paper), GenericMarshaler.ToObjInstance(paperBack));
-            Assert.Equal("A4", Text(WrpCs_PaperSiz_3EEBAEBB.get_PaperName(paperBack)));
+            Assert.Equal("A4", HostFixture.TakeString(WrpCs_PaperSiz_3EEBAEBB.get_PaperName(paperBack)));
             Assert.Equal(827, WrpCs_PaperSiz_3EEBAEBB.get_Width(paperBack));
             Assert.Equal(1, WrpCs_PageSett_5334509B.get_Landscape(page));
 
@@ -256,8 +248,7 @@ namespace GarvaLin.Tests
             WrpCs_PdfViewe_350940F9.call_000_PrintDocumentWithSettings(viewer, page, printer);
             Assert.Empty(HostFixture.Errors);
 
-            foreach (var h in new[] { printer, page, paper, paperBack, viewer })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(printer, page, paper, paperBack, viewer);
         }
 
         // Job: devices are created with their resolution and options, and a page is processed to
@@ -282,8 +273,7 @@ namespace GarvaLin.Tests
             WrpCs_PngDevic_9009E0D7.call_000_Process(device, page, &outputArg);
             Assert.Empty(HostFixture.Errors);
 
-            foreach (var h in new[] { resolution, device, page })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(resolution, device, page);
             HostFixture.Release(outputId);
         }
 
@@ -308,8 +298,7 @@ namespace GarvaLin.Tests
             }
             Assert.StartsWith("System.Security.Cryptography.CryptographicException: ", Assert.Single(HostFixture.Errors));
 
-            foreach (var h in new[] { notAStamp, signer, name })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(notAStamp, signer, name);
         }
 
         [Fact]

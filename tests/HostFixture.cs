@@ -123,6 +123,20 @@ namespace GarvaLin.Tests
         /// <summary>Drops the test's own reference to a host object.</summary>
         public static void Release(nint id) => DecRefCore(id);
 
+        /// <summary>The text of a host string the runtime made; the test's reference goes back.</summary>
+        public static string TakeString(nint id)
+        {
+            var text = (string)HostObject(id);
+            Release(id);
+            return text;
+        }
+
+        public static void Free(params nint[] handles)
+        {
+            foreach (var h in handles)
+                GenericMarshaler.XcFreeInstance(h);
+        }
+
         public static VariantArg ObjectArg(nint handle) => new VariantArg { Kind = VariantArg.KindObject, Value = handle };
 
         public static VariantArg HostObjectArg(nint id) => new VariantArg { Kind = VariantArg.KindPyObject, Value = id };

@@ -77,8 +77,7 @@ namespace GarvaLin.Tests
             Assert.False(stream.CanRead);
             Assert.Empty(HostFixture.Errors);
 
-            foreach (var h in new[] { doc, other, streamHandle })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(doc, other, streamHandle);
         }
 
         [Fact]

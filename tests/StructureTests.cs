@@ -37,14 +37,6 @@ namespace GarvaLin.Tests
 
         static object Obj(nint handle) => GenericMarshaler.ToObjInstance(handle);
 
-        /// <summary>The text of a host string the runtime made, dropping the test's reference.</summary>
-        static string HostText(nint id)
-        {
-            var text = (string)HostFixture.HostObject(id);
-            HostFixture.Release(id);
-            return text;
-        }
-
         static nint TaggedContent(nint document)
         {
             PyObjectOutArg tagged;
@@ -75,8 +67,8 @@ namespace GarvaLin.Tests
                 WrpCs_Structur_2F5282F8.set_Title(root, title.Ptr);
             using (var language = new HostString("en-GB"))
                 WrpCs_Structur_2F5282F8.set_Language(root, language.Ptr);
-            Assert.Equal("Chapter 1", HostText(WrpCs_Structur_2F5282F8.get_Title(root)));
-            Assert.Equal("en-GB", HostText(WrpCs_Structur_2F5282F8.get_Language(root)));
+            Assert.Equal("Chapter 1", HostFixture.TakeString(WrpCs_Structur_2F5282F8.get_Title(root)));
+            Assert.Equal("en-GB", HostFixture.TakeString(WrpCs_Structur_2F5282F8.get_Language(root)));
 
             nint attributes = WrpCs_Structur_2F5282F8.get_Attributes(root);
             Assert.IsType<Aspose.Pdf.LogicalStructure.StructureAttributeCollection>(Obj(attributes));
@@ -87,8 +79,7 @@ namespace GarvaLin.Tests
                 WrpCs_Structur_948C4762.call_000_SetStringValue(placement, block.Ptr);
 
             Assert.Empty(HostFixture.Errors);
-            foreach (var h in new[] { doc, tagged, root, treeRoot, attributes, placement })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(doc, tagged, root, treeRoot, attributes, placement);
         }
 
         [Fact]
@@ -111,8 +102,7 @@ namespace GarvaLin.Tests
             WrpCs_TextPdfC_41AA8387.call_000_CompareDocumentsPageByPage(first, second, first, &result);
             Assert.StartsWith("System.InvalidCastException: ", Assert.Single(HostFixture.Errors));
 
-            foreach (var h in new[] { first, second, options })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(first, second, options);
         }
 
         [Fact]
@@ -153,8 +143,7 @@ namespace GarvaLin.Tests
             Assert.False(WrpCs_CosPdfBo_62725B19.get_Value(flag));
 
             Assert.Empty(HostFixture.Errors);
-            foreach (var h in new[] { name, number, text, flag, doc, editor, dictionary })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(name, number, text, flag, doc, editor, dictionary);
         }
 
         [Fact]
@@ -173,7 +162,7 @@ namespace GarvaLin.Tests
             using (var of = new HostString(" of "))
                 WrpCs_PageNumb_45912BD8.set_Delimiter(pageNumber, of.Ptr);
             Assert.Equal(2, WrpCs_PageNumb_45912BD8.get_Offset(pageNumber));
-            Assert.Equal(" of ", HostText(WrpCs_PageNumb_45912BD8.get_Delimiter(pageNumber)));
+            Assert.Equal(" of ", HostFixture.TakeString(WrpCs_PageNumb_45912BD8.get_Delimiter(pageNumber)));
 
             nint data = WrpCs_HeaderFo_57426950.ctor_000_HeaderFooterData();
             WrpCs_HeaderFo_57426950.set_PageNumber(data, pageNumber);
@@ -199,8 +188,7 @@ namespace GarvaLin.Tests
 
             Assert.Empty(HostFixture.Errors);
             HostFixture.Release(image);
-            foreach (var h in new[] { settings, header, footer, pageNumber, data, range, background, colour, read.Value })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(settings, header, footer, pageNumber, data, range, background, colour, read.Value);
         }
 
         [Fact]
@@ -238,7 +226,7 @@ namespace GarvaLin.Tests
             nint xfa = Keep(WrpCs_XfaParse_7D9883D1.ctor_000_XfaParserOptions(&size));
             using (var basePath = new HostString("file:///forms/"))
                 WrpCs_XfaParse_7D9883D1.set_BasePath(xfa, basePath.Ptr);
-            Assert.Equal("file:///forms/", HostText(WrpCs_XfaParse_7D9883D1.get_BasePath(xfa)));
+            Assert.Equal("file:///forms/", HostFixture.TakeString(WrpCs_XfaParse_7D9883D1.get_BasePath(xfa)));
 
             // Sanitization
             using (var message = new HostString("unsafe content"))
@@ -253,7 +241,7 @@ namespace GarvaLin.Tests
             nint markdown = Keep(WrpCs_Markdown_720972F5.ctor_000_MarkdownSaveOptions());
             using (var folder = new HostString("images"))
                 WrpCs_Markdown_720972F5.set_ResourcesDirectoryName(markdown, folder.Ptr);
-            Assert.Equal("images", HostText(WrpCs_Markdown_720972F5.get_ResourcesDirectoryName(markdown)));
+            Assert.Equal("images", HostFixture.TakeString(WrpCs_Markdown_720972F5.get_ResourcesDirectoryName(markdown)));
 
             // Engine (form export options)
             nint export = Keep(WrpCs_ExportFi_62DB9448.ctor_000_ExportFieldsToJsonOptions());
@@ -303,8 +291,7 @@ namespace GarvaLin.Tests
             Assert.Equal(-1, WrpCs_Structur_95887536.btp_CastAs(0, &to));
             Assert.Single(HostFixture.Errors);
 
-            foreach (var h in new[] { doc, root, attribute, same, sameAttribute })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(doc, root, attribute, same, sameAttribute);
         }
 
         [Fact]
@@ -359,8 +346,7 @@ namespace GarvaLin.Tests
             Assert.Equal(0, WrpCs_Comparis_EFFF9A39.btp_IsAssignable(plain));
 
             Assert.Empty(HostFixture.Errors);
-            foreach (var h in new[] { options, boxed, plain })
-                GenericMarshaler.XcFreeInstance(h);
+            HostFixture.Free(options, boxed, plain);
         }
     }
 }

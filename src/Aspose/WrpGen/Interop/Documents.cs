@@ -62,9 +62,7 @@ namespace Aspose.WrpGen.Interop
         /// <summary>A Guid for the host: its 16 bytes as a host bytes object.</summary>
         public static nint FromGuid(this Guid value)
         {
-            byte* bytes = stackalloc byte[16];
-            GenericMarshaler.FromGuid(value, bytes);
-            return GenericMarshaler.FromBytes(new ReadOnlySpan<byte>(bytes, 16).ToArray());
+            return GenericMarshaler.FromBytes(value.ToByteArray());
         }
     }
 }
