@@ -25,7 +25,7 @@ namespace GarvaLin.Tests
         [ThreadStatic] static bool t_failMakeString;
 
         /// <summary>The tables handed over at start (table 0: host services).</summary>
-        public static readonly nint[] Services = new nint[21];
+        public static readonly nint[] Services = new nint[20];
 
         public static int StartResult { get; }
 

@@ -81,6 +81,33 @@ namespace GarvaLin.Tests
         }
 
         [Fact]
+        public void A_struct_getter_gives_a_handle_whose_services_answer_from_the_value()
+        {
+            nint facade = GarvaLin.WrpNs_Pdf.WrpNs_Facades.WrpCs_FormFiel_5DB43F7C.ctor_000_FormFieldFacade();
+            var red = new VariantArg { Kind = VariantArg.KindStruct, Value = GenericMarshaler.FromNotNullInstance(System.Drawing.Color.Red) };
+            GarvaLin.WrpNs_Pdf.WrpNs_Facades.WrpCs_FormFiel_5DB43F7C.set_BorderColor(facade, &red);
+            nint border = GarvaLin.WrpNs_Pdf.WrpNs_Facades.WrpCs_FormFiel_5DB43F7C.get_BorderColor(facade);
+            nint text = GarvaLin.WrpNs_Pdf.WrpNs_Facades.WrpCs_FormFiel_5DB43F7C.get_TextColor(facade);
+            Assert.Empty(HostFixture.Errors);
+
+            void* str;
+            Assert.Equal(1, ((delegate*<nint, void**, int>)Fn(ObjectHost, "ToStringOfStc"))(border, &str));
+            Assert.Equal("Color [Red]", HostFixture.TakeString((nint)str));
+            Assert.Equal(System.Drawing.Color.Red.GetHashCode(), ((delegate*<nint, int>)Fn(ObjectHost, "GetHashOfStc"))(border));
+            var equals = (delegate*<nint, VariantArg*, bool>)Fn(ObjectHost, "IsEqualsOfStc");
+            var textArg = new VariantArg { Kind = VariantArg.KindStruct, Value = text };
+            Assert.True(equals(border, &red));
+            Assert.False(equals(border, &textArg));
+
+            // The handle passed back where a struct is taken gives the value.
+            var borderArg = new VariantArg { Kind = VariantArg.KindStruct, Value = border };
+            GarvaLin.WrpNs_Pdf.WrpNs_Facades.WrpCs_FormFiel_5DB43F7C.set_TextColor(facade, &borderArg);
+            Assert.Equal(System.Drawing.Color.Red, ((Aspose.Pdf.Facades.FormFieldFacade)GenericMarshaler.ToObjInstance(facade)).TextColor);
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(facade, red.Value, border, text);
+        }
+
+        [Fact]
         public void An_error_is_reported_to_the_host()
         {
             nint notADocument = GenericMarshaler.FromObjInstance("not a document");

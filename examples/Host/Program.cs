@@ -95,8 +95,8 @@ unsafe static class Program
         const string Page = "GarvaLin.WrpNs_Pdf.WrpCs_Page_C63B299A";
 
         // 1. Start: hand over the host's functions (table 0; see ExchangeHost for the slots).
-        nint* services = stackalloc nint[21];
-        new Span<nint>(services, 21).Clear();
+        nint* services = stackalloc nint[20];
+        new Span<nint>(services, 20).Clear();
         services[0] = (nint)(delegate* unmanaged<char*, int, char*, int, void>)&ReportError;
         services[1] = (nint)(delegate* unmanaged<nint, void>)&DecRef;
         services[2] = (nint)(delegate* unmanaged<nint, void>)&IncRef;
@@ -105,7 +105,7 @@ unsafe static class Program
         services[6] = (nint)(delegate* unmanaged<nint, byte*, int, int>)&StreamWrite;
         services[7] = (nint)(delegate* unmanaged<nint, long, int, long>)&StreamSeek;
         nint** tables = stackalloc nint*[1] { services };
-        int* lengths = stackalloc int[1] { 21 };
+        int* lengths = stackalloc int[1] { 20 };
         var start = (delegate*<nint**, int*, int, int>)Entry("Aspose.WrpGen.Interop.ExchangeHost", "Start");
         Console.WriteLine($"ExchangeHost.Start -> {start(tables, lengths, 1)}");
 

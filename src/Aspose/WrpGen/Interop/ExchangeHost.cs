@@ -19,7 +19,6 @@ namespace Aspose.WrpGen.Interop
     ///    14 int GetSizeOf()  15 int CreateBuffer(nint view)  16 void ReleaseBufferView(nint view)
     ///    17 nint MakeDateTime(long ticks)  18 nint MakeTimeSpan(long ticks)
     ///    19 nint MakeDecimal(char* text, int length)
-    ///    20 nint GetExtraBind(int classId, int slot)   (an object handle of a delegate, or 0)
     ///   table 1, the host's functions for host objects that implement library interfaces
     ///     (GetPyToCsReglTpFx, by slot);
     ///   table 2 + n, the host's functions for host collections of type n (GetPyGenericCallback).
@@ -39,7 +38,7 @@ namespace Aspose.WrpGen.Interop
             SlotSequenceLength = 8, SlotListLength = 9, SlotObjectLength = 10, SlotGetEnumerator = 11,
             SlotClear = 12, SlotRemoveAt = 13, SlotGetSizeOf = 14, SlotCreateBuffer = 15,
             SlotReleaseBufferView = 16, SlotMakeDateTime = 17, SlotMakeTimeSpan = 18,
-            SlotMakeDecimal = 19, SlotGetExtraBind = 20;
+            SlotMakeDecimal = 19;
 
         static nint[][] s_tables = Array.Empty<nint[]>();
 
@@ -125,12 +124,20 @@ namespace Aspose.WrpGen.Interop
         }
 
         /// <summary>
-        /// The delegate the host registered for a wrapper class (classId, slot), or null.
+        /// The bind of a struct wrapper class (classId as the WrpQr_* classes give it; any slot): a
+        /// Func that wraps the value for the host. Null for another class.
         /// </summary>
         public static object GetTpExtraBindOfCallback(int classId, int slot)
         {
-            nint handle = ((delegate* unmanaged<int, int, nint>)Slot(0, SlotGetExtraBind))(classId, slot);
-            return GenericMarshaler.ToObjInstance(handle);
+            return classId >= 0 && classId < s_structBinds.Length ? s_structBinds[classId] : null;
         }
+
+        static readonly Delegate[] s_structBinds =
+        {
+            StructBind<System.Drawing.Rectangle>(), StructBind<System.Drawing.RectangleF>(),
+            StructBind<System.Drawing.PointF>(), StructBind<System.Drawing.Color>(), StructBind<System.Drawing.SizeF>(),
+        };
+
+        static Func<T, object> StructBind<T>() where T : struct => value => new Aspose.PyGC.SiApiStruct<T>(value);
     }
 }

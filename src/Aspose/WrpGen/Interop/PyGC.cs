@@ -41,6 +41,25 @@ namespace Aspose.PyGC
     public interface ISiApiStruct : WrpValueTypes.ISiApiStruct
     {
     }
+
+    /// <summary>
+    /// A struct value handed to the host: its text, type, hash and equality are the value's own.
+    /// </summary>
+    public sealed class SiApiStruct<T> : ISiApiStruct where T : struct
+    {
+        readonly T m_value;
+
+        public SiApiStruct(T value)
+        {
+            m_value = value;
+        }
+
+        public object Target => m_value;
+        public string ToStringOf() => m_value.ToString();
+        public Type GetTypeOf() => typeof(T);
+        public int GetHashCodeOf() => m_value.GetHashCode();
+        public bool EqualsOf(object other) => m_value.Equals(other);
+    }
 }
 
 namespace Aspose.PyGC.WrpValueTypes
