@@ -3,9 +3,9 @@ namespace Aspose.Pdf.Operators
 {
     public class BDC : global::Aspose.Pdf.Operator
     {
-        public global::Aspose.Pdf.Facades.BDCProperties Properties { get; }
+        public global::Aspose.Pdf.Facades.BDCProperties Properties { get; private set; }
         public string Tag { get; set; }
-        public BDC(string p0) { }
-        public BDC(string p0, global::Aspose.Pdf.Facades.BDCProperties p1) { }
+        public BDC(string tag) { Tag = tag; }
+        public BDC(string tag, global::Aspose.Pdf.Facades.BDCProperties properties) { Tag = tag; Properties = properties; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class BMC : global::Aspose.Pdf.Operator
     {
         public string Tag { get; set; }
-        public BMC(string p0) { }
+        public BMC(string tag) { Tag = tag; }
     }
 }

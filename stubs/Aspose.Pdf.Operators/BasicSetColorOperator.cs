@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class BasicSetColorOperator
+    public class BasicSetColorOperator : global::Aspose.Pdf.Operators.SetColorOperator
     {
         public double B { get; }
         public double C { get; }

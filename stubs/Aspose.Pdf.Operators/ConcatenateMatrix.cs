@@ -4,7 +4,7 @@ namespace Aspose.Pdf.Operators
     public class ConcatenateMatrix : global::Aspose.Pdf.Operator
     {
         public global::Aspose.Pdf.Matrix Matrix { get; set; }
-        public ConcatenateMatrix(double p0, double p1, double p2, double p3, double p4, double p5) { }
-        public ConcatenateMatrix(global::Aspose.Pdf.Matrix p0) { }
+        public ConcatenateMatrix(double a, double b, double c, double d, double e, double f) { Matrix = new global::Aspose.Pdf.Matrix(a, b, c, d, e, f); }
+        public ConcatenateMatrix(global::Aspose.Pdf.Matrix matrix) { Matrix = matrix; }
     }
 }

@@ -9,6 +9,6 @@ namespace Aspose.Pdf.Operators
         public double Y1 { get; set; }
         public double Y2 { get; set; }
         public double Y3 { get; set; }
-        public CurveTo(double p0, double p1, double p2, double p3, double p4, double p5) { }
+        public CurveTo(double x1, double y1, double x2, double y2, double x3, double y3) { X1 = x1; Y1 = y1; X2 = x2; Y2 = y2; X3 = x3; Y3 = y3; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class DP : global::Aspose.Pdf.Operator
     {
         public string Tag { get; set; }
-        public DP(string p0) { }
+        public DP(string tag) { Tag = tag; }
     }
 }

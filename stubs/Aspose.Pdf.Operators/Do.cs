@@ -5,6 +5,6 @@ namespace Aspose.Pdf.Operators
     {
         public string Name { get; set; }
         public Do() { }
-        public Do(string p0) { }
+        public Do(string name) { Name = name; }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class ET : global::Aspose.Pdf.Operator
+    public class ET : global::Aspose.Pdf.Operators.BlockTextOperator
     {
     }
 }

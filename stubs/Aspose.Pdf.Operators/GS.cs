@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class GS : global::Aspose.Pdf.Operator
     {
         public string Name { get; set; }
-        public GS(string p0) { }
+        public GS(string name) { Name = name; }
     }
 }

@@ -3,9 +3,9 @@ namespace Aspose.Pdf.Operators
 {
     public class GlyphPosition
     {
-        public double Position { get; }
-        public string Text { get; }
-        public GlyphPosition(string p0) { }
-        public GlyphPosition(string p0, double p1) { }
+        public double Position { get; private set; }
+        public string Text { get; private set; }
+        public GlyphPosition(string text) { Text = text; }
+        public GlyphPosition(string text, double position) { Text = text; Position = position; }
     }
 }

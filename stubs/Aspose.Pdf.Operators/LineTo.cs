@@ -5,6 +5,6 @@ namespace Aspose.Pdf.Operators
     {
         public double X { get; set; }
         public double Y { get; set; }
-        public LineTo(double p0, double p1) { }
+        public LineTo(double x, double y) { X = x; Y = y; }
     }
 }

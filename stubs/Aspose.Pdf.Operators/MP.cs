@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class MP : global::Aspose.Pdf.Operator
     {
         public string Tag { get; set; }
-        public MP(string p0) { }
+        public MP(string tag) { Tag = tag; }
     }
 }

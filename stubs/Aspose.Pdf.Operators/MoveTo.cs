@@ -5,6 +5,6 @@ namespace Aspose.Pdf.Operators
     {
         public double X { get; set; }
         public double Y { get; set; }
-        public MoveTo(double p0, double p1) { }
+        public MoveTo(double x, double y) { X = x; Y = y; }
     }
 }

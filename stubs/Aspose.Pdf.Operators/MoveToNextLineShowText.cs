@@ -3,8 +3,7 @@ namespace Aspose.Pdf.Operators
 {
     public class MoveToNextLineShowText : global::Aspose.Pdf.Operators.TextShowOperator
     {
-        public string Text { get; set; }
         public MoveToNextLineShowText() { }
-        public MoveToNextLineShowText(string p0) { }
+        public MoveToNextLineShowText(string text) { Text = text; }
     }
 }

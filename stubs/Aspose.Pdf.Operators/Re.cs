@@ -8,6 +8,6 @@ namespace Aspose.Pdf.Operators
         public double X { get; set; }
         public double Y { get; set; }
         public Re() { }
-        public Re(double p0, double p1, double p2, double p3) { }
+        public Re(double x, double y, double width, double height) { X = x; Y = y; Width = width; Height = height; }
     }
 }

@@ -1,10 +1,10 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class SelectFont : global::Aspose.Pdf.Operator
+    public class SelectFont : global::Aspose.Pdf.Operators.TextStateOperator
     {
-        public string Name { get; }
-        public double Size { get; }
-        public SelectFont(string p0, double p1) { }
+        public string Name { get; private set; }
+        public double Size { get; private set; }
+        public SelectFont(string name, double size) { Name = name; Size = size; }
     }
 }

@@ -3,7 +3,6 @@ namespace Aspose.Pdf.Operators
 {
     public class SetAdvancedColor : global::Aspose.Pdf.Operators.SetColorOperator
     {
-        public global::System.Drawing.Color getColor() => default;
         public SetAdvancedColor() { }
         public SetAdvancedColor(double p0) { }
         public SetAdvancedColor(double p0, double p1, double p2, double p3, string p4) { }

@@ -3,7 +3,6 @@ namespace Aspose.Pdf.Operators
 {
     public class SetAdvancedColorStroke : global::Aspose.Pdf.Operators.SetColorOperator
     {
-        public global::System.Drawing.Color getColor() => default;
         public SetAdvancedColorStroke() { }
         public SetAdvancedColorStroke(double p0) { }
         public SetAdvancedColorStroke(double p0, double p1, double p2, double p3, string p4) { }

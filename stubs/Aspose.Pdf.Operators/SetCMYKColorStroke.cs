@@ -7,6 +7,6 @@ namespace Aspose.Pdf.Operators
         public double K { get; set; }
         public double M { get; set; }
         public double Y { get; set; }
-        public SetCMYKColorStroke(double p0, double p1, double p2, double p3) { }
+        public SetCMYKColorStroke(double c, double m, double y, double k) { C = c; M = m; Y = y; K = k; }
     }
 }

@@ -3,8 +3,8 @@ namespace Aspose.Pdf.Operators
 {
     public class SetCharWidth : global::Aspose.Pdf.Operator
     {
-        public double Wx { get; }
-        public double Wy { get; }
-        public SetCharWidth(double p0, double p1) { }
+        public double Wx { get; private set; }
+        public double Wy { get; private set; }
+        public SetCharWidth(double wx, double wy) { Wx = wx; Wy = wy; }
     }
 }

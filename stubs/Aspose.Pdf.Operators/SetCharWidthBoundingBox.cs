@@ -3,12 +3,12 @@ namespace Aspose.Pdf.Operators
 {
     public class SetCharWidthBoundingBox : global::Aspose.Pdf.Operator
     {
-        public double Llx { get; }
-        public double Lly { get; }
-        public double Urx { get; }
-        public double Ury { get; }
-        public double Wx { get; }
-        public double Wy { get; }
-        public SetCharWidthBoundingBox(double p0, double p1, double p2, double p3, double p4, double p5) { }
+        public double Llx { get; private set; }
+        public double Lly { get; private set; }
+        public double Urx { get; private set; }
+        public double Ury { get; private set; }
+        public double Wx { get; private set; }
+        public double Wy { get; private set; }
+        public SetCharWidthBoundingBox(double wx, double wy, double llx, double lly, double urx, double ury) { Wx = wx; Wy = wy; Llx = llx; Lly = lly; Urx = urx; Ury = ury; }
     }
 }

@@ -12,8 +12,8 @@ namespace Aspose.Pdf.Operators
         public double Y { get; set; }
         public SetColor() { }
         public SetColor(double p0) { }
-        public SetColor(double p0, double p1, double p2) { }
-        public SetColor(double p0, double p1, double p2, double p3) { }
+        public SetColor(double r, double g, double b) { R = r; G = g; B = b; }
+        public SetColor(double c, double m, double y, double k) { C = c; M = m; Y = y; K = k; }
         public SetColor(double[] p0) { }
     }
 }

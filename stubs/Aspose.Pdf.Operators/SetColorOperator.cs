@@ -3,6 +3,6 @@ namespace Aspose.Pdf.Operators
 {
     public class SetColorOperator : global::Aspose.Pdf.Operator
     {
-        public global::System.Drawing.Color getColor() => default;
+        public virtual global::System.Drawing.Color getColor() => default;
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetColorRenderingIntent : global::Aspose.Pdf.Operator
     {
         public string IntentName { get; set; }
-        public SetColorRenderingIntent(string p0) { }
+        public SetColorRenderingIntent(string intentName) { IntentName = intentName; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetColorSpace : global::Aspose.Pdf.Operator
     {
         public string Name { get; set; }
-        public SetColorSpace(string p0) { }
+        public SetColorSpace(string name) { Name = name; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetColorSpaceStroke : global::Aspose.Pdf.Operator
     {
         public string Name { get; set; }
-        public SetColorSpaceStroke(string p0) { }
+        public SetColorSpaceStroke(string name) { Name = name; }
     }
 }

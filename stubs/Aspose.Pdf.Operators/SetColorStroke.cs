@@ -12,8 +12,8 @@ namespace Aspose.Pdf.Operators
         public double Y { get; set; }
         public SetColorStroke() { }
         public SetColorStroke(double p0) { }
-        public SetColorStroke(double p0, double p1, double p2) { }
-        public SetColorStroke(double p0, double p1, double p2, double p3) { }
+        public SetColorStroke(double r, double g, double b) { R = r; G = g; B = b; }
+        public SetColorStroke(double c, double m, double y, double k) { C = c; M = m; Y = y; K = k; }
         public SetColorStroke(double[] p0) { }
     }
 }

@@ -5,6 +5,6 @@ namespace Aspose.Pdf.Operators
     {
         public int[] Pattern { get; set; }
         public int Phase { get; set; }
-        public SetDash(int[] p0, int p1) { }
+        public SetDash(int[] pattern, int phase) { Pattern = pattern; Phase = phase; }
     }
 }

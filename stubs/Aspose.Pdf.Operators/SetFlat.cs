@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetFlat : global::Aspose.Pdf.Operator
     {
         public double Flatness { get; set; }
-        public SetFlat(double p0) { }
+        public SetFlat(double flatness) { Flatness = flatness; }
     }
 }

@@ -3,8 +3,7 @@ namespace Aspose.Pdf.Operators
 {
     public class SetGlyphsPositionShowText : global::Aspose.Pdf.Operators.TextShowOperator
     {
-        public object GlyphPositions { get; }
-        public string Text { get; set; }
-        public SetGlyphsPositionShowText(global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Operators.GlyphPosition> p0) { }
+        public object GlyphPositions { get; private set; }
+        public SetGlyphsPositionShowText(global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Operators.GlyphPosition> glyphPositions) { GlyphPositions = glyphPositions; }
     }
 }

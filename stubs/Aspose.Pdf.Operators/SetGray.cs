@@ -4,7 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetGray : global::Aspose.Pdf.Operators.SetColorOperator
     {
         public double Gray { get; set; }
-        public global::System.Drawing.Color getColor() => default;
-        public SetGray(double p0) { }
+        public SetGray(double gray) { Gray = gray; }
     }
 }

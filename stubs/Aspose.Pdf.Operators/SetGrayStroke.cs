@@ -4,7 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetGrayStroke : global::Aspose.Pdf.Operators.SetColorOperator
     {
         public double Gray { get; set; }
-        public global::System.Drawing.Color getColor() => default;
-        public SetGrayStroke(double p0) { }
+        public SetGrayStroke(double gray) { Gray = gray; }
     }
 }

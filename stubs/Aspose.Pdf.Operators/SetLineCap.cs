@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetLineCap : global::Aspose.Pdf.Operator
     {
         public global::Aspose.Pdf.Operators.LineCap Cap { get; set; }
-        public SetLineCap(global::Aspose.Pdf.Operators.LineCap p0) { }
+        public SetLineCap(global::Aspose.Pdf.Operators.LineCap cap) { Cap = cap; }
     }
 }

@@ -5,6 +5,6 @@ namespace Aspose.Pdf.Operators
     {
         public SetLineJoin() { }
         public global::Aspose.Pdf.Operators.LineJoin Join { get; set; }
-        public SetLineJoin(global::Aspose.Pdf.Operators.LineJoin p0) { }
+        public SetLineJoin(global::Aspose.Pdf.Operators.LineJoin join) { Join = join; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetLineWidth : global::Aspose.Pdf.Operator
     {
         public double Width { get; set; }
-        public SetLineWidth(double p0) { }
+        public SetLineWidth(double width) { Width = width; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class SetMiterLimit : global::Aspose.Pdf.Operator
     {
         public double MiterLimit { get; set; }
-        public SetMiterLimit(double p0) { }
+        public SetMiterLimit(double miterLimit) { MiterLimit = miterLimit; }
     }
 }

@@ -6,8 +6,7 @@ namespace Aspose.Pdf.Operators
         public double B { get; set; }
         public double G { get; set; }
         public double R { get; set; }
-        public global::System.Drawing.Color getColor() => default;
-        public SetRGBColor(double p0, double p1, double p2) { }
+        public SetRGBColor(double r, double g, double b) { R = r; G = g; B = b; }
         public SetRGBColor(global::System.Drawing.Color p0) { }
     }
 }

@@ -6,8 +6,7 @@ namespace Aspose.Pdf.Operators
         public double B { get; set; }
         public double G { get; set; }
         public double R { get; set; }
-        public global::System.Drawing.Color getColor() => default;
-        public SetRGBColorStroke(double p0, double p1, double p2) { }
+        public SetRGBColorStroke(double r, double g, double b) { R = r; G = g; B = b; }
         public SetRGBColorStroke(global::System.Drawing.Color p0) { }
     }
 }

@@ -3,8 +3,8 @@ namespace Aspose.Pdf.Operators
 {
     public class SetSpacingMoveToNextLineShowText : global::Aspose.Pdf.Operators.TextShowOperator
     {
-        public double Ac { get; }
-        public double Aw { get; }
-        public SetSpacingMoveToNextLineShowText(double p0, double p1, string p2) { }
+        public double Ac { get; private set; }
+        public double Aw { get; private set; }
+        public SetSpacingMoveToNextLineShowText(double aw, double ac, string text) { Aw = aw; Ac = ac; Text = text; }
     }
 }

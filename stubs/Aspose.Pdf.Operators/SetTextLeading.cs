@@ -1,9 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class SetTextLeading : global::Aspose.Pdf.Operator
+    public class SetTextLeading : global::Aspose.Pdf.Operators.TextStateOperator
     {
         public double Leading { get; set; }
-        public SetTextLeading(double p0) { }
+        public SetTextLeading(double leading) { Leading = leading; }
     }
 }

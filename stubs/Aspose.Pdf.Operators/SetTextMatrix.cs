@@ -1,10 +1,10 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Operators
 {
-    public class SetTextMatrix : global::Aspose.Pdf.Operator
+    public class SetTextMatrix : global::Aspose.Pdf.Operators.TextPlaceOperator
     {
         public global::Aspose.Pdf.Matrix Matrix { get; set; }
-        public SetTextMatrix(double p0, double p1, double p2, double p3, double p4, double p5) { }
-        public SetTextMatrix(global::Aspose.Pdf.Matrix p0) { }
+        public SetTextMatrix(double a, double b, double c, double d, double e, double f) { Matrix = new global::Aspose.Pdf.Matrix(a, b, c, d, e, f); }
+        public SetTextMatrix(global::Aspose.Pdf.Matrix matrix) { Matrix = matrix; }
     }
 }

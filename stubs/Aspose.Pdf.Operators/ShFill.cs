@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Operators
     public class ShFill : global::Aspose.Pdf.Operator
     {
         public string Name { get; set; }
-        public ShFill(string p0) { }
+        public ShFill(string name) { Name = name; }
     }
 }

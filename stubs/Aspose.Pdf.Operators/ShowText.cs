@@ -4,8 +4,8 @@ namespace Aspose.Pdf.Operators
     public class ShowText : global::Aspose.Pdf.Operators.TextShowOperator
     {
         public ShowText() { }
-        public ShowText(int p0, string p1) { }
-        public ShowText(string p0) { }
-        public ShowText(string p0, global::Aspose.Pdf.Text.Font p1) { }
+        public ShowText(int stringArrayIndex, string text) { Text = text; }
+        public ShowText(string text) { Text = text; }
+        public ShowText(string text, global::Aspose.Pdf.Text.Font font) { Text = text; }
     }
 }
