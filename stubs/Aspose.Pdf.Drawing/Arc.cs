@@ -5,9 +5,7 @@ namespace Aspose.Pdf.Drawing
     {
         public double Alpha { get; set; }
         public double Beta { get; set; }
-        public double PosX { get; set; }
-        public double PosY { get; set; }
         public double Radius { get; set; }
-        public Arc(float p0, float p1, float p2, float p3, float p4) { }
+        public Arc(float posX, float posY, float radius, float alpha, float beta) { PosX = posX; PosY = posY; Radius = radius; Alpha = alpha; Beta = beta; }
     }
 }

@@ -3,9 +3,7 @@ namespace Aspose.Pdf.Drawing
 {
     public class Circle : global::Aspose.Pdf.Drawing.Shape
     {
-        public double PosX { get; set; }
-        public double PosY { get; set; }
         public double Radius { get; set; }
-        public Circle(float p0, float p1, float p2) { }
+        public Circle(float posX, float posY, float radius) { PosX = posX; PosY = posY; Radius = radius; }
     }
 }

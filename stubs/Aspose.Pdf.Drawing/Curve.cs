@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Drawing
     public class Curve : global::Aspose.Pdf.Drawing.Shape
     {
         public float[] PositionArray { get; set; }
-        public Curve(float[] p0) { }
+        public Curve(float[] positionArray) { PositionArray = positionArray; }
     }
 }

@@ -7,6 +7,6 @@ namespace Aspose.Pdf.Drawing
         public double Height { get; set; }
         public double Left { get; set; }
         public double Width { get; set; }
-        public Ellipse(double p0, double p1, double p2, double p3) { }
+        public Ellipse(double left, double bottom, double width, double height) { Left = left; Bottom = bottom; Width = width; Height = height; }
     }
 }

@@ -8,6 +8,6 @@ namespace Aspose.Pdf.Drawing
         public global::Aspose.Pdf.Point Start { get; set; }
         public global::Aspose.Pdf.Color StartColor { get; set; }
         public GradientAxialShading() { }
-        public GradientAxialShading(global::Aspose.Pdf.Color p0, global::Aspose.Pdf.Color p1) { }
+        public GradientAxialShading(global::Aspose.Pdf.Color startColor, global::Aspose.Pdf.Color endColor) { StartColor = startColor; EndColor = endColor; }
     }
 }

@@ -10,6 +10,6 @@ namespace Aspose.Pdf.Drawing
         public global::Aspose.Pdf.Color StartColor { get; set; }
         public double StartingRadius { get; set; }
         public GradientRadialShading() { }
-        public GradientRadialShading(global::Aspose.Pdf.Color p0, global::Aspose.Pdf.Color p1) { }
+        public GradientRadialShading(global::Aspose.Pdf.Color startColor, global::Aspose.Pdf.Color endColor) { StartColor = startColor; EndColor = endColor; }
     }
 }

@@ -8,11 +8,12 @@ namespace Aspose.Pdf.Drawing
         public double Height { get; set; }
         public bool IsChangePosition { get; set; }
         public double Left { get; set; }
-        public global::Aspose.Pdf.BoundsCheckableList Shapes { get; set; }
+        private global::Aspose.Pdf.BoundsCheckableList _shapes;
+        public global::Aspose.Pdf.BoundsCheckableList Shapes { get => _shapes ??= new global::Aspose.Pdf.BoundsCheckableList(); set => _shapes = value; }
         public global::Aspose.Pdf.Text.TextFragment Title { get; set; }
         public double Top { get; set; }
         public double Width { get; set; }
-        public Graph(double p0, double p1) { }
-        public Graph(float p0, float p1) { }
+        public Graph(double width, double height) { Width = width; Height = height; }
+        public Graph(float width, float height) { Width = width; Height = height; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Drawing
     public class Line : global::Aspose.Pdf.Drawing.Shape
     {
         public float[] PositionArray { get; set; }
-        public Line(float[] p0) { }
+        public Line(float[] positionArray) { PositionArray = positionArray; }
     }
 }

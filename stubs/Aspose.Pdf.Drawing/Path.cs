@@ -3,8 +3,9 @@ namespace Aspose.Pdf.Drawing
 {
     public class Path : global::Aspose.Pdf.Drawing.Shape
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Drawing.Shape> Shapes { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Drawing.Shape> _shapes;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Drawing.Shape> Shapes => _shapes ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Drawing.Shape>();
         public Path() { }
-        public Path(global::Aspose.Pdf.Drawing.Shape[] p0) { }
+        public Path(global::Aspose.Pdf.Drawing.Shape[] shapes) { Shapes.AddRange(shapes); }
     }
 }

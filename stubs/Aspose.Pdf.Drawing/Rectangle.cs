@@ -8,6 +8,6 @@ namespace Aspose.Pdf.Drawing
         public double Left { get; set; }
         public double RoundedCornerRadius { get; set; }
         public double Width { get; set; }
-        public Rectangle(float p0, float p1, float p2, float p3) { }
+        public Rectangle(float left, float bottom, float width, float height) { Left = left; Bottom = bottom; Width = width; Height = height; }
     }
 }

@@ -6,10 +6,12 @@ namespace Aspose.Pdf.Vector
         public void Remove() { }
         private global::Aspose.Pdf.Matrix _matrix;
         public global::Aspose.Pdf.Matrix Matrix => _matrix ??= new global::Aspose.Pdf.Matrix();
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> Operators { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> _operators;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> Operators => _operators ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Operator>();
         public object Parent { get; }
         public global::Aspose.Pdf.Point Position { get; set; }
-        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        private global::Aspose.Pdf.Rectangle _rectangle;
+        public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, true);
         public object SourcePage { get; }
         public void AddOnPage(global::Aspose.Pdf.Page p0) { }
         public string SaveToSvg() => default;

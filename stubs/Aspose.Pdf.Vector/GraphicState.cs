@@ -3,7 +3,8 @@ namespace Aspose.Pdf.Vector
 {
     public class GraphicState
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> ClipsAndMatrices { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> _clipsAndMatrices;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> ClipsAndMatrices => _clipsAndMatrices ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Operator>();
         public global::Aspose.Pdf.Matrix Matrix { get; set; }
     }
 }
