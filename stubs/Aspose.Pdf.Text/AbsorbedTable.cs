@@ -1,11 +1,12 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Text
 {
-    public class AbsorbedTable
+    public class AbsorbedTable : global::Aspose.Pdf.Text.ITableElement
     {
         public int CompareTo(global::Aspose.Pdf.Text.AbsorbedTable p0) => default;
         public int PageNum { get; }
-        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        private global::Aspose.Pdf.Rectangle _rectangle;
+        public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, true);
         public object RowList { get; }
     }
 }

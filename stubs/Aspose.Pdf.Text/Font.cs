@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Text
     {
         public string BaseFont { get; }
         public string DecodedFontName { get; }
-        public string FontName { get; }
+        public string FontName { get; internal set; }
         public object FontOptions { get; }
         public bool IsAccessible { get; }
         public bool IsEmbedded { get; set; }

@@ -7,6 +7,6 @@ namespace Aspose.Pdf.Text
         public global::Aspose.Pdf.Text.Font this[int index] { get => items[index]; set => items[index] = value; }
         public bool IsSynchronized { get; }
         public object SyncRoot { get; }
-        public void Add(global::Aspose.Pdf.Text.Font p0, out string p1) { p1 = default; }
+        public void Add(global::Aspose.Pdf.Text.Font p0, out string p1) { items.Add(p0); p1 = default; }
     }
 }

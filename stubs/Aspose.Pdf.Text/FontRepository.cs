@@ -5,10 +5,10 @@ namespace Aspose.Pdf.Text
     {
         public static object Sources { get; }
         public static object Substitutions { get; }
-        public static global::Aspose.Pdf.Text.Font FindFont(string p0) => default;
-        public static global::Aspose.Pdf.Text.Font FindFont(string p0, bool p1) => default;
-        public static global::Aspose.Pdf.Text.Font FindFont(string p0, global::Aspose.Pdf.Text.FontStyles p1) => default;
-        public static global::Aspose.Pdf.Text.Font FindFont(string p0, global::Aspose.Pdf.Text.FontStyles p1, bool p2) => default;
+        public static global::Aspose.Pdf.Text.Font FindFont(string fontName) => new global::Aspose.Pdf.Text.Font { FontName = fontName };
+        public static global::Aspose.Pdf.Text.Font FindFont(string fontName, bool p1) => new global::Aspose.Pdf.Text.Font { FontName = fontName };
+        public static global::Aspose.Pdf.Text.Font FindFont(string fontName, global::Aspose.Pdf.Text.FontStyles p1) => new global::Aspose.Pdf.Text.Font { FontName = fontName };
+        public static global::Aspose.Pdf.Text.Font FindFont(string fontName, global::Aspose.Pdf.Text.FontStyles p1, bool p2) => new global::Aspose.Pdf.Text.Font { FontName = fontName };
         public static void LoadFonts() { }
         public static object OpenFont(global::System.IO.Stream p0, global::Aspose.Pdf.Text.FontTypes p1) => default;
         public static object OpenFont(string p0) => default;

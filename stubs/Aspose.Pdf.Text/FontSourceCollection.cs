@@ -7,6 +7,6 @@ namespace Aspose.Pdf.Text
         public global::Aspose.Pdf.Text.FontSource this[int index] { get => items[index]; set => items[index] = value; }
         public bool IsSynchronized { get; }
         public object SyncRoot { get; }
-        public void Delete(global::Aspose.Pdf.Text.FontSource p0) { }
+        public void Delete(global::Aspose.Pdf.Text.FontSource p0) { items.Remove(p0); }
     }
 }

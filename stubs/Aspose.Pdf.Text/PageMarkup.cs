@@ -7,7 +7,8 @@ namespace Aspose.Pdf.Text
         public int Number { get; }
         private global::Aspose.Pdf.Paragraphs _paragraphs;
         public global::Aspose.Pdf.Paragraphs Paragraphs => _paragraphs ??= new global::Aspose.Pdf.Paragraphs();
-        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        private global::Aspose.Pdf.Rectangle _rectangle;
+        public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, true);
         public object Sections { get; }
         private global::Aspose.Pdf.Text.TextFragmentCollection _textFragments;
         public global::Aspose.Pdf.Text.TextFragmentCollection TextFragments => _textFragments ??= new global::Aspose.Pdf.Text.TextFragmentCollection();

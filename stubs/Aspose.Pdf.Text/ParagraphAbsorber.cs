@@ -11,8 +11,8 @@ namespace Aspose.Pdf.Text
         public void Visit(global::Aspose.Pdf.Document p0) { }
         public void Visit(global::Aspose.Pdf.Page p0) { }
         public ParagraphAbsorber() { }
-        public ParagraphAbsorber(global::Aspose.Pdf.Text.ParagraphAbsorberOptions p0) { }
+        public ParagraphAbsorber(global::Aspose.Pdf.Text.ParagraphAbsorberOptions paragraphAbsorberOptions) { ParagraphAbsorberOptions = paragraphAbsorberOptions; }
         public ParagraphAbsorber(int p0) { }
-        public ParagraphAbsorber(int p0, global::Aspose.Pdf.Text.ParagraphAbsorberOptions p1) { }
+        public ParagraphAbsorber(int p0, global::Aspose.Pdf.Text.ParagraphAbsorberOptions paragraphAbsorberOptions) { ParagraphAbsorberOptions = paragraphAbsorberOptions; }
     }
 }

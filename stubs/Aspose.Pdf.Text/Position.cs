@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Text
     {
         public double XIndent { get; set; }
         public double YIndent { get; set; }
-        public Position(double p0, double p1) { }
+        public Position(double xIndent, double yIndent) { XIndent = xIndent; YIndent = yIndent; }
         public static explicit operator int(global::Aspose.Pdf.Text.Position value) => default;
     }
 }

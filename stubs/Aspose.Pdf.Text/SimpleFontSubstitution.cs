@@ -1,10 +1,10 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Text
 {
-    public class SimpleFontSubstitution
+    public class SimpleFontSubstitution : global::Aspose.Pdf.Text.FontSubstitution
     {
-        public string OriginalFontName { get; }
-        public string SubstitutionFontName { get; }
-        public SimpleFontSubstitution(string p0, string p1, bool p2) { }
+        public string OriginalFontName { get; private set; }
+        public string SubstitutionFontName { get; private set; }
+        public SimpleFontSubstitution(string originalFontName, string substitutionFontName, bool p2) { OriginalFontName = originalFontName; SubstitutionFontName = substitutionFontName; }
     }
 }

@@ -8,6 +8,6 @@ namespace Aspose.Pdf.Text
         public global::Aspose.Pdf.Text.TabLeaderType LeaderType { get; set; }
         public float Position { get; set; }
         public TabStop() { }
-        public TabStop(float p0) { }
+        public TabStop(float position) { Position = position; }
     }
 }

@@ -11,6 +11,6 @@ namespace Aspose.Pdf.Text
         public void Visit(global::Aspose.Pdf.Document p0) { }
         public void Visit(global::Aspose.Pdf.Page p0) { }
         public TableAbsorber() { }
-        public TableAbsorber(global::Aspose.Pdf.Text.TextSearchOptions p0) { }
+        public TableAbsorber(global::Aspose.Pdf.Text.TextSearchOptions textSearchOptions) { TextSearchOptions = textSearchOptions; }
     }
 }

@@ -4,7 +4,8 @@ namespace Aspose.Pdf.Text
     public class TextAbsorber
     {
         public TextAbsorber() { }
-        public object Errors { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Text.TextExtractionError> _errors;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Text.TextExtractionError> Errors => _errors ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Text.TextExtractionError>();
         public global::Aspose.Pdf.Text.TextExtractionOptions ExtractionOptions { get; set; }
         public bool HasErrors { get; }
         public string Text { get; }
@@ -12,8 +13,8 @@ namespace Aspose.Pdf.Text
         public void Visit(global::Aspose.Pdf.Document p0) { }
         public void Visit(global::Aspose.Pdf.Page p0) { }
         public void Visit(global::Aspose.Pdf.XForm p0) { }
-        public TextAbsorber(global::Aspose.Pdf.Text.TextExtractionOptions p0) { }
-        public TextAbsorber(global::Aspose.Pdf.Text.TextExtractionOptions p0, global::Aspose.Pdf.Text.TextSearchOptions p1) { }
-        public TextAbsorber(global::Aspose.Pdf.Text.TextSearchOptions p0) { }
+        public TextAbsorber(global::Aspose.Pdf.Text.TextExtractionOptions extractionOptions) { ExtractionOptions = extractionOptions; }
+        public TextAbsorber(global::Aspose.Pdf.Text.TextExtractionOptions extractionOptions, global::Aspose.Pdf.Text.TextSearchOptions textSearchOptions) { ExtractionOptions = extractionOptions; TextSearchOptions = textSearchOptions; }
+        public TextAbsorber(global::Aspose.Pdf.Text.TextSearchOptions textSearchOptions) { TextSearchOptions = textSearchOptions; }
     }
 }

@@ -11,9 +11,9 @@ namespace Aspose.Pdf.Text
         public global::Aspose.Pdf.Text.Font ReplacementFont { get; set; }
         public bool ToAttemptGetUnderlineFromSource { get; set; }
         public TextEditOptions(bool p0) { }
-        public TextEditOptions(global::Aspose.Pdf.Text.TextEditOptions.FontReplace p0) { }
-        public TextEditOptions(global::Aspose.Pdf.Text.TextEditOptions.LanguageTransformation p0) { }
-        public TextEditOptions(global::Aspose.Pdf.Text.TextEditOptions.NoCharacterAction p0) { }
+        public TextEditOptions(global::Aspose.Pdf.Text.TextEditOptions.FontReplace fontReplaceBehavior) { FontReplaceBehavior = fontReplaceBehavior; }
+        public TextEditOptions(global::Aspose.Pdf.Text.TextEditOptions.LanguageTransformation languageTransformationBehavior) { LanguageTransformationBehavior = languageTransformationBehavior; }
+        public TextEditOptions(global::Aspose.Pdf.Text.TextEditOptions.NoCharacterAction noCharacterBehavior) { NoCharacterBehavior = noCharacterBehavior; }
         public enum ClippingPathsProcessingMode
         {
             

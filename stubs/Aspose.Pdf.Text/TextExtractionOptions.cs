@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Text
     {
         public global::Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode FormattingMode { get; set; }
         public double ScaleFactor { get; set; }
-        public TextExtractionOptions(object p0) { }
+        public TextExtractionOptions(global::Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode formattingMode) { FormattingMode = formattingMode; }
         public enum TextFormattingMode
         {
             

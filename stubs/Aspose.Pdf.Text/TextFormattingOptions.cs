@@ -9,7 +9,7 @@ namespace Aspose.Pdf.Text
         public float SubsequentLinesIndent { get; set; }
         public global::Aspose.Pdf.Text.TextFormattingOptions.WordWrapMode WrapMode { get; set; }
         public TextFormattingOptions() { }
-        public TextFormattingOptions(object p0) { }
+        public TextFormattingOptions(global::Aspose.Pdf.Text.TextFormattingOptions.WordWrapMode wrapMode) { WrapMode = wrapMode; }
         public enum LineSpacingMode
         {
             

@@ -12,7 +12,8 @@ namespace Aspose.Pdf.Text
         private global::Aspose.Pdf.Page _page;
         public global::Aspose.Pdf.Page Page => _page ??= new global::Aspose.Pdf.Page();
         public global::Aspose.Pdf.Text.Position Position { get; set; }
-        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        private global::Aspose.Pdf.Rectangle _rectangle;
+        public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, true);
         public object ReplaceOptions { get; }
         public global::Aspose.Pdf.Text.TextSegmentCollection Segments { get; set; }
         public string Text { get; set; }
@@ -23,7 +24,7 @@ namespace Aspose.Pdf.Text
         public object CloneWithSegments() => default;
         public object IsolateTextSegments(int p0, int p1) => default;
         public TextFragment(global::Aspose.Pdf.Text.TabStops p0) { }
-        public TextFragment(string p0) { }
-        public TextFragment(string p0, global::Aspose.Pdf.Text.TabStops p1) { }
+        public TextFragment(string text) { Text = text; }
+        public TextFragment(string text, global::Aspose.Pdf.Text.TabStops p1) { Text = text; }
     }
 }

@@ -3,13 +3,11 @@ namespace Aspose.Pdf.Text
 {
     public class TextFragmentAbsorber : global::Aspose.Pdf.Text.TextAbsorber
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Text.TextExtractionError> Errors { get; }
-        public bool HasErrors { get; }
         public string Phrase { get; set; }
         public global::Aspose.Pdf.Text.TextEditOptions TextEditOptions { get; set; }
-        public global::Aspose.Pdf.Text.TextFragmentCollection TextFragments { get; set; }
+        private global::Aspose.Pdf.Text.TextFragmentCollection _textFragments;
+        public global::Aspose.Pdf.Text.TextFragmentCollection TextFragments { get => _textFragments ??= new global::Aspose.Pdf.Text.TextFragmentCollection(); set => _textFragments = value; }
         public global::Aspose.Pdf.Text.TextReplaceOptions TextReplaceOptions { get; set; }
-        public global::Aspose.Pdf.Text.TextSearchOptions TextSearchOptions { get; set; }
         public void ApplyForAllFragments(float p0) { }
         public void ApplyForAllFragments(global::Aspose.Pdf.Text.Font p0) { }
         public void ApplyForAllFragments(global::Aspose.Pdf.Text.Font p0, float p1) { }
@@ -17,12 +15,11 @@ namespace Aspose.Pdf.Text
         public void RemoveAllText(global::Aspose.Pdf.Page p0) { }
         public void RemoveAllText(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
         public void Reset() { }
-        public void Visit(global::Aspose.Pdf.XForm p0) { }
         public TextFragmentAbsorber() { }
-        public TextFragmentAbsorber(global::Aspose.Pdf.Text.TextEditOptions p0) { }
-        public TextFragmentAbsorber(string p0) { }
-        public TextFragmentAbsorber(string p0, global::Aspose.Pdf.Text.TextEditOptions p1) { }
-        public TextFragmentAbsorber(string p0, global::Aspose.Pdf.Text.TextSearchOptions p1) { }
-        public TextFragmentAbsorber(string p0, global::Aspose.Pdf.Text.TextSearchOptions p1, global::Aspose.Pdf.Text.TextEditOptions p2) { }
+        public TextFragmentAbsorber(global::Aspose.Pdf.Text.TextEditOptions textEditOptions) { TextEditOptions = textEditOptions; }
+        public TextFragmentAbsorber(string phrase) { Phrase = phrase; }
+        public TextFragmentAbsorber(string phrase, global::Aspose.Pdf.Text.TextEditOptions textEditOptions) { Phrase = phrase; TextEditOptions = textEditOptions; }
+        public TextFragmentAbsorber(string phrase, global::Aspose.Pdf.Text.TextSearchOptions textSearchOptions) { Phrase = phrase; TextSearchOptions = textSearchOptions; }
+        public TextFragmentAbsorber(string phrase, global::Aspose.Pdf.Text.TextSearchOptions textSearchOptions, global::Aspose.Pdf.Text.TextEditOptions textEditOptions) { Phrase = phrase; TextSearchOptions = textSearchOptions; TextEditOptions = textEditOptions; }
     }
 }

@@ -9,7 +9,6 @@ namespace Aspose.Pdf.Text
         private global::Aspose.Pdf.Text.TabStops _tabStops;
         public global::Aspose.Pdf.Text.TabStops TabStops => _tabStops ??= new global::Aspose.Pdf.Text.TabStops();
         public bool IsFitRectangle(string p0, global::Aspose.Pdf.Rectangle p1) => default;
-        public double MeasureHeight(char p0) => default;
         public TextFragmentState(global::Aspose.Pdf.Text.TextFragment p0) { }
     }
 }

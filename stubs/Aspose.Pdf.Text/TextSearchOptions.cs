@@ -14,7 +14,7 @@ namespace Aspose.Pdf.Text
         public int StoredGraphicElementsMaxCount { get; set; }
         public bool UseFontEngineEncoding { get; set; }
         public TextSearchOptions(bool p0) { }
-        public TextSearchOptions(global::Aspose.Pdf.Rectangle p0) { }
-        public TextSearchOptions(global::Aspose.Pdf.Rectangle p0, bool p1) { }
+        public TextSearchOptions(global::Aspose.Pdf.Rectangle rectangle) { Rectangle = rectangle; }
+        public TextSearchOptions(global::Aspose.Pdf.Rectangle rectangle, bool p1) { Rectangle = rectangle; }
     }
 }

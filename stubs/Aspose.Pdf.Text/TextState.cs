@@ -27,11 +27,11 @@ namespace Aspose.Pdf.Text
         public double MeasureHeight(char p0) => default;
         public double MeasureString(string p0) => default;
         public TextState() { }
-        public TextState(double p0) { }
+        public TextState(double fontSize) { FontSize = (float)fontSize; }
         public TextState(global::System.Drawing.Color p0) { }
-        public TextState(global::System.Drawing.Color p0, double p1) { }
+        public TextState(global::System.Drawing.Color p0, double fontSize) { FontSize = (float)fontSize; }
         public TextState(string p0) { }
         public TextState(string p0, bool p1, bool p2) { }
-        public TextState(string p0, double p1) { }
+        public TextState(string p0, double fontSize) { FontSize = (float)fontSize; }
     }
 }
