@@ -66,13 +66,23 @@ namespace GarvaLin.Tests
             WrpCs_SetRGBCo_216CD639.set_G(color, 0.75);
             nint width = WrpCs_SetLineW_DF6856EA.ctor_000_SetLineWidth(2);
             WrpCs_SetLineW_DF6856EA.set_Width(width, 3.5);
+            nint moveTo = WrpCs_MoveTo_E7EC1431.ctor_000_MoveTo(72, 700);
+            using var hello = new HostString("Hello");
+            nint show = WrpCs_ShowText_F76FA799.ctor_001_ShowText(hello.Ptr);
+            nint spacing = WrpCs_SetChara_43B91AEA.ctor_000_SetCharacterSpacing(1.5);
 
             Assert.IsType<Aspose.Pdf.Operators.SetRGBColor>(GenericMarshaler.ToObjInstance(color));
+            Assert.Equal(0.1, WrpCs_SetRGBCo_216CD639.get_R(color));
             Assert.Equal(0.75, WrpCs_SetRGBCo_216CD639.get_G(color));
             Assert.Equal(3.5, WrpCs_SetLineW_DF6856EA.get_Width(width));
             Assert.Equal(1, WrpCs_SetLineW_DF6856EA.btp_IsAssignable(width));
+            Assert.Equal((72.0, 700.0), (WrpCs_MoveTo_E7EC1431.get_X(moveTo), WrpCs_MoveTo_E7EC1431.get_Y(moveTo)));
+            // Text operators are kinds of their base operators: the host reads a ShowText as a TextShowOperator.
+            Assert.Equal("Hello", HostFixture.TakeString(WrpCs_TextShow_B7EF42A0.get_Text(show)));
+            Assert.Equal(1, WrpCs_TextOper_DC1C93E7.btp_IsAssignable(show));
+            Assert.Equal(1, WrpCs_TextStat_736C8F71.btp_IsAssignable(spacing));
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(color, width);
+            HostFixture.Free(color, width, moveTo, show, spacing);
         }
 
         [Fact]
@@ -98,7 +108,6 @@ namespace GarvaLin.Tests
             using var hello = new HostString("Hello");
             using var arial = new HostString("Arial");
             nint fragment = WrpCs_TextFrag_70730DEC.ctor_002_TextFragment(hello.Ptr);
-            WrpCs_TextFrag_70730DEC.set_Text(fragment, hello.Ptr);
             nint state = WrpCs_TextFrag_70730DEC.get_TextState(fragment);
             WrpCs_TextStat_CDE80398.set_FontSize(state, 14f);
             nint font = WrpCs_FontRepo_56037C00.call_000_FindFont(arial.Ptr);
@@ -107,6 +116,7 @@ namespace GarvaLin.Tests
             WrpCs_TextSegm_E94BF164.set_TextState(segment, state);
 
             Assert.Equal("Hello", HostFixture.TakeString(WrpCs_TextFrag_70730DEC.get_Text(fragment)));
+            Assert.Equal("Arial", HostFixture.TakeString(WrpCs_Font_8ED31EB6.get_FontName(font)));
             nint stateAgain = WrpCs_TextFrag_70730DEC.get_TextState(fragment);
             Assert.Equal(14f, WrpCs_TextStat_CDE80398.get_FontSize(stateAgain));
             nint segmentState = WrpCs_TextSegm_E94BF164.get_TextState(segment);
@@ -120,7 +130,6 @@ namespace GarvaLin.Tests
         {
             using var phrase = new HostString("invoice");
             nint absorber = WrpCs_TextFrag_C2C73802.ctor_002_TextFragmentAbsorber(phrase.Ptr);
-            WrpCs_TextFrag_C2C73802.set_Phrase(absorber, phrase.Ptr);
             nint options = WrpCs_TextRepl_06CE627E.ctor_000_TextReplaceOptions(0);
             WrpCs_TextRepl_06CE627E.set_LeftAdjustment(options, 1.5);
             WrpCs_TextFrag_C2C73802.set_TextReplaceOptions(absorber, options);
@@ -133,15 +142,15 @@ namespace GarvaLin.Tests
             Assert.Equal("invoice", HostFixture.TakeString(WrpCs_TextFrag_C2C73802.get_Phrase(absorber)));
             nint optionsBack = WrpCs_TextFrag_C2C73802.get_TextReplaceOptions(absorber);
             Assert.Equal(1.5, WrpCs_TextRepl_06CE627E.get_LeftAdjustment(optionsBack));
-            HostFixture.Free(absorber, options, page, optionsBack);
+            nint fragments = WrpCs_TextFrag_C2C73802.get_TextFragments(absorber);
+            Assert.IsType<Aspose.Pdf.Text.TextFragmentCollection>(GenericMarshaler.ToObjInstance(fragments));
+            HostFixture.Free(absorber, options, page, optionsBack, fragments);
         }
 
         [Fact]
         public void Shapes_are_created_with_their_style_and_added_to_a_graph()
         {
             nint graph = WrpCs_Graph_6E455D44.ctor_000_Graph(200, 100);
-            nint shapes = WrpCs_BoundsCh_0B81F9A7.ctor_000_BoundsCheckableList();
-            WrpCs_Graph_6E455D44.set_Shapes(graph, shapes);
             nint circle = WrpCs_Circle_B802F56A.ctor_000_Circle(50, 50, 30);
             WrpCs_Circle_B802F56A.set_Radius(circle, 40);
             nint style = WrpCs_GraphInf_874ADE5F.ctor_000_GraphInfo();
@@ -149,7 +158,6 @@ namespace GarvaLin.Tests
             WrpCs_Shape_2571FF0B.set_GraphInfo(circle, style);
             var positions = new VariantArg { Kind = VariantArg.KindPyList, Value = HostFixture.NewHostObject(new List<float> { 0, 0, 200, 100 }) };
             nint line = WrpCs_Line_BCC81591.ctor_000_Line(&positions);
-            WrpCs_Line_BCC81591.set_PositionArray(line, &positions);
 
             nint graphShapes = WrpCs_Graph_6E455D44.get_Shapes(graph);
             var circleArg = HostFixture.ObjectArg(circle);
@@ -158,13 +166,16 @@ namespace GarvaLin.Tests
             WrpCs_BoundsCh_0B81F9A7.call_000_Add(graphShapes, &lineArg);
 
             Assert.Empty(HostFixture.Errors);
-            Assert.Equal(1, WrpCs_BoundsCh_0B81F9A7.call_000_IndexOf(shapes, &lineArg));
+            nint shapesAgain = WrpCs_Graph_6E455D44.get_Shapes(graph);
+            Assert.Equal(1, WrpCs_BoundsCh_0B81F9A7.call_000_IndexOf(shapesAgain, &lineArg));
+            Assert.Equal(200, WrpCs_Graph_6E455D44.get_Width(graph));
+            Assert.Equal(50, WrpCs_Circle_B802F56A.get_PosX(circle));
             Assert.Equal(40, WrpCs_Circle_B802F56A.get_Radius(circle));
             nint styleBack = WrpCs_Shape_2571FF0B.get_GraphInfo(circle);
             Assert.Equal(2.5f, WrpCs_GraphInf_874ADE5F.get_LineWidth(styleBack));
             Assert.Equal(new float[] { 0, 0, 200, 100 }, ((Aspose.Pdf.Drawing.Line)GenericMarshaler.ToObjInstance(line)).PositionArray);
             HostFixture.Release(positions.Value);
-            HostFixture.Free(graph, shapes, circle, style, line, graphShapes, styleBack);
+            HostFixture.Free(graph, circle, style, line, graphShapes, shapesAgain, styleBack);
         }
 
         [Fact]
