@@ -3,8 +3,10 @@ namespace Aspose.Pdf.Text
 {
     public class FontRepository
     {
-        public static object Sources { get; }
-        public static object Substitutions { get; }
+        private static global::Aspose.Pdf.Text.FontSourceCollection _sources;
+        public static global::Aspose.Pdf.Text.FontSourceCollection Sources => _sources ??= new global::Aspose.Pdf.Text.FontSourceCollection();
+        private static global::Aspose.Pdf.Text.FontSubstitutionCollection _substitutions;
+        public static global::Aspose.Pdf.Text.FontSubstitutionCollection Substitutions => _substitutions ??= new global::Aspose.Pdf.Text.FontSubstitutionCollection();
         public static global::Aspose.Pdf.Text.Font FindFont(string fontName) => new global::Aspose.Pdf.Text.Font { FontName = fontName };
         public static global::Aspose.Pdf.Text.Font FindFont(string fontName, bool p1) => new global::Aspose.Pdf.Text.Font { FontName = fontName };
         public static global::Aspose.Pdf.Text.Font FindFont(string fontName, global::Aspose.Pdf.Text.FontStyles p1) => new global::Aspose.Pdf.Text.Font { FontName = fontName };
