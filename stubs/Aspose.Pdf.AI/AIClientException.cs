@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.AI
 {
-    public class AIClientException
+    public class AIClientException : global::System.Exception
     {
-        public AIClientException(string p0) { }
+        public AIClientException(string message) : base(message) { }
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.AI
 {
-    public class AICopilotException
+    public class AICopilotException : global::System.Exception
     {
-        public AICopilotException(string p0) { }
+        public AICopilotException(string message) : base(message) { }
     }
 }

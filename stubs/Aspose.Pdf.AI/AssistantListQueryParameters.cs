@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.AI
 {
-    public class AssistantListQueryParameters
+    public class AssistantListQueryParameters : global::Aspose.Pdf.AI.IQueryParameters
     {
         public string GetQueryParameters() => default;
     }

@@ -3,9 +3,5 @@ namespace Aspose.Pdf.AI
 {
     public class AssistantListResponse : global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.AssistantResponse>>
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.AssistantResponse> Data { get; set; }
-        public string FirstId { get; set; }
-        public bool HasMore { get; set; }
-        public string LastId { get; set; }
     }
 }

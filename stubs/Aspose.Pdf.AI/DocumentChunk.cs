@@ -7,6 +7,6 @@ namespace Aspose.Pdf.AI
         public string Context { get; }
         public string Id { get; }
         public int Index { get; }
-        public DocumentChunk(string p0, string p1, int p2, string p3) { }
+        public DocumentChunk(string p0, string p1, int index, string p3) { Index = index; }
     }
 }

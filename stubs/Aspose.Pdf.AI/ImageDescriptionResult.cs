@@ -4,7 +4,8 @@ namespace Aspose.Pdf.AI
     public class ImageDescriptionResult
     {
         public string FilePath { get; set; }
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ImageDescription> ImageDescriptions { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ImageDescription> _imageDescriptions;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ImageDescription> ImageDescriptions => _imageDescriptions ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ImageDescription>();
         public bool IsPdfDocument { get; }
         public bool IsPdfDocumentPath { get; }
         public global::Aspose.Pdf.AI.PdfDocument PdfDocument { get; set; }

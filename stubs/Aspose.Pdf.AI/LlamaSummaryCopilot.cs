@@ -1,14 +1,14 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.AI
 {
-    public class LlamaSummaryCopilot
+    public class LlamaSummaryCopilot : global::Aspose.Pdf.AI.ISummaryCopilot, global::Aspose.Pdf.AI.IAICopilot
     {
         public bool HasContext { get; }
         public string GetSummary() => default;
-        public object GetSummaryDocument() => default;
-        public object GetSummaryDocument(global::Aspose.Pdf.PageInfo p0) => default;
+        public global::Aspose.Pdf.Document GetSummaryDocument() => default;
+        public global::Aspose.Pdf.Document GetSummaryDocument(global::Aspose.Pdf.PageInfo p0) => default;
         public void SaveSummary(string p0) { }
         public void SaveSummary(string p0, global::Aspose.Pdf.SaveFormat p1) { }
-        public LlamaSummaryCopilot(object p0, global::Aspose.Pdf.AI.ISummaryCopilotOptions p1) { }
+        public LlamaSummaryCopilot(global::Aspose.Pdf.AI.ILlamaClient p0, global::Aspose.Pdf.AI.ISummaryCopilotOptions p1) { }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.AI
 {
-    public class OpenAIAssistantCopilotOptionsBase
+    public class OpenAIAssistantCopilotOptionsBase : global::Aspose.Pdf.AI.OpenAICopilotOptionsBase
     {
         public global::Aspose.Pdf.AI.DocumentCollection DocumentCollection { get; set; }
         public int? MaxCompletionTokens { get; set; }

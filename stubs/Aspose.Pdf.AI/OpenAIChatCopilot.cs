@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.AI
 {
-    public class OpenAIChatCopilot
+    public class OpenAIChatCopilot : global::Aspose.Pdf.AI.IChatCopilot, global::Aspose.Pdf.AI.IAICopilot
     {
         public string GetResponse(global::System.Collections.Generic.List<string> p0) => default;
         public void SaveResponse(global::System.Collections.Generic.List<string> p0, string p1) { }

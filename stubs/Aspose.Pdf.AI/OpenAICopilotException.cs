@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.AI
 {
-    public class OpenAICopilotException
+    public class OpenAICopilotException : global::Aspose.Pdf.AI.AICopilotException
     {
-        public OpenAICopilotException(string p0) { }
+        public OpenAICopilotException(string message) : base(message) { }
     }
 }

@@ -1,11 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.AI
 {
-    public class RunStepListResponse
+    public class RunStepListResponse : global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.RunStepResponse>>
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.RunStepResponse> Data { get; set; }
-        public string FirstId { get; set; }
-        public bool HasMore { get; set; }
-        public string LastId { get; set; }
     }
 }

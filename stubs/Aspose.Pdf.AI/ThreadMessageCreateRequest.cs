@@ -8,8 +8,8 @@ namespace Aspose.Pdf.AI
         public string Role { get; set; }
         public static object FromAssistant() => default;
         public static object FromUser() => default;
-        public object WithAttachments(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.Attachment> p0) => default;
-        public object WithContent(global::Aspose.Pdf.AI.MessageContentRequest p0) => default;
-        public object WithContents(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.MessageContentRequest> p0) => default;
+        public global::Aspose.Pdf.AI.ThreadMessageCreateRequest WithAttachments(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.Attachment> attachments) { Attachments = attachments; return this; }
+        public global::Aspose.Pdf.AI.ThreadMessageCreateRequest WithContent(global::Aspose.Pdf.AI.MessageContentRequest content) { (Content ??= new()).Add(content); return this; }
+        public global::Aspose.Pdf.AI.ThreadMessageCreateRequest WithContents(global::System.Collections.Generic.List<global::Aspose.Pdf.AI.MessageContentRequest> contents) { Content = contents; return this; }
     }
 }

@@ -3,9 +3,5 @@ namespace Aspose.Pdf.AI
 {
     public class ThreadMessageListResponse : global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ThreadMessageResponse>>
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ThreadMessageResponse> Data { get; set; }
-        public string FirstId { get; set; }
-        public bool HasMore { get; set; }
-        public string LastId { get; set; }
     }
 }

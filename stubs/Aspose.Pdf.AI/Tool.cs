@@ -11,7 +11,7 @@ namespace Aspose.Pdf.AI
         public string ToolType { get; set; }
         public static global::Aspose.Pdf.AI.Function Function(global::Aspose.Pdf.AI.Function p0) => default;
         public Tool() { }
-        public Tool(global::Aspose.Pdf.AI.Function p0) { }
+        public Tool(global::Aspose.Pdf.AI.Function function) { ToolFunction = function; }
         public Tool(string p0) { }
     }
 }

@@ -3,10 +3,6 @@ namespace Aspose.Pdf.AI
 {
     public class VectorStoreFileListResponse : global::Aspose.Pdf.AI.ListDataResponse<global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>>
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse> Data { get; set; }
-        public string FirstId { get; set; }
-        public bool HasMore { get; set; }
-        public string LastId { get; set; }
         public global::System.Collections.Generic.List<string> GetFileIdList() => default;
     }
 }
