@@ -85,6 +85,11 @@ namespace GarvaLin.Tests
             using (var prompt = new HostString("Summarize in one line."))
                 WrpCs_OpenAISu_A0AB20E2.set_SummaryPrompt(options, prompt.Ptr);
             Assert.Equal("Summarize in one line.", HostFixture.TakeString(WrpCs_OpenAISu_A0AB20E2.get_SummaryPrompt(options)));
+            nint same;
+            using (var model = new HostString("gpt-4o"))
+                same = WrpCs_OpenAISu_A0AB20E2.call_000_WithModel(options, model.Ptr);
+            Assert.Same(GenericMarshaler.ToObjInstance(options), GenericMarshaler.ToObjInstance(same));
+            Assert.Equal("gpt-4o", HostFixture.TakeString(WrpCs_OpenAICo_392CDD7D.get_Model(options)));
 
             var clientArg = HostFixture.ObjectArg(client);
             var optionsArg = HostFixture.ObjectArg(options);
@@ -95,7 +100,83 @@ namespace GarvaLin.Tests
             Assert.Equal(0, WrpCs_OpenAISu_D76AB431.call_000_GetSummary(copilot));
             Assert.Empty(HostFixture.Errors);
 
-            HostFixture.Free(client, options, copilot);
+            HostFixture.Free(client, options, same, copilot);
+        }
+
+        [Fact]
+        public void A_chat_copilot_is_made_from_a_client_and_chat_options()
+        {
+            using var key = new HostString("sk-test");
+            nint client = WrpCs_OpenAICl_C06F2CB6.call_000_CreateWithApiKey(key.Ptr);
+            nint options = WrpCs_OpenAICh_02B58338.call_000_Create();
+            nint same;
+            using (var name = new HostString("helper"))
+                same = WrpCs_OpenAICh_02B58338.call_000_WithAssistantName(options, name.Ptr);
+            Assert.Same(GenericMarshaler.ToObjInstance(options), GenericMarshaler.ToObjInstance(same));
+            Assert.Equal("helper", HostFixture.TakeString(WrpCs_OpenAICh_02B58338.get_AssistantName(options)));
+
+            var clientArg = HostFixture.ObjectArg(client);
+            var optionsArg = HostFixture.ObjectArg(options);
+            nint copilot = WrpCs_OpenAICh_DD742754.ctor_000_OpenAIChatCopilot(&clientArg, &optionsArg);
+            Assert.Empty(HostFixture.Errors);
+            Assert.IsType<Aspose.Pdf.AI.OpenAIChatCopilot>(GenericMarshaler.ToObjInstance(copilot));
+
+            HostFixture.Free(client, options, same, copilot);
+        }
+
+        [Fact]
+        public void A_llama_summary_copilot_is_made_from_a_llama_client_and_its_options()
+        {
+            using var key = new HostString("llama-key");
+            nint builder = WrpCs_Builder_C4CF7809.ctor_000_Builder(key.Ptr);
+            nint sameBuilder;
+            using (var domain = new HostString("llama.example"))
+                sameBuilder = WrpCs_Builder_C4CF7809.call_000_WithBaseDomain(builder, domain.Ptr);
+            Assert.Same(GenericMarshaler.ToObjInstance(builder), GenericMarshaler.ToObjInstance(sameBuilder));
+
+            nint client = WrpCs_LlamaCli_A60C0599.call_000_CreateWithApiKey(key.Ptr);
+            Assert.IsType<Aspose.Pdf.AI.LlamaClient>(GenericMarshaler.ToObjInstance(client));
+            nint options = WrpCs_LlamaSum_41D811A3.call_000_Create();
+            nint same;
+            using (var model = new HostString("llama-13b-chat"))
+                same = WrpCs_LlamaSum_41D811A3.call_000_WithModel(options, model.Ptr);
+            Assert.Same(GenericMarshaler.ToObjInstance(options), GenericMarshaler.ToObjInstance(same));
+            Assert.Equal("llama-13b-chat", HostFixture.TakeString(WrpCs_LlamaCop_804A1578.get_Model(options)));
+
+            var clientArg = HostFixture.ObjectArg(client);
+            var optionsArg = HostFixture.ObjectArg(options);
+            nint copilot = WrpCs_LlamaSum_76FB5D5D.ctor_000_LlamaSummaryCopilot(&clientArg, &optionsArg);
+            Assert.Empty(HostFixture.Errors);
+            Assert.IsType<Aspose.Pdf.AI.LlamaSummaryCopilot>(GenericMarshaler.ToObjInstance(copilot));
+
+            HostFixture.Free(builder, sameBuilder, client, options, same, copilot);
+        }
+
+        [Fact]
+        public void AI_exceptions_carry_their_message_and_pass_as_client_or_copilot_errors()
+        {
+            var toText = (delegate*<nint, void**, int>)HostFixture.Entry("Aspose.WrpGen.Interop.ObjectHost", "ToStringOfObj").MethodHandle.GetFunctionPointer();
+            nint clientError, copilotError;
+            using (var message = new HostString("quota exceeded"))
+                clientError = WrpCs_OpenAICl_98218449.ctor_000_OpenAIClientException(message.Ptr);
+            using (var message = new HostString("no context"))
+                copilotError = WrpCs_OpenAICo_CBFBC681.ctor_000_OpenAICopilotException(message.Ptr);
+
+            void* text;
+            Assert.Equal(1, toText(clientError, &text));
+            Assert.Equal("Aspose.Pdf.AI.OpenAIClientException: quota exceeded", HostFixture.TakeString((nint)text));
+
+            var clientArg = HostFixture.ObjectArg(clientError);
+            var copilotArg = HostFixture.ObjectArg(copilotError);
+            void* cast;
+            Assert.Equal(1, WrpCs_AIClient_8C761AF0.btp_CastTo(&clientArg, &cast));
+            GenericMarshaler.XcFreeInstance((nint)cast);
+            Assert.Equal(1, WrpCs_AICopilo_BF3D4F0C.btp_CastTo(&copilotArg, &cast));
+            GenericMarshaler.XcFreeInstance((nint)cast);
+            Assert.Equal(0, WrpCs_AIClient_8C761AF0.btp_CastTo(&copilotArg, &cast));
+            Assert.Empty(HostFixture.Errors);
+
+            HostFixture.Free(clientError, copilotError);
         }
 
         [Fact]
@@ -105,6 +186,15 @@ namespace GarvaLin.Tests
             using (var role = new HostString("user"))
                 WrpCs_ChatMess_0F27B4F7.set_Role(message, role.Ptr);
             Assert.Equal("user", HostFixture.TakeString(WrpCs_ChatMess_0F27B4F7.get_Role(message)));
+
+            // A content factory gives a request content that keeps its image URL.
+            nint content;
+            using (var url = new HostString("https://example.org/a.png"))
+            using (var detail = new HostString("low"))
+                content = WrpCs_MessageC_41913DBC.call_000_CreateImageUrlContent(url.Ptr, detail.Ptr);
+            nint imageUrl = WrpCs_MessageC_A521D0A7.get_ImageUrl(content);
+            Assert.Equal("https://example.org/a.png", HostFixture.TakeString(WrpCs_ImageUrl_61C71C33.get_Url(imageUrl)));
+            HostFixture.Free(content, imageUrl);
 
             // A nullable number goes as a flag and a value; no flag is null.
             nint batch = WrpCs_VectorSt_8237067B.ctor_000_VectorStoreFileBatchResponse();
