@@ -57,11 +57,26 @@ namespace GarvaLin.Tests
             nint root = rootElement(tagged);
             Assert.Same(Obj(root), Obj(rootElement(tagged)));
             nint treeRoot = ((delegate* unmanaged<nint, nint>)&WrpCs_ITaggedC_3122D98E.get_StructTreeRootElement)(tagged);
-            ((delegate* unmanaged<nint, nint>)&WrpCs_ITaggedC_3122D98E.call_000_CreateParagraphElement)(tagged);
+            nint paragraph = ((delegate* unmanaged<nint, nint>)&WrpCs_ITaggedC_3122D98E.call_000_CreateParagraphElement)(tagged);
+            nint span = ((delegate* unmanaged<nint, nint>)&WrpCs_ITaggedC_3122D98E.call_000_CreateSpanElement)(tagged);
             using (var title = new HostString("Report"))
                 ((delegate* unmanaged<nint, PyStringArg*, void>)&WrpCs_ITaggedC_3122D98E.call_000_SetTitle)(tagged, title.Ptr);
 
             WrpCs_Element_CB1B32F4.call_000_AppendChild(treeRoot, root, 1);
+
+            // New elements are structure elements with text, and an appended child is kept and handed back.
+            using (var text = new HostString("Hello"))
+                WrpCs_ITextEle_86E137EB.call_000_SetText(paragraph, text.Ptr);
+            using (var alt = new HostString("Greeting"))
+                WrpCs_Structur_2F5282F8.set_AlternativeText(span, alt.Ptr);
+            Assert.Equal("Greeting", HostFixture.TakeString(WrpCs_Structur_2F5282F8.get_AlternativeText(span)));
+            nint appended = WrpCs_Element_CB1B32F4.call_000_AppendChild(root, paragraph, 1);
+            Assert.Same(Obj(paragraph), Obj(appended));
+            WrpCs_Element_CB1B32F4.call_000_AppendChild(paragraph, span, 1);
+            nint children = WrpCs_Element_CB1B32F4.get_ChildElements(root);
+            Assert.Equal(1, WrpCs_ElementL_51A5AD21.get_Count(children));
+            nint first = WrpCs_ElementL_51A5AD21.call_000_Item(children, 0);
+            Assert.Same(Obj(paragraph), Obj(first));
 
             using (var title = new HostString("Chapter 1"))
                 WrpCs_Structur_2F5282F8.set_Title(root, title.Ptr);
@@ -72,14 +87,43 @@ namespace GarvaLin.Tests
 
             nint attributes = WrpCs_Structur_2F5282F8.get_Attributes(root);
             Assert.IsType<Aspose.Pdf.LogicalStructure.StructureAttributeCollection>(Obj(attributes));
-            WrpCs_Structur_3A669439.call_000_GetAttributes(attributes, WrpCs_Attribut_22076147.getsa_Layout());
+            nint layout = WrpCs_Attribut_22076147.getsa_Layout();
+            nint owned = WrpCs_Structur_3A669439.call_000_CreateAttributes(attributes, layout);
+            nint found = WrpCs_Structur_3A669439.call_000_GetAttributes(attributes, layout);
+            Assert.Same(Obj(owned), Obj(found));
             nint placement = WrpCs_Structur_948C4762.ctor_000_StructureAttribute(WrpCs_Attribut_5F0A42A5.getsa_Placement());
             Assert.IsType<Aspose.Pdf.LogicalStructure.StructureAttribute>(Obj(placement));
             using (var block = new HostString("Block"))
                 WrpCs_Structur_948C4762.call_000_SetStringValue(placement, block.Ptr);
+            WrpCs_Structur_56C23E8F.call_000_SetAttribute(owned, placement);
+            nint placed = WrpCs_Structur_56C23E8F.call_000_GetAttribute(owned, WrpCs_Attribut_5F0A42A5.getsa_Placement());
+            Assert.Same(Obj(placement), Obj(placed));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(doc, tagged, root, treeRoot, attributes, placement);
+            HostFixture.Free(doc, tagged, root, treeRoot, paragraph, span, appended, children, first, attributes, layout, owned, found, placement, placed);
+        }
+
+        [Fact]
+        public void A_tagged_table_makes_its_sections_rows_and_cells()
+        {
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+            nint tagged = TaggedContent(doc);
+            nint table = ((delegate* unmanaged<nint, nint>)&WrpCs_ITaggedC_3122D98E.call_000_CreateTableElement)(tagged);
+            nint body = WrpCs_TableEle_546285BA.call_000_CreateTBody(table);
+            nint row = WrpCs_TableRow_88EB5C47.call_000_CreateTR(body);
+            nint cell = WrpCs_TableTRE_525ADD7D.call_000_CreateTD(row);
+            Assert.IsType<Aspose.Pdf.LogicalStructure.TableTDElement>(Obj(cell));
+
+            using (var text = new HostString("42"))
+                WrpCs_ITextEle_86E137EB.call_000_SetText(cell, text.Ptr);
+            nint settings = WrpCs_Position_7A0D3321.ctor_000_PositionSettings();
+            WrpCs_IAdjustP_FB36C0AB.call_000_AdjustPosition(table, settings);
+            WrpCs_Element_CB1B32F4.call_000_AppendChild(table, body, 1);
+            nint bodies = WrpCs_Element_CB1B32F4.get_ChildElements(table);
+            Assert.Equal(1, WrpCs_ElementL_51A5AD21.get_Count(bodies));
+
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(doc, tagged, table, body, row, cell, settings, bodies);
         }
 
         [Fact]
@@ -102,7 +146,17 @@ namespace GarvaLin.Tests
             WrpCs_TextPdfC_41AA8387.call_000_CompareDocumentsPageByPage(first, second, first, &result);
             Assert.StartsWith("System.InvalidCastException: ", Assert.Single(HostFixture.Errors));
 
-            HostFixture.Free(first, second, options);
+            // Each diff generator answers through the generator interfaces; statistics come back as an object.
+            nint html = WrpCs_HtmlDiff_7F612FE9.ctor_000_HtmlDiffOutputGenerator();
+            nint operations = GenericMarshaler.FromObjInstance(new System.Collections.Generic.List<Aspose.Pdf.Comparison.DiffOperation>());
+            var operationsArg = HostFixture.ObjectArg(operations);
+            HostFixture.Errors.Clear();
+            WrpCs_IStringO_35D927C6.call_000_GenerateOutput(html, &operationsArg);
+            Assert.Empty(HostFixture.Errors);
+            nint statistics = WrpCs_TextPdfC_41AA8387.call_000_CreateComparisonStatistics(&operationsArg);
+            Assert.IsType<Aspose.Pdf.Comparison.TextItemComparisonStatistics>(Obj(statistics));
+
+            HostFixture.Free(first, second, options, html, operations, statistics);
         }
 
         [Fact]
@@ -129,7 +183,7 @@ namespace GarvaLin.Tests
                 using var k = new HostString(key);
                 WrpCs_Dictiona_9A5EF897.call_000_Add(editor, k.Ptr, &arg);
             }
-            Assert.Equal(0, WrpCs_Dictiona_9A5EF897.get_Count(editor));
+            Assert.Equal(4, WrpCs_Dictiona_9A5EF897.get_Count(editor));
 
             // A primitive handed back to the library goes through the primitive's own conversions.
             WrpCs_CosPdfPr_D7664C17.call_000_ToCosPdfName(name);
@@ -137,13 +191,14 @@ namespace GarvaLin.Tests
             PyObjectOutArg found;
             void* pinned;
             using (var k = new HostString("Number"))
-                Assert.False(WrpCs_Dictiona_9A5EF897.call_000_TryGetValue(editor, k.Ptr, &start, &found, &pinned));
-            Assert.Equal(0, found.ObjId);
-            Assert.Equal(0.0, WrpCs_CosPdfNu_5DB60FAE.get_Value(number));
-            Assert.False(WrpCs_CosPdfBo_62725B19.get_Value(flag));
+                Assert.True(WrpCs_Dictiona_9A5EF897.call_000_TryGetValue(editor, k.Ptr, &start, &found, &pinned));
+            Assert.Same(Obj(number), Obj(found.ObjId));
+            Assert.Equal(2.5, WrpCs_CosPdfNu_5DB60FAE.get_Value(number));
+            Assert.True(WrpCs_CosPdfBo_62725B19.get_Value(flag));
+            Assert.IsType<Aspose.Pdf.DataEditor.CosPdfDictionary>(Obj(dictionary));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(name, number, text, flag, doc, editor, dictionary);
+            HostFixture.Free(name, number, text, flag, doc, editor, dictionary, found.ObjId);
         }
 
         [Fact]
@@ -205,6 +260,11 @@ namespace GarvaLin.Tests
             // Multithreading
             nint monitor = Keep(WrpCs_Interrup_CE659B3D.ctor_000_InterruptMonitor());
             WrpCs_Interrup_CE659B3D.call_000_Interrupt(monitor);
+            var monitorArg = HostFixture.ObjectArg(monitor);
+            WrpCs_Interrup_CE659B3D.setsa_ThreadLocalInstance(&monitorArg);
+            Assert.Same(Obj(monitor), Obj(Keep(WrpCs_Interrup_CE659B3D.getsa_ThreadLocalInstance())));
+            var noMonitor = HostFixture.ObjectArg(0);
+            WrpCs_Interrup_CE659B3D.setsa_ThreadLocalInstance(&noMonitor);
 
             // Grouping: an extractor asked of the creator (the stand-in gives none).
             nint creator = Keep(WrpCs_PdfTypeO_71F6BFB3.ctor_000_PdfTypeObjectCreator());

@@ -8,15 +8,15 @@ namespace Aspose.Pdf.Artifacts.Pagination
         public object Month { get; set; }
         public object Year { get; set; }
         public string GetFormattedDate() => default;
-        public class DayComponent
+        public class DayComponent : global::Aspose.Pdf.Artifacts.Pagination.DateComponent
         {
             public string GetFormat() => default;
         }
-        public class MonthComponent
+        public class MonthComponent : global::Aspose.Pdf.Artifacts.Pagination.DateComponent
         {
             public string GetFormat() => default;
         }
-        public class YearComponent
+        public class YearComponent : global::Aspose.Pdf.Artifacts.Pagination.DateComponent
         {
             public string GetFormat() => default;
         }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Comparison.OutputGenerator
 {
-    public class HtmlDiffOutputGenerator
+    public class HtmlDiffOutputGenerator : global::Aspose.Pdf.Comparison.OutputGenerator.IStringOutputGenerator, global::Aspose.Pdf.Comparison.OutputGenerator.IFileOutputGenerator
     {
         public string DeleteStyle { get; set; }
         public string EqualStyle { get; set; }
@@ -24,14 +24,14 @@ namespace Aspose.Pdf.Comparison.OutputGenerator
         string GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation> p0);
         string GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation>> p0);
     }
-    public class JsonDiffOutputGenerator
+    public class JsonDiffOutputGenerator : global::Aspose.Pdf.Comparison.OutputGenerator.IStringOutputGenerator, global::Aspose.Pdf.Comparison.OutputGenerator.IFileOutputGenerator
     {
         public string GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation> p0) => default;
         public void GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation> p0, string p1) { }
         public string GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation>> p0) => default;
         public void GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation>> p0, string p1) { }
     }
-    public class MarkdownDiffOutputGenerator
+    public class MarkdownDiffOutputGenerator : global::Aspose.Pdf.Comparison.OutputGenerator.IStringOutputGenerator, global::Aspose.Pdf.Comparison.OutputGenerator.IFileOutputGenerator
     {
         public string GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation> p0) => default;
         public void GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation> p0, string p1) { }
@@ -45,7 +45,7 @@ namespace Aspose.Pdf.Comparison.OutputGenerator
         public global::Aspose.Pdf.Comparison.OutputGenerator.TextStyle InsertedStyle { get; set; }
         public bool StrikethroughDeleted { get; set; }
     }
-    public class PdfOutputGenerator
+    public class PdfOutputGenerator : global::Aspose.Pdf.Comparison.OutputGenerator.IFileOutputGenerator
     {
         public void GenerateOutput(global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation> p0, string p1) { }
         public void GenerateOutput(global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.Diff.DiffOperation>> p0, string p1) { }

@@ -1,14 +1,11 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Comparison.SideBySideComparison
 {
-    public class SideBySideComparisonOptions
+    public class SideBySideComparisonOptions : global::Aspose.Pdf.Comparison.ComparisonOptions
     {
         public bool AdditionalChangeMarks { get; set; }
         public global::Aspose.Pdf.Rectangle ComparisonArea1 { get; set; }
         public global::Aspose.Pdf.Rectangle ComparisonArea2 { get; set; }
         public global::Aspose.Pdf.Comparison.SideBySideComparison.ComparisonMode ComparisonMode { get; set; }
-        public global::Aspose.Pdf.Rectangle[] ExcludeAreas1 { get; set; }
-        public global::Aspose.Pdf.Rectangle[] ExcludeAreas2 { get; set; }
-        public bool ExcludeTables { get; set; }
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf.Comparison
 {
     public class DocumentComparisonStatistics
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.TextItemComparisonStatistics> PagesStatistics { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.TextItemComparisonStatistics> _pagesStatistics;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.TextItemComparisonStatistics> PagesStatistics => _pagesStatistics ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Comparison.TextItemComparisonStatistics>();
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Comparison
 {
-    public class HtmlDiffOutputGenerator
+    public class HtmlDiffOutputGenerator : global::Aspose.Pdf.Comparison.IStringOutputGenerator, global::Aspose.Pdf.Comparison.IFileOutputGenerator
     {
         public string DeleteStyle { get; set; }
         public string EqualStyle { get; set; }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.DataEditor
     public class CosPdfBoolean : global::Aspose.Pdf.DataEditor.CosPdfPrimitive
     {
         public bool Value { get; }
-        public CosPdfBoolean(bool p0) { }
+        public CosPdfBoolean(bool value) { Value = value; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.DataEditor
     public class CosPdfName : global::Aspose.Pdf.DataEditor.CosPdfPrimitive
     {
         public string Value { get; }
-        public CosPdfName(string p0) { }
+        public CosPdfName(string value) { Value = value; }
     }
 }

@@ -5,6 +5,6 @@ namespace Aspose.Pdf.DataEditor
     {
         public double Value { get; }
         public CosPdfNumber() { }
-        public CosPdfNumber(double p0) { }
+        public CosPdfNumber(double value) { Value = value; }
     }
 }

@@ -5,7 +5,7 @@ namespace Aspose.Pdf.DataEditor
     {
         public bool IsHexadecimal { get; }
         public string Value { get; }
-        public CosPdfString(string p0) { }
-        public CosPdfString(string p0, bool p1) { }
+        public CosPdfString(string value) { Value = value; }
+        public CosPdfString(string value, bool isHexadecimal) { Value = value; IsHexadecimal = isHexadecimal; }
     }
 }

@@ -3,16 +3,17 @@ namespace Aspose.Pdf.DataEditor
 {
     public class DictionaryEditor
     {
+        private readonly global::System.Collections.Generic.Dictionary<string, global::Aspose.Pdf.DataEditor.ICosPdfPrimitive> items = new();
         public object AllKeys { get; }
-        public int Count { get; }
+        public int Count => items.Count;
         public bool IsReadOnly { get; }
         public object Keys { get; }
         public object Values { get; }
-        public void Add(string p0, global::Aspose.Pdf.DataEditor.ICosPdfPrimitive p1) { }
-        public void Clear() { }
-        public bool ContainsKey(string p0) => default;
-        public bool Remove(string p0) => default;
-        public bool TryGetValue(string p0, out global::Aspose.Pdf.DataEditor.ICosPdfPrimitive p1) { p1 = default; return default; }
+        public void Add(string p0, global::Aspose.Pdf.DataEditor.ICosPdfPrimitive p1) { items[p0] = p1; }
+        public void Clear() { items.Clear(); }
+        public bool ContainsKey(string p0) => items.ContainsKey(p0);
+        public bool Remove(string p0) => items.Remove(p0);
+        public bool TryGetValue(string p0, out global::Aspose.Pdf.DataEditor.ICosPdfPrimitive p1) => items.TryGetValue(p0, out p1);
         public DictionaryEditor(global::Aspose.Pdf.Document p0) { }
         public DictionaryEditor(global::Aspose.Pdf.Page p0) { }
         public DictionaryEditor(global::Aspose.Pdf.Resources p0) { }

@@ -23,8 +23,8 @@ namespace Aspose.Pdf.LogicalStructure
         public static global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard PrintField => _printField ??= new global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard();
         private static global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard _rtf_105;
         public static global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard Rtf_105 => _rtf_105 ??= new global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard();
-        private static global::Aspose.Pdf.Table _table;
-        public static global::Aspose.Pdf.Table Table => _table ??= new global::Aspose.Pdf.Table();
+        private static global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard _table;
+        public static global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard Table => _table ??= new global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard();
         private static global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard _xml_100;
         public static global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard Xml_100 => _xml_100 ??= new global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard();
     }

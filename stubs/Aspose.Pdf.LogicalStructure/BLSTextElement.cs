@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.LogicalStructure
 {
-    public class BLSTextElement
+    public class BLSTextElement : global::Aspose.Pdf.LogicalStructure.BLSElement, global::Aspose.Pdf.LogicalStructure.ITextElement, global::Aspose.Pdf.Tagged.IAdjustPosition
     {
         private global::Aspose.Pdf.LogicalStructure.StructureTextState _structureTextState;
         public global::Aspose.Pdf.LogicalStructure.StructureTextState StructureTextState => _structureTextState ??= new global::Aspose.Pdf.LogicalStructure.StructureTextState();

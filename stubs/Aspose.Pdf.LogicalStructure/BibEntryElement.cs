@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.LogicalStructure
 {
-    public class BibEntryElement
+    public class BibEntryElement : global::Aspose.Pdf.LogicalStructure.ILSTextElement
     {
     }
 }

@@ -3,12 +3,13 @@ namespace Aspose.Pdf.LogicalStructure
 {
     public class Element
     {
-        public object ChildElements { get; }
+        private global::Aspose.Pdf.LogicalStructure.ElementList _childElements;
+        public global::Aspose.Pdf.LogicalStructure.ElementList ChildElements => _childElements ??= new global::Aspose.Pdf.LogicalStructure.ElementList();
         public object ParentElement { get; }
-        public object AppendChild(global::Aspose.Pdf.LogicalStructure.Element p0, bool p1) => default;
-        public void ClearChilds() { }
-        public object InsertChild(global::Aspose.Pdf.LogicalStructure.Element p0, int p1, bool p2) => default;
-        public void RemoveChild(int p0) { }
+        public global::Aspose.Pdf.LogicalStructure.Element AppendChild(global::Aspose.Pdf.LogicalStructure.Element child, bool p1) { ChildElements.items.Add(child); return child; }
+        public void ClearChilds() { ChildElements.items.Clear(); }
+        public global::Aspose.Pdf.LogicalStructure.Element InsertChild(global::Aspose.Pdf.LogicalStructure.Element child, int index, bool p2) { ChildElements.items.Insert(index, child); return child; }
+        public void RemoveChild(int index) { ChildElements.items.RemoveAt(index); }
         public object Tag(global::Aspose.Pdf.Annotations.Annotation p0) => default;
         public object Tag(global::Aspose.Pdf.Artifact p0) => default;
         public object Tag(global::Aspose.Pdf.Operators.BDC p0) => default;

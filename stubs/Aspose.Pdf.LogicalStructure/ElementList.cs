@@ -3,8 +3,9 @@ namespace Aspose.Pdf.LogicalStructure
 {
     public class ElementList
     {
-        public int Count { get; }
-        public object Item(int p0) => default;
-        public object get_ElementOf(int p0) => default;
+        internal readonly global::System.Collections.Generic.List<global::Aspose.Pdf.LogicalStructure.Element> items = new();
+        public int Count => items.Count;
+        public global::Aspose.Pdf.LogicalStructure.Element Item(int p0) => items[p0];
+        public global::Aspose.Pdf.LogicalStructure.Element get_ElementOf(int p0) => items[p0];
     }
 }

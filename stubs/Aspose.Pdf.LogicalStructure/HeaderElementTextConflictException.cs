@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.LogicalStructure
 {
-    public class HeaderElementTextConflictException
+    public class HeaderElementTextConflictException : global::System.Exception
     {
-        public HeaderElementTextConflictException(string p0) { }
+        public HeaderElementTextConflictException(string message) : base(message) { }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.LogicalStructure
 {
-    public class LinkElement
+    public class LinkElement : global::Aspose.Pdf.LogicalStructure.AnnotationElement, global::Aspose.Pdf.LogicalStructure.ITextElement, global::Aspose.Pdf.Tagged.IAdjustPosition
     {
         public global::Aspose.Pdf.Hyperlink Hyperlink { get; set; }
         private global::Aspose.Pdf.LogicalStructure.StructureTextState _structureTextState;

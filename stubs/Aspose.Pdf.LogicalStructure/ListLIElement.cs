@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.LogicalStructure
 {
-    public class ListLIElement
+    public class ListLIElement : global::Aspose.Pdf.LogicalStructure.ListChildElement
     {
         public void AddRef(global::Aspose.Pdf.LogicalStructure.StructureElement p0) { }
     }

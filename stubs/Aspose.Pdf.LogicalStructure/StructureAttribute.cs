@@ -4,7 +4,7 @@ namespace Aspose.Pdf.LogicalStructure
     public class StructureAttribute
     {
         public bool IsInitializedValue { get; }
-        public object Key { get; }
+        public global::Aspose.Pdf.LogicalStructure.AttributeKey Key { get; }
         public object GetArrayNumberValue() => default;
         public object GetArrayValue() => default;
         public object GetNameValue() => default;
@@ -17,6 +17,6 @@ namespace Aspose.Pdf.LogicalStructure
         public void SetNumberValue(double p0) { }
         public void SetRectangleValue(global::Aspose.Pdf.Rectangle p0) { }
         public void SetStringValue(string p0) { }
-        public StructureAttribute(global::Aspose.Pdf.LogicalStructure.AttributeKey p0) { }
+        public StructureAttribute(global::Aspose.Pdf.LogicalStructure.AttributeKey key) { Key = key; }
     }
 }

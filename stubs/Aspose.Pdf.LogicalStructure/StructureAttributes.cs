@@ -3,8 +3,9 @@ namespace Aspose.Pdf.LogicalStructure
 {
     public class StructureAttributes
     {
-        public object Owner { get; }
-        public object GetAttribute(global::Aspose.Pdf.LogicalStructure.AttributeKey p0) => default;
-        public void SetAttribute(global::Aspose.Pdf.LogicalStructure.StructureAttribute p0) { }
+        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.LogicalStructure.StructureAttribute> items = new();
+        public global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard Owner { get; internal set; }
+        public global::Aspose.Pdf.LogicalStructure.StructureAttribute GetAttribute(global::Aspose.Pdf.LogicalStructure.AttributeKey p0) => items.FindLast(a => a.Key == p0);
+        public void SetAttribute(global::Aspose.Pdf.LogicalStructure.StructureAttribute p0) { items.Add(p0); }
     }
 }

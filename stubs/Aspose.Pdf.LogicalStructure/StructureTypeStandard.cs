@@ -19,12 +19,12 @@ namespace Aspose.Pdf.LogicalStructure
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Code => _code ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _div;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Div => _div ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
-        private static global::Aspose.Pdf.Document _document;
-        public static global::Aspose.Pdf.Document Document => _document ??= new global::Aspose.Pdf.Document();
+        private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _document;
+        public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Document => _document ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _figure;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Figure => _figure ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
-        private static global::Aspose.Pdf.Forms.Form _form;
-        public static global::Aspose.Pdf.Forms.Form Form => _form ??= new global::Aspose.Pdf.Forms.Form();
+        private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _form;
+        public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Form => _form ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _formula;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Formula => _formula ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _h;
@@ -55,7 +55,8 @@ namespace Aspose.Pdf.LogicalStructure
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Link => _link ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _nonStruct;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard NonStruct => _nonStruct ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
-        public static global::Aspose.Pdf.Note Note { get; }
+        private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _note;
+        public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Note => _note ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _p;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard P => _p ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _part;
@@ -94,8 +95,8 @@ namespace Aspose.Pdf.LogicalStructure
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard TOCI => _tOCI ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _tR;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard TR => _tR ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
-        private static global::Aspose.Pdf.Table _table;
-        public static global::Aspose.Pdf.Table Table => _table ??= new global::Aspose.Pdf.Table();
+        private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _table;
+        public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Table => _table ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         public string Tag { get; }
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _wP;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard WP => _wP ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();

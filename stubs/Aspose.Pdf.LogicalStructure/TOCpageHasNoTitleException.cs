@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.LogicalStructure
 {
-    public class TOCpageHasNoTitleException
+    public class TOCpageHasNoTitleException : global::System.Exception
     {
-        public TOCpageHasNoTitleException(string p0) { }
+        public TOCpageHasNoTitleException(string message) : base(message) { }
     }
 }

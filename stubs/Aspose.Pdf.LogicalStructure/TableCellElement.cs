@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.LogicalStructure
 {
-    public class TableCellElement
+    public class TableCellElement : global::Aspose.Pdf.LogicalStructure.TableChildElement, global::Aspose.Pdf.LogicalStructure.ITextElement, global::Aspose.Pdf.Tagged.IAdjustPosition
     {
         public global::Aspose.Pdf.HorizontalAlignment Alignment { get; set; }
         public global::Aspose.Pdf.Color BackgroundColor { get; set; }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.LogicalStructure
 {
-    public class TableElement
+    public class TableElement : global::Aspose.Pdf.LogicalStructure.BLSElement, global::Aspose.Pdf.Tagged.IAdjustPosition
     {
         public global::Aspose.Pdf.HorizontalAlignment Alignment { get; set; }
         public global::Aspose.Pdf.Color BackgroundColor { get; set; }
@@ -22,8 +22,8 @@ namespace Aspose.Pdf.LogicalStructure
         public global::Aspose.Pdf.Text.TextState RepeatingRowsStyle { get; set; }
         public float Top { get; set; }
         public void AdjustPosition(global::Aspose.Pdf.Tagged.PositionSettings p0) { }
-        public object CreateTBody() => default;
-        public object CreateTFoot() => default;
-        public object CreateTHead() => default;
+        public global::Aspose.Pdf.LogicalStructure.TableTBodyElement CreateTBody() => new global::Aspose.Pdf.LogicalStructure.TableTBodyElement();
+        public global::Aspose.Pdf.LogicalStructure.TableTFootElement CreateTFoot() => new global::Aspose.Pdf.LogicalStructure.TableTFootElement();
+        public global::Aspose.Pdf.LogicalStructure.TableTHeadElement CreateTHead() => new global::Aspose.Pdf.LogicalStructure.TableTHeadElement();
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.LogicalStructure
 {
-    public class TableTRElement
+    public class TableTRElement : global::Aspose.Pdf.LogicalStructure.TableChildElement
     {
         public global::Aspose.Pdf.Color BackgroundColor { get; set; }
         public global::Aspose.Pdf.BorderInfo Border { get; set; }
@@ -13,7 +13,7 @@ namespace Aspose.Pdf.LogicalStructure
         public bool IsRowBroken { get; set; }
         public double MinRowHeight { get; set; }
         public global::Aspose.Pdf.VerticalAlignment VerticalAlignment { get; set; }
-        public object CreateTD() => default;
-        public object CreateTH() => default;
+        public global::Aspose.Pdf.LogicalStructure.TableTDElement CreateTD() => new global::Aspose.Pdf.LogicalStructure.TableTDElement();
+        public global::Aspose.Pdf.LogicalStructure.TableTHElement CreateTH() => new global::Aspose.Pdf.LogicalStructure.TableTHElement();
     }
 }

@@ -1,9 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Sanitization
 {
-    public class SanitizationException
+    public class SanitizationException : global::System.Exception
     {
         public SanitizationException() { }
-        public SanitizationException(string p0) { }
+        public SanitizationException(string message) : base(message) { }
     }
 }

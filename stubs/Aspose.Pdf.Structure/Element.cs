@@ -5,7 +5,8 @@ namespace Aspose.Pdf.Structure
     {
         public string ActualText { get; set; }
         public string Alt { get; set; }
-        public object Children { get; }
+        private global::Aspose.Pdf.Structure.ElementCollection _children;
+        public global::Aspose.Pdf.Structure.ElementCollection Children => _children ??= new global::Aspose.Pdf.Structure.ElementCollection();
         public string E { get; set; }
         public string Lang { get; set; }
         public void Remove() { }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Utils.PublicData
     public class CosPdfBoolean : global::Aspose.Pdf.Utils.PublicData.CosPdfPrimitive
     {
         public bool Value { get; }
-        public CosPdfBoolean(bool p0) { }
+        public CosPdfBoolean(bool value) { Value = value; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Utils.PublicData
     public class CosPdfName : global::Aspose.Pdf.Utils.PublicData.CosPdfPrimitive
     {
         public string Value { get; }
-        public CosPdfName(string p0) { }
+        public CosPdfName(string value) { Value = value; }
     }
 }

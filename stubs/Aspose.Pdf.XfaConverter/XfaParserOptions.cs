@@ -7,6 +7,6 @@ namespace Aspose.Pdf.XfaConverter
         public bool EmulateRequierdGroups { get; set; }
         public global::System.Drawing.SizeF PageSize { get; set; }
         public bool Signed { get; set; }
-        public XfaParserOptions(global::System.Drawing.SizeF p0) { }
+        public XfaParserOptions(global::System.Drawing.SizeF pageSize) { PageSize = pageSize; }
     }
 }
