@@ -1,13 +1,13 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Devices
 {
-    public class GifDevice : global::Aspose.Pdf.Devices.PageDevice
+    public class GifDevice : global::Aspose.Pdf.Devices.ImageDevice
     {
         public GifDevice() { }
-        public GifDevice(global::Aspose.Pdf.Devices.Resolution p0) { }
+        public GifDevice(global::Aspose.Pdf.Devices.Resolution p0) : base(p0) { }
         public GifDevice(global::Aspose.Pdf.PageSize p0) { }
-        public GifDevice(global::Aspose.Pdf.PageSize p0, global::Aspose.Pdf.Devices.Resolution p1) { }
-        public GifDevice(int p0, int p1) { }
-        public GifDevice(int p0, int p1, global::Aspose.Pdf.Devices.Resolution p2) { }
+        public GifDevice(global::Aspose.Pdf.PageSize p0, global::Aspose.Pdf.Devices.Resolution p1) : base(p1) { }
+        public GifDevice(int p0, int p1) : base(p0, p1) { }
+        public GifDevice(int p0, int p1, global::Aspose.Pdf.Devices.Resolution p2) : base(p0, p1, p2) { }
     }
 }

@@ -1,17 +1,17 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Devices
 {
-    public class JpegDevice : global::Aspose.Pdf.Devices.PageDevice
+    public class JpegDevice : global::Aspose.Pdf.Devices.ImageDevice
     {
         public JpegDevice() { }
-        public JpegDevice(global::Aspose.Pdf.Devices.Resolution p0) { }
-        public JpegDevice(global::Aspose.Pdf.Devices.Resolution p0, int p1) { }
+        public JpegDevice(global::Aspose.Pdf.Devices.Resolution p0) : base(p0) { }
+        public JpegDevice(global::Aspose.Pdf.Devices.Resolution p0, int p1) : base(p0) { }
         public JpegDevice(global::Aspose.Pdf.PageSize p0) { }
-        public JpegDevice(global::Aspose.Pdf.PageSize p0, global::Aspose.Pdf.Devices.Resolution p1) { }
-        public JpegDevice(global::Aspose.Pdf.PageSize p0, global::Aspose.Pdf.Devices.Resolution p1, int p2) { }
+        public JpegDevice(global::Aspose.Pdf.PageSize p0, global::Aspose.Pdf.Devices.Resolution p1) : base(p1) { }
+        public JpegDevice(global::Aspose.Pdf.PageSize p0, global::Aspose.Pdf.Devices.Resolution p1, int p2) : base(p1) { }
         public JpegDevice(int p0) { }
-        public JpegDevice(int p0, int p1) { }
-        public JpegDevice(int p0, int p1, global::Aspose.Pdf.Devices.Resolution p2) { }
-        public JpegDevice(int p0, int p1, global::Aspose.Pdf.Devices.Resolution p2, int p3) { }
+        public JpegDevice(int p0, int p1) : base(p0, p1) { }
+        public JpegDevice(int p0, int p1, global::Aspose.Pdf.Devices.Resolution p2) : base(p0, p1, p2) { }
+        public JpegDevice(int p0, int p1, global::Aspose.Pdf.Devices.Resolution p2, int p3) : base(p0, p1, p2) { }
     }
 }

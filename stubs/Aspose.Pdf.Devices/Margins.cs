@@ -8,6 +8,6 @@ namespace Aspose.Pdf.Devices
         public int Right { get; set; }
         public int Top { get; set; }
         public Margins() { }
-        public Margins(int p0, int p1, int p2, int p3) { }
+        public Margins(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
     }
 }

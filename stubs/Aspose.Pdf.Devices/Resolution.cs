@@ -5,7 +5,8 @@ namespace Aspose.Pdf.Devices
     {
         public int X { get; set; }
         public int Y { get; set; }
-        public Resolution(int p0) { }
-        public Resolution(int p0, int p1) { }
+        internal Resolution() { }
+        public Resolution(int value) { X = value; Y = value; }
+        public Resolution(int x, int y) { X = x; Y = y; }
     }
 }

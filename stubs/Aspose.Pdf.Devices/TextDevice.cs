@@ -5,10 +5,9 @@ namespace Aspose.Pdf.Devices
     {
         public global::System.Text.Encoding Encoding { get; set; }
         public global::Aspose.Pdf.Text.TextExtractionOptions ExtractionOptions { get; set; }
-        public void Process(global::Aspose.Pdf.Page p0, global::System.IO.Stream p1) { }
         public TextDevice() { }
-        public TextDevice(global::Aspose.Pdf.Text.TextExtractionOptions p0) { }
-        public TextDevice(global::Aspose.Pdf.Text.TextExtractionOptions p0, global::System.Text.Encoding p1) { }
-        public TextDevice(global::System.Text.Encoding p0) { }
+        public TextDevice(global::Aspose.Pdf.Text.TextExtractionOptions p0) { ExtractionOptions = p0; }
+        public TextDevice(global::Aspose.Pdf.Text.TextExtractionOptions p0, global::System.Text.Encoding p1) { ExtractionOptions = p0; Encoding = p1; }
+        public TextDevice(global::System.Text.Encoding p0) { Encoding = p0; }
     }
 }

@@ -3,7 +3,6 @@ namespace Aspose.Pdf.Devices
 {
     public class ThumbnailDevice : global::Aspose.Pdf.Devices.PageDevice
     {
-        public void Process(global::Aspose.Pdf.Page p0, global::System.IO.Stream p1) { }
         public ThumbnailDevice() { }
         public ThumbnailDevice(int p0, int p1) { }
     }
