@@ -4,9 +4,10 @@ namespace Aspose.Pdf.Printing
     public class CustomPrintEventArgs
     {
         public string FileName { get; }
-        public global::Aspose.Pdf.Printing.PageSettings PageSettings { get; }
+        private global::Aspose.Pdf.Printing.PageSettings _pageSettings;
+        public global::Aspose.Pdf.Printing.PageSettings PageSettings => _pageSettings ??= new global::Aspose.Pdf.Printing.PageSettings();
         private global::Aspose.Pdf.Printing.PrinterSettings _printerSettings;
         public global::Aspose.Pdf.Printing.PrinterSettings PrinterSettings => _printerSettings ??= new global::Aspose.Pdf.Printing.PrinterSettings();
-        public CustomPrintEventArgs(string p0, global::Aspose.Pdf.Printing.PrinterSettings p1, global::Aspose.Pdf.Printing.PageSettings p2) { }
+        public CustomPrintEventArgs(string p0, global::Aspose.Pdf.Printing.PrinterSettings p1, global::Aspose.Pdf.Printing.PageSettings p2) { FileName = p0; _printerSettings = p1; _pageSettings = p2; }
     }
 }

@@ -13,6 +13,6 @@ namespace Aspose.Pdf.Printing
         public global::Aspose.Pdf.Printing.PrinterResolution PrinterResolution { get; set; }
         public global::Aspose.Pdf.Printing.PrinterSettings PrinterSettings { get; set; }
         public PageSettings() { }
-        public PageSettings(object p0) { }
+        public PageSettings(global::Aspose.Pdf.Printing.PrinterSettings p0) { PrinterSettings = p0; }
     }
 }

@@ -8,6 +8,6 @@ namespace Aspose.Pdf.Printing
         public string PaperName { get; set; }
         public int Width { get; set; }
         public PaperSize() { }
-        public PaperSize(string p0, int p1, int p2) { }
+        public PaperSize(string p0, int p1, int p2) { PaperName = p0; Width = p1; Height = p2; }
     }
 }

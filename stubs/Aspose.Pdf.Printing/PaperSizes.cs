@@ -3,121 +3,237 @@ namespace Aspose.Pdf.Printing
 {
     public class PaperSizes
     {
-        public static object A2 { get; }
-        public static object A3 { get; }
-        public static object A3Extra { get; }
-        public static object A3ExtraTransverse { get; }
-        public static object A3Rotated { get; }
-        public static object A3Transverse { get; }
-        public static object A4 { get; }
-        public static object A4Extra { get; }
-        public static object A4Plus { get; }
-        public static object A4Rotated { get; }
-        public static object A4Small { get; }
-        public static object A4Transverse { get; }
-        public static object A5 { get; }
-        public static object A5Extra { get; }
-        public static object A5Rotated { get; }
-        public static object A5Transverse { get; }
-        public static object A6 { get; }
-        public static object A6Rotated { get; }
-        public static object APlus { get; }
-        public static object B4 { get; }
-        public static object B4Envelope { get; }
-        public static object B4JisRotated { get; }
-        public static object B5 { get; }
-        public static object B5Envelope { get; }
-        public static object B5Extra { get; }
-        public static object B5JisRotated { get; }
-        public static object B5Transverse { get; }
-        public static object B6Envelope { get; }
-        public static object B6Jis { get; }
-        public static object B6JisRotated { get; }
-        public static object BPlus { get; }
-        public static object C3Envelope { get; }
-        public static object C4Envelope { get; }
-        public static object C5Envelope { get; }
-        public static object C65Envelope { get; }
-        public static object C6Envelope { get; }
-        public static object CSheet { get; }
-        public static object DLEnvelope { get; }
-        public static object DSheet { get; }
-        public static object ESheet { get; }
-        public static object Executive { get; }
-        public static object Folio { get; }
-        public static object GermanLegalFanfold { get; }
-        public static object GermanStandardFanfold { get; }
-        public static object InviteEnvelope { get; }
-        public static object IsoB4 { get; }
-        public static object ItalyEnvelope { get; }
-        public static object JapaneseDoublePostcard { get; }
-        public static object JapaneseDoublePostcardRotated { get; }
-        public static object JapaneseEnvelopeChouNumber3 { get; }
-        public static object JapaneseEnvelopeChouNumber3Rotated { get; }
-        public static object JapaneseEnvelopeChouNumber4 { get; }
-        public static object JapaneseEnvelopeChouNumber4Rotated { get; }
-        public static object JapaneseEnvelopeKakuNumber2 { get; }
-        public static object JapaneseEnvelopeKakuNumber2Rotated { get; }
-        public static object JapaneseEnvelopeKakuNumber3 { get; }
-        public static object JapaneseEnvelopeKakuNumber3Rotated { get; }
-        public static object JapaneseEnvelopeYouNumber4 { get; }
-        public static object JapaneseEnvelopeYouNumber4Rotated { get; }
-        public static object JapanesePostcard { get; }
-        public static object JapanesePostcardRotated { get; }
-        public static object Ledger { get; }
-        public static object Legal { get; }
-        public static object LegalExtra { get; }
-        public static object Letter { get; }
-        public static object LetterExtra { get; }
-        public static object LetterExtraTransverse { get; }
-        public static object LetterPlus { get; }
-        public static object LetterRotated { get; }
-        public static object LetterSmall { get; }
-        public static object LetterTransverse { get; }
-        public static object MonarchEnvelope { get; }
-        public static global::Aspose.Pdf.Note Note { get; }
-        public static object Number10Envelope { get; }
-        public static object Number11Envelope { get; }
-        public static object Number12Envelope { get; }
-        public static object Number14Envelope { get; }
-        public static object Number9Envelope { get; }
-        public static object PersonalEnvelope { get; }
-        public static object Prc16K { get; }
-        public static object Prc16KRotated { get; }
-        public static object Prc32K { get; }
-        public static object Prc32KBig { get; }
-        public static object Prc32KBigRotated { get; }
-        public static object Prc32KRotated { get; }
-        public static object PrcEnvelopeNumber1 { get; }
-        public static object PrcEnvelopeNumber10 { get; }
-        public static object PrcEnvelopeNumber10Rotated { get; }
-        public static object PrcEnvelopeNumber1Rotated { get; }
-        public static object PrcEnvelopeNumber2 { get; }
-        public static object PrcEnvelopeNumber2Rotated { get; }
-        public static object PrcEnvelopeNumber3 { get; }
-        public static object PrcEnvelopeNumber3Rotated { get; }
-        public static object PrcEnvelopeNumber4 { get; }
-        public static object PrcEnvelopeNumber4Rotated { get; }
-        public static object PrcEnvelopeNumber5 { get; }
-        public static object PrcEnvelopeNumber5Rotated { get; }
-        public static object PrcEnvelopeNumber6 { get; }
-        public static object PrcEnvelopeNumber6Rotated { get; }
-        public static object PrcEnvelopeNumber7 { get; }
-        public static object PrcEnvelopeNumber7Rotated { get; }
-        public static object PrcEnvelopeNumber8 { get; }
-        public static object PrcEnvelopeNumber8Rotated { get; }
-        public static object PrcEnvelopeNumber9 { get; }
-        public static object PrcEnvelopeNumber9Rotated { get; }
-        public static object Quarto { get; }
-        public static object Standard10x11 { get; }
-        public static object Standard10x14 { get; }
-        public static object Standard11x17 { get; }
-        public static object Standard12x11 { get; }
-        public static object Standard15x11 { get; }
-        public static object Standard9x11 { get; }
-        public static object Statement { get; }
-        public static object Tabloid { get; }
-        public static object TabloidExtra { get; }
-        public static object USStandardFanfold { get; }
+        private static global::Aspose.Pdf.Printing.PaperSize _a2;
+        public static global::Aspose.Pdf.Printing.PaperSize A2 => _a2 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a3;
+        public static global::Aspose.Pdf.Printing.PaperSize A3 => _a3 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a3Extra;
+        public static global::Aspose.Pdf.Printing.PaperSize A3Extra => _a3Extra ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a3ExtraTransverse;
+        public static global::Aspose.Pdf.Printing.PaperSize A3ExtraTransverse => _a3ExtraTransverse ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a3Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize A3Rotated => _a3Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a3Transverse;
+        public static global::Aspose.Pdf.Printing.PaperSize A3Transverse => _a3Transverse ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a4;
+        public static global::Aspose.Pdf.Printing.PaperSize A4 => _a4 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a4Extra;
+        public static global::Aspose.Pdf.Printing.PaperSize A4Extra => _a4Extra ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a4Plus;
+        public static global::Aspose.Pdf.Printing.PaperSize A4Plus => _a4Plus ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a4Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize A4Rotated => _a4Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a4Small;
+        public static global::Aspose.Pdf.Printing.PaperSize A4Small => _a4Small ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a4Transverse;
+        public static global::Aspose.Pdf.Printing.PaperSize A4Transverse => _a4Transverse ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a5;
+        public static global::Aspose.Pdf.Printing.PaperSize A5 => _a5 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a5Extra;
+        public static global::Aspose.Pdf.Printing.PaperSize A5Extra => _a5Extra ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a5Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize A5Rotated => _a5Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a5Transverse;
+        public static global::Aspose.Pdf.Printing.PaperSize A5Transverse => _a5Transverse ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a6;
+        public static global::Aspose.Pdf.Printing.PaperSize A6 => _a6 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _a6Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize A6Rotated => _a6Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _aPlus;
+        public static global::Aspose.Pdf.Printing.PaperSize APlus => _aPlus ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b4;
+        public static global::Aspose.Pdf.Printing.PaperSize B4 => _b4 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b4Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize B4Envelope => _b4Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b4JisRotated;
+        public static global::Aspose.Pdf.Printing.PaperSize B4JisRotated => _b4JisRotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b5;
+        public static global::Aspose.Pdf.Printing.PaperSize B5 => _b5 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b5Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize B5Envelope => _b5Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b5Extra;
+        public static global::Aspose.Pdf.Printing.PaperSize B5Extra => _b5Extra ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b5JisRotated;
+        public static global::Aspose.Pdf.Printing.PaperSize B5JisRotated => _b5JisRotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b5Transverse;
+        public static global::Aspose.Pdf.Printing.PaperSize B5Transverse => _b5Transverse ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b6Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize B6Envelope => _b6Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b6Jis;
+        public static global::Aspose.Pdf.Printing.PaperSize B6Jis => _b6Jis ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _b6JisRotated;
+        public static global::Aspose.Pdf.Printing.PaperSize B6JisRotated => _b6JisRotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _bPlus;
+        public static global::Aspose.Pdf.Printing.PaperSize BPlus => _bPlus ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _c3Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize C3Envelope => _c3Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _c4Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize C4Envelope => _c4Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _c5Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize C5Envelope => _c5Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _c65Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize C65Envelope => _c65Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _c6Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize C6Envelope => _c6Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _cSheet;
+        public static global::Aspose.Pdf.Printing.PaperSize CSheet => _cSheet ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _dLEnvelope;
+        public static global::Aspose.Pdf.Printing.PaperSize DLEnvelope => _dLEnvelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _dSheet;
+        public static global::Aspose.Pdf.Printing.PaperSize DSheet => _dSheet ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _eSheet;
+        public static global::Aspose.Pdf.Printing.PaperSize ESheet => _eSheet ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _executive;
+        public static global::Aspose.Pdf.Printing.PaperSize Executive => _executive ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _folio;
+        public static global::Aspose.Pdf.Printing.PaperSize Folio => _folio ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _germanLegalFanfold;
+        public static global::Aspose.Pdf.Printing.PaperSize GermanLegalFanfold => _germanLegalFanfold ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _germanStandardFanfold;
+        public static global::Aspose.Pdf.Printing.PaperSize GermanStandardFanfold => _germanStandardFanfold ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _inviteEnvelope;
+        public static global::Aspose.Pdf.Printing.PaperSize InviteEnvelope => _inviteEnvelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _isoB4;
+        public static global::Aspose.Pdf.Printing.PaperSize IsoB4 => _isoB4 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _italyEnvelope;
+        public static global::Aspose.Pdf.Printing.PaperSize ItalyEnvelope => _italyEnvelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseDoublePostcard;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseDoublePostcard => _japaneseDoublePostcard ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseDoublePostcardRotated;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseDoublePostcardRotated => _japaneseDoublePostcardRotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeChouNumber3;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeChouNumber3 => _japaneseEnvelopeChouNumber3 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeChouNumber3Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeChouNumber3Rotated => _japaneseEnvelopeChouNumber3Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeChouNumber4;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeChouNumber4 => _japaneseEnvelopeChouNumber4 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeChouNumber4Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeChouNumber4Rotated => _japaneseEnvelopeChouNumber4Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeKakuNumber2;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeKakuNumber2 => _japaneseEnvelopeKakuNumber2 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeKakuNumber2Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeKakuNumber2Rotated => _japaneseEnvelopeKakuNumber2Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeKakuNumber3;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeKakuNumber3 => _japaneseEnvelopeKakuNumber3 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeKakuNumber3Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeKakuNumber3Rotated => _japaneseEnvelopeKakuNumber3Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeYouNumber4;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeYouNumber4 => _japaneseEnvelopeYouNumber4 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japaneseEnvelopeYouNumber4Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize JapaneseEnvelopeYouNumber4Rotated => _japaneseEnvelopeYouNumber4Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japanesePostcard;
+        public static global::Aspose.Pdf.Printing.PaperSize JapanesePostcard => _japanesePostcard ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _japanesePostcardRotated;
+        public static global::Aspose.Pdf.Printing.PaperSize JapanesePostcardRotated => _japanesePostcardRotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _ledger;
+        public static global::Aspose.Pdf.Printing.PaperSize Ledger => _ledger ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _legal;
+        public static global::Aspose.Pdf.Printing.PaperSize Legal => _legal ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _legalExtra;
+        public static global::Aspose.Pdf.Printing.PaperSize LegalExtra => _legalExtra ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _letter;
+        public static global::Aspose.Pdf.Printing.PaperSize Letter => _letter ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _letterExtra;
+        public static global::Aspose.Pdf.Printing.PaperSize LetterExtra => _letterExtra ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _letterExtraTransverse;
+        public static global::Aspose.Pdf.Printing.PaperSize LetterExtraTransverse => _letterExtraTransverse ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _letterPlus;
+        public static global::Aspose.Pdf.Printing.PaperSize LetterPlus => _letterPlus ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _letterRotated;
+        public static global::Aspose.Pdf.Printing.PaperSize LetterRotated => _letterRotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _letterSmall;
+        public static global::Aspose.Pdf.Printing.PaperSize LetterSmall => _letterSmall ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _letterTransverse;
+        public static global::Aspose.Pdf.Printing.PaperSize LetterTransverse => _letterTransverse ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _monarchEnvelope;
+        public static global::Aspose.Pdf.Printing.PaperSize MonarchEnvelope => _monarchEnvelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _note;
+        public static global::Aspose.Pdf.Printing.PaperSize Note => _note ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _number10Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize Number10Envelope => _number10Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _number11Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize Number11Envelope => _number11Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _number12Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize Number12Envelope => _number12Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _number14Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize Number14Envelope => _number14Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _number9Envelope;
+        public static global::Aspose.Pdf.Printing.PaperSize Number9Envelope => _number9Envelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _personalEnvelope;
+        public static global::Aspose.Pdf.Printing.PaperSize PersonalEnvelope => _personalEnvelope ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prc16K;
+        public static global::Aspose.Pdf.Printing.PaperSize Prc16K => _prc16K ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prc16KRotated;
+        public static global::Aspose.Pdf.Printing.PaperSize Prc16KRotated => _prc16KRotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prc32K;
+        public static global::Aspose.Pdf.Printing.PaperSize Prc32K => _prc32K ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prc32KBig;
+        public static global::Aspose.Pdf.Printing.PaperSize Prc32KBig => _prc32KBig ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prc32KBigRotated;
+        public static global::Aspose.Pdf.Printing.PaperSize Prc32KBigRotated => _prc32KBigRotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prc32KRotated;
+        public static global::Aspose.Pdf.Printing.PaperSize Prc32KRotated => _prc32KRotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber1;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber1 => _prcEnvelopeNumber1 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber10;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber10 => _prcEnvelopeNumber10 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber10Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber10Rotated => _prcEnvelopeNumber10Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber1Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber1Rotated => _prcEnvelopeNumber1Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber2;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber2 => _prcEnvelopeNumber2 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber2Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber2Rotated => _prcEnvelopeNumber2Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber3;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber3 => _prcEnvelopeNumber3 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber3Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber3Rotated => _prcEnvelopeNumber3Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber4;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber4 => _prcEnvelopeNumber4 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber4Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber4Rotated => _prcEnvelopeNumber4Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber5;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber5 => _prcEnvelopeNumber5 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber5Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber5Rotated => _prcEnvelopeNumber5Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber6;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber6 => _prcEnvelopeNumber6 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber6Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber6Rotated => _prcEnvelopeNumber6Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber7;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber7 => _prcEnvelopeNumber7 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber7Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber7Rotated => _prcEnvelopeNumber7Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber8;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber8 => _prcEnvelopeNumber8 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber8Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber8Rotated => _prcEnvelopeNumber8Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber9;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber9 => _prcEnvelopeNumber9 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _prcEnvelopeNumber9Rotated;
+        public static global::Aspose.Pdf.Printing.PaperSize PrcEnvelopeNumber9Rotated => _prcEnvelopeNumber9Rotated ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _quarto;
+        public static global::Aspose.Pdf.Printing.PaperSize Quarto => _quarto ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _standard10x11;
+        public static global::Aspose.Pdf.Printing.PaperSize Standard10x11 => _standard10x11 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _standard10x14;
+        public static global::Aspose.Pdf.Printing.PaperSize Standard10x14 => _standard10x14 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _standard11x17;
+        public static global::Aspose.Pdf.Printing.PaperSize Standard11x17 => _standard11x17 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _standard12x11;
+        public static global::Aspose.Pdf.Printing.PaperSize Standard12x11 => _standard12x11 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _standard15x11;
+        public static global::Aspose.Pdf.Printing.PaperSize Standard15x11 => _standard15x11 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _standard9x11;
+        public static global::Aspose.Pdf.Printing.PaperSize Standard9x11 => _standard9x11 ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _statement;
+        public static global::Aspose.Pdf.Printing.PaperSize Statement => _statement ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _tabloid;
+        public static global::Aspose.Pdf.Printing.PaperSize Tabloid => _tabloid ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _tabloidExtra;
+        public static global::Aspose.Pdf.Printing.PaperSize TabloidExtra => _tabloidExtra ??= new global::Aspose.Pdf.Printing.PaperSize();
+        private static global::Aspose.Pdf.Printing.PaperSize _uSStandardFanfold;
+        public static global::Aspose.Pdf.Printing.PaperSize USStandardFanfold => _uSStandardFanfold ??= new global::Aspose.Pdf.Printing.PaperSize();
     }
 }

@@ -7,6 +7,6 @@ namespace Aspose.Pdf.Printing
         public int RawKind { get; set; }
         public string SourceName { get; set; }
         public PaperSource() { }
-        public PaperSource(global::Aspose.Pdf.Printing.PaperSourceKind p0, string p1) { }
+        public PaperSource(global::Aspose.Pdf.Printing.PaperSourceKind p0, string p1) { Kind = p0; SourceName = p1; }
     }
 }

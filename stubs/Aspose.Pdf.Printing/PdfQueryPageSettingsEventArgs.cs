@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Printing
     public class PdfQueryPageSettingsEventArgs
     {
         public global::Aspose.Pdf.Printing.PageSettings PageSettings { get; set; }
-        public PdfQueryPageSettingsEventArgs(global::Aspose.Pdf.Printing.PageSettings p0) { }
+        public PdfQueryPageSettingsEventArgs(global::Aspose.Pdf.Printing.PageSettings p0) { PageSettings = p0; }
     }
 }

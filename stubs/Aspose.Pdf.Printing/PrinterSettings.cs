@@ -5,7 +5,8 @@ namespace Aspose.Pdf.Printing
     {
         public bool Collate { get; set; }
         public short Copies { get; set; }
-        public object DefaultPageSettings { get; }
+        private global::Aspose.Pdf.Printing.PageSettings _defaultPageSettings;
+        public global::Aspose.Pdf.Printing.PageSettings DefaultPageSettings => _defaultPageSettings ??= new global::Aspose.Pdf.Printing.PageSettings();
         public global::Aspose.Pdf.Printing.Duplex Duplex { get; set; }
         public int FromPage { get; set; }
         public int MaximumPage { get; set; }

@@ -3,10 +3,10 @@ namespace Aspose.Pdf.Printing
 {
     public class StartEndPageEventArgs
     {
-        public int CurrentCopy { get; }
-        public int CurrentPage { get; }
-        public int TotalCopies { get; }
-        public int TotalPages { get; }
-        public StartEndPageEventArgs(int p0, int p1, int p2, int p3) { }
+        public int CurrentCopy { get; private set; }
+        public int CurrentPage { get; private set; }
+        public int TotalCopies { get; private set; }
+        public int TotalPages { get; private set; }
+        public StartEndPageEventArgs(int currentPage, int totalPages, int currentCopy, int totalCopies) { CurrentPage = currentPage; TotalPages = totalPages; CurrentCopy = currentCopy; TotalCopies = totalCopies; }
     }
 }
