@@ -9,5 +9,7 @@ namespace Aspose.Pdf.Facades
         public void BindPdf(global::System.IO.Stream p0) { }
         public void BindPdf(string p0) { }
         public void Close() { }
+        public Facade() { }
+        protected Facade(global::Aspose.Pdf.Document document) { _document = document; }
     }
 }

@@ -7,6 +7,6 @@ namespace Aspose.Pdf.Facades
         public int Green { get; set; }
         public int Red { get; set; }
         public FontColor() { }
-        public FontColor(int p0, int p1, int p2) { }
+        public FontColor(int p0, int p1, int p2) { Red = p0; Green = p1; Blue = p2; }
     }
 }

@@ -46,15 +46,15 @@ namespace Aspose.Pdf.Facades
         public void Save() { }
         public void SetXfaData(global::System.IO.Stream p0) { }
         public Form() { }
-        public Form(global::Aspose.Pdf.Document p0) { }
-        public Form(global::Aspose.Pdf.Document p0, global::System.IO.Stream p1) { }
-        public Form(global::Aspose.Pdf.Document p0, string p1) { }
-        public Form(global::System.IO.Stream p0) { }
-        public Form(global::System.IO.Stream p0, global::System.IO.Stream p1) { }
-        public Form(global::System.IO.Stream p0, string p1) { }
-        public Form(string p0) { }
-        public Form(string p0, global::System.IO.Stream p1) { }
-        public Form(string p0, string p1) { }
+        public Form(global::Aspose.Pdf.Document p0) : base(p0) { }
+        public Form(global::Aspose.Pdf.Document p0, global::System.IO.Stream p1) : base(p0) { DestStream = p1; }
+        public Form(global::Aspose.Pdf.Document p0, string p1) : base(p0) { DestFileName = p1; }
+        public Form(global::System.IO.Stream p0) { SrcStream = p0; }
+        public Form(global::System.IO.Stream p0, global::System.IO.Stream p1) { SrcStream = p0; DestStream = p1; }
+        public Form(global::System.IO.Stream p0, string p1) { SrcStream = p0; DestFileName = p1; }
+        public Form(string p0) { SrcFileName = p0; }
+        public Form(string p0, global::System.IO.Stream p1) { SrcFileName = p0; DestStream = p1; }
+        public Form(string p0, string p1) { SrcFileName = p0; DestFileName = p1; }
         public class FormImportResult
         {
             public string FieldName { get; }

@@ -48,10 +48,10 @@ namespace Aspose.Pdf.Facades
         public bool SetSubmitUrl(string p0, string p1) => default;
         public bool Single2Multiple(string p0) => default;
         public FormEditor() { }
-        public FormEditor(global::Aspose.Pdf.Document p0) { }
-        public FormEditor(global::Aspose.Pdf.Document p0, global::System.IO.Stream p1) { }
-        public FormEditor(global::Aspose.Pdf.Document p0, string p1) { }
-        public FormEditor(global::System.IO.Stream p0, global::System.IO.Stream p1) { }
-        public FormEditor(string p0, string p1) { }
+        public FormEditor(global::Aspose.Pdf.Document p0) : base(p0) { }
+        public FormEditor(global::Aspose.Pdf.Document p0, global::System.IO.Stream p1) : base(p0) { DestStream = p1; }
+        public FormEditor(global::Aspose.Pdf.Document p0, string p1) : base(p0) { DestFileName = p1; }
+        public FormEditor(global::System.IO.Stream p0, global::System.IO.Stream p1) { SrcStream = p0; DestStream = p1; }
+        public FormEditor(string p0, string p1) { SrcFileName = p0; DestFileName = p1; }
     }
 }

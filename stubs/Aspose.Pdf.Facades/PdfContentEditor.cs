@@ -68,6 +68,6 @@ namespace Aspose.Pdf.Facades
         public bool ReplaceText(string p0, string p1, global::Aspose.Pdf.Text.TextState p2) => default;
         public bool ReplaceText(string p0, string p1, int p2) => default;
         public void ShowStampById(int p0, int p1) { }
-        public PdfContentEditor(global::Aspose.Pdf.Document p0) { }
+        public PdfContentEditor(global::Aspose.Pdf.Document p0) : base(p0) { }
     }
 }

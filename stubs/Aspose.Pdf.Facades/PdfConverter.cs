@@ -62,6 +62,6 @@ namespace Aspose.Pdf.Facades
         public void SaveAsTIFFClassF(string p0, global::Aspose.Pdf.PageSize p1) { }
         public void SaveAsTIFFClassF(string p0, int p1, int p2) { }
         public PdfConverter() { }
-        public PdfConverter(global::Aspose.Pdf.Document p0) { }
+        public PdfConverter(global::Aspose.Pdf.Document p0) : base(p0) { }
     }
 }

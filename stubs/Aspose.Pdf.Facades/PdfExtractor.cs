@@ -31,6 +31,6 @@ namespace Aspose.Pdf.Facades
         public bool HasNextImage() => default;
         public bool HasNextPageText() => default;
         public PdfExtractor() { }
-        public PdfExtractor(global::Aspose.Pdf.Document p0) { }
+        public PdfExtractor(global::Aspose.Pdf.Document p0) : base(p0) { }
     }
 }

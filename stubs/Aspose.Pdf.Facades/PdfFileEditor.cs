@@ -158,7 +158,7 @@ namespace Aspose.Pdf.Facades
         {
             public int PageNumber { get; set; }
             public double Position { get; set; }
-            public PageBreak(int p0, double p1) { }
+            public PageBreak(int p0, double p1) { PageNumber = p0; Position = p1; }
         }
     }
 }

@@ -35,12 +35,12 @@ namespace Aspose.Pdf.Facades
         public bool SaveNewInfoWithXmp(string p0) => default;
         public void SetMetaInfo(string p0, string p1) { }
         public PdfFileInfo() { }
-        public PdfFileInfo(global::Aspose.Pdf.Document p0) { }
-        public PdfFileInfo(global::System.IO.Stream p0) { }
-        public PdfFileInfo(global::System.IO.Stream p0, string p1) { }
-        public PdfFileInfo(global::System.IO.Stream p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { }
-        public PdfFileInfo(string p0) { }
-        public PdfFileInfo(string p0, string p1) { }
-        public PdfFileInfo(string p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { }
+        public PdfFileInfo(global::Aspose.Pdf.Document p0) : base(p0) { }
+        public PdfFileInfo(global::System.IO.Stream p0) { InputStream = p0; }
+        public PdfFileInfo(global::System.IO.Stream p0, string p1) { InputStream = p0; }
+        public PdfFileInfo(global::System.IO.Stream p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { InputStream = p0; }
+        public PdfFileInfo(string p0) { InputFile = p0; }
+        public PdfFileInfo(string p0, string p1) { InputFile = p0; }
+        public PdfFileInfo(string p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { InputFile = p0; }
     }
 }

@@ -21,10 +21,10 @@ namespace Aspose.Pdf.Facades
         public bool AddText(global::Aspose.Pdf.Facades.FormattedText p0, int[] p1, float p2, float p3, float p4, float p5) => default;
         public bool AddText(global::Aspose.Pdf.Facades.FormattedText p0, int p1, float p2, float p3, float p4, float p5) => default;
         public PdfFileMend() { }
-        public PdfFileMend(global::Aspose.Pdf.Document p0) { }
-        public PdfFileMend(global::Aspose.Pdf.Document p0, global::System.IO.Stream p1) { }
-        public PdfFileMend(global::Aspose.Pdf.Document p0, string p1) { }
-        public PdfFileMend(global::System.IO.Stream p0, global::System.IO.Stream p1) { }
-        public PdfFileMend(string p0, string p1) { }
+        public PdfFileMend(global::Aspose.Pdf.Document p0) : base(p0) { }
+        public PdfFileMend(global::Aspose.Pdf.Document p0, global::System.IO.Stream p1) : base(p0) { OutputStream = p1; }
+        public PdfFileMend(global::Aspose.Pdf.Document p0, string p1) : base(p0) { OutputFile = p1; }
+        public PdfFileMend(global::System.IO.Stream p0, global::System.IO.Stream p1) { InputStream = p0; OutputStream = p1; }
+        public PdfFileMend(string p0, string p1) { InputFile = p0; OutputFile = p1; }
     }
 }

@@ -62,8 +62,8 @@ namespace Aspose.Pdf.Facades
         public bool VerifySignature(string p0, global::Aspose.Pdf.Security.ValidationOptions p1, out global::Aspose.Pdf.Security.ValidationResult p2) { p2 = default; return default; }
         public bool VerifySigned(string p0) => default;
         public PdfFileSignature() { }
-        public PdfFileSignature(global::Aspose.Pdf.Document p0) { }
-        public PdfFileSignature(global::Aspose.Pdf.Document p0, string p1) { }
+        public PdfFileSignature(global::Aspose.Pdf.Document p0) : base(p0) { }
+        public PdfFileSignature(global::Aspose.Pdf.Document p0, string p1) : base(p0) { }
         public PdfFileSignature(string p0) { }
         public PdfFileSignature(string p0, string p1) { }
     }

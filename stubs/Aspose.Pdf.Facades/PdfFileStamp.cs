@@ -44,16 +44,13 @@ namespace Aspose.Pdf.Facades
         public void AddPageNumber(string p0, int p1) { }
         public void AddPageNumber(string p0, int p1, float p2, float p3, float p4, float p5) { }
         public void AddStamp(global::Aspose.Pdf.Facades.Stamp p0) { }
-        public void Close() { }
-        public void Save(global::System.IO.Stream p0) { }
-        public void Save(string p0) { }
         public PdfFileStamp() { }
-        public PdfFileStamp(global::Aspose.Pdf.Document p0) { }
-        public PdfFileStamp(global::Aspose.Pdf.Document p0, global::System.IO.Stream p1) { }
-        public PdfFileStamp(global::Aspose.Pdf.Document p0, string p1) { }
-        public PdfFileStamp(global::System.IO.Stream p0, global::System.IO.Stream p1) { }
-        public PdfFileStamp(global::System.IO.Stream p0, global::System.IO.Stream p1, bool p2) { }
-        public PdfFileStamp(string p0, string p1) { }
-        public PdfFileStamp(string p0, string p1, bool p2) { }
+        public PdfFileStamp(global::Aspose.Pdf.Document p0) : base(p0) { }
+        public PdfFileStamp(global::Aspose.Pdf.Document p0, global::System.IO.Stream p1) : base(p0) { OutputStream = p1; }
+        public PdfFileStamp(global::Aspose.Pdf.Document p0, string p1) : base(p0) { OutputFile = p1; }
+        public PdfFileStamp(global::System.IO.Stream p0, global::System.IO.Stream p1) { InputStream = p0; OutputStream = p1; }
+        public PdfFileStamp(global::System.IO.Stream p0, global::System.IO.Stream p1, bool p2) { InputStream = p0; OutputStream = p1; }
+        public PdfFileStamp(string p0, string p1) { InputFile = p0; OutputFile = p1; }
+        public PdfFileStamp(string p0, string p1, bool p2) { InputFile = p0; OutputFile = p1; }
     }
 }

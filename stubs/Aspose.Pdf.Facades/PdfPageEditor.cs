@@ -21,6 +21,6 @@ namespace Aspose.Pdf.Facades
         public int GetPages() => default;
         public void MovePosition(float p0, float p1) { }
         public PdfPageEditor() { }
-        public PdfPageEditor(global::Aspose.Pdf.Document p0) { }
+        public PdfPageEditor(global::Aspose.Pdf.Document p0) : base(p0) { }
     }
 }

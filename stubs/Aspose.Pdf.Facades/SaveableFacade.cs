@@ -5,5 +5,7 @@ namespace Aspose.Pdf.Facades
     {
         public void Save(global::System.IO.Stream p0) { }
         public void Save(string p0) { }
+        public SaveableFacade() { }
+        protected SaveableFacade(global::Aspose.Pdf.Document document) : base(document) { }
     }
 }

@@ -7,6 +7,6 @@ namespace Aspose.Pdf.Facades
         public bool IsColorSpecified { get; }
         public bool IsTextSizeSpecified { get; }
         public double TextSize { get; set; }
-        public TextProperties(double p0) { }
+        public TextProperties(double p0) { TextSize = p0; }
     }
 }
