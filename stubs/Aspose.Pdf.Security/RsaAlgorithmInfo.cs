@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Security
 {
-    public class RsaAlgorithmInfo
+    public class RsaAlgorithmInfo : global::Aspose.Pdf.Security.KeyedSignatureAlgorithmInfo
     {
     }
 }

@@ -3,7 +3,8 @@ namespace Aspose.Pdf.Signatures
 {
     public class CompromiseCheckResult
     {
-        public global::System.Collections.Generic.List<string> CompromisedSignatures { get; }
+        private global::System.Collections.Generic.List<string> _compromisedSignatures;
+        public global::System.Collections.Generic.List<string> CompromisedSignatures => _compromisedSignatures ??= new global::System.Collections.Generic.List<string>();
         public bool HasCompromisedSignatures { get; }
         public global::Aspose.Pdf.Signatures.SignaturesCoverage SignaturesCoverage { get; }
     }
