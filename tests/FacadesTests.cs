@@ -99,6 +99,17 @@ namespace GarvaLin.Tests
             WrpCs_PdfFileS_1ACF03FD.call_001_Save(stampFacade, &outputArg);
             Assert.Empty(HostFixture.Errors);
 
+            // A facade made with files or a document keeps them.
+            nint madeWithFiles = WrpCs_PdfFileS_1ACF03FD.ctor_000_PdfFileStamp(path.Ptr, outPath.Ptr);
+            Assert.Equal("in.pdf", HostFixture.TakeString(WrpCs_PdfFileS_1ACF03FD.get_InputFile(madeWithFiles)));
+            Assert.Equal("out.pdf", HostFixture.TakeString(WrpCs_PdfFileS_1ACF03FD.get_OutputFile(madeWithFiles)));
+            nint document = GenericMarshaler.FromObjInstance(new Aspose.Pdf.Document());
+            nint converter = WrpCs_PdfConve_97AEA07F.ctor_001_PdfConverter(document);
+            nint bound = WrpCs_Facade_19E2CD45.get_Document(converter);
+            Assert.Same(GenericMarshaler.ToObjInstance(document), GenericMarshaler.ToObjInstance(bound));
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(madeWithFiles, document, converter, bound);
+
             GenericMarshaler.XcFreeInstance(result.Value.ObjId);
             GenericMarshaler.XcFreeInstance(stamp);
             foreach (var facade in facades)
@@ -212,7 +223,13 @@ namespace GarvaLin.Tests
             }
             Assert.Empty(HostFixture.Errors);
 
-            HostFixture.Free(options, signer, rect, name, validation);
+            // An RSA algorithm info (as the library lists them) is a keyed signature algorithm info.
+            nint rsa = GenericMarshaler.FromObjInstance(new RsaAlgorithmInfo());
+            Assert.Equal(1, WrpCs_Signatur_F12DE823.btp_IsAssignable(rsa));
+            Assert.Equal(0, WrpCs_KeyedSig_668D8BB5.get_KeySize(rsa));
+            Assert.Empty(HostFixture.Errors);
+
+            HostFixture.Free(options, signer, rect, name, validation, rsa);
         }
 
         // Job: printer, page and paper settings pass both ways.
@@ -243,6 +260,21 @@ namespace GarvaLin.Tests
             Assert.Equal(827, WrpCs_PaperSiz_3EEBAEBB.get_Width(paperBack));
             Assert.Equal(1, WrpCs_PageSett_5334509B.get_Landscape(page));
 
+            // Paper, page settings and margins made with their values keep them.
+            using var letter = new HostString("Letter");
+            nint letterPaper = WrpCs_PaperSiz_3EEBAEBB.ctor_001_PaperSize(letter.Ptr, 850, 1100);
+            Assert.Equal("Letter", HostFixture.TakeString(WrpCs_PaperSiz_3EEBAEBB.get_PaperName(letterPaper)));
+            Assert.Equal(1100, WrpCs_PaperSiz_3EEBAEBB.get_Height(letterPaper));
+            nint forPrinter = WrpCs_PageSett_5334509B.ctor_001_PageSettings(printer);
+            nint printerBack = WrpCs_PageSett_5334509B.get_PrinterSettings(forPrinter);
+            Assert.Same(GenericMarshaler.ToObjInstance(printer), GenericMarshaler.ToObjInstance(printerBack));
+            nint margins = WrpCs_Margins_78FDEC81.ctor_000_Margins(10, 20, 30, 40);
+            Assert.Equal(10, WrpCs_Margins_78FDEC81.get_Left(margins));
+            Assert.Equal(40, WrpCs_Margins_78FDEC81.get_Bottom(margins));
+            nint a4 = WrpCs_PaperSiz_95347B9B.getsa_A4();
+            Assert.IsType<Aspose.Pdf.Printing.PaperSize>(GenericMarshaler.ToObjInstance(a4));
+            HostFixture.Free(letterPaper, forPrinter, printerBack, margins, a4);
+
             // The viewer takes both settings (the stand-in prints nothing).
             nint viewer = WrpCs_PdfViewe_350940F9.ctor_000_PdfViewer();
             WrpCs_PdfViewe_350940F9.call_000_PrintDocumentWithSettings(viewer, page, printer);
@@ -257,14 +289,26 @@ namespace GarvaLin.Tests
         public void A_device_with_resolution_and_options_processes_a_page_to_a_host_stream()
         {
             nint resolution = WrpCs_Resoluti_67A50529.ctor_001_Resolution(150, 300);
-            WrpCs_Resoluti_67A50529.set_X(resolution, 150);
-            WrpCs_Resoluti_67A50529.set_Y(resolution, 300);
             Assert.Equal(150, WrpCs_Resoluti_67A50529.get_X(resolution));
             Assert.Equal(300, WrpCs_Resoluti_67A50529.get_Y(resolution));
 
             nint device = WrpCs_PngDevic_9009E0D7.ctor_001_PngDevice(resolution);
             WrpCs_PngDevic_9009E0D7.set_TransparentBackground(device, true);
             Assert.True(WrpCs_PngDevic_9009E0D7.get_TransparentBackground(device));
+
+            // The PNG device is an image device and a device; it keeps its resolution.
+            Assert.Equal(1, WrpCs_Device_05D0733F.btp_IsAssignable(device));
+            Assert.Equal(1, WrpCs_ImageDev_5E24FA21.btp_IsAssignable(device));
+            nint deviceResolution = WrpCs_ImageDev_5E24FA21.get_Resolution(device);
+            Assert.Same(GenericMarshaler.ToObjInstance(resolution), GenericMarshaler.ToObjInstance(deviceResolution));
+
+            // A TIFF device keeps its settings.
+            nint settings = WrpCs_TiffSett_8947B103.ctor_008_TiffSettings(true);
+            nint tiff = WrpCs_TiffDevi_5052197F.ctor_003_TiffDevice(settings);
+            nint settingsBack = WrpCs_TiffDevi_5052197F.get_Settings(tiff);
+            Assert.Same(GenericMarshaler.ToObjInstance(settings), GenericMarshaler.ToObjInstance(settingsBack));
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(deviceResolution, settings, tiff, settingsBack);
 
             nint page = GenericMarshaler.FromObjInstance(new Aspose.Pdf.Page());
             var output = new MemoryStream();
