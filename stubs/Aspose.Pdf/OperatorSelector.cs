@@ -1,10 +1,11 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class OperatorSelector
+    public class OperatorSelector : global::Aspose.Pdf.IOperatorSelector
     {
         public OperatorSelector() { }
-        public global::System.Collections.IList Selected { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> _selected;
+        public global::System.Collections.IList Selected => _selected ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Operator>();
         public void Visit(global::Aspose.Pdf.Operators.BDC p0) { }
         public void Visit(global::Aspose.Pdf.Operators.BI p0) { }
         public void Visit(global::Aspose.Pdf.Operators.BMC p0) { }

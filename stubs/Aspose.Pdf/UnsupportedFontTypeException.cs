@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class UnsupportedFontTypeException
+    public class UnsupportedFontTypeException : global::System.Exception
     {
-        public UnsupportedFontTypeException(string p0) { }
+        public UnsupportedFontTypeException(string message) : base(message) { }
     }
 }
