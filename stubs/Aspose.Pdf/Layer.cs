@@ -3,17 +3,18 @@ namespace Aspose.Pdf
 {
     public class Layer
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> Contents { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> _contents;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> Contents => _contents ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Operator>();
         public global::Aspose.Pdf.DefaultState DefaultState { get; set; }
-        public string Id { get; }
+        public string Id { get; private set; }
         public bool Locked { get; }
-        public string Name { get; }
+        public string Name { get; private set; }
         public void Delete() { }
         public void Flatten(bool p0) { }
         public void Lock() { }
         public void Save(global::System.IO.Stream p0) { }
         public void Save(string p0) { }
         public void Unlock() { }
-        public Layer(string p0, string p1) { }
+        public Layer(string id, string name) { Id = id; Name = name; }
     }
 }

@@ -16,11 +16,11 @@ namespace Aspose.Pdf
         }
         public class ResourceLoadingResult
         {
-            public byte[] Data { get; }
+            public byte[] Data { get; private set; }
             public global::System.Text.Encoding EncodingIfKnown { get; set; }
             public bool LoadingCancelled { get; set; }
             public string MIMETypeIfKnown { get; set; }
-            public ResourceLoadingResult(byte[] p0) { }
+            public ResourceLoadingResult(byte[] data) { Data = data; }
         }
     }
 }

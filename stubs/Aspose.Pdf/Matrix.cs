@@ -30,7 +30,7 @@ namespace Aspose.Pdf
         public void UnScale(double p0, double p1, out double p2, out double p3) { p2 = default; p3 = default; }
         public void UnTransform(double p0, double p1, out double p2, out double p3) { p2 = default; p3 = default; }
         public Matrix() { }
-        public Matrix(double p0, double p1, double p2, double p3, double p4, double p5) { }
+        public Matrix(double a, double b, double c, double d, double e, double f) { A = a; B = b; C = c; D = d; E = e; F = f; }
         public Matrix(double[] p0) { }
         public Matrix(global::Aspose.Pdf.Matrix p0) { }
     }

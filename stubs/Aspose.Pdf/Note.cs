@@ -7,6 +7,6 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.Paragraphs Paragraphs { get; set; }
         public string Text { get; set; }
         public global::Aspose.Pdf.Text.TextState TextState { get; set; }
-        public Note(string p0) { }
+        public Note(string text) { Text = text; }
     }
 }

@@ -5,6 +5,6 @@ namespace Aspose.Pdf
     {
         public int RequestTimeout { get; set; }
         public string ServerUrl { get; set; }
-        public OcspSettings(string p0) { }
+        public OcspSettings(string serverUrl) { ServerUrl = serverUrl; }
     }
 }

@@ -3,6 +3,7 @@ namespace Aspose.Pdf
 {
     public class OutlineItemCollection : global::Aspose.Pdf.Outlines
     {
+        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.OutlineItemCollection> items = new();
         public global::Aspose.Pdf.Annotations.PdfAction Action { get; set; }
         public bool Bold { get; set; }
         public global::System.Drawing.Color Color { get; set; }
@@ -19,10 +20,10 @@ namespace Aspose.Pdf
         public object Prev { get; }
         public object SyncRoot { get; }
         public string Title { get; set; }
-        public void Delete() { }
+        public void Delete() { items.Clear(); }
         public void Delete(string p0) { }
-        public void Insert(int p0, global::Aspose.Pdf.OutlineItemCollection p1) { }
+        public void Insert(int p0, global::Aspose.Pdf.OutlineItemCollection p1) { items.Insert(p0, p1); }
         public OutlineItemCollection(object p0) { }
-        public object this[int p0] { get => default; }
+        public object this[int p0] { get => items[p0]; }
     }
 }

@@ -14,10 +14,12 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.Image BackgroundImage { get; set; }
         public global::Aspose.Pdf.Rectangle BleedBox { get; set; }
         public global::Aspose.Pdf.ColorType ColorType { get; }
-        public global::Aspose.Pdf.IContents Contents { get; }
+        private global::Aspose.Pdf.OperatorCollection _contents;
+        public global::Aspose.Pdf.IContents Contents => _contents ??= new global::Aspose.Pdf.OperatorCollection();
         public global::Aspose.Pdf.Rectangle CropBox { get; set; }
         public double Duration { get; set; }
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Field> FieldsInTabOrder { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Field> _fieldsInTabOrder;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Field> FieldsInTabOrder => _fieldsInTabOrder ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Field>();
         public global::Aspose.Pdf.HeaderFooter Footer { get; set; }
         public global::Aspose.Pdf.Group Group { get; set; }
         public global::Aspose.Pdf.HeaderFooter Header { get; set; }
@@ -27,7 +29,8 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.GraphInfo NoteLineStyle { get; set; }
         public int Number { get; }
         public global::Aspose.Pdf.PageInfo PageInfo { get; set; }
-        public global::Aspose.Pdf.Paragraphs Paragraphs { get; set; }
+        private global::Aspose.Pdf.Paragraphs _paragraphs;
+        public global::Aspose.Pdf.Paragraphs Paragraphs { get => _paragraphs ??= new global::Aspose.Pdf.Paragraphs(); set => _paragraphs = value; }
         public global::Aspose.Pdf.Rectangle Rect { get; set; }
         private global::Aspose.Pdf.Resources _resources;
         public global::Aspose.Pdf.Resources Resources => _resources ??= new global::Aspose.Pdf.Resources();

@@ -25,16 +25,16 @@ namespace Aspose.Pdf
         public void Accept(global::Aspose.Pdf.Text.TextFragmentAbsorber p0) { }
         public global::Aspose.Pdf.Page Add() { var page = new global::Aspose.Pdf.Page(); items.Add(page); return page; }
         public global::Aspose.Pdf.Page Add(global::Aspose.Pdf.Page p0) { items.Add(p0); return p0; }
-        public void Add(global::Aspose.Pdf.Page[] p0) { }
-        public void Add(global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page> p0) { }
+        public void Add(global::Aspose.Pdf.Page[] p0) { items.AddRange(p0); }
+        public void Add(global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page> p0) { items.AddRange(p0); }
         public void BeginUpdate() { }
-        public void Delete() { }
+        public void Delete() { items.Clear(); }
         public void EndUpdate() { }
         public void Flatten() { }
         public void FreeMemory() { }
         public global::Aspose.Pdf.Page Insert(int p0) { var page = new global::Aspose.Pdf.Page(); items.Insert(p0, page); return page; }
         public global::Aspose.Pdf.Page Insert(int p0, global::Aspose.Pdf.Page p1) { items.Insert(p0, p1); return p1; }
-        public void Insert(int p0, global::Aspose.Pdf.Page[] p1) { }
-        public void Insert(int p0, global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page> p1) { }
+        public void Insert(int p0, global::Aspose.Pdf.Page[] p1) { items.InsertRange(p0, p1); }
+        public void Insert(int p0, global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page> p1) { items.InsertRange(p0, p1); }
     }
 }

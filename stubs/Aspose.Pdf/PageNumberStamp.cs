@@ -8,6 +8,6 @@ namespace Aspose.Pdf
         public int StartingNumber { get; set; }
         public PageNumberStamp() { }
         public PageNumberStamp(global::Aspose.Pdf.Facades.FormattedText p0) { }
-        public PageNumberStamp(string p0) { }
+        public PageNumberStamp(string format) { Format = format; }
     }
 }

@@ -18,6 +18,6 @@ namespace Aspose.Pdf
         public static object PageLegal { get; }
         public static object PageLetter { get; }
         public float Width { get; set; }
-        public PageSize(float p0, float p1) { }
+        public PageSize(float width, float height) { Width = width; Height = height; }
     }
 }

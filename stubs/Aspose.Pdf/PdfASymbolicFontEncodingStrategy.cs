@@ -13,7 +13,7 @@ namespace Aspose.Pdf
             public ushort PlatformSpecificId { get; set; }
             public QueueItem() { }
             public QueueItem(object p0) { }
-            public QueueItem(ushort p0, ushort p1) { }
+            public QueueItem(ushort platformId, ushort platformSpecificId) { PlatformId = platformId; PlatformSpecificId = platformSpecificId; }
             public enum CMapEncodingTableType
             {
                 

@@ -27,12 +27,12 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.PdfASymbolicFontEncodingStrategy SymbolicFontEncodingStrategy { get; set; }
         public global::Aspose.Pdf.ConvertTransparencyAction TransparencyAction { get; set; }
         public global::Aspose.Pdf.ToUnicodeProcessingRules UnicodeProcessingRules { get; set; }
-        public PdfFormatConversionOptions(global::Aspose.Pdf.PdfFormat p0) { }
-        public PdfFormatConversionOptions(global::Aspose.Pdf.PdfFormat p0, global::Aspose.Pdf.ConvertErrorAction p1) { }
-        public PdfFormatConversionOptions(global::System.IO.Stream p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2) { }
-        public PdfFormatConversionOptions(string p0, global::Aspose.Pdf.PdfFormat p1) { }
-        public PdfFormatConversionOptions(string p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2) { }
-        public PdfFormatConversionOptions(string p0, global::Aspose.Pdf.PdfFormat p1, global::Aspose.Pdf.ConvertErrorAction p2, global::Aspose.Pdf.ConvertTransparencyAction p3) { }
+        public PdfFormatConversionOptions(global::Aspose.Pdf.PdfFormat format) { Format = format; }
+        public PdfFormatConversionOptions(global::Aspose.Pdf.PdfFormat format, global::Aspose.Pdf.ConvertErrorAction errorAction) { Format = format; ErrorAction = errorAction; }
+        public PdfFormatConversionOptions(global::System.IO.Stream logStream, global::Aspose.Pdf.PdfFormat format, global::Aspose.Pdf.ConvertErrorAction errorAction) { LogStream = logStream; Format = format; ErrorAction = errorAction; }
+        public PdfFormatConversionOptions(string logFileName, global::Aspose.Pdf.PdfFormat format) { LogFileName = logFileName; Format = format; }
+        public PdfFormatConversionOptions(string logFileName, global::Aspose.Pdf.PdfFormat format, global::Aspose.Pdf.ConvertErrorAction errorAction) { LogFileName = logFileName; Format = format; ErrorAction = errorAction; }
+        public PdfFormatConversionOptions(string logFileName, global::Aspose.Pdf.PdfFormat format, global::Aspose.Pdf.ConvertErrorAction errorAction, global::Aspose.Pdf.ConvertTransparencyAction transparencyAction) { LogFileName = logFileName; Format = format; ErrorAction = errorAction; TransparencyAction = transparencyAction; }
         public enum PuaProcessingStrategy
         {
             

@@ -4,7 +4,7 @@ namespace Aspose.Pdf
     public class PdfPageStamp : global::Aspose.Pdf.Stamp
     {
         public global::Aspose.Pdf.Page PdfPage { get; set; }
-        public PdfPageStamp(global::Aspose.Pdf.Page p0) { }
+        public PdfPageStamp(global::Aspose.Pdf.Page page) { PdfPage = page; }
         public PdfPageStamp(global::System.IO.Stream p0, int p1) { }
         public PdfPageStamp(string p0, int p1) { }
     }

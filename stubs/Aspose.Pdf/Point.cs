@@ -8,6 +8,6 @@ namespace Aspose.Pdf
         public double Y { get; set; }
         public static double Distance(global::Aspose.Pdf.Point p0, global::Aspose.Pdf.Point p1) => default;
         public global::System.Drawing.PointF ToPoint() => default;
-        public Point(double p0, double p1) { }
+        public Point(double x, double y) { X = x; Y = y; }
     }
 }

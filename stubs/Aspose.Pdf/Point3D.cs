@@ -7,6 +7,6 @@ namespace Aspose.Pdf
         public double X { get; set; }
         public double Y { get; set; }
         public double Z { get; set; }
-        public Point3D(double p0, double p1, double p2) { }
+        public Point3D(double x, double y, double z) { X = x; Y = y; Z = z; }
     }
 }

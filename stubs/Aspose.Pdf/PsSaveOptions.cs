@@ -6,6 +6,6 @@ namespace Aspose.Pdf
         public PsSaveOptions() { }
         public bool EmbedFont { get; set; }
         public string EmbedFontAs { get; set; }
-        public PsSaveOptions(global::Aspose.Pdf.SaveFormat p0) { }
+        public PsSaveOptions(global::Aspose.Pdf.SaveFormat saveFormat) { SaveFormat = saveFormat; }
     }
 }

@@ -32,6 +32,7 @@ namespace Aspose.Pdf
         public void Rotate(int p0) { }
         public object ToPoints() => default;
         public global::System.Drawing.Rectangle ToRect() => default;
-        public Rectangle(double p0, double p1, double p2, double p3, bool p4) { }
+        internal Rectangle() { }
+        public Rectangle(double llx, double lly, double urx, double ury, bool p4) { LLX = llx; LLY = lly; URX = urx; URY = ury; }
     }
 }

@@ -10,8 +10,8 @@ namespace Aspose.Pdf
         public void RemoveAt(int p0) { items.RemoveAt(p0); }
         public global::Aspose.Pdf.Row this[int index] { get => items[index]; set => items[index] = value; }
         public int Count => items.Count;
-        public object Add() => default;
+        public object Add() { var row = new global::Aspose.Pdf.Row(); items.Add(row); return row; }
         public void Dispose() { }
-        public void RemoveRange(int p0, int p1) { }
+        public void RemoveRange(int p0, int p1) { items.RemoveRange(p0, p1); }
     }
 }

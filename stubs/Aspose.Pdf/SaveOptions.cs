@@ -5,7 +5,7 @@ namespace Aspose.Pdf
     {
         public bool CacheGlyphs { get; set; }
         public bool CloseResponse { get; set; }
-        public global::Aspose.Pdf.SaveFormat SaveFormat { get; }
+        public global::Aspose.Pdf.SaveFormat SaveFormat { get; protected set; }
         public global::Aspose.Pdf.IWarningCallback WarningHandler { get; set; }
         public class BorderInfo
         {
@@ -39,8 +39,8 @@ namespace Aspose.Pdf
         {
             public bool IsAuto { get; set; }
             public int ValueInPoints { get; set; }
-            public MarginPartStyle(bool p0) { }
-            public MarginPartStyle(int p0) { }
+            public MarginPartStyle(bool isAuto) { IsAuto = isAuto; }
+            public MarginPartStyle(int valueInPoints) { ValueInPoints = valueInPoints; }
         }
         public enum NodeLevelResourceType
         {

@@ -20,8 +20,8 @@ namespace Aspose.Pdf
         public bool WordWrap { get; set; }
         public global::Aspose.Pdf.Text.TextFormattingOptions.WordWrapMode WordWrapMode { get; set; }
         public TextStamp(global::Aspose.Pdf.Facades.FormattedText p0) { }
-        public TextStamp(string p0) { }
-        public TextStamp(string p0, global::Aspose.Pdf.Text.TextState p1) { }
+        public TextStamp(string value) { Value = value; }
+        public TextStamp(string value, global::Aspose.Pdf.Text.TextState textState) { Value = value; _textState = textState; }
         public enum NoCharacterAction
         {
             

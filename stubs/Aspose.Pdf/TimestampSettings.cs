@@ -6,6 +6,6 @@ namespace Aspose.Pdf
         public string BasicAuthCredentials { get; set; }
         public global::Aspose.Pdf.DigestHashAlgorithm DigestHashAlgorithm { get; set; }
         public string ServerUrl { get; set; }
-        public TimestampSettings(string p0, string p1, global::Aspose.Pdf.DigestHashAlgorithm p2) { }
+        public TimestampSettings(string serverUrl, string basicAuthCredentials, global::Aspose.Pdf.DigestHashAlgorithm digestHashAlgorithm) { ServerUrl = serverUrl; BasicAuthCredentials = basicAuthCredentials; DigestHashAlgorithm = digestHashAlgorithm; }
     }
 }

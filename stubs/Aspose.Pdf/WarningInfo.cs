@@ -3,8 +3,8 @@ namespace Aspose.Pdf
 {
     public class WarningInfo
     {
-        public string WarningMessage { get; }
-        public int WarningTypeProperty { get; }
-        public WarningInfo(global::Aspose.Pdf.WarningType p0, string p1) { }
+        public string WarningMessage { get; private set; }
+        public int WarningTypeProperty { get; private set; }
+        public WarningInfo(global::Aspose.Pdf.WarningType warningType, string warningMessage) { WarningTypeProperty = (int)warningType; WarningMessage = warningMessage; }
     }
 }

@@ -8,12 +8,14 @@ namespace Aspose.Pdf
         public string IT { get; }
         public global::Aspose.Pdf.Matrix Matrix { get; set; }
         public string Name { get; set; }
-        public global::Aspose.Pdf.Opi Opi { get; }
-        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        private global::Aspose.Pdf.Opi _opi;
+        public global::Aspose.Pdf.Opi Opi => _opi ??= new global::Aspose.Pdf.Opi(this);
+        private global::Aspose.Pdf.Rectangle _rectangle;
+        public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle();
         private global::Aspose.Pdf.Resources _resources;
         public global::Aspose.Pdf.Resources Resources => _resources ??= new global::Aspose.Pdf.Resources();
         public string Subtype { get; }
-        public static object CreateNewForm(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Document p1) => default;
+        public static object CreateNewForm(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Document p1) => new global::Aspose.Pdf.XForm();
         public void FreeMemory() { }
         public global::Aspose.Pdf.Resources GetResources() => default;
         public global::Aspose.Pdf.Resources GetResources(bool p0) => default;

@@ -8,7 +8,7 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.XForm this[int index] { get => items[index]; set => items[index] = value; }
         public bool IsSynchronized { get; }
         public object SyncRoot { get; }
-        public void Delete() { }
+        public void Delete() { items.Clear(); }
         public void Delete(string p0) { }
         public void FreeMemory() { }
         public string GetFormName(global::Aspose.Pdf.XForm p0) => default;

@@ -14,12 +14,12 @@ namespace Aspose.Pdf
         public object SyncRoot { get; }
         public string Add(global::Aspose.Pdf.BitmapInfo p0) => default;
         public string Add(global::Aspose.Pdf.BitmapInfo p0, global::Aspose.Pdf.ImageFilterType p1) => default;
-        public string Add(global::Aspose.Pdf.XImage p0) => default;
+        public string Add(global::Aspose.Pdf.XImage p0) { items.Add(p0); return default; }
         public string Add(global::System.IO.Stream p0) => default;
         public string Add(global::System.IO.Stream p0, global::Aspose.Pdf.ImageFilterType p1) => default;
         public void Add(global::System.IO.Stream p0, int p1) { }
-        public void Delete() { }
-        public void Delete(int p0, global::Aspose.Pdf.ImageDeleteAction p1) { }
+        public void Delete() { items.Clear(); }
+        public void Delete(int p0, global::Aspose.Pdf.ImageDeleteAction p1) { items.RemoveAt(p0); }
         public void Delete(string p0) { }
         public void Delete(string p0, global::Aspose.Pdf.ImageDeleteAction p1) { }
         public string GetImageName(global::Aspose.Pdf.XImage p0) => default;
