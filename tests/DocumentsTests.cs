@@ -84,6 +84,68 @@ namespace GarvaLin.Tests
             HostFixture.Free(fromPath, fromStream, doc, pages, added, (nint)first);
         }
 
+        [Fact]
+        public void A_page_keeps_its_contents_and_paragraphs_and_its_contents_feed_a_text_builder()
+        {
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+            nint pages = WrpCs_Document_23C454AF.get_Pages(doc);
+            nint page = WrpCs_PageColl_D9BFD787.call_001_Add(pages);
+
+            nint contents = WrpCs_Page_C63B299A.get_Contents(page);
+            nint again = WrpCs_Page_C63B299A.get_Contents(page);
+            Assert.Same(GenericMarshaler.ToObjInstance(contents), GenericMarshaler.ToObjInstance(again));
+            nint gsave = GarvaLin.WrpNs_Pdf.WrpNs_Operators.WrpCs_GSave_83EAB217.ctor_000_GSave();
+            WrpCs_Operator_1A5E502E.call_000_Insert(contents, 0, gsave);
+            void* first;
+            Assert.Equal(0, WrpCs_Operator_1A5E502E.btp_SqGetItem(contents, 0, &first));
+            Assert.Same(GenericMarshaler.ToObjInstance(gsave), GenericMarshaler.ToObjInstance((nint)first));
+            nint builder = GarvaLin.WrpNs_Pdf.WrpNs_Text.WrpCs_TextBuil_C9FB0CB6.ctor_001_TextBuilder(page, contents);
+            Assert.NotEqual(0, builder);
+
+            nint paragraphs = WrpCs_Page_C63B299A.get_Paragraphs(page);
+            nint formula;
+            using (var tex = new HostString("$E = mc^2$"))
+                formula = WrpCs_LatexFra_00688146.ctor_000_LatexFragment(tex.Ptr);
+            WrpCs_Paragrap_518645E2.call_000_Add(paragraphs, formula);
+            Assert.Equal(1, WrpCs_Paragrap_518645E2.get_Count(paragraphs));
+
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(doc, pages, page, contents, again, gsave, (nint)first, builder, paragraphs, formula);
+        }
+
+        [Fact]
+        public void Library_objects_pass_where_the_entry_points_take_their_base_or_interface()
+        {
+            // A link made from a URL goes where a paragraph takes any hyperlink.
+            nint link;
+            using (var url = new HostString("https://example.org/"))
+                link = WrpCs_WebHyper_BB97DD17.ctor_001_WebHyperlink(url.Ptr);
+            Assert.Equal("https://example.org/", HostFixture.TakeString(WrpCs_WebHyper_BB97DD17.get_Url(link)));
+            nint fragment = GarvaLin.WrpNs_Pdf.WrpNs_Text.WrpCs_TextFrag_62FF35FD.ctor_000_TextFragment();
+            GarvaLin.WrpNs_Pdf.WrpNs_Text.WrpCs_TextFrag_62FF35FD.set_Hyperlink(fragment, link);
+            nint back = GarvaLin.WrpNs_Pdf.WrpNs_Text.WrpCs_TextFrag_62FF35FD.get_Hyperlink(fragment);
+            Assert.Same(GenericMarshaler.ToObjInstance(link), GenericMarshaler.ToObjInstance(back));
+
+            // A watermark is an artifact; an operator selector is an IOperatorSelector.
+            nint watermark = WrpCs_Watermar_ABAFA102.ctor_000_WatermarkArtifact();
+            WrpCs_Artifact_EB2B5B7A.set_Opacity(watermark, 0.5);
+            Assert.Equal(0.5, WrpCs_Artifact_EB2B5B7A.get_Opacity(watermark));
+            nint selector = WrpCs_Operator_619E39CC.ctor_000_OperatorSelector();
+            var selectorArg = HostFixture.ObjectArg(selector);
+            Assert.Equal(1, WrpCs_IOperato_F9A3A5B7.btp_IsAssignable(&selectorArg));
+
+            // A library exception carries its message.
+            nint error;
+            using (var message = new HostString("broken cross-reference table"))
+                error = WrpCs_PdfExcep_9988B7C6.ctor_001_PdfException(message.Ptr);
+            void* text;
+            Assert.Equal(1, ((delegate*<nint, void**, int>)HostFixture.Entry("Aspose.WrpGen.Interop.ObjectHost", "ToStringOfObj").MethodHandle.GetFunctionPointer())(error, &text));
+            Assert.Contains("broken cross-reference table", HostFixture.TakeString((nint)text));
+
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(link, fragment, back, watermark, selector, error);
+        }
+
         [Theory]
         [InlineData("WrpCs_HtmlSave_40452739", "HtmlSaveOptions", "SaveFullFont", true)]
         [InlineData("WrpCs_DocSaveO_D414125E", "DocSaveOptions", "ImageResolutionX", 150)]
@@ -147,15 +209,18 @@ namespace GarvaLin.Tests
             nint background = WrpCs_Document_23C454AF.get_Background(doc);
             Assert.Same(GenericMarshaler.ToObjInstance(pdfColour), GenericMarshaler.ToObjInstance(background));
 
-            nint rect = WrpCs_Rectangl_B51CE30D.ctor_000_Rectangle(0, 0, 1, 1, false);
+            nint rect = WrpCs_Rectangl_B51CE30D.ctor_000_Rectangle(100, 700, 300, 750, false);
+            Assert.Equal((100.0, 750.0), (WrpCs_Rectangl_B51CE30D.get_LLX(rect), WrpCs_Rectangl_B51CE30D.get_URY(rect)));
             WrpCs_Rectangl_B51CE30D.set_URX(rect, 612.5);
             Assert.Equal(612.5, WrpCs_Rectangl_B51CE30D.get_URX(rect));
 
-            nint point = WrpCs_Point_49E9716C.ctor_000_Point(0, 0);
+            nint point = WrpCs_Point_49E9716C.ctor_000_Point(1.5, -2);
+            Assert.Equal(1.5, WrpCs_Point_49E9716C.get_X(point));
             WrpCs_Point_49E9716C.set_Y(point, -3.25);
             Assert.Equal(-3.25, WrpCs_Point_49E9716C.get_Y(point));
 
-            nint matrix = WrpCs_Matrix_C7CC662C.ctor_000_Matrix();
+            nint matrix = WrpCs_Matrix_C7CC662C.ctor_004_Matrix(1, 0, 0, 1, 0, 700);
+            Assert.Equal(700, WrpCs_Matrix_C7CC662C.get_F(matrix));
             WrpCs_Matrix_C7CC662C.set_E(matrix, 72);
             Assert.Equal(72, WrpCs_Matrix_C7CC662C.get_E(matrix));
 
