@@ -4,7 +4,8 @@ namespace Aspose.Pdf
     public class Opi
     {
         public string FileSpecification { get; }
-        public global::Aspose.Pdf.Text.Position Position { get; }
+        private global::Aspose.Pdf.Text.Position _position;
+        public global::Aspose.Pdf.Text.Position Position => _position ??= new global::Aspose.Pdf.Text.Position(0, 0);
         public string Version { get; }
         public Opi(global::Aspose.Pdf.XForm p0) { }
     }

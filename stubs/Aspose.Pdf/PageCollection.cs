@@ -12,7 +12,7 @@ namespace Aspose.Pdf
         bool global::System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>.Remove(global::Aspose.Pdf.Page item) => items.Remove(item);
         public global::System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Page> GetEnumerator() => items.GetEnumerator();
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
-        public void Delete(int[] p0) { }
+        public void Delete(int[] p0) { foreach (var index in global::System.Linq.Enumerable.OrderByDescending(p0, i => i)) items.RemoveAt(index); }
         public int IndexOf(global::Aspose.Pdf.Page p0) => items.IndexOf(p0);
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Page> items = new();
         public void Delete(int p0) { items.RemoveAt(p0); }

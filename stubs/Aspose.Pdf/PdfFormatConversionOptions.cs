@@ -7,7 +7,8 @@ namespace Aspose.Pdf
         public bool AlignText { get; set; }
         public global::Aspose.Pdf.AutoTaggingSettings AutoTaggingSettings { get; set; }
         public global::Aspose.Pdf.ConvertSoftMaskAction ConvertSoftMaskAction { get; set; }
-        public static global::Aspose.Pdf.PdfFormatConversionOptions Default { get; }
+        private static global::Aspose.Pdf.PdfFormatConversionOptions _default;
+        public static global::Aspose.Pdf.PdfFormatConversionOptions Default => _default ??= new global::Aspose.Pdf.PdfFormatConversionOptions();
         public global::Aspose.Pdf.ConvertErrorAction ErrorAction { get; set; }
         public global::Aspose.Pdf.PdfFormatConversionOptions.RemoveFontsStrategy ExcludeFontsStrategy { get; set; }
         private global::Aspose.Pdf.FontEmbeddingOptions _fontEmbeddingOptions;
@@ -27,6 +28,7 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.PdfASymbolicFontEncodingStrategy SymbolicFontEncodingStrategy { get; set; }
         public global::Aspose.Pdf.ConvertTransparencyAction TransparencyAction { get; set; }
         public global::Aspose.Pdf.ToUnicodeProcessingRules UnicodeProcessingRules { get; set; }
+        internal PdfFormatConversionOptions() { }
         public PdfFormatConversionOptions(global::Aspose.Pdf.PdfFormat format) { Format = format; }
         public PdfFormatConversionOptions(global::Aspose.Pdf.PdfFormat format, global::Aspose.Pdf.ConvertErrorAction errorAction) { Format = format; ErrorAction = errorAction; }
         public PdfFormatConversionOptions(global::System.IO.Stream logStream, global::Aspose.Pdf.PdfFormat format, global::Aspose.Pdf.ConvertErrorAction errorAction) { LogStream = logStream; Format = format; ErrorAction = errorAction; }

@@ -3,7 +3,8 @@ namespace Aspose.Pdf
 {
     public class Point
     {
-        public static global::Aspose.Pdf.Point Trivial { get; }
+        private static global::Aspose.Pdf.Point _trivial;
+        public static global::Aspose.Pdf.Point Trivial => _trivial ??= new global::Aspose.Pdf.Point(0, 0);
         public double X { get; set; }
         public double Y { get; set; }
         public static double Distance(global::Aspose.Pdf.Point p0, global::Aspose.Pdf.Point p1) => default;

@@ -3,7 +3,8 @@ namespace Aspose.Pdf
 {
     public class Point3D
     {
-        public static global::Aspose.Pdf.Point3D Trivial { get; }
+        private static global::Aspose.Pdf.Point3D _trivial;
+        public static global::Aspose.Pdf.Point3D Trivial => _trivial ??= new global::Aspose.Pdf.Point3D(0, 0, 0);
         public double X { get; set; }
         public double Y { get; set; }
         public double Z { get; set; }
