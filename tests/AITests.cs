@@ -195,6 +195,41 @@ namespace GarvaLin.Tests
         }
 
         [Fact]
+        public void Other_plugins_take_their_options_with_stream_and_file_sources_and_give_a_result_container()
+        {
+            nint optimizer = WrpCs_Optimize_230FBE5C.ctor_000_Optimizer();
+            nint options = WrpCs_Optimize_7C1BB94E.ctor_000_OptimizeOptions();
+            nint stream = HostFixture.NewHostObject(new System.IO.MemoryStream(new byte[] { 0x25, 0x50 }));
+            var streamArg = HostFixture.HostObjectArg(stream);
+            nint input = WrpCs_StreamDa_94106E12.ctor_000_StreamDataSource(&streamArg);
+            VariantArg data = WrpCs_StreamDa_94106E12.get_Data(input);
+            Assert.Equal(0x25, ((System.IO.Stream)GenericMarshaler.ToObjInstance(data.Value)).ReadByte());
+            var inputArg = HostFixture.ObjectArg(input);
+            WrpCs_Organize_49329CCF.call_000_AddInput(options, &inputArg);
+            nint output;
+            using (var path = new HostString("optimized.pdf"))
+                output = WrpCs_FileData_FEF0A450.ctor_000_FileDataSource(path.Ptr);
+            Assert.Equal("optimized.pdf", HostFixture.TakeString(WrpCs_FileData_FEF0A450.get_Path(output)));
+            var outputArg = HostFixture.ObjectArg(output);
+            WrpCs_Organize_49329CCF.call_000_AddOutput(options, &outputArg);
+
+            var optionsArg = HostFixture.ObjectArg(options);
+            nint result = WrpCs_Optimize_230FBE5C.call_000_Process(optimizer, &optionsArg);
+            Assert.IsType<Aspose.Pdf.Plugins.ResultContainer>(GenericMarshaler.ToObjInstance(result));
+
+            // A splitter through the entry point that calls any plugin.
+            nint splitter = WrpCs_Splitter_41E2A340.ctor_000_Splitter();
+            nint split = WrpCs_SplitOpt_B7D1739A.ctor_000_SplitOptions();
+            var splitArg = HostFixture.ObjectArg(split);
+            nint splitResult = WrpCs_IPlugin_E8FE6DC0.call_000_Process(splitter, &splitArg);
+            Assert.IsType<Aspose.Pdf.Plugins.ResultContainer>(GenericMarshaler.ToObjInstance(splitResult));
+            Assert.Empty(HostFixture.Errors);
+
+            HostFixture.Free(optimizer, options, input, data.Value, output, result, splitter, split, splitResult);
+            HostFixture.Release(stream);
+        }
+
+        [Fact]
         public void A_plugin_refuses_options_of_another_type_and_reports_it()
         {
             nint merger = WrpCs_Merger_6F30097E.ctor_000_Merger();

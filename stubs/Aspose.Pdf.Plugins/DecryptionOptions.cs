@@ -1,9 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class DecryptionOptions
+    public class DecryptionOptions : global::Aspose.Pdf.Plugins.IPluginOptions
     {
         public string OwnerPassword { get; set; }
-        public DecryptionOptions(string p0) { }
+        public DecryptionOptions(string ownerPassword) { OwnerPassword = ownerPassword; }
     }
 }

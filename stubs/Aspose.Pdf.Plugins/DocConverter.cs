@@ -3,6 +3,6 @@ namespace Aspose.Pdf.Plugins
 {
     public class DocConverter
     {
-        public global::Aspose.Pdf.Document Process(global::Aspose.Pdf.Plugins.IPluginOptions p0) => default;
+        public global::Aspose.Pdf.Document Process(global::Aspose.Pdf.Plugins.IPluginOptions p0) => new();
     }
 }

@@ -5,6 +5,6 @@ namespace Aspose.Pdf.Plugins
     {
         public global::Aspose.Pdf.Plugins.DataType DataType { get; }
         public string Path { get; }
-        public FileDataSource(string p0) { }
+        public FileDataSource(string path) { Path = path; }
     }
 }

@@ -5,6 +5,6 @@ namespace Aspose.Pdf.Plugins
     {
         public string Path { get; }
         public global::Aspose.Pdf.Plugins.DataType SaveTarget { get; }
-        public FileSaveTarget(string p0) { }
+        public FileSaveTarget(string path) { Path = path; }
     }
 }

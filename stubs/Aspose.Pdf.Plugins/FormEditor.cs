@@ -3,6 +3,6 @@ namespace Aspose.Pdf.Plugins
 {
     public class FormEditor : global::Aspose.Pdf.Plugins.IPlugin
     {
-        public global::Aspose.Pdf.Plugins.ResultContainer Process(global::Aspose.Pdf.Plugins.IPluginOptions p0) => default;
+        public global::Aspose.Pdf.Plugins.ResultContainer Process(global::Aspose.Pdf.Plugins.IPluginOptions p0) => new();
     }
 }

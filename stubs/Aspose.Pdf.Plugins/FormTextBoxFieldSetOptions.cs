@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class FormTextBoxFieldSetOptions
+    public class FormTextBoxFieldSetOptions : global::Aspose.Pdf.Plugins.FormFieldSetOptions
     {
         public bool? ForceCombs { get; set; }
         public int? MaxLen { get; set; }

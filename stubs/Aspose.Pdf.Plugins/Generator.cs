@@ -6,8 +6,6 @@ namespace Aspose.Pdf.Plugins
         public class PdfGeneratorTableBuilder : global::Aspose.Pdf.Plugins.PdfGeneratorTableOptions
         {
             public global::Aspose.Pdf.Row AddRow() => default;
-            public global::Aspose.Pdf.Table AddTable() => default;
-            public object SetPage(int p0) => default;
         }
         public class PdfGeneratorTableCellBuilder : global::Aspose.Pdf.Plugins.Generator.PdfGeneratorTableRowBuidler
         {

@@ -6,7 +6,6 @@ namespace Aspose.Pdf.Plugins
         public string BasePath { get; set; }
         public global::Aspose.Pdf.HtmlMediaType HtmlMediaType { get; set; }
         public bool IsRenderToSinglePage { get; set; }
-        public string OperationName { get; }
         public global::Aspose.Pdf.PageInfo PageInfo { get; set; }
         public global::Aspose.Pdf.HtmlPageLayoutOption PageLayoutOption { get; set; }
     }

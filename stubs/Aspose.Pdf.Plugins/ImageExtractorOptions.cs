@@ -3,6 +3,5 @@ namespace Aspose.Pdf.Plugins
 {
     public class ImageExtractorOptions : global::Aspose.Pdf.Plugins.PdfExtractorOptions
     {
-        public string OperationName { get; }
     }
 }

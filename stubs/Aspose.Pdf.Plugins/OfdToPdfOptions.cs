@@ -4,6 +4,5 @@ namespace Aspose.Pdf.Plugins
     public class OfdToPdfOptions : global::Aspose.Pdf.Plugins.PdfConverterOptions
     {
         public global::Aspose.Pdf.OfdLoadOptions OfdLoadOptions { get; set; }
-        public string OperationName { get; }
     }
 }

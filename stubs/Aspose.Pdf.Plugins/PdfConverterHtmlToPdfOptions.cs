@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class PdfConverterHtmlToPdfOptions
+    public class PdfConverterHtmlToPdfOptions : global::Aspose.Pdf.Plugins.PdfConverterOptions
     {
         public string BasePath { get; set; }
         public global::Aspose.Pdf.HtmlMediaType HtmlMediaType { get; set; }

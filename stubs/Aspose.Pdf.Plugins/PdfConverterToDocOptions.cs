@@ -6,6 +6,6 @@ namespace Aspose.Pdf.Plugins
         public PdfConverterToDocOptions() { }
         public global::Aspose.Pdf.Plugins.ConversionMode ConversionMode { get; set; }
         public global::Aspose.Pdf.Plugins.SaveFormat SaveFormat { get; set; }
-        public PdfConverterToDocOptions(global::Aspose.Pdf.Plugins.SaveFormat p0, global::Aspose.Pdf.Plugins.ConversionMode p1) { }
+        public PdfConverterToDocOptions(global::Aspose.Pdf.Plugins.SaveFormat saveFormat, global::Aspose.Pdf.Plugins.ConversionMode conversionMode) { SaveFormat = saveFormat; ConversionMode = conversionMode; }
     }
 }

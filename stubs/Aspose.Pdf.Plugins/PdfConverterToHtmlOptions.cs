@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Plugins
     {
         public PdfConverterToHtmlOptions() { }
         public int OutputDataType { get; }
-        public PdfConverterToHtmlOptions(object p0) { }
+        public PdfConverterToHtmlOptions(global::Aspose.Pdf.Plugins.PdfConverterToHtmlOptions.SaveDataType outputDataType) { OutputDataType = (int)outputDataType; }
         public enum SaveDataType
         {
             

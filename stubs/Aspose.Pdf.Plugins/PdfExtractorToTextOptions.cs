@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Plugins
     {
         public PdfExtractorToTextOptions() { }
         public int FormattingMode { get; }
-        public PdfExtractorToTextOptions(global::Aspose.Pdf.Plugins.PdfExtractorToTextOptions.TextFormattingMode p0) { }
+        public PdfExtractorToTextOptions(global::Aspose.Pdf.Plugins.PdfExtractorToTextOptions.TextFormattingMode formattingMode) { FormattingMode = (int)formattingMode; }
         public enum TextFormattingMode
         {
             

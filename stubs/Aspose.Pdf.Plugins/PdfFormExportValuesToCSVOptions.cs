@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class PdfFormExportValuesToCSVOptions
+    public class PdfFormExportValuesToCSVOptions : global::Aspose.Pdf.Plugins.PdfFormOptions
     {
         public object GetDelimeter { get; }
     }

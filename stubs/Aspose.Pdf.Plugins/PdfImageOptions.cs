@@ -1,10 +1,11 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class PdfImageOptions
+    public class PdfImageOptions : global::Aspose.Pdf.Plugins.IPluginOptions
     {
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.IDataSource> DataCollection { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.IDataSource> _dataCollection;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.IDataSource> DataCollection => _dataCollection ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.IDataSource>();
         public string OperationName { get; }
-        public void AddDataSource(global::Aspose.Pdf.Plugins.IDataSource p0) { }
+        public void AddDataSource(global::Aspose.Pdf.Plugins.IDataSource p0) => DataCollection.Add(p0);
     }
 }

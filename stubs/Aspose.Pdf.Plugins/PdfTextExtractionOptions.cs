@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Plugins
     {
         public PdfTextExtractionOptions() { }
         public int FormattingMode { get; }
-        public PdfTextExtractionOptions(global::Aspose.Pdf.Plugins.PdfTextExtractionOptions.TextFormattingMode p0) { }
+        public PdfTextExtractionOptions(global::Aspose.Pdf.Plugins.PdfTextExtractionOptions.TextFormattingMode formattingMode) { FormattingMode = (int)formattingMode; }
         public enum TextFormattingMode
         {
             Pure, Raw, Plain

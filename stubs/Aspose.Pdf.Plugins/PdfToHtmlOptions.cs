@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Plugins
     {
         public PdfToHtmlOptions() { }
         public int OutputDataType { get; }
-        public PdfToHtmlOptions(global::Aspose.Pdf.Plugins.PdfToHtmlOptions.SaveDataType p0) { }
+        public PdfToHtmlOptions(global::Aspose.Pdf.Plugins.PdfToHtmlOptions.SaveDataType outputDataType) { OutputDataType = (int)outputDataType; }
         public enum SaveDataType
         {
             

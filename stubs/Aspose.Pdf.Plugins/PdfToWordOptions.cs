@@ -6,6 +6,6 @@ namespace Aspose.Pdf.Plugins
         public PdfToWordOptions() { }
         public global::Aspose.Pdf.Plugins.ConversionMode ConversionMode { get; set; }
         public global::Aspose.Pdf.Plugins.SaveFormat SaveFormat { get; set; }
-        public PdfToWordOptions(global::Aspose.Pdf.Plugins.SaveFormat p0, global::Aspose.Pdf.Plugins.ConversionMode p1) { }
+        public PdfToWordOptions(global::Aspose.Pdf.Plugins.SaveFormat saveFormat, global::Aspose.Pdf.Plugins.ConversionMode conversionMode) { SaveFormat = saveFormat; ConversionMode = conversionMode; }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class ResizeOptions
+    public class ResizeOptions : global::Aspose.Pdf.Plugins.OrganizerBaseOptions
     {
         public global::Aspose.Pdf.PageSize PageSize { get; set; }
     }

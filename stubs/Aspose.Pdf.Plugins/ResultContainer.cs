@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class ResultContainer : global::Aspose.Pdf.Plugins.IOperationResult
+    public class ResultContainer : global::Aspose.Pdf.Plugins.IOperationResult, global::Aspose.Pdf.Plugins.IPluginResult
     {
         public object Data { get; }
         public bool IsFile { get; }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class SignOptions
+    public class SignOptions : global::Aspose.Pdf.Plugins.IPluginOptions
     {
         public string Contact { get; set; }
         public string Location { get; set; }

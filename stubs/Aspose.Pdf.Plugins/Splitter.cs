@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class Splitter
+    public class Splitter : global::Aspose.Pdf.Plugins.IPlugin
     {
-        public object Process(global::Aspose.Pdf.Plugins.IPluginOptions p0) => default;
+        public global::Aspose.Pdf.Plugins.ResultContainer Process(global::Aspose.Pdf.Plugins.IPluginOptions p0) => new();
     }
 }

@@ -4,8 +4,5 @@ namespace Aspose.Pdf.Plugins
     public class TableBuilder : global::Aspose.Pdf.Plugins.TableOptions
     {
         public global::Aspose.Pdf.Row AddRow() => default;
-        public global::Aspose.Pdf.Table AddTable() => default;
-        public object InsertPageAfter(int p0) => default;
-        public object InsertPageBefore(int p0) => default;
     }
 }

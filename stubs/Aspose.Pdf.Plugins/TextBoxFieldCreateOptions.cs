@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class TextBoxFieldCreateOptions
+    public class TextBoxFieldCreateOptions : global::Aspose.Pdf.Plugins.FieldCreateOptions
     {
         public bool? ForceCombs { get; set; }
         public int? MaxLen { get; set; }

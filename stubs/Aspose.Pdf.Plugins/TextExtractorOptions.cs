@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Plugins
     {
         public TextExtractorOptions() { }
         public int FormattingMode { get; }
-        public TextExtractorOptions(object p0) { }
+        public TextExtractorOptions(global::Aspose.Pdf.Plugins.TextExtractorOptions.TextFormattingMode formattingMode) { FormattingMode = (int)formattingMode; }
         public enum TextFormattingMode
         {
             

@@ -1,8 +1,0 @@
-// Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
-namespace Aspose.Pdf.Plugins
-{
-    public enum SaveTarget
-    {
-        
-    }
-}
