@@ -206,16 +206,20 @@ namespace GarvaLin.Tests
             nint monitor = Keep(WrpCs_Interrup_CE659B3D.ctor_000_InterruptMonitor());
             WrpCs_Interrup_CE659B3D.call_000_Interrupt(monitor);
 
-            // Grouping: an extractor asked of the creator (the stand-in gives none).
+            // Grouping: an extractor asked of the creator, read through its interface.
             nint creator = Keep(WrpCs_PdfTypeO_71F6BFB3.ctor_000_PdfTypeObjectCreator());
             PyObjectOutArg extractor;
             using (var path = new HostString("input.pdf"))
                 WrpCs_PdfTypeO_71F6BFB3.call_000_CreateExtractor(creator, path.Ptr, 1, true, &extractor);
-            Assert.Equal(0, extractor.ObjId);
+            Assert.Equal(0, GarvaLin.WrpNs_Pdf.WrpNs_GroupProcessor.WrpCs_IPdfType_58321EE3.get_PageCount(Keep(extractor.ObjId)));
 
-            // Generator
+            // Generator: the exception's text carries its message.
+            nint bounds;
             using (var message = new HostString("out of bounds"))
-                Assert.IsType<Aspose.Pdf.Generator.BoundsOutOfRangeException>(Obj(Keep(WrpCs_BoundsOu_172ED49D.ctor_001_BoundsOutOfRangeException(message.Ptr))));
+                bounds = Keep(WrpCs_BoundsOu_172ED49D.ctor_001_BoundsOutOfRangeException(message.Ptr));
+            void* text;
+            Assert.Equal(1, ((delegate*<nint, void**, int>)HostFixture.Entry("Aspose.WrpGen.Interop.ObjectHost", "ToStringOfObj").MethodHandle.GetFunctionPointer())(bounds, &text));
+            Assert.StartsWith("Aspose.Pdf.Generator.BoundsOutOfRangeException: out of bounds", HostFixture.TakeString((nint)text));
 
             // Flow
             nint visitor = Keep(WrpCs_Structur_93B45757.ctor_000_StructureRecognitionVisitor());
@@ -242,6 +246,8 @@ namespace GarvaLin.Tests
             using (var folder = new HostString("images"))
                 WrpCs_Markdown_720972F5.set_ResourcesDirectoryName(markdown, folder.Ptr);
             Assert.Equal("images", HostFixture.TakeString(WrpCs_Markdown_720972F5.get_ResourcesDirectoryName(markdown)));
+            using (var output = new HostString("output.md"))
+                WrpCs_Document_23C454AF.call_006_Save(Keep(WrpCs_Document_23C454AF.ctor_016_Document()), output.Ptr, markdown);
 
             // Engine (form export options)
             nint export = Keep(WrpCs_ExportFi_62DB9448.ctor_000_ExportFieldsToJsonOptions());

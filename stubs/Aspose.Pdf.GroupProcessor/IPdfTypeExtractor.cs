@@ -1,13 +1,10 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.GroupProcessor
 {
-    public interface IPdfTypeExtractor
+    public interface IPdfTypeExtractor : global::Aspose.Pdf.GroupProcessor.IDocumentTextExtractor, global::Aspose.Pdf.GroupProcessor.IDocumentPageTextExtractor
     {
         bool IsFastExtractionUsed { get; }
-        int PageCount { get; }
         string Version { get; }
         void Dispose();
-        object ExtractAllText();
-        string ExtractPageText(int p0);
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.PdfToMarkdown
 {
-    public class MarkdownSaveOptions
+    public class MarkdownSaveOptions : global::Aspose.Pdf.SaveOptions
     {
         public global::Aspose.Pdf.Rectangle AreaToExtract { get; set; }
         public global::Aspose.Pdf.PdfToMarkdown.EmphasisStyle EmphasisStyle { get; set; }
