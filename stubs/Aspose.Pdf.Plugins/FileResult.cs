@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class FileResult
+    public class FileResult : global::Aspose.Pdf.Plugins.IOperationResult
     {
         public object Data { get; }
         public bool IsFile { get; }
@@ -9,5 +9,6 @@ namespace Aspose.Pdf.Plugins
         public bool IsString { get; }
         public string ToFile() => default;
         public global::System.IO.MemoryStream ToStream() => default;
+        global::System.IO.Stream global::Aspose.Pdf.Plugins.IOperationResult.ToStream() => ToStream();
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class ObjectResult
+    public class ObjectResult : global::Aspose.Pdf.Plugins.IOperationResult
     {
         public object Data { get; }
         public bool IsFile { get; }
@@ -10,6 +10,6 @@ namespace Aspose.Pdf.Plugins
         public bool IsString { get; }
         public string Text { get; }
         public string ToFile() => default;
-        public object ToStream() => default;
+        public global::System.IO.Stream ToStream() => default;
     }
 }
