@@ -217,15 +217,20 @@ namespace GarvaLin.Tests
             nint result = WrpCs_Optimize_230FBE5C.call_000_Process(optimizer, &optionsArg);
             Assert.IsType<Aspose.Pdf.Plugins.ResultContainer>(GenericMarshaler.ToObjInstance(result));
 
-            // A splitter through the entry point that calls any plugin.
             nint splitter = WrpCs_Splitter_41E2A340.ctor_000_Splitter();
             nint split = WrpCs_SplitOpt_B7D1739A.ctor_000_SplitOptions();
             var splitArg = HostFixture.ObjectArg(split);
-            nint splitResult = WrpCs_IPlugin_E8FE6DC0.call_000_Process(splitter, &splitArg);
+            nint splitResult = WrpCs_Splitter_41E2A340.call_000_Process(splitter, &splitArg);
             Assert.IsType<Aspose.Pdf.Plugins.ResultContainer>(GenericMarshaler.ToObjInstance(splitResult));
+
+            // A plugin with no entry point of its own is run through the one that calls any plugin.
+            nint png = WrpCs_Png_89D54A91.ctor_000_Png();
+            var pngOptions = HostFixture.ObjectArg(WrpCs_PngOptio_796C8174.ctor_000_PngOptions());
+            nint pngResult = WrpCs_IPlugin_E8FE6DC0.call_000_Process(png, &pngOptions);
+            Assert.IsType<Aspose.Pdf.Plugins.ResultContainer>(GenericMarshaler.ToObjInstance(pngResult));
             Assert.Empty(HostFixture.Errors);
 
-            HostFixture.Free(optimizer, options, input, data.Value, output, result, splitter, split, splitResult);
+            HostFixture.Free(optimizer, options, input, data.Value, output, result, splitter, split, splitResult, png, pngOptions.Value, pngResult);
             HostFixture.Release(stream);
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Plugins
 {
-    public class Jpeg
+    public class Jpeg : global::Aspose.Pdf.Plugins.IPlugin
     {
+        public global::Aspose.Pdf.Plugins.ResultContainer Process(global::Aspose.Pdf.Plugins.IPluginOptions p0) => new();
     }
 }
