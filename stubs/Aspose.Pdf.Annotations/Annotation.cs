@@ -18,7 +18,6 @@ namespace Aspose.Pdf.Annotations
         public global::Aspose.Pdf.Annotations.AnnotationFlags Flags { get; set; }
         public string FullName { get; }
         public double Height { get; set; }
-        public global::Aspose.Pdf.HorizontalAlignment HorizontalAlignment { get; set; }
         public global::System.DateTime Modified { get; set; }
         public string Name { get; set; }
         public int PageIndex { get; }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class AnnotationActionCollection
+    public class AnnotationActionCollection : global::Aspose.Pdf.BaseActionCollection
     {
         public global::Aspose.Pdf.Annotations.PdfAction OnCalculate { get; set; }
         public global::Aspose.Pdf.Annotations.PdfAction OnClosePage { get; set; }

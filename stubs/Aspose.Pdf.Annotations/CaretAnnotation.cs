@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class CaretAnnotation : global::Aspose.Pdf.Annotations.Annotation
+    public class CaretAnnotation : global::Aspose.Pdf.Annotations.MarkupAnnotation
     {
         public global::Aspose.Pdf.Rectangle Frame { get; set; }
         public global::Aspose.Pdf.Annotations.CaretSymbol Symbol { get; set; }

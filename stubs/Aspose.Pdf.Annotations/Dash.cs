@@ -5,8 +5,8 @@ namespace Aspose.Pdf.Annotations
     {
         public int Off { get; set; }
         public int On { get; set; }
-        public object Pattern { get; }
-        public Dash(int p0, int p1) { }
-        public Dash(object p0) { }
+        public object Pattern { get; private set; }
+        public Dash(int on, int off) { On = on; Off = off; }
+        public Dash(object pattern) { Pattern = pattern; }
     }
 }

@@ -11,7 +11,7 @@ namespace Aspose.Pdf.Annotations
         public string Text { get; }
         public global::System.Drawing.Color TextColor { get; set; }
         public DefaultAppearance() { }
-        public DefaultAppearance(global::Aspose.Pdf.Text.Font p0, double p1, global::System.Drawing.Color p2) { }
-        public DefaultAppearance(string p0, double p1, global::System.Drawing.Color p2) { }
+        public DefaultAppearance(global::Aspose.Pdf.Text.Font font, double fontSize, global::System.Drawing.Color textColor) { _font = font; FontSize = fontSize; TextColor = textColor; }
+        public DefaultAppearance(string fontName, double fontSize, global::System.Drawing.Color textColor) { FontName = fontName; FontSize = fontSize; TextColor = textColor; }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class DocumentActionCollection
+    public class DocumentActionCollection : global::Aspose.Pdf.BaseActionCollection
     {
         public global::Aspose.Pdf.Annotations.PdfAction AfterPrinting { get; set; }
         public global::Aspose.Pdf.Annotations.PdfAction AfterSaving { get; set; }

@@ -1,11 +1,11 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class FitBVExplicitDestination
+    public class FitBVExplicitDestination : global::Aspose.Pdf.Annotations.ExplicitDestination
     {
         public double Left { get; }
-        public FitBVExplicitDestination(global::Aspose.Pdf.Document p0, int p1, double p2) { }
-        public FitBVExplicitDestination(global::Aspose.Pdf.Page p0, double p1) { }
-        public FitBVExplicitDestination(int p0, double p1) { }
+        public FitBVExplicitDestination(global::Aspose.Pdf.Document doc, int pageNumber, double left) : base(pageNumber) { Left = left; }
+        public FitBVExplicitDestination(global::Aspose.Pdf.Page page, double left) : base(page) { Left = left; }
+        public FitBVExplicitDestination(int pageNumber, double left) : base(pageNumber) { Left = left; }
     }
 }

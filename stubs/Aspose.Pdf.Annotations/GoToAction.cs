@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Annotations
     {
         public GoToAction() { }
         public global::Aspose.Pdf.Annotations.IAppointment Destination { get; set; }
-        public GoToAction(global::Aspose.Pdf.Annotations.ExplicitDestination p0) { }
+        public GoToAction(global::Aspose.Pdf.Annotations.ExplicitDestination destination) { Destination = destination; }
         public GoToAction(global::Aspose.Pdf.Document p0, string p1) { }
         public GoToAction(global::Aspose.Pdf.Page p0) { }
         public GoToAction(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Annotations.ExplicitDestinationType p1, double[] p2) { }

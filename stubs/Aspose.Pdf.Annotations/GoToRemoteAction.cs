@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Annotations
     {
         public global::Aspose.Pdf.FileSpecification File { get; set; }
         public global::Aspose.Pdf.ExtendedBoolean NewWindow { get; set; }
-        public GoToRemoteAction(string p0, global::Aspose.Pdf.Annotations.ExplicitDestination p1) { }
+        public GoToRemoteAction(string p0, global::Aspose.Pdf.Annotations.ExplicitDestination destination) { Destination = destination; }
         public GoToRemoteAction(string p0, int p1) { }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Annotations
     public class GoToURIAction : global::Aspose.Pdf.Annotations.PdfAction
     {
         public string URI { get; set; }
-        public GoToURIAction(string p0) { }
+        public GoToURIAction(string uri) { URI = uri; }
     }
 }

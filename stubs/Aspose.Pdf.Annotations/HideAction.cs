@@ -5,12 +5,12 @@ namespace Aspose.Pdf.Annotations
     {
         public bool IsHidden { get; set; }
         public HideAction(global::Aspose.Pdf.Annotations.Annotation p0) { }
-        public HideAction(global::Aspose.Pdf.Annotations.Annotation p0, bool p1) { }
+        public HideAction(global::Aspose.Pdf.Annotations.Annotation p0, bool isHidden) { IsHidden = isHidden; }
         public HideAction(global::Aspose.Pdf.Annotations.Annotation[] p0) { }
-        public HideAction(global::Aspose.Pdf.Annotations.Annotation[] p0, bool p1) { }
+        public HideAction(global::Aspose.Pdf.Annotations.Annotation[] p0, bool isHidden) { IsHidden = isHidden; }
         public HideAction(string p0) { }
-        public HideAction(string p0, bool p1) { }
+        public HideAction(string p0, bool isHidden) { IsHidden = isHidden; }
         public HideAction(string[] p0) { }
-        public HideAction(string[] p0, bool p1) { }
+        public HideAction(string[] p0, bool isHidden) { IsHidden = isHidden; }
     }
 }

@@ -4,6 +4,6 @@ namespace Aspose.Pdf.Annotations
     public class JavascriptAction : global::Aspose.Pdf.Annotations.PdfAction
     {
         public string Script { get; set; }
-        public JavascriptAction(string p0) { }
+        public JavascriptAction(string script) { Script = script; }
     }
 }

@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Annotations
     {
         public string File { get; set; }
         public global::Aspose.Pdf.ExtendedBoolean NewWindow { get; set; }
-        public LaunchAction(global::Aspose.Pdf.Document p0, string p1) { }
-        public LaunchAction(string p0) { }
+        public LaunchAction(global::Aspose.Pdf.Document p0, string file) { File = file; }
+        public LaunchAction(string file) { File = file; }
     }
 }

@@ -4,10 +4,8 @@ namespace Aspose.Pdf.Annotations
     public class LinkAnnotation : global::Aspose.Pdf.Annotations.Annotation
     {
         public global::Aspose.Pdf.Annotations.PdfAction Action { get; set; }
-        public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
         public global::Aspose.Pdf.Annotations.IAppointment Destination { get; set; }
         public global::Aspose.Pdf.Annotations.HighlightingMode Highlighting { get; set; }
-        public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector p0) { }
-        public LinkAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public LinkAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

@@ -9,6 +9,6 @@ namespace Aspose.Pdf.Annotations
         public int Rotate { get; set; }
         public string Title { get; set; }
         public MovieAnnotation(global::Aspose.Pdf.Document p0, string p1) { }
-        public MovieAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1, string p2) { }
+        public MovieAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1, string p2) { Rect = p1; }
     }
 }

@@ -5,15 +5,16 @@ namespace Aspose.Pdf.Annotations
     {
         public global::Aspose.Pdf.Annotations.PDF3DContent Content { get; set; }
         public object LightingScheme { get; }
-        public object Pdf3DArtwork { get; }
+        public object Pdf3DArtwork { get; private set; }
         public object RenderMode { get; }
-        public object ViewArray { get; }
+        private global::Aspose.Pdf.Annotations.PDF3DViewArray _viewArray;
+        public global::Aspose.Pdf.Annotations.PDF3DViewArray ViewArray => _viewArray ??= new global::Aspose.Pdf.Annotations.PDF3DViewArray();
         public void ClearImagePreview() { }
         public global::System.IO.Stream GetImagePreview() => default;
         public void SetDefaultViewIndex(int p0) { }
         public void SetImagePreview(global::System.IO.Stream p0) { }
         public void SetImagePreview(string p0) { }
-        public PDF3DAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1, global::Aspose.Pdf.Annotations.PDF3DArtwork p2) { }
-        public PDF3DAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1, global::Aspose.Pdf.Annotations.PDF3DArtwork p2, object p3) { }
+        public PDF3DAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1, global::Aspose.Pdf.Annotations.PDF3DArtwork p2) { Rect = p1; Pdf3DArtwork = p2; }
+        public PDF3DAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1, global::Aspose.Pdf.Annotations.PDF3DArtwork p2, object p3) { Rect = p1; Pdf3DArtwork = p2; }
     }
 }

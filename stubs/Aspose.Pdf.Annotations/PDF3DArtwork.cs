@@ -5,10 +5,11 @@ namespace Aspose.Pdf.Annotations
     {
         public object LightingScheme { get; set; }
         public global::Aspose.Pdf.Annotations.PDF3DRenderMode RenderMode { get; set; }
-        public object ViewArray { get; }
+        private global::Aspose.Pdf.Annotations.PDF3DViewArray _viewArray;
+        public global::Aspose.Pdf.Annotations.PDF3DViewArray ViewArray => _viewArray ??= new global::Aspose.Pdf.Annotations.PDF3DViewArray();
         public object GetViewsArray() => default;
         public global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.Pdf.Annotations.PDF3DView> GetViewsList() => default;
         public PDF3DArtwork(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Annotations.PDF3DContent p1) { }
-        public PDF3DArtwork(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Annotations.PDF3DContent p1, object p2, global::Aspose.Pdf.Annotations.PDF3DRenderMode p3) { }
+        public PDF3DArtwork(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Annotations.PDF3DContent p1, object lightingScheme, global::Aspose.Pdf.Annotations.PDF3DRenderMode renderMode) { LightingScheme = lightingScheme; RenderMode = renderMode; }
     }
 }

@@ -7,6 +7,6 @@ namespace Aspose.Pdf.Annotations
         public double? AngleY { get; set; }
         public double? AngleZ { get; set; }
         public PDF3DCuttingPlaneOrientation() { }
-        public PDF3DCuttingPlaneOrientation(double? p0, double? p1, double? p2) { }
+        public PDF3DCuttingPlaneOrientation(double? angleX, double? angleY, double? angleZ) { AngleX = angleX; AngleY = angleY; AngleZ = angleZ; }
     }
 }

@@ -14,9 +14,9 @@ namespace Aspose.Pdf.Annotations
         public static global::Aspose.Pdf.Annotations.PDF3DLightingScheme None { get; set; }
         public static global::Aspose.Pdf.Annotations.PDF3DLightingScheme Primary { get; set; }
         public static global::Aspose.Pdf.Annotations.PDF3DLightingScheme Red { get; set; }
-        public int Type { get; }
+        public global::Aspose.Pdf.Annotations.LightingSchemeType Type { get; }
         public static global::Aspose.Pdf.Annotations.PDF3DLightingScheme White { get; set; }
-        public PDF3DLightingScheme(global::Aspose.Pdf.Annotations.LightingSchemeType p0) { }
+        public PDF3DLightingScheme(global::Aspose.Pdf.Annotations.LightingSchemeType type) { Type = type; }
         public PDF3DLightingScheme(string p0) { }
     }
 }

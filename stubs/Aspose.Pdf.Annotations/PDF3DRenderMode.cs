@@ -15,7 +15,7 @@ namespace Aspose.Pdf.Annotations
         public static global::Aspose.Pdf.Annotations.PDF3DRenderMode TransparentBoundingBox { get; set; }
         public static global::Aspose.Pdf.Annotations.PDF3DRenderMode TransparentBoundingBoxOutline { get; set; }
         public static global::Aspose.Pdf.Annotations.PDF3DRenderMode TransparentWareFrame { get; set; }
-        public int Type { get; }
+        public global::Aspose.Pdf.Annotations.RenderModeType Type { get; }
         public static global::Aspose.Pdf.Annotations.PDF3DRenderMode Vertices { get; set; }
         public static global::Aspose.Pdf.Annotations.PDF3DRenderMode Wireframe { get; set; }
         public object GetAuxiliaryColour() => default;
@@ -26,7 +26,7 @@ namespace Aspose.Pdf.Annotations
         public object SetCreaseValue(double p0) => default;
         public object SetFaceColor(global::Aspose.Pdf.Color p0) => default;
         public object SetOpacity(double p0) => default;
-        public PDF3DRenderMode(global::Aspose.Pdf.Annotations.RenderModeType p0) { }
+        public PDF3DRenderMode(global::Aspose.Pdf.Annotations.RenderModeType type) { Type = type; }
         public PDF3DRenderMode(string p0) { }
     }
 }

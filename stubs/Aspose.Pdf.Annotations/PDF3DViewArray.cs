@@ -3,11 +3,11 @@ namespace Aspose.Pdf.Annotations
 {
     public class PDF3DViewArray
     {
-        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Annotations.PDF3DViewArray> items = new();
+        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Annotations.PDF3DView> items = new();
         public void RemoveAt(int p0) { items.RemoveAt(p0); }
-        public global::Aspose.Pdf.Annotations.PDF3DView this[int index] { get => default; set { } }
+        public global::Aspose.Pdf.Annotations.PDF3DView this[int index] { get => items[index]; set => items[index] = value; }
         public int Count => items.Count;
-        public void Add(global::Aspose.Pdf.Annotations.PDF3DView p0) { }
-        public void RemoveAll() { }
+        public void Add(global::Aspose.Pdf.Annotations.PDF3DView p0) { items.Add(p0); }
+        public void RemoveAll() { items.Clear(); }
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class PageInformationAnnotation : global::Aspose.Pdf.Annotations.Annotation
+    public class PageInformationAnnotation : global::Aspose.Pdf.Annotations.PrinterMarkAnnotation
     {
-        public PageInformationAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public PageInformationAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

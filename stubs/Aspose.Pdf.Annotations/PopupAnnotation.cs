@@ -6,6 +6,6 @@ namespace Aspose.Pdf.Annotations
         public bool Open { get; set; }
         public global::Aspose.Pdf.Annotations.Annotation Parent { get; set; }
         public PopupAnnotation(global::Aspose.Pdf.Document p0) { }
-        public PopupAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public PopupAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

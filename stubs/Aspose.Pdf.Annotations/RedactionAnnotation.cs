@@ -1,9 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class RedactionAnnotation : global::Aspose.Pdf.Annotations.Annotation
+    public class RedactionAnnotation : global::Aspose.Pdf.Annotations.MarkupAnnotation
     {
-        public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
         public global::Aspose.Pdf.Color BorderColor { get; set; }
         public string DefaultAppearance { get; set; }
         public global::Aspose.Pdf.Color FillColor { get; set; }
@@ -12,10 +11,8 @@ namespace Aspose.Pdf.Annotations
         public global::Aspose.Pdf.Point[] QuadPoint { get; set; }
         public bool Repeat { get; set; }
         public global::Aspose.Pdf.HorizontalAlignment TextAlignment { get; set; }
-        public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector p0) { }
-        public void Flatten() { }
         public void Redact() { }
         public RedactionAnnotation(global::Aspose.Pdf.Document p0) { }
-        public RedactionAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public RedactionAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

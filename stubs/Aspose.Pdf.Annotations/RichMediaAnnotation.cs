@@ -12,7 +12,7 @@ namespace Aspose.Pdf.Annotations
         public void SetContent(string p0, global::System.IO.Stream p1) { }
         public void SetPoster(global::System.IO.Stream p0) { }
         public void Update() { }
-        public RichMediaAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public RichMediaAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
         public enum ActivationEvent
         {
             

@@ -6,6 +6,6 @@ namespace Aspose.Pdf.Annotations
         private global::Aspose.Pdf.Annotations.ActionCollection _action;
         public global::Aspose.Pdf.Annotations.ActionCollection Action => _action ??= new global::Aspose.Pdf.Annotations.ActionCollection();
         public string Title { get; set; }
-        public ScreenAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1, string p2) { }
+        public ScreenAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1, string p2) { Rect = p1; }
     }
 }

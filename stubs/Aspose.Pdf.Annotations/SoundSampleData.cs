@@ -11,9 +11,9 @@ namespace Aspose.Pdf.Annotations
         public global::Aspose.Pdf.Annotations.SoundSampleDataEncodingFormat EncodingFormat { get; set; }
         public int NumberOfSoundChannels { get; set; }
         public long SamplingRate { get; set; }
-        public SoundSampleData(long p0) { }
-        public SoundSampleData(long p0, int p1) { }
-        public SoundSampleData(long p0, int p1, int p2) { }
-        public SoundSampleData(long p0, int p1, int p2, global::Aspose.Pdf.Annotations.SoundSampleDataEncodingFormat p3) { }
+        public SoundSampleData(long samplingRate) { SamplingRate = samplingRate; }
+        public SoundSampleData(long samplingRate, int p1) { SamplingRate = samplingRate; }
+        public SoundSampleData(long samplingRate, int p1, int p2) { SamplingRate = samplingRate; }
+        public SoundSampleData(long samplingRate, int p1, int p2, global::Aspose.Pdf.Annotations.SoundSampleDataEncodingFormat encodingFormat) { SamplingRate = samplingRate; EncodingFormat = encodingFormat; }
     }
 }

@@ -1,10 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class TrimMarkAnnotation : global::Aspose.Pdf.Annotations.Annotation
+    public class TrimMarkAnnotation : global::Aspose.Pdf.Annotations.CornerPrinterMarkAnnotation
     {
-        public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
-        public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector p0) { }
-        public TrimMarkAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Annotations.PrinterMarkCornerPosition p1) { }
+        public TrimMarkAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Annotations.PrinterMarkCornerPosition p1) { Position = p1; }
     }
 }

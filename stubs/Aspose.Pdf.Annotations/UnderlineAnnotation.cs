@@ -1,10 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class UnderlineAnnotation : global::Aspose.Pdf.Annotations.Annotation
+    public class UnderlineAnnotation : global::Aspose.Pdf.Annotations.TextMarkupAnnotation
     {
-        public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
-        public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector p0) { }
-        public UnderlineAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public UnderlineAnnotation(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

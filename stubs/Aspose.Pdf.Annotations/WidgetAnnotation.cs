@@ -3,7 +3,6 @@ namespace Aspose.Pdf.Annotations
 {
     public class WidgetAnnotation : global::Aspose.Pdf.Annotations.Annotation
     {
-        public global::Aspose.Pdf.Annotations.AnnotationType AnnotationType { get; }
         public global::Aspose.Pdf.Annotations.DefaultAppearance DefaultAppearance { get; set; }
         public bool Exportable { get; set; }
         public global::Aspose.Pdf.Annotations.HighlightingMode Highlighting { get; set; }
@@ -11,7 +10,6 @@ namespace Aspose.Pdf.Annotations
         public object Parent { get; }
         public bool ReadOnly { get; set; }
         public bool Required { get; set; }
-        public void Accept(global::Aspose.Pdf.Annotations.AnnotationSelector p0) { }
         public object ExportToJson(global::System.IO.Stream p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
         public object ExportToJson(string p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
         public string GetCheckedStateName() => default;
