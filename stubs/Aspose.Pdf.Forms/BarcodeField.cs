@@ -9,7 +9,7 @@ namespace Aspose.Pdf.Forms
         public global::Aspose.Pdf.Forms.Symbology Symbology { get; }
         public int XSymHeight { get; }
         public int XSymWidth { get; }
-        public BarcodeField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { }
-        public BarcodeField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public BarcodeField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
+        public BarcodeField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

@@ -14,7 +14,7 @@ namespace Aspose.Pdf.Forms
         public global::Aspose.Pdf.XForm RolloverIcon { get; set; }
         public void AddImage(global::System.Drawing.Image p0) { }
         public ButtonField() { }
-        public ButtonField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { }
-        public ButtonField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public ButtonField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
+        public ButtonField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

@@ -3,16 +3,17 @@ namespace Aspose.Pdf.Forms
 {
     public class CheckboxField : global::Aspose.Pdf.Forms.Field
     {
-        public global::System.Collections.Generic.List<string> AllowedStates { get; }
+        private global::System.Collections.Generic.List<string> _allowedStates;
+        public global::System.Collections.Generic.List<string> AllowedStates => _allowedStates ??= new global::System.Collections.Generic.List<string>();
         public bool Checked { get; set; }
         public string ExportValue { get; set; }
         public global::Aspose.Pdf.Forms.BoxStyle Style { get; set; }
-        public void AddOption(string p0) { }
-        public void AddOption(string p0, global::Aspose.Pdf.Rectangle p1) { }
-        public void AddOption(string p0, int p1, global::Aspose.Pdf.Rectangle p2) { }
+        public void AddOption(string name) { AllowedStates.Add(name); }
+        public void AddOption(string name, global::Aspose.Pdf.Rectangle p1) { AllowedStates.Add(name); }
+        public void AddOption(string name, int p1, global::Aspose.Pdf.Rectangle p2) { AllowedStates.Add(name); }
         public CheckboxField() { }
         public CheckboxField(global::Aspose.Pdf.Document p0) { }
-        public CheckboxField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { }
-        public CheckboxField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public CheckboxField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
+        public CheckboxField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

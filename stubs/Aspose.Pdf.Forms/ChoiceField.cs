@@ -9,8 +9,8 @@ namespace Aspose.Pdf.Forms
         public global::Aspose.Pdf.Forms.OptionCollection Options => _options ??= new global::Aspose.Pdf.Forms.OptionCollection();
         public int Selected { get; set; }
         public object SelectedItems { get; set; }
-        public void AddOption(string p0) { }
-        public void AddOption(string p0, string p1) { }
-        public void DeleteOption(string p0) { }
+        public void AddOption(string name) { Options.Add(new global::Aspose.Pdf.Forms.Option { Name = name, Value = name }); }
+        public void AddOption(string exportValue, string name) { Options.Add(new global::Aspose.Pdf.Forms.Option { Name = name, Value = exportValue }); }
+        public void DeleteOption(string name) { Options.Remove(name); }
     }
 }

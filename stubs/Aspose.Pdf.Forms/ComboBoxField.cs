@@ -7,7 +7,7 @@ namespace Aspose.Pdf.Forms
         public bool SpellCheck { get; set; }
         public ComboBoxField() { }
         public ComboBoxField(global::Aspose.Pdf.Document p0) { }
-        public ComboBoxField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { }
-        public ComboBoxField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public ComboBoxField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
+        public ComboBoxField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

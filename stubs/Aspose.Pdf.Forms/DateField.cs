@@ -9,7 +9,7 @@ namespace Aspose.Pdf.Forms
         public void Init(global::Aspose.Pdf.Page p0) { }
         public DateField() { }
         public DateField(global::Aspose.Pdf.Document p0) { }
-        public DateField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { }
-        public DateField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public DateField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
+        public DateField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class ExternalSignature
+    public class ExternalSignature : global::Aspose.Pdf.Forms.Signature
     {
         private global::Aspose.Pdf.Forms.Certificate _certificate;
         public global::Aspose.Pdf.Forms.Certificate Certificate => _certificate ??= new global::Aspose.Pdf.Forms.Certificate();

@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Forms
 {
     public class Field : global::Aspose.Pdf.Annotations.WidgetAnnotation
     {
-        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Field> items = new();
+        protected readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Forms.Field> items = new();
         public global::Aspose.Pdf.Forms.Field this[int index] { get => items[index]; set => items[index] = value; }
         protected Field() { }
         public string AlternateName { get; set; }
@@ -24,7 +24,7 @@ namespace Aspose.Pdf.Forms
         public bool ImportValueFromJson(global::System.IO.Stream p0) => default;
         public bool ImportValueFromJson(global::System.IO.Stream p0, string p1) => default;
         public bool Recalculate() => default;
-        public void CopyTo(global::Aspose.Pdf.Forms.Field[] p0, int p1) { }
+        public void CopyTo(global::Aspose.Pdf.Forms.Field[] p0, int p1) { items.CopyTo(p0, p1); }
         public void SetPosition(global::Aspose.Pdf.Point p0) { }
         public Field(global::Aspose.Pdf.Document p0) { }
     }

@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Forms
     {
         public string AllowedChars { get; set; }
         public NumberField() { }
-        public NumberField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { }
-        public NumberField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public NumberField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
+        public NumberField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

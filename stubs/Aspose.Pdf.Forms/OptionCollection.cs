@@ -7,7 +7,9 @@ namespace Aspose.Pdf.Forms
         public global::Aspose.Pdf.Forms.Option this[int index] { get => items[index]; set => items[index] = value; }
         public bool IsSynchronized { get; }
         public object SyncRoot { get; }
-        public object get(int p0) => default;
-        public object get(string p0) => default;
+        public object get(int p0) => items[p0];
+        public object get(string p0) => items.Find(o => o.Name == p0);
+        internal void Add(global::Aspose.Pdf.Forms.Option option) { items.Add(option); }
+        internal void Remove(string name) { items.RemoveAll(o => o.Name == name); }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class PKCS7Detached
+    public class PKCS7Detached : global::Aspose.Pdf.Forms.Signature
     {
         public PKCS7Detached() { }
         public PKCS7Detached(global::Aspose.Pdf.DigestHashAlgorithm p0) { }

@@ -7,6 +7,6 @@ namespace Aspose.Pdf.Forms
         public string OptionName { get; set; }
         public global::Aspose.Pdf.Forms.BoxStyle Style { get; set; }
         public RadioButtonOptionField() { }
-        public RadioButtonOptionField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public RadioButtonOptionField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

@@ -11,7 +11,7 @@ namespace Aspose.Pdf.Forms
         public object ExtractImage(global::System.Drawing.Imaging.ImageFormat p0) => default;
         public void Sign(global::Aspose.Pdf.Forms.Signature p0) { }
         public void Sign(global::Aspose.Pdf.Forms.Signature p0, global::System.IO.Stream p1, string p2) { }
-        public SignatureField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { }
-        public SignatureField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public SignatureField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
+        public SignatureField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
     }
 }

@@ -13,8 +13,8 @@ namespace Aspose.Pdf.Forms
         public void AddImage(global::System.Drawing.Image p0) { }
         public TextBoxField() { }
         public TextBoxField(global::Aspose.Pdf.Document p0) { }
-        public TextBoxField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { }
-        public TextBoxField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { }
+        public TextBoxField(global::Aspose.Pdf.Document p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
+        public TextBoxField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle p1) { Rect = p1; }
         public TextBoxField(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Rectangle[] p1) { }
     }
 }
