@@ -6,6 +6,6 @@ namespace Aspose.Pdf.Annotations
         public global::Aspose.Pdf.Rectangle Frame { get; set; }
         public global::Aspose.Pdf.Annotations.CaretSymbol Symbol { get; set; }
         public CaretAnnotation(global::Aspose.Pdf.Document doc) { }
-        public CaretAnnotation(global::Aspose.Pdf.Page page, global::Aspose.Pdf.Rectangle rect) { }
+        public CaretAnnotation(global::Aspose.Pdf.Page page, global::Aspose.Pdf.Rectangle rect) { Rect = rect; }
     }
 }
