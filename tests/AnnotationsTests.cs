@@ -68,7 +68,6 @@ namespace GarvaLin.Tests
             foreach (nint annotation in annotations)
             {
                 WrpCs_Annotati_19C9DCF2.set_Color(annotation, red);
-                WrpCs_Annotati_19C9DCF2.set_Rect(annotation, rect);
                 nint border = WrpCs_Border_7117C19A.ctor_000_Border(annotation);
                 WrpCs_Border_7117C19A.set_Width(border, 3);
                 WrpCs_Annotati_19C9DCF2.set_Border(annotation, border);
@@ -78,6 +77,17 @@ namespace GarvaLin.Tests
                 Assert.Same(Target(rect), Target(WrpCs_Annotati_19C9DCF2.get_Rect(annotation)));
                 Assert.Equal(3, WrpCs_Border_7117C19A.get_Width(WrpCs_Annotati_19C9DCF2.get_Border(annotation)));
             }
+
+            // A text annotation is a markup annotation: title, subject and review state.
+            nint text = annotations[2];
+            using (var title = new HostString("Ada"))
+                WrpCs_MarkupAn_6AD449B7.set_Title(text, title.Ptr);
+            using (var subject = new HostString("Review"))
+                WrpCs_MarkupAn_6AD449B7.set_Subject(text, subject.Ptr);
+            using (var user = new HostString("Ada"))
+                WrpCs_MarkupAn_6AD449B7.call_000_SetReviewState(text, 1, user.Ptr);
+            Assert.Equal("Ada", HostFixture.TakeString(WrpCs_MarkupAn_6AD449B7.get_Title(text)));
+            Assert.Equal("Review", HostFixture.TakeString(WrpCs_MarkupAn_6AD449B7.get_Subject(text)));
 
             // The appearance is one dictionary per annotation that keeps its entries.
             nint appearance = WrpCs_Annotati_19C9DCF2.get_Appearance(annotations[0]);
@@ -106,6 +116,7 @@ namespace GarvaLin.Tests
             nint uri;
             using (var text = new HostString("https://example.org/"))
                 uri = WrpCs_GoToURIA_6DE79C34.ctor_000_GoToURIAction(text.Ptr);
+            Assert.Equal("https://example.org/", HostFixture.TakeString(WrpCs_GoToURIA_6DE79C34.get_URI(uri)));
             using (var text = new HostString("https://example.org/next"))
                 WrpCs_GoToURIA_6DE79C34.set_URI(uri, text.Ptr);
             nint script;
@@ -131,6 +142,19 @@ namespace GarvaLin.Tests
             Assert.Same(Target(goTo), Target(WrpCs_Annotati_5A849D52.get_OnExit(events)));
             Assert.Same(Target(named), Target(WrpCs_Annotati_5A849D52.get_OnPressMouseBtn(events)));
             Assert.Same(Target(hide), Target(WrpCs_Annotati_5A849D52.get_OnReleaseMouseBtn(events)));
+
+            // Actions and destinations both go where an IAppointment is taken.
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+            var scriptArg = HostFixture.ObjectArg(script);
+            WrpCs_Document_52BF96C5.set_OpenAction(doc, &scriptArg);
+            VariantArg openAction;
+            WrpCs_Document_52BF96C5.get_OpenAction(doc, &openAction);
+            Assert.Same(Target(script), Target(openAction.Value));
+            var destinationArg = HostFixture.ObjectArg(WrpCs_XYZExpli_37AEF944.ctor_000_XYZExplicitDestination(page, 10, 700, 2));
+            WrpCs_LinkAnno_3ADEDBB3.set_Destination(link, &destinationArg);
+            VariantArg destination;
+            WrpCs_LinkAnno_3ADEDBB3.get_Destination(link, &destination);
+            Assert.Same(Target(destinationArg.Value), Target(destination.Value));
             Assert.Empty(HostFixture.Errors);
         }
 
@@ -150,8 +174,12 @@ namespace GarvaLin.Tests
             using (var option = new HostString("red"))
                 WrpCs_ChoiceFi_24E97566.call_000_AddOption(combo, option.Ptr);
             WrpCs_ChoiceFi_24E97566.set_Selected(combo, 1);
-            foreach (nint field in new[] { text, check, combo })
+            nint radio = WrpCs_RadioBut_406CD61A.ctor_000_RadioButtonField(page);
+            foreach (nint field in new[] { text, check, combo, radio })
                 WrpCs_Form_5921AE44.call_000_Add(form, field, 1);
+            Assert.True(WrpCs_Form_5921AE44.call_000_HasField(form, combo));
+            using (var name = new HostString("name"))
+                Assert.True(WrpCs_Form_5921AE44.call_001_HasField(form, name.Ptr));
 
             nint first;
             Assert.Equal(0, WrpCs_Form_5921AE44.btp_SqGetItem(form, 0, (void**)&first));
@@ -169,6 +197,28 @@ namespace GarvaLin.Tests
             nint options = WrpCs_ChoiceFi_24E97566.get_Options(third);
             Assert.IsType<Aspose.Pdf.Forms.OptionCollection>(Target(options));
             Assert.Same(Target(options), Target(WrpCs_ChoiceFi_24E97566.get_Options(combo)));
+            nint kept;
+            Assert.Equal(0, WrpCs_OptionCo_0A598F2B.btp_SqGetItem(options, 0, (void**)&kept));
+            Assert.Equal("red", HostFixture.TakeString(WrpCs_Option_44BB50EA.get_Name(kept)));
+
+            // A radio button's value and selection set through the field wrappers read back through its own.
+            using (var value = new HostString("yes"))
+                WrpCs_Field_67D056F0.set_Value(radio, value.Ptr);
+            WrpCs_ChoiceFi_24E97566.set_Selected(radio, 2);
+            Assert.Equal("yes", HostFixture.TakeString(WrpCs_RadioBut_406CD61A.get_Value(radio)));
+            Assert.Equal(2, WrpCs_RadioBut_406CD61A.get_Selected(radio));
+            Assert.Empty(HostFixture.Errors);
+        }
+
+        [Fact]
+        public void A_signature_field_is_signed_with_a_PKCS7_signature()
+        {
+            nint field = WrpCs_Signatur_F3F9BF2C.ctor_000_SignatureField(NewPage(), NewRect());
+            nint pkcs7 = WrpCs_PKCS7_2BCEC322.ctor_000_PKCS7();
+            using (var reason = new HostString("Approved"))
+                WrpCs_Signatur_B16F6C60.set_Reason(pkcs7, reason.Ptr);
+            WrpCs_Signatur_F3F9BF2C.call_001_Sign(field, pkcs7);
+            Assert.Equal("Approved", HostFixture.TakeString(WrpCs_Signatur_B16F6C60.get_Reason(pkcs7)));
             Assert.Empty(HostFixture.Errors);
         }
 
