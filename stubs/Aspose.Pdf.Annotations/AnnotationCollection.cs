@@ -18,7 +18,7 @@ namespace Aspose.Pdf.Annotations
         public void CopyTo(global::Aspose.Pdf.Annotations.Annotation[] p0, int p1) { items.CopyTo(p0, p1); }
         public void Delete() { items.Clear(); }
         public void Delete(global::Aspose.Pdf.Annotations.Annotation p0) { items.Remove(p0); }
-        public object FindByName(string p0) => default;
+        public global::Aspose.Pdf.Annotations.Annotation[] FindByName(string p0) => items.FindAll(a => a.Name == p0).ToArray();
         public global::System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Annotations.Annotation> GetEnumerator() => items.GetEnumerator();
         public bool Remove(global::Aspose.Pdf.Annotations.Annotation p0) => items.Remove(p0);
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();

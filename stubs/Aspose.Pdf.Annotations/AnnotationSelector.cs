@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class AnnotationSelector
+    public class AnnotationSelector : global::Aspose.Pdf.Annotations.IAnnotationVisitor
     {
         public object Selected { get; }
         public void Visit(global::Aspose.Pdf.Annotations.BleedMarkAnnotation p0) { }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Annotations
 {
-    public class MediaClipData
+    public class MediaClipData : global::Aspose.Pdf.Annotations.MediaClip
     {
         public object Data { get; }
     }

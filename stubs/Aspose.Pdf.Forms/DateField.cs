@@ -4,7 +4,7 @@ namespace Aspose.Pdf.Forms
     public class DateField : global::Aspose.Pdf.Forms.Field
     {
         public string DateFormat { get; set; }
-        public global::System.DateTime Value { get; set; }
+        public new global::System.DateTime Value { get; set; }
         public void AddImage(global::Aspose.Pdf.Image p0) { }
         public void Init(global::Aspose.Pdf.Page p0) { }
         public DateField() { }

@@ -10,7 +10,7 @@ namespace Aspose.Pdf.Forms
         public global::Aspose.Pdf.Annotations.DefaultAppearance DefaultAppearance { get; set; }
         public object DefaultResources { get; }
         public bool EmulateRequierdGroups { get; set; }
-        public object Fields { get; }
+        public global::Aspose.Pdf.Forms.Field[] Fields => items.ToArray();
         public bool HasXfa { get; }
         public bool IgnoreNeedsRendering { get; set; }
         public bool IsSynchronized { get; }

@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Forms
     {
         public PKCS7Detached() { }
         public PKCS7Detached(global::Aspose.Pdf.DigestHashAlgorithm p0) { }
-        public PKCS7Detached(global::Aspose.Pdf.TimestampSettings p0) { }
+        public PKCS7Detached(global::Aspose.Pdf.TimestampSettings timestampSettings) { TimestampSettings = timestampSettings; }
         public PKCS7Detached(global::System.IO.Stream p0) { }
         public PKCS7Detached(global::System.IO.Stream p0, global::Aspose.Pdf.DigestHashAlgorithm p1) { }
         public PKCS7Detached(global::System.IO.Stream p0, string p1) { }

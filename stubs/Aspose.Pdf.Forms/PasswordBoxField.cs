@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf.Forms
 {
-    public class PasswordBoxField : global::Aspose.Pdf.Forms.Field
+    public class PasswordBoxField : global::Aspose.Pdf.Forms.TextBoxField
     {
     }
 }
