@@ -29,13 +29,13 @@ namespace Aspose.Pdf.Forms
         public void AddFieldAppearance(global::Aspose.Pdf.Forms.Field p0, int p1, global::Aspose.Pdf.Rectangle p2) { }
         public void CopyTo(global::Aspose.Pdf.Forms.Field[] p0, int p1) { items.CopyTo(p0, p1); }
         public void Delete(global::Aspose.Pdf.Forms.Field p0) { items.Remove(p0); }
-        public void Delete(string p0) { items.RemoveAll(f => f.PartialName == p0 || f.FullName == p0); }
+        public void Delete(string p0) { items.RemoveAll(f => f.PartialName == p0); }
         public object ExportToJson(global::System.IO.Stream p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
         public object ExportToJson(string p0, global::Aspose.Pdf.ExportFieldsToJsonOptions p1) => default;
         public void Flatten() { }
         public object GetFieldsInRect(global::Aspose.Pdf.Rectangle p0) => default;
         public bool HasField(global::Aspose.Pdf.Forms.Field p0) => items.Contains(p0);
-        public bool HasField(string p0) => items.Exists(f => f.PartialName == p0 || f.FullName == p0);
+        public bool HasField(string p0) => items.Exists(f => f.PartialName == p0);
         public bool HasField(string p0, bool p1) => HasField(p0);
         public object ImportFromJson(global::System.IO.Stream p0) => default;
         public object ImportFromJson(string p0) => default;
