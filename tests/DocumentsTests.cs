@@ -254,6 +254,8 @@ namespace GarvaLin.Tests
             void* pinned;
             Assert.True(WrpCs_Metadata_39B9CED6.call_000_TryGetValue(metadata, key.Ptr, 0, &found, &pinned));
             Assert.Same(GenericMarshaler.ToObjInstance(value), GenericMarshaler.ToObjInstance((nint)found));
+            Assert.True(WrpCs_XmpValue_7A7A223A.get_IsString((nint)found));
+            Assert.Equal("GarvaLin", HostFixture.TakeString(WrpCs_XmpValue_7A7A223A.call_000_ToStringValue((nint)found)));
 
             Assert.Empty(HostFixture.Errors);
             HostFixture.Free(doc, info, metadata, value, (nint)found);
