@@ -6,7 +6,8 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.HorizontalAlignment ArtifactHorizontalAlignment { get; set; }
         public global::Aspose.Pdf.VerticalAlignment ArtifactVerticalAlignment { get; set; }
         public double BottomMargin { get; set; }
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> Contents { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> _contents;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> Contents => _contents ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Operator>();
         public string CustomSubtype { get; set; }
         public string CustomType { get; set; }
         private global::Aspose.Pdf.Forms.Form _form;
@@ -15,10 +16,12 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.Image Image => _image ??= new global::Aspose.Pdf.Image();
         public bool IsBackground { get; set; }
         public double LeftMargin { get; set; }
-        public global::System.Collections.Generic.List<string> Lines { get; }
+        private global::System.Collections.Generic.List<string> _lines;
+        public global::System.Collections.Generic.List<string> Lines => _lines ??= new global::System.Collections.Generic.List<string>();
         public double Opacity { get; set; }
         public global::Aspose.Pdf.Point Position { get; set; }
-        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        private global::Aspose.Pdf.Rectangle _rectangle;
+        public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, false);
         public double RightMargin { get; set; }
         public double Rotation { get; set; }
         public global::Aspose.Pdf.Artifact.ArtifactSubtype Subtype { get; set; }
@@ -38,8 +41,9 @@ namespace Aspose.Pdf
         public void SetText(global::Aspose.Pdf.Facades.FormattedText p0) { }
         public void SetTextAndState(string p0, global::Aspose.Pdf.Text.TextState p1) { }
         public void SetValue(string p0, string p1) { }
-        public Artifact(global::Aspose.Pdf.Artifact.ArtifactType p0, global::Aspose.Pdf.Artifact.ArtifactSubtype p1) { }
-        public Artifact(string p0, string p1) { }
+        protected Artifact() { }
+        public Artifact(global::Aspose.Pdf.Artifact.ArtifactType type, global::Aspose.Pdf.Artifact.ArtifactSubtype subtype) { Type = type; Subtype = subtype; }
+        public Artifact(string type, string subtype) { CustomType = type; CustomSubtype = subtype; }
         public enum ArtifactSubtype
         {
             

@@ -8,8 +8,8 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.Artifact this[int index] { get => items[index]; set => items[index] = value; }
         public bool IsSynchronized { get; }
         public object SyncRoot { get; }
-        public void Delete(global::Aspose.Pdf.Artifact p0) { }
-        public global::System.Collections.Generic.List<global::Aspose.Pdf.Artifact> FindByValue(string p0, string p1) => default;
+        public void Delete(global::Aspose.Pdf.Artifact p0) { items.Remove(p0); }
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Artifact> FindByValue(string p0, string p1) => new global::System.Collections.Generic.List<global::Aspose.Pdf.Artifact>();
         public void Update(global::Aspose.Pdf.Artifact p0) { }
     }
 }

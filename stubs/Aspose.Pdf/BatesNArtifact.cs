@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class BatesNArtifact
+    public class BatesNArtifact : global::Aspose.Pdf.PaginationArtifact
     {
         public int NumberOfDigits { get; set; }
         public string Prefix { get; set; }

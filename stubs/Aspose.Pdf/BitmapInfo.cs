@@ -3,11 +3,11 @@ namespace Aspose.Pdf
 {
     public class BitmapInfo
     {
-        public int Format { get; }
+        public global::Aspose.Pdf.BitmapInfo.PixelFormat Format { get; }
         public int Height { get; }
         public byte[] PixelBytes { get; }
         public int Width { get; }
-        public BitmapInfo(byte[] p0, int p1, int p2, object p3) { }
+        public BitmapInfo(byte[] pixelBytes, int width, int height, global::Aspose.Pdf.BitmapInfo.PixelFormat format) { PixelBytes = pixelBytes; Width = width; Height = height; Format = format; }
         public enum PixelFormat
         {
             

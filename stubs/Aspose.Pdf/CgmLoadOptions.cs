@@ -5,6 +5,6 @@ namespace Aspose.Pdf
     {
         public CgmLoadOptions() { }
         public global::System.Drawing.SizeF PageSize { get; }
-        public CgmLoadOptions(global::System.Drawing.SizeF p0) { }
+        public CgmLoadOptions(global::System.Drawing.SizeF pageSize) { PageSize = pageSize; }
     }
 }

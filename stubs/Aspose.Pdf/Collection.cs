@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class Collection
+    public class Collection : global::Aspose.Pdf.EmbeddedFileCollection
     {
         public string DefaultEntry { get; }
         private global::Aspose.Pdf.CollectionSchema _schema;

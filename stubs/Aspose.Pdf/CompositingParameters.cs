@@ -6,8 +6,9 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.BlendMode BlendMode { get; }
         public global::Aspose.Pdf.ImageFilterType FilterType { get; }
         public bool IsMasked { get; }
-        public CompositingParameters(global::Aspose.Pdf.BlendMode p0) { }
-        public CompositingParameters(global::Aspose.Pdf.BlendMode p0, global::Aspose.Pdf.ImageFilterType p1) { }
-        public CompositingParameters(global::Aspose.Pdf.BlendMode p0, global::Aspose.Pdf.ImageFilterType p1, bool p2) { }
+        internal CompositingParameters() { }
+        public CompositingParameters(global::Aspose.Pdf.BlendMode blendMode) { BlendMode = blendMode; }
+        public CompositingParameters(global::Aspose.Pdf.BlendMode blendMode, global::Aspose.Pdf.ImageFilterType filterType) { BlendMode = blendMode; FilterType = filterType; }
+        public CompositingParameters(global::Aspose.Pdf.BlendMode blendMode, global::Aspose.Pdf.ImageFilterType filterType, bool isMasked) { BlendMode = blendMode; FilterType = filterType; IsMasked = isMasked; }
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class ConvertException
+    public class ConvertException : global::System.Exception
     {
-        public ConvertException(string p0) { }
+        public ConvertException(string message) : base(message) { }
     }
 }

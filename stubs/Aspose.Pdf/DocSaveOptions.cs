@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class DocSaveOptions : global::Aspose.Pdf.SaveOptions
+    public class DocSaveOptions : global::Aspose.Pdf.SaveOptions, global::Aspose.Pdf.IPipelineOptions
     {
         public bool AddReturnToLineEnd { get; set; }
         public int BatchSize { get; set; }

@@ -24,7 +24,7 @@ namespace Aspose.Pdf
         public bool EnableNotificationLogging { get; set; }
         public bool EnableObjectUnload { get; set; }
         public bool EnableSignatureSanitization { get; set; }
-        public string FileName { get; }
+        public string FileName { get; private set; }
         public static int FileSizeLimitToMemoryLoading { get; set; }
         public bool FitWindow { get; set; }
         public object FontUtilities { get; }
@@ -37,7 +37,8 @@ namespace Aspose.Pdf
         private global::Aspose.Pdf.Id _id;
         public global::Aspose.Pdf.Id Id => _id ??= new global::Aspose.Pdf.Id();
         public bool IgnoreCorruptedObjects { get; set; }
-        public global::Aspose.Pdf.DocumentInfo Info { get; }
+        private global::Aspose.Pdf.DocumentInfo _info;
+        public global::Aspose.Pdf.DocumentInfo Info => _info ??= new global::Aspose.Pdf.DocumentInfo(this);
         public bool IsEncrypted { get; }
         public static bool IsLicensed { get; }
         public bool IsLinearized { get; set; }
@@ -157,15 +158,15 @@ namespace Aspose.Pdf
         public Document(global::System.IO.Stream p0, string p1, bool p2) { }
         public Document(global::System.IO.Stream p0, string p1, bool p2, global::Aspose.Pdf.Security.ICustomSecurityHandler p3) { }
         public Document(global::System.IO.Stream p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { }
-        public Document(string p0) { }
-        public Document(string p0, bool p1) { }
-        public Document(string p0, global::Aspose.Pdf.LoadOptions p1) { }
-        public Document(string p0, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1) { }
-        public Document(string p0, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1, bool p2) { }
-        public Document(string p0, string p1) { }
-        public Document(string p0, string p1, bool p2) { }
-        public Document(string p0, string p1, bool p2, global::Aspose.Pdf.Security.ICustomSecurityHandler p3) { }
-        public Document(string p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { }
+        public Document(string filename) { FileName = filename; }
+        public Document(string filename, bool p1) { FileName = filename; }
+        public Document(string filename, global::Aspose.Pdf.LoadOptions p1) { FileName = filename; }
+        public Document(string filename, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1) { FileName = filename; }
+        public Document(string filename, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1, bool p2) { FileName = filename; }
+        public Document(string filename, string p1) { FileName = filename; }
+        public Document(string filename, string p1, bool p2) { FileName = filename; }
+        public Document(string filename, string p1, bool p2, global::Aspose.Pdf.Security.ICustomSecurityHandler p3) { FileName = filename; }
+        public Document(string filename, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { FileName = filename; }
         public interface IDocumentFontUtilities
         {
             global::Aspose.Pdf.Text.Font[] GetAllFonts();

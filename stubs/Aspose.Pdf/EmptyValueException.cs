@@ -1,9 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class EmptyValueException
+    public class EmptyValueException : global::System.Exception
     {
         public EmptyValueException() { }
-        public EmptyValueException(string p0) { }
+        public EmptyValueException(string message) : base(message) { }
     }
 }

@@ -9,6 +9,6 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.LoadOptions.MarginsAreaUsageModes MarginsAreaUsageMode { get; set; }
         public global::System.Drawing.SizeF PageSize { get; }
         public global::Aspose.Pdf.LoadOptions.PageSizeAdjustmentModes PageSizeAdjustmentMode { get; set; }
-        public EpubLoadOptions(global::System.Drawing.SizeF p0) { }
+        public EpubLoadOptions(global::System.Drawing.SizeF pageSize) { PageSize = pageSize; }
     }
 }

@@ -9,7 +9,8 @@ namespace Aspose.Pdf
         public global::System.IO.Stream Contents { get; set; }
         public string Description { get; set; }
         public global::Aspose.Pdf.FileEncoding Encoding { get; set; }
-        public global::Aspose.Pdf.EncryptedPayload EncryptedPayload { get; }
+        private global::Aspose.Pdf.EncryptedPayload _encryptedPayload;
+        public global::Aspose.Pdf.EncryptedPayload EncryptedPayload => _encryptedPayload ??= new global::Aspose.Pdf.EncryptedPayload(this);
         public string FileSystem { get; set; }
         public bool IncludeContents { get; set; }
         public string MIMEType { get; set; }
@@ -20,10 +21,10 @@ namespace Aspose.Pdf
         public string GetValue(string p0) => default;
         public void SetValue(string p0, string p1) { }
         public FileSpecification() { }
-        public FileSpecification(global::System.IO.Stream p0, string p1) { }
-        public FileSpecification(global::System.IO.Stream p0, string p1, string p2) { }
-        public FileSpecification(string p0) { }
-        public FileSpecification(string p0, global::Aspose.Pdf.Annotations.Annotation p1) { }
-        public FileSpecification(string p0, string p1) { }
+        public FileSpecification(global::System.IO.Stream fileStream, string name) { Contents = fileStream; Name = name; }
+        public FileSpecification(global::System.IO.Stream fileStream, string name, string description) { Contents = fileStream; Name = name; Description = description; }
+        public FileSpecification(string file) { Name = file; }
+        public FileSpecification(string fileName, global::Aspose.Pdf.Annotations.Annotation p1) { Name = fileName; }
+        public FileSpecification(string p0, string name) { Name = name; }
     }
 }

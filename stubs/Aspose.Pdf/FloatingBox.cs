@@ -16,7 +16,6 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.ParagraphPositioningMode PositioningMode { get; set; }
         public double Top { get; set; }
         public double Width { get; set; }
-        public object Clone() => default;
-        public FloatingBox(float p0, float p1) { }
+        public FloatingBox(float width, float height) { Width = width; Height = height; }
     }
 }

@@ -11,7 +11,7 @@ namespace Aspose.Pdf
             void VisitSectionEnd(global::Aspose.Pdf.MarginInfo p0);
             void VisitTable(global::Aspose.Pdf.Table p0);
         }
-        public class StructureRecognitionVisitor
+        public class StructureRecognitionVisitor : global::Aspose.Pdf.Flow.IStructureRecognitionVisitor
         {
             public void EndDocument() { }
             public void Recognize(global::Aspose.Pdf.Document p0) { }

@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class FontEmbeddingException
+    public class FontEmbeddingException : global::System.Exception
     {
-        public FontEmbeddingException(string p0) { }
+        public FontEmbeddingException(string message) : base(message) { }
     }
 }

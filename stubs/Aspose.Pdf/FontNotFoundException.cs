@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class FontNotFoundException
+    public class FontNotFoundException : global::System.Exception
     {
-        public FontNotFoundException(string p0) { }
+        public FontNotFoundException(string message) : base(message) { }
     }
 }

@@ -12,6 +12,6 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.Page TocPage { get; set; }
         public double Top { get; set; }
         public global::Aspose.Pdf.Text.TextSegment UserLabel { get; set; }
-        public Heading(int p0) { }
+        public Heading(int level) { Level = level; }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class HtmlFragment : global::Aspose.Pdf.BaseParagraph
+    public class HtmlFragment : global::Aspose.Pdf.FormattedFragment
     {
         public global::Aspose.Pdf.HtmlLoadOptions HtmlLoadOptions { get; set; }
         public bool IsBreakWords { get; set; }

@@ -13,6 +13,6 @@ namespace Aspose.Pdf
         public bool IsRenderToSinglePage { get; set; }
         public global::Aspose.Pdf.PageInfo PageInfo { get; set; }
         public global::Aspose.Pdf.HtmlPageLayoutOption PageLayoutOption { get; set; }
-        public HtmlLoadOptions(string p0) { }
+        public HtmlLoadOptions(string basePath) { BasePath = basePath; }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class HtmlSaveOptions : global::Aspose.Pdf.SaveOptions
+    public class HtmlSaveOptions : global::Aspose.Pdf.SaveOptions, global::Aspose.Pdf.IPageSetOptions, global::Aspose.Pdf.IPipelineOptions
     {
         public int AdditionalMarginWidthInPoints { get; set; }
         public global::Aspose.Pdf.HtmlSaveOptions.AntialiasingProcessingType AntialiasingProcessing { get; set; }
@@ -12,7 +12,7 @@ namespace Aspose.Pdf
         public string DefaultFontName { get; set; }
         public global::Aspose.Pdf.HtmlDocumentType DocumentType { get; set; }
         public string[] ExcludeFontNameList { get; set; }
-        public object ExplicitListOfSavedPages { get; set; }
+        public int[] ExplicitListOfSavedPages { get; set; }
         public bool FixedLayout { get; set; }
         public bool FlowLayoutParagraphFullWidth { get; set; }
         public global::Aspose.Pdf.HtmlSaveOptions.FontEncodingRules FontEncodingStrategy { get; set; }
@@ -47,8 +47,8 @@ namespace Aspose.Pdf
         public bool UseZOrder { get; set; }
         public HtmlSaveOptions() { }
         public HtmlSaveOptions(bool p0) { }
-        public HtmlSaveOptions(global::Aspose.Pdf.HtmlDocumentType p0) { }
-        public HtmlSaveOptions(object p0, bool p1) { }
+        public HtmlSaveOptions(global::Aspose.Pdf.HtmlDocumentType documentType) { DocumentType = documentType; }
+        public HtmlSaveOptions(global::Aspose.Pdf.HtmlDocumentType documentType, bool p1) { DocumentType = documentType; }
         public enum AntialiasingProcessingType
         {
             

@@ -4,7 +4,8 @@ namespace Aspose.Pdf
     public class ImagePlacement
     {
         public void Replace(global::System.IO.Stream p0) { }
-        public global::Aspose.Pdf.CompositingParameters CompositingParameters { get; }
+        private global::Aspose.Pdf.CompositingParameters _compositingParameters;
+        public global::Aspose.Pdf.CompositingParameters CompositingParameters => _compositingParameters ??= new global::Aspose.Pdf.CompositingParameters();
         private global::Aspose.Pdf.Image _image;
         public global::Aspose.Pdf.Image Image => _image ??= new global::Aspose.Pdf.Image();
         private global::Aspose.Pdf.Matrix _matrix;
@@ -13,8 +14,10 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.Operator Operator => _operator ??= new global::Aspose.Pdf.Operator();
         private global::Aspose.Pdf.Page _page;
         public global::Aspose.Pdf.Page Page => _page ??= new global::Aspose.Pdf.Page();
-        public global::Aspose.Pdf.Rectangle Rectangle { get; }
-        public global::Aspose.Pdf.Devices.Resolution Resolution { get; }
+        private global::Aspose.Pdf.Rectangle _rectangle;
+        public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, false);
+        private global::Aspose.Pdf.Devices.Resolution _resolution;
+        public global::Aspose.Pdf.Devices.Resolution Resolution => _resolution ??= new global::Aspose.Pdf.Devices.Resolution(0);
         public float Rotation { get; }
         public void Hide() { }
         public void Save(global::System.IO.Stream p0) { }

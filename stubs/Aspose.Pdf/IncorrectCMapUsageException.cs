@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class IncorrectCMapUsageException
+    public class IncorrectCMapUsageException : global::System.Exception
     {
-        public IncorrectCMapUsageException(string p0) { }
+        public IncorrectCMapUsageException(string message) : base(message) { }
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class IncorrectFontUsageException
+    public class IncorrectFontUsageException : global::System.Exception
     {
-        public IncorrectFontUsageException(string p0) { }
+        public IncorrectFontUsageException(string message) : base(message) { }
     }
 }

@@ -1,9 +1,9 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class InvalidCgmFileFormatException
+    public class InvalidCgmFileFormatException : global::System.Exception
     {
         public InvalidCgmFileFormatException() { }
-        public InvalidCgmFileFormatException(string p0) { }
+        public InvalidCgmFileFormatException(string message) : base(message) { }
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class InvalidPdfFileFormatException
+    public class InvalidPdfFileFormatException : global::System.Exception
     {
-        public InvalidPdfFileFormatException(string p0) { }
+        public InvalidPdfFileFormatException(string message) : base(message) { }
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class JavascriptExtensionsException
+    public class JavascriptExtensionsException : global::System.Exception
     {
-        public JavascriptExtensionsException(string p0) { }
+        public JavascriptExtensionsException(string message) : base(message) { }
     }
 }
