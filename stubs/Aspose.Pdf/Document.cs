@@ -179,9 +179,8 @@ namespace Aspose.Pdf
             public byte MaximumNodesInLevel { get; set; }
             public bool UseDiskBuffer { get; set; }
         }
-        public class OptimizationOptions
+        public class OptimizationOptions : global::Aspose.Pdf.Optimization.OptimizationOptions
         {
-            public static global::Aspose.Pdf.Document.OptimizationOptions All() => default;
         }
         public class RepairOptions
         {

@@ -3,9 +3,10 @@ namespace Aspose.Pdf
 {
     public class HeadingLevels
     {
+        private readonly global::System.Collections.Generic.List<double> items = new();
         public HeadingLevels() { }
-        public object AllLevels { get; }
-        public void AddLevels(global::System.Collections.Generic.ICollection<double> p0) { }
-        public HeadingLevels(double p0) { }
+        public object AllLevels => items;
+        public void AddLevels(global::System.Collections.Generic.ICollection<double> p0) { items.AddRange(p0); }
+        public HeadingLevels(double p0) { items.Add(p0); }
     }
 }
