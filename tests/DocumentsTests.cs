@@ -111,13 +111,18 @@ namespace GarvaLin.Tests
         public void A_document_is_loaded_and_saved_with_options_of_a_format()
         {
             using var path = new HostString("in.html");
-            nint load = WrpCs_HtmlLoad_672287A2.ctor_000_HtmlLoadOptions();
+            using var basePath = new HostString("assets/");
+            nint load = WrpCs_HtmlLoad_672287A2.ctor_001_HtmlLoadOptions(basePath.Ptr);
             nint doc = WrpCs_Document_23C454AF.ctor_018_Document(path.Ptr, load);
             nint save = WrpCs_HtmlSave_40452739.ctor_000_HtmlSaveOptions();
+            // The save options are pipeline options too, set through that interface's entry point.
+            WrpCs_IPipelin_177C89AC.set_BatchSize(save, 4);
             using var outPath = new HostString("out.html");
             WrpCs_Document_23C454AF.call_006_Save(doc, outPath.Ptr, save);
 
-            Assert.NotEqual(0, doc);
+            Assert.Equal("in.html", HostFixture.TakeString(WrpCs_Document_23C454AF.get_FileName(doc)));
+            Assert.Equal("assets/", HostFixture.TakeString(WrpCs_HtmlLoad_672287A2.get_BasePath(load)));
+            Assert.Equal(4, WrpCs_HtmlSave_40452739.get_BatchSize(save));
             Assert.Empty(HostFixture.Errors);
             HostFixture.Free(load, doc, save);
         }
@@ -177,6 +182,13 @@ namespace GarvaLin.Tests
             WrpCs_Document_15CE533A.get_CreationDate(info, &ticks);
             Assert.Equal(created, new DateTime(ticks));
 
+            // The document's own info is one kept object.
+            nint docInfo = WrpCs_Document_23C454AF.get_Info(doc);
+            using (var author = new HostString("Finance"))
+                WrpCs_Document_15CE533A.set_Author(docInfo, author.Ptr);
+            nint docInfoAgain = WrpCs_Document_23C454AF.get_Info(doc);
+            Assert.Equal("Finance", HostFixture.TakeString(WrpCs_Document_15CE533A.get_Author(docInfoAgain)));
+
             nint metadata = WrpCs_Document_23C454AF.get_Metadata(doc);
             using var key = new HostString("xmp:CreatorTool");
             nint value;
@@ -191,7 +203,7 @@ namespace GarvaLin.Tests
             Assert.Same(GenericMarshaler.ToObjInstance(value), GenericMarshaler.ToObjInstance((nint)found));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(doc, info, metadata, value, (nint)found);
+            HostFixture.Free(doc, info, docInfo, docInfoAgain, metadata, value, (nint)found);
         }
 
         [Fact]
@@ -309,6 +321,73 @@ namespace GarvaLin.Tests
             Assert.True(page == null);
             Assert.Empty(HostFixture.Errors);
             HostFixture.Free(doc, pages);
+        }
+
+        [Fact]
+        public void Files_are_embedded_in_a_document_and_found_by_name()
+        {
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+            nint files = WrpCs_Document_23C454AF.get_EmbeddedFiles(doc);
+            nint stream = HostFixture.NewHostObject(new MemoryStream(new byte[] { 1, 2, 3 }));
+            var streamArg = HostFixture.HostObjectArg(stream);
+            nint spec;
+            using (var name = new HostString("report.txt"))
+                spec = WrpCs_FileSpec_AF6004EB.ctor_001_FileSpecification(&streamArg, name.Ptr);
+            using (var key = new HostString("report"))
+                WrpCs_Embedded_E34DE219.call_000_Add(files, key.Ptr, spec);
+
+            nint found;
+            using (var name = new HostString("report.txt"))
+                found = WrpCs_Embedded_E34DE219.call_000_FindByName(files, name.Ptr);
+            Assert.Same(GenericMarshaler.ToObjInstance(spec), GenericMarshaler.ToObjInstance(found));
+            nint first;
+            Assert.Equal(0, WrpCs_Embedded_E34DE219.btp_SqGetItem(files, 0, &first));
+            Assert.Same(GenericMarshaler.ToObjInstance(spec), GenericMarshaler.ToObjInstance(first));
+
+            // A portfolio collection is a collection of embedded files: an empty one ends a scan.
+            nint portfolio = WrpCs_Collecti_AB882789.ctor_000_Collection();
+            nint entry;
+            Assert.Equal(2, WrpCs_Collecti_AB882789.btp_SqGetItem(portfolio, 0, &entry));
+
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Release(stream);
+            HostFixture.Free(doc, files, spec, found, first, portfolio);
+        }
+
+        [Fact]
+        public void Artifacts_of_each_kind_go_through_the_artifact_entry_points()
+        {
+            nint artifact = WrpCs_Artifact_EB2B5B7A.ctor_001_Artifact(1, 2);
+            Assert.Equal(1, WrpCs_Artifact_EB2B5B7A.get_Type(artifact));
+            Assert.Equal(2, WrpCs_Artifact_EB2B5B7A.get_Subtype(artifact));
+
+            nint background = WrpCs_Backgrou_9D702063.ctor_000_BackgroundArtifact();
+            WrpCs_Artifact_EB2B5B7A.set_Opacity(background, 0.5);
+            Assert.Equal(0.5, WrpCs_Artifact_EB2B5B7A.get_Opacity(background));
+
+            nint header = WrpCs_HeaderAr_FC96A584.ctor_000_HeaderArtifact();
+            WrpCs_Paginati_97C491AB.set_StartPage(header, 2);
+            Assert.Equal(2, WrpCs_Paginati_97C491AB.get_StartPage(header));
+
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(artifact, background, header);
+        }
+
+        [Fact]
+        public void A_paragraph_made_with_a_size_links_to_a_file()
+        {
+            nint box = WrpCs_Floating_59DB693A.ctor_000_FloatingBox(200, 100);
+            nint link;
+            using (var path = new HostString("manual.pdf"))
+                link = WrpCs_FileHype_A466F8B1.ctor_001_FileHyperlink(path.Ptr);
+            WrpCs_BasePara_271C2A62.set_Hyperlink(box, link);
+
+            Assert.Equal(200, WrpCs_Floating_59DB693A.get_Width(box));
+            nint back = WrpCs_BasePara_271C2A62.get_Hyperlink(box);
+            Assert.Same(GenericMarshaler.ToObjInstance(link), GenericMarshaler.ToObjInstance(back));
+            Assert.Equal("manual.pdf", HostFixture.TakeString(WrpCs_FileHype_A466F8B1.get_Path(back)));
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(box, link, back);
         }
     }
 }
