@@ -389,5 +389,19 @@ namespace GarvaLin.Tests
             Assert.Empty(HostFixture.Errors);
             HostFixture.Free(box, link, back);
         }
+
+        [Fact]
+        public void A_header_set_in_header_footer_settings_takes_the_header_footer_properties()
+        {
+            nint settings = WrpCs_HeaderFo_4A5E1F38.ctor_000_HeaderFooterSettings();
+            nint header = WrpCs_Header_7312F108.ctor_000_Header();
+            WrpCs_HeaderFo_4A5E1F38.set_Header(settings, header);
+            nint back = WrpCs_HeaderFo_4A5E1F38.get_Header(settings);
+            WrpCs_HeaderFo_EFEA9563.set_IsClipExtraContent(back, 1);
+
+            Assert.Equal(1, WrpCs_HeaderFo_EFEA9563.get_IsClipExtraContent(header));
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(settings, header, back);
+        }
     }
 }
