@@ -403,5 +403,18 @@ namespace GarvaLin.Tests
             Assert.Empty(HostFixture.Errors);
             HostFixture.Free(settings, header, back);
         }
+
+        [Fact]
+        public void Options_for_exporting_fields_to_JSON_take_the_field_export_settings()
+        {
+            nint options = WrpCs_ExportFi_4BCFEE82.ctor_000_ExportFieldsToJsonOptions();
+            WrpCs_ExportFi_806258E5.set_ExportPasswordValue(options, 1);
+            WrpCs_ExportFi_4BCFEE82.set_WriteIndented(options, 1);
+
+            Assert.Equal(1, WrpCs_ExportFi_806258E5.get_ExportPasswordValue(options));
+            Assert.Equal(1, WrpCs_ExportFi_4BCFEE82.get_WriteIndented(options));
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(options);
+        }
     }
 }

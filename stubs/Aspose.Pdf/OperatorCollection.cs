@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class OperatorCollection : global::Aspose.Pdf.BaseOperatorCollection
+    public class OperatorCollection : global::Aspose.Pdf.BaseOperatorCollection, global::Aspose.Pdf.IContents
     {
         public void Replace(global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Operator> p0) { }
         private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.Operator> items = new();
