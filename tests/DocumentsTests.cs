@@ -416,5 +416,20 @@ namespace GarvaLin.Tests
             Assert.Empty(HostFixture.Errors);
             HostFixture.Free(options);
         }
+
+        [Fact]
+        public void An_operator_inserted_into_contents_through_the_base_collection_entry_point_is_kept()
+        {
+            // Contents as a page gives them: an operator collection, handed to the host as a handle.
+            nint contents = GenericMarshaler.FromObjInstance(new Aspose.Pdf.OperatorCollection());
+            nint save = GarvaLin.WrpNs_Pdf.WrpNs_Operators.WrpCs_GSave_83EAB217.ctor_000_GSave();
+            WrpCs_Operator_1A5E502E.call_000_Insert(contents, 0, save);
+
+            void* first;
+            Assert.Equal(0, WrpCs_BaseOper_FF5197D9.btp_SqGetItem(contents, 0, &first));
+            Assert.Same(GenericMarshaler.ToObjInstance(save), GenericMarshaler.ToObjInstance((nint)first));
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(contents, save, (nint)first);
+        }
     }
 }
