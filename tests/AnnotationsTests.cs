@@ -150,6 +150,9 @@ namespace GarvaLin.Tests
             VariantArg openAction;
             WrpCs_Document_52BF96C5.get_OpenAction(doc, &openAction);
             Assert.Same(Target(script), Target(openAction.Value));
+            nint documentActions = WrpCs_Document_23C454AF.get_Actions(doc);
+            WrpCs_Document_910EE7CB.set_BeforeSaving(documentActions, script);
+            Assert.Same(Target(script), Target(WrpCs_Document_910EE7CB.get_BeforeSaving(WrpCs_Document_23C454AF.get_Actions(doc))));
             var destinationArg = HostFixture.ObjectArg(WrpCs_XYZExpli_37AEF944.ctor_000_XYZExplicitDestination(page, 10, 700, 2));
             WrpCs_LinkAnno_3ADEDBB3.set_Destination(link, &destinationArg);
             VariantArg destination;

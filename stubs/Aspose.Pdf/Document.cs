@@ -3,8 +3,8 @@ namespace Aspose.Pdf
 {
     public class Document
     {
-        private global::Aspose.Pdf.Annotations.ActionCollection _actions;
-        public global::Aspose.Pdf.Annotations.ActionCollection Actions => _actions ??= new global::Aspose.Pdf.Annotations.ActionCollection();
+        private global::Aspose.Pdf.Annotations.DocumentActionCollection _actions;
+        public global::Aspose.Pdf.Annotations.DocumentActionCollection Actions => _actions ??= new global::Aspose.Pdf.Annotations.DocumentActionCollection(this);
         public bool AllowReusePageContent { get; set; }
         public global::Aspose.Pdf.Color Background { get; set; }
         public bool CenterWindow { get; set; }
