@@ -99,6 +99,9 @@ namespace GarvaLin.Tests
             void* first;
             Assert.Equal(0, WrpCs_Operator_1A5E502E.btp_SqGetItem(contents, 0, &first));
             Assert.Same(GenericMarshaler.ToObjInstance(gsave), GenericMarshaler.ToObjInstance((nint)first));
+            void* viaBase;
+            Assert.Equal(0, WrpCs_BaseOper_FF5197D9.btp_SqGetItem(contents, 0, &viaBase));
+            Assert.Same(GenericMarshaler.ToObjInstance(gsave), GenericMarshaler.ToObjInstance((nint)viaBase));
             nint builder = GarvaLin.WrpNs_Pdf.WrpNs_Text.WrpCs_TextBuil_C9FB0CB6.ctor_001_TextBuilder(page, contents);
             Assert.NotEqual(0, builder);
 
@@ -110,7 +113,7 @@ namespace GarvaLin.Tests
             Assert.Equal(1, WrpCs_Paragrap_518645E2.get_Count(paragraphs));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(doc, pages, page, contents, again, gsave, (nint)first, builder, paragraphs, formula);
+            HostFixture.Free(doc, pages, page, contents, again, gsave, (nint)first, (nint)viaBase, builder, paragraphs, formula);
         }
 
         [Fact]
@@ -126,10 +129,7 @@ namespace GarvaLin.Tests
             nint back = GarvaLin.WrpNs_Pdf.WrpNs_Text.WrpCs_TextFrag_62FF35FD.get_Hyperlink(fragment);
             Assert.Same(GenericMarshaler.ToObjInstance(link), GenericMarshaler.ToObjInstance(back));
 
-            // A watermark is an artifact; an operator selector is an IOperatorSelector.
-            nint watermark = WrpCs_Watermar_ABAFA102.ctor_000_WatermarkArtifact();
-            WrpCs_Artifact_EB2B5B7A.set_Opacity(watermark, 0.5);
-            Assert.Equal(0.5, WrpCs_Artifact_EB2B5B7A.get_Opacity(watermark));
+            // An operator selector is an IOperatorSelector.
             nint selector = WrpCs_Operator_619E39CC.ctor_000_OperatorSelector();
             var selectorArg = HostFixture.ObjectArg(selector);
             Assert.Equal(1, WrpCs_IOperato_F9A3A5B7.btp_IsAssignable(&selectorArg));
@@ -143,7 +143,7 @@ namespace GarvaLin.Tests
             Assert.Contains("broken cross-reference table", HostFixture.TakeString((nint)text));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(link, fragment, back, watermark, selector, error);
+            HostFixture.Free(link, fragment, back, selector, error);
         }
 
         [Theory]
@@ -429,15 +429,19 @@ namespace GarvaLin.Tests
             Assert.Equal(2, WrpCs_Artifact_EB2B5B7A.get_Subtype(artifact));
 
             nint background = WrpCs_Backgrou_9D702063.ctor_000_BackgroundArtifact();
-            WrpCs_Artifact_EB2B5B7A.set_Opacity(background, 0.5);
-            Assert.Equal(0.5, WrpCs_Artifact_EB2B5B7A.get_Opacity(background));
+            nint watermark = WrpCs_Watermar_ABAFA102.ctor_000_WatermarkArtifact();
+            foreach (nint kind in new[] { background, watermark })
+            {
+                WrpCs_Artifact_EB2B5B7A.set_Opacity(kind, 0.5);
+                Assert.Equal(0.5, WrpCs_Artifact_EB2B5B7A.get_Opacity(kind));
+            }
 
             nint header = WrpCs_HeaderAr_FC96A584.ctor_000_HeaderArtifact();
             WrpCs_Paginati_97C491AB.set_StartPage(header, 2);
             Assert.Equal(2, WrpCs_Paginati_97C491AB.get_StartPage(header));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(artifact, background, header);
+            HostFixture.Free(artifact, background, watermark, header);
         }
 
         [Fact]
@@ -482,21 +486,6 @@ namespace GarvaLin.Tests
             Assert.Equal(1, WrpCs_ExportFi_4BCFEE82.get_WriteIndented(options));
             Assert.Empty(HostFixture.Errors);
             HostFixture.Free(options);
-        }
-
-        [Fact]
-        public void An_operator_inserted_into_contents_through_the_base_collection_entry_point_is_kept()
-        {
-            // Contents as a page gives them: an operator collection, handed to the host as a handle.
-            nint contents = GenericMarshaler.FromObjInstance(new Aspose.Pdf.OperatorCollection());
-            nint save = GarvaLin.WrpNs_Pdf.WrpNs_Operators.WrpCs_GSave_83EAB217.ctor_000_GSave();
-            WrpCs_Operator_1A5E502E.call_000_Insert(contents, 0, save);
-
-            void* first;
-            Assert.Equal(0, WrpCs_BaseOper_FF5197D9.btp_SqGetItem(contents, 0, &first));
-            Assert.Same(GenericMarshaler.ToObjInstance(save), GenericMarshaler.ToObjInstance((nint)first));
-            Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(contents, save, (nint)first);
         }
     }
 }
