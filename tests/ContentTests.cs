@@ -97,9 +97,12 @@ namespace GarvaLin.Tests
             var visit = Assert.Single(t_visits);
             Assert.Equal(selector, visit.Self);
             Assert.Same(GenericMarshaler.ToObjInstance(fill), visit.Operator);
+            // The library's own selector is taken where a selector is.
+            var own = HostFixture.ObjectArg(WrpCs_Operator_619E39CC.ctor_000_OperatorSelector());
+            WrpCs_Fill_E2640FF3.call_000_Accept(fill, &own);
             Assert.Empty(HostFixture.Errors);
             HostFixture.Release(selector);
-            HostFixture.Free(fill);
+            HostFixture.Free(fill, own.Value);
         }
 
         [Fact]
