@@ -120,8 +120,13 @@ namespace GarvaLin.Tests
             nint copilot = WrpCs_OpenAICh_DD742754.ctor_000_OpenAIChatCopilot(&clientArg, &optionsArg);
             Assert.Empty(HostFixture.Errors);
             Assert.IsType<Aspose.Pdf.AI.OpenAIChatCopilot>(GenericMarshaler.ToObjInstance(copilot));
+            // The factory asks the client for its copilot.
+            VariantArg made;
+            WrpCs_AICopilo_B390AFF3.call_000_CreateChatCopilot(&clientArg, &optionsArg, &made);
+            Assert.IsType<Aspose.Pdf.AI.OpenAIChatCopilot>(GenericMarshaler.ToObjInstance(made.Value));
+            Assert.Empty(HostFixture.Errors);
 
-            HostFixture.Free(client, options, same, copilot);
+            HostFixture.Free(client, options, same, copilot, made.Value);
         }
 
         [Fact]

@@ -4,7 +4,7 @@ namespace Aspose.Pdf.AI
     public class LlamaClient : global::Aspose.Pdf.AI.AIClientBase, global::Aspose.Pdf.AI.ILlamaClient, global::Aspose.Pdf.AI.ISummaryClient, global::Aspose.Pdf.AI.IAIClient
     {
         public static global::Aspose.Pdf.AI.ILlamaClient CreateWithApiKey(string p0) => new global::Aspose.Pdf.AI.LlamaClient();
-        public global::Aspose.Pdf.AI.ISummaryCopilot GetSummaryCopilot(global::Aspose.Pdf.AI.ISummaryCopilotOptions p0) => default;
+        public global::Aspose.Pdf.AI.ISummaryCopilot GetSummaryCopilot(global::Aspose.Pdf.AI.ISummaryCopilotOptions p0) => new global::Aspose.Pdf.AI.LlamaSummaryCopilot(this, p0);
         public class Builder
         {
             public object Build() => default;

@@ -4,8 +4,8 @@ namespace Aspose.Pdf.AI
     public class OpenAIClient : global::Aspose.Pdf.AI.AIClientBase, global::Aspose.Pdf.AI.IOpenAIClient, global::Aspose.Pdf.AI.ISummaryClient, global::Aspose.Pdf.AI.IChatClient, global::Aspose.Pdf.AI.IAIClient
     {
         public static global::Aspose.Pdf.AI.IOpenAIClient CreateWithApiKey(string p0) => new global::Aspose.Pdf.AI.OpenAIClient();
-        public global::Aspose.Pdf.AI.IChatCopilot GetChatCopilot(global::Aspose.Pdf.AI.IChatCopilotOptions p0) => default;
-        public global::Aspose.Pdf.AI.ISummaryCopilot GetSummaryCopilot(global::Aspose.Pdf.AI.ISummaryCopilotOptions p0) => default;
+        public global::Aspose.Pdf.AI.IChatCopilot GetChatCopilot(global::Aspose.Pdf.AI.IChatCopilotOptions p0) => new global::Aspose.Pdf.AI.OpenAIChatCopilot(this, p0);
+        public global::Aspose.Pdf.AI.ISummaryCopilot GetSummaryCopilot(global::Aspose.Pdf.AI.ISummaryCopilotOptions p0) => new global::Aspose.Pdf.AI.OpenAISummaryCopilot(this, p0);
         public class Builder
         {
             public object Build() => default;
