@@ -8,7 +8,8 @@ namespace Aspose.Pdf.Facades
         private global::Aspose.Pdf.Image _image;
         public global::Aspose.Pdf.Image Image => _image ??= new global::Aspose.Pdf.Image();
         public int IndexOnPage { get; }
-        public global::Aspose.Pdf.Rectangle Rectangle { get; }
+        private global::Aspose.Pdf.Rectangle _rectangle;
+        public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle();
         public int StampId { get; }
         public global::Aspose.Pdf.Facades.StampType StampType { get; }
         public string Text { get; }
