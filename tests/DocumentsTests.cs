@@ -228,9 +228,15 @@ namespace GarvaLin.Tests
             Assert.Equal(700, WrpCs_Matrix_C7CC662C.get_F(matrix));
             WrpCs_Matrix_C7CC662C.set_E(matrix, 72);
             Assert.Equal(72, WrpCs_Matrix_C7CC662C.get_E(matrix));
+            nint data = WrpCs_Matrix_C7CC662C.get_Data(matrix);
+            Assert.Equal(6, Aspose.WrpGen.Generic.SiApiArray_23DE84C0.SqLength(data));
+            Assert.Equal(72, Aspose.WrpGen.Generic.SiApiArray_23DE84C0.SqGetItemNoCheck(data, 4));
+            nint trivial = WrpCs_Rectangl_B51CE30D.getsa_Trivial();
+            nint trivialAgain = WrpCs_Rectangl_B51CE30D.getsa_Trivial();
+            Assert.Same(GenericMarshaler.ToObjInstance(trivial), GenericMarshaler.ToObjInstance(trivialAgain));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(border, cgm, doc, pdfColour, background, rect, point, matrix);
+            HostFixture.Free(border, cgm, doc, pdfColour, background, rect, point, matrix, data, trivial, trivialAgain);
         }
 
         [Fact]
@@ -268,9 +274,14 @@ namespace GarvaLin.Tests
             Assert.Same(GenericMarshaler.ToObjInstance(value), GenericMarshaler.ToObjInstance((nint)found));
             Assert.True(WrpCs_XmpValue_7A7A223A.get_IsString((nint)found));
             Assert.Equal("GarvaLin", HostFixture.TakeString(WrpCs_XmpValue_7A7A223A.call_000_ToStringValue((nint)found)));
+            PyCollectionArg keys, values;
+            WrpCs_Metadata_39B9CED6.get_Keys(metadata, &keys);
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiCntCollection_B3A70401.SqContains(keys.Value.ObjId, key.Ptr));
+            WrpCs_Metadata_39B9CED6.get_Values(metadata, &values);
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiCntCollection_7A7A223A.SqContains(values.Value.ObjId, value));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(doc, info, docInfo, docInfoAgain, metadata, value, (nint)found);
+            HostFixture.Free(doc, info, docInfo, docInfoAgain, metadata, value, (nint)found, keys.Value.ObjId, values.Value.ObjId);
         }
 
         [Fact]
@@ -419,6 +430,23 @@ namespace GarvaLin.Tests
             Assert.Empty(HostFixture.Errors);
             HostFixture.Release(stream);
             HostFixture.Free(doc, files, spec, found, first, portfolio);
+        }
+
+        [Fact]
+        public void Bookmarks_are_made_on_the_document_outlines_and_nested()
+        {
+            nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
+            nint outlines = WrpCs_Document_23C454AF.get_Outlines(doc);
+            nint chapter = WrpCs_OutlineI_C678D207.ctor_000_OutlineItemCollection(outlines);
+            nint section = WrpCs_OutlineI_C678D207.ctor_000_OutlineItemCollection(outlines);
+            WrpCs_OutlineI_C678D207.call_000_Insert(chapter, 0, section);
+
+            nint first = WrpCs_OutlineI_C678D207.get_First(chapter);
+            nint last = WrpCs_OutlineI_C678D207.get_Last(chapter);
+            Assert.Same(GenericMarshaler.ToObjInstance(section), GenericMarshaler.ToObjInstance(first));
+            Assert.Same(GenericMarshaler.ToObjInstance(section), GenericMarshaler.ToObjInstance(last));
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(doc, outlines, chapter, section, first, last);
         }
 
         [Fact]

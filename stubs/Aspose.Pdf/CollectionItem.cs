@@ -3,7 +3,8 @@ namespace Aspose.Pdf
 {
     public class CollectionItem
     {
-        public object AllNames { get; }
+        private global::System.Collections.Generic.List<string> _allNames;
+        public global::System.Collections.Generic.ICollection<string> AllNames => _allNames ??= new global::System.Collections.Generic.List<string>();
         public bool IsEmpty { get; }
         public bool HasName(string p0) => default;
     }

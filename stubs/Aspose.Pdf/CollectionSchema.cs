@@ -3,8 +3,10 @@ namespace Aspose.Pdf
 {
     public class CollectionSchema
     {
-        public object AllFields { get; }
-        public object AllNames { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.CollectionField> _allFields;
+        public global::System.Collections.Generic.ICollection<global::Aspose.Pdf.CollectionField> AllFields => _allFields ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.CollectionField>();
+        private global::System.Collections.Generic.List<string> _allNames;
+        public global::System.Collections.Generic.ICollection<string> AllNames => _allNames ??= new global::System.Collections.Generic.List<string>();
         public global::Aspose.Pdf.CollectionField GetCollectionField(string p0) => default;
         public bool HasName(string p0) => default;
     }

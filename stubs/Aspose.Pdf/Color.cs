@@ -81,7 +81,8 @@ namespace Aspose.Pdf
         public static global::Aspose.Pdf.Color DarkTurquoise => _darkTurquoise ??= new global::Aspose.Pdf.Color();
         private static global::Aspose.Pdf.Color _darkViolet;
         public static global::Aspose.Pdf.Color DarkViolet => _darkViolet ??= new global::Aspose.Pdf.Color();
-        public object Data { get; }
+        private double[] _data;
+        public double[] Data => _data ??= new double[0];
         private static global::Aspose.Pdf.Color _deepPink;
         public static global::Aspose.Pdf.Color DeepPink => _deepPink ??= new global::Aspose.Pdf.Color();
         private static global::Aspose.Pdf.Color _deepSkyBlue;

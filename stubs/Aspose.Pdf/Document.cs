@@ -10,7 +10,7 @@ namespace Aspose.Pdf
         public bool CenterWindow { get; set; }
         public global::Aspose.Pdf.Collection Collection { get; set; }
         public global::Aspose.Pdf.CryptoAlgorithm? CryptoAlgorithm { get; }
-        public object CustomSecurityHandler { get; }
+        public global::Aspose.Pdf.Security.ICustomSecurityHandler CustomSecurityHandler { get; private set; }
         public static byte DefaultNodesNumInSubtrees { get; }
         private global::Aspose.Pdf.DestinationCollection _destinations;
         public global::Aspose.Pdf.DestinationCollection Destinations => _destinations ??= new global::Aspose.Pdf.DestinationCollection();
@@ -27,7 +27,7 @@ namespace Aspose.Pdf
         public string FileName { get; private set; }
         public static int FileSizeLimitToMemoryLoading { get; set; }
         public bool FitWindow { get; set; }
-        public object FontUtilities { get; }
+        public global::Aspose.Pdf.Document.IDocumentFontUtilities FontUtilities { get; }
         private global::Aspose.Pdf.Forms.Form _form;
         public global::Aspose.Pdf.Forms.Form Form => _form ??= new global::Aspose.Pdf.Forms.Form();
         public bool HandleSignatureChange { get; set; }
@@ -47,7 +47,8 @@ namespace Aspose.Pdf
         public bool IsXrefGapsAllowed { get; set; }
         private global::Aspose.Pdf.JavaScriptCollection _javaScript;
         public global::Aspose.Pdf.JavaScriptCollection JavaScript => _javaScript ??= new global::Aspose.Pdf.JavaScriptCollection();
-        public object LogicalStructure { get; }
+        private global::Aspose.Pdf.Structure.RootElement _logicalStructure;
+        public global::Aspose.Pdf.Structure.RootElement LogicalStructure => _logicalStructure ??= new global::Aspose.Pdf.Structure.RootElement();
         private global::Aspose.Pdf.Metadata _metadata;
         public global::Aspose.Pdf.Metadata Metadata => _metadata ??= new global::Aspose.Pdf.Metadata();
         private global::Aspose.Pdf.NamedDestinationCollection _namedDestinations;
@@ -56,7 +57,7 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.Annotations.IAppointment OpenAction { get; set; }
         public bool OptimizeSize { get; set; }
         private global::Aspose.Pdf.Outlines _outlines;
-        public global::Aspose.Pdf.Outlines Outlines => _outlines ??= new global::Aspose.Pdf.Outlines();
+        public global::Aspose.Pdf.Outlines Outlines => _outlines ??= new global::Aspose.Pdf.OutlineCollection();
         private global::Aspose.Pdf.OutputIntents _outputIntents;
         public global::Aspose.Pdf.OutputIntents OutputIntents => _outputIntents ??= new global::Aspose.Pdf.OutputIntents();
         public global::Aspose.Pdf.PageInfo PageInfo { get; set; }
@@ -156,8 +157,8 @@ namespace Aspose.Pdf
         public Document(global::System.IO.Stream p0, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1, bool p2) { }
         public Document(global::System.IO.Stream p0, string p1) { }
         public Document(global::System.IO.Stream p0, string p1, bool p2) { }
-        public Document(global::System.IO.Stream p0, string p1, bool p2, global::Aspose.Pdf.Security.ICustomSecurityHandler p3) { }
-        public Document(global::System.IO.Stream p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { }
+        public Document(global::System.IO.Stream p0, string p1, bool p2, global::Aspose.Pdf.Security.ICustomSecurityHandler customSecurityHandler) { CustomSecurityHandler = customSecurityHandler; }
+        public Document(global::System.IO.Stream p0, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler customSecurityHandler) { CustomSecurityHandler = customSecurityHandler; }
         public Document(string filename) { FileName = filename; }
         public Document(string filename, bool p1) { FileName = filename; }
         public Document(string filename, global::Aspose.Pdf.LoadOptions p1) { FileName = filename; }
@@ -165,8 +166,8 @@ namespace Aspose.Pdf
         public Document(string filename, global::Aspose.Pdf.Security.CertificateEncryptionOptions p1, bool p2) { FileName = filename; }
         public Document(string filename, string p1) { FileName = filename; }
         public Document(string filename, string p1, bool p2) { FileName = filename; }
-        public Document(string filename, string p1, bool p2, global::Aspose.Pdf.Security.ICustomSecurityHandler p3) { FileName = filename; }
-        public Document(string filename, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler p2) { FileName = filename; }
+        public Document(string filename, string p1, bool p2, global::Aspose.Pdf.Security.ICustomSecurityHandler customSecurityHandler) { FileName = filename; CustomSecurityHandler = customSecurityHandler; }
+        public Document(string filename, string p1, global::Aspose.Pdf.Security.ICustomSecurityHandler customSecurityHandler) { FileName = filename; CustomSecurityHandler = customSecurityHandler; }
         public interface IDocumentFontUtilities
         {
             global::Aspose.Pdf.Text.Font[] GetAllFonts();

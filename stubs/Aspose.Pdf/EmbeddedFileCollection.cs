@@ -12,7 +12,7 @@ namespace Aspose.Pdf
         public void Delete() { Keys.Clear(); items.Clear(); }
         public void Delete(string p0) { int i = items.FindIndex(f => f.Name == p0); if (i >= 0) { Keys.RemoveAt(i); items.RemoveAt(i); } }
         public void DeleteByKey(string p0) { int i = Keys.IndexOf(p0); if (i >= 0) { Keys.RemoveAt(i); items.RemoveAt(i); } }
-        public object FindByName(string p0) => items.Find(f => f.Name == p0);
+        public global::Aspose.Pdf.FileSpecification FindByName(string p0) => items.Find(f => f.Name == p0);
         public object this[int p0] { get => items[p0]; }
     }
 }

@@ -16,7 +16,7 @@ namespace Aspose.Pdf
         public string MIMEType { get; set; }
         public string Name { get; set; }
         public object Params { get; set; }
-        public object StreamContents { get; }
+        public global::System.IO.Stream StreamContents { get; }
         public string UnicodeName { get; set; }
         public string GetValue(string p0) => default;
         public void SetValue(string p0, string p1) { }

@@ -4,6 +4,7 @@ namespace Aspose.Pdf
     public class JavaScriptCollection
     {
         public bool Remove(string p0) => default;
-        public object Keys { get; }
+        private global::System.Collections.Generic.List<string> _keys;
+        public global::System.Collections.Generic.ICollection<string> Keys => _keys ??= new global::System.Collections.Generic.List<string>();
     }
 }

@@ -9,7 +9,7 @@ namespace Aspose.Pdf
         public double B { get; set; }
         public double C { get; set; }
         public double D { get; set; }
-        public object Data { get; }
+        public double[] Data => new[] { A, B, C, D, E, F };
         public double E { get; set; }
         private global::Aspose.Pdf.Structure.ElementCollection _elements;
         public global::Aspose.Pdf.Structure.ElementCollection Elements => _elements ??= new global::Aspose.Pdf.Structure.ElementCollection();

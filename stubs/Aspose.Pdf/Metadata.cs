@@ -11,9 +11,9 @@ namespace Aspose.Pdf
         public bool IsFixedSize { get; }
         public bool IsReadOnly { get; }
         public bool IsSynchronized { get; }
-        public object Keys { get; }
+        public global::System.Collections.Generic.ICollection<string> Keys => entries.Keys;
         public object SyncRoot { get; }
-        public object Values { get; }
+        public global::System.Collections.Generic.ICollection<global::Aspose.Pdf.XmpValue> Values => new global::System.Collections.Generic.List<global::Aspose.Pdf.XmpValue>(global::System.Linq.Enumerable.OfType<global::Aspose.Pdf.XmpValue>(entries.Values));
         public void Add(string p0, global::Aspose.Pdf.XmpPdfAExtensionObject p1) { entries.Add(p0, p1); }
         public void Add(string p0, global::Aspose.Pdf.XmpValue p1) { entries.Add(p0, p1); }
         public void Clear() { entries.Clear(); }

@@ -3,9 +3,9 @@ namespace Aspose.Pdf
 {
     public class OutlineCollection : global::Aspose.Pdf.Outlines
     {
-        public object First { get; }
+        public global::Aspose.Pdf.OutlineItemCollection First { get; }
         public bool IsSynchronized { get; }
-        public object Last { get; }
+        public global::Aspose.Pdf.OutlineItemCollection Last { get; }
         public object SyncRoot { get; }
         public void Delete() { }
         public void Delete(string p0) { }

@@ -8,16 +8,16 @@ namespace Aspose.Pdf
         public bool Bold { get; set; }
         public global::System.Drawing.Color Color { get; set; }
         public global::Aspose.Pdf.Annotations.IAppointment Destination { get; set; }
-        public object First { get; }
+        public global::Aspose.Pdf.OutlineItemCollection First => items.Count > 0 ? items[0] : null;
         public bool HasNext { get; }
         public bool IsSynchronized { get; }
         public bool Italic { get; set; }
-        public object Last { get; }
+        public global::Aspose.Pdf.OutlineItemCollection Last => items.Count > 0 ? items[items.Count - 1] : null;
         public int Level { get; }
-        public object Next { get; }
+        public global::Aspose.Pdf.OutlineItemCollection Next { get; }
         public bool Open { get; set; }
         public object Parent { get; }
-        public object Prev { get; }
+        public global::Aspose.Pdf.OutlineItemCollection Prev { get; }
         public object SyncRoot { get; }
         public string Title { get; set; }
         public void Delete() { items.Clear(); }

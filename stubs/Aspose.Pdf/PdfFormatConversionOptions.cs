@@ -20,7 +20,8 @@ namespace Aspose.Pdf
         public bool IsTransferInfo { get; set; }
         public string LogFileName { get; set; }
         public global::System.IO.Stream LogStream { get; set; }
-        public object NonSpecificationCases { get; }
+        private global::Aspose.Pdf.PdfANonSpecificationFlags _nonSpecificationCases;
+        public global::Aspose.Pdf.PdfANonSpecificationFlags NonSpecificationCases => _nonSpecificationCases ??= new global::Aspose.Pdf.PdfANonSpecificationFlags();
         public object NotAccessibleFonts { get; }
         public bool OptimizeFileSize { get; set; }
         public global::Aspose.Pdf.OutputIntent OutputIntent { get; set; }

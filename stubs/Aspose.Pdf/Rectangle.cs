@@ -14,7 +14,8 @@ namespace Aspose.Pdf
         public bool IsTrivial { get; }
         public double LLX { get; set; }
         public double LLY { get; set; }
-        public static object Trivial { get; }
+        private static global::Aspose.Pdf.Rectangle _trivial;
+        public static global::Aspose.Pdf.Rectangle Trivial => _trivial ??= new global::Aspose.Pdf.Rectangle();
         public double URX { get; set; }
         public double URY { get; set; }
         public double Width { get; }

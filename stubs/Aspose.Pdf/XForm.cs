@@ -4,7 +4,8 @@ namespace Aspose.Pdf
     public class XForm
     {
         public global::Aspose.Pdf.Rectangle BBox { get; set; }
-        public object Contents { get; }
+        private global::Aspose.Pdf.OperatorCollection _contents;
+        public global::Aspose.Pdf.OperatorCollection Contents => _contents ??= new global::Aspose.Pdf.OperatorCollection();
         public string IT { get; }
         public global::Aspose.Pdf.Matrix Matrix { get; set; }
         public string Name { get; set; }
@@ -15,7 +16,7 @@ namespace Aspose.Pdf
         private global::Aspose.Pdf.Resources _resources;
         public global::Aspose.Pdf.Resources Resources => _resources ??= new global::Aspose.Pdf.Resources();
         public string Subtype { get; }
-        public static object CreateNewForm(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Document p1) => new global::Aspose.Pdf.XForm();
+        public static global::Aspose.Pdf.XForm CreateNewForm(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Document p1) => new global::Aspose.Pdf.XForm();
         public void FreeMemory() { }
         public global::Aspose.Pdf.Resources GetResources() => default;
         public global::Aspose.Pdf.Resources GetResources(bool p0) => default;

@@ -10,7 +10,7 @@ namespace Aspose.Pdf
         public void Delete(int p0) { items.RemoveAt(p0); }
         public global::Aspose.Pdf.XImage this[int index] { get => items[index]; set => items[index] = value; }
         public bool IsSynchronized { get; }
-        public object Names { get; }
+        public global::System.Collections.Generic.ICollection<string> Names => items.ConvertAll(i => i.Name);
         public object SyncRoot { get; }
         public string Add(global::Aspose.Pdf.BitmapInfo p0) => default;
         public string Add(global::Aspose.Pdf.BitmapInfo p0, global::Aspose.Pdf.ImageFilterType p1) => default;

@@ -14,7 +14,8 @@ namespace Aspose.Pdf
         public string Name { get; }
         public string NamespaceUri { get; set; }
         public string Prefix { get; set; }
-        public object Value { get; }
+        private global::Aspose.Pdf.XmpValue _value;
+        public global::Aspose.Pdf.XmpValue Value => _value ??= new global::Aspose.Pdf.XmpValue();
         public object ToStructure() => default;
     }
 }

@@ -21,6 +21,7 @@ namespace Aspose.Pdf
         public int ToInteger() => _value is int i ? i : default;
         public string ToStringValue() => _value as string;
         public object ToStructure() => default;
+        internal XmpValue() { }
         public XmpValue(double value) { _value = value; }
         public XmpValue(global::Aspose.Pdf.XmpValue[] value) { _value = value; }
         public XmpValue(global::System.DateTime value) { _value = value; }
