@@ -124,8 +124,13 @@ namespace GarvaLin.Tests
             Assert.Equal(14f, WrpCs_TextStat_CDE80398.get_FontSize(stateAgain));
             nint segmentState = WrpCs_TextSegm_E94BF164.get_TextState(segment);
             Assert.Same(GenericMarshaler.ToObjInstance(state), GenericMarshaler.ToObjInstance(segmentState));
+            // The fragment's replace options are one kept object.
+            nint replace = WrpCs_TextFrag_70730DEC.get_ReplaceOptions(fragment);
+            WrpCs_TextRepl_06CE627E.set_LeftAdjustment(replace, 2.5);
+            nint replaceAgain = WrpCs_TextFrag_70730DEC.get_ReplaceOptions(fragment);
+            Assert.Equal(2.5, WrpCs_TextRepl_06CE627E.get_LeftAdjustment(replaceAgain));
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(fragment, state, font, segment, stateAgain, segmentState);
+            HostFixture.Free(fragment, state, font, segment, stateAgain, segmentState, replace, replaceAgain);
         }
 
         [Fact]
@@ -147,7 +152,17 @@ namespace GarvaLin.Tests
             Assert.Equal(1.5, WrpCs_TextRepl_06CE627E.get_LeftAdjustment(optionsBack));
             nint fragments = WrpCs_TextFrag_C2C73802.get_TextFragments(absorber);
             Assert.IsType<Aspose.Pdf.Text.TextFragmentCollection>(GenericMarshaler.ToObjInstance(fragments));
-            HostFixture.Free(absorber, options, page, optionsBack, fragments);
+
+            // A table absorber run on the page gives its table list, the same list on each read.
+            nint tables = WrpCs_TableAbs_DB0708D6.ctor_001_TableAbsorber();
+            WrpCs_TableAbs_DB0708D6.call_000_Visit(tables, page);
+            VariantArg list, listAgain;
+            WrpCs_TableAbs_DB0708D6.get_TableList(tables, &list);
+            WrpCs_TableAbs_DB0708D6.get_TableList(tables, &listAgain);
+            Assert.Empty(HostFixture.Errors);
+            Assert.IsAssignableFrom<IList<Aspose.Pdf.Text.AbsorbedTable>>(GenericMarshaler.ToObjInstance(list.Value));
+            Assert.Same(GenericMarshaler.ToObjInstance(list.Value), GenericMarshaler.ToObjInstance(listAgain.Value));
+            HostFixture.Free(absorber, options, page, optionsBack, fragments, tables, list.Value, listAgain.Value);
         }
 
         [Fact]

@@ -7,6 +7,7 @@ namespace Aspose.Pdf.Text
         public int PageNum { get; }
         private global::Aspose.Pdf.Rectangle _rectangle;
         public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, true);
-        public object RowList { get; }
+        private global::System.Collections.Generic.IList<global::Aspose.Pdf.Text.AbsorbedRow> _rowList;
+        public global::System.Collections.Generic.IList<global::Aspose.Pdf.Text.AbsorbedRow> RowList => _rowList ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Text.AbsorbedRow>();
     }
 }

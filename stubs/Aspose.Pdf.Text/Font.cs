@@ -6,7 +6,7 @@ namespace Aspose.Pdf.Text
         public string BaseFont { get; }
         public string DecodedFontName { get; }
         public string FontName { get; internal set; }
-        public object FontOptions { get; }
+        public global::Aspose.Pdf.Text.IFontOptions FontOptions { get; }
         public bool IsAccessible { get; }
         public bool IsEmbedded { get; set; }
         public bool IsSubset { get; set; }

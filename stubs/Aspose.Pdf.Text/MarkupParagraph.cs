@@ -9,7 +9,7 @@ namespace Aspose.Pdf.Text
         public global::System.Collections.Generic.List<global::Aspose.Pdf.Text.TextFragment> Fragments => _fragments ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Text.TextFragment>();
         private global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Text.TextFragment>> _lines;
         public global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Text.TextFragment>> Lines => _lines ??= new global::System.Collections.Generic.List<global::System.Collections.Generic.List<global::Aspose.Pdf.Text.TextFragment>>();
-        public object Points { get; }
+        public global::Aspose.Pdf.Point[] Points { get; }
         private global::System.Collections.Generic.List<global::Aspose.Pdf.Point[]> _secondaryPoints;
         public global::System.Collections.Generic.List<global::Aspose.Pdf.Point[]> SecondaryPoints => _secondaryPoints ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Point[]>();
         public string Text { get; set; }

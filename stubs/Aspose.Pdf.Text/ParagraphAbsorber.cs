@@ -4,7 +4,8 @@ namespace Aspose.Pdf.Text
     public class ParagraphAbsorber
     {
         public bool IsMulticolumnParagraphsAllowed { get; set; }
-        public object PageMarkups { get; }
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Text.PageMarkup> _pageMarkups;
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Text.PageMarkup> PageMarkups => _pageMarkups ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Text.PageMarkup>();
         public global::Aspose.Pdf.Text.ParagraphAbsorberOptions ParagraphAbsorberOptions { get; set; }
         public int SectionsSearchDepth { get; set; }
         public global::Aspose.Pdf.Text.TextReplaceOptions TextReplaceOptions { get; set; }

@@ -5,7 +5,8 @@ namespace Aspose.Pdf.Text
     {
         public void Remove(global::Aspose.Pdf.Text.AbsorbedTable p0) { }
         public void Replace(global::Aspose.Pdf.Page p0, global::Aspose.Pdf.Text.AbsorbedTable p1, global::Aspose.Pdf.Table p2) { }
-        public object TableList { get; }
+        private global::System.Collections.Generic.IList<global::Aspose.Pdf.Text.AbsorbedTable> _tableList;
+        public global::System.Collections.Generic.IList<global::Aspose.Pdf.Text.AbsorbedTable> TableList => _tableList ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Text.AbsorbedTable>();
         public global::Aspose.Pdf.Text.TextSearchOptions TextSearchOptions { get; set; }
         public bool UseFlowEngine { get; set; }
         public void Visit(global::Aspose.Pdf.Document p0) { }

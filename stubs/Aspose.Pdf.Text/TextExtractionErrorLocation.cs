@@ -10,6 +10,7 @@ namespace Aspose.Pdf.Text
         public string OperatorString { get; }
         public int PageNumber { get; }
         public string Path { get; }
-        public object TextStartPoint { get; }
+        private global::Aspose.Pdf.Point _textStartPoint;
+        public global::Aspose.Pdf.Point TextStartPoint => _textStartPoint ??= new global::Aspose.Pdf.Point(0, 0);
     }
 }

@@ -14,7 +14,8 @@ namespace Aspose.Pdf.Text
         public global::Aspose.Pdf.Text.Position Position { get; set; }
         private global::Aspose.Pdf.Rectangle _rectangle;
         public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, true);
-        public object ReplaceOptions { get; }
+        private global::Aspose.Pdf.Text.TextReplaceOptions _replaceOptions;
+        public global::Aspose.Pdf.Text.TextReplaceOptions ReplaceOptions => _replaceOptions ??= new global::Aspose.Pdf.Text.TextReplaceOptions();
         public global::Aspose.Pdf.Text.TextSegmentCollection Segments { get; set; }
         public string Text { get; set; }
         public global::Aspose.Pdf.Text.TextEditOptions TextEditOptions { get; set; }

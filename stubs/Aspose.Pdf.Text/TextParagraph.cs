@@ -12,7 +12,8 @@ namespace Aspose.Pdf.Text
         public global::Aspose.Pdf.Rectangle Rectangle { get; set; }
         public double Rotation { get; set; }
         public float SubsequentLinesIndent { get; set; }
-        public object TextRectangle { get; }
+        private global::Aspose.Pdf.Rectangle _textRectangle;
+        public global::Aspose.Pdf.Rectangle TextRectangle => _textRectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, true);
         public global::Aspose.Pdf.VerticalAlignment VerticalAlignment { get; set; }
         public void AppendLine(global::Aspose.Pdf.Text.TextFragment p0) { }
         public void AppendLine(global::Aspose.Pdf.Text.TextFragment p0, global::Aspose.Pdf.Text.TextState p1) { }

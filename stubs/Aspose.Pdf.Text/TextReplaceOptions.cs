@@ -11,6 +11,7 @@ namespace Aspose.Pdf.Text
         public global::Aspose.Pdf.Text.TextReplaceOptions.ReplaceAdjustment ReplaceAdjustmentAction { get; set; }
         public global::Aspose.Pdf.Text.TextReplaceOptions.Scope ReplaceScope { get; set; }
         public double RightAdjustment { get; set; }
+        internal TextReplaceOptions() { }
         public TextReplaceOptions(global::Aspose.Pdf.Text.TextReplaceOptions.ReplaceAdjustment replaceAdjustmentAction) { ReplaceAdjustmentAction = replaceAdjustmentAction; }
         public TextReplaceOptions(global::Aspose.Pdf.Text.TextReplaceOptions.Scope replaceScope) { ReplaceScope = replaceScope; }
         public enum FontSizeAdjustment

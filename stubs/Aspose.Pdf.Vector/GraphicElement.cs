@@ -12,7 +12,8 @@ namespace Aspose.Pdf.Vector
         public global::Aspose.Pdf.Point Position { get; set; }
         private global::Aspose.Pdf.Rectangle _rectangle;
         public global::Aspose.Pdf.Rectangle Rectangle => _rectangle ??= new global::Aspose.Pdf.Rectangle(0, 0, 0, 0, true);
-        public object SourcePage { get; }
+        private global::Aspose.Pdf.Page _sourcePage;
+        public global::Aspose.Pdf.Page SourcePage => _sourcePage ??= new global::Aspose.Pdf.Page();
         public void AddOnPage(global::Aspose.Pdf.Page p0) { }
         public string SaveToSvg() => default;
         public void SaveToSvg(string p0) { }
