@@ -203,6 +203,10 @@ namespace GarvaLin.Tests
             nint kept;
             Assert.Equal(0, WrpCs_OptionCo_0A598F2B.btp_SqGetItem(options, 0, (void**)&kept));
             Assert.Equal("red", HostFixture.TakeString(WrpCs_Option_44BB50EA.get_Name(kept)));
+            // The form's default resources are one kept object.
+            nint resources = WrpCs_Form_5921AE44.get_DefaultResources(form);
+            Assert.IsType<Aspose.Pdf.Resources>(Target(resources));
+            Assert.Same(Target(resources), Target(WrpCs_Form_5921AE44.get_DefaultResources(form)));
 
             // A radio button's value and selection set through the field wrappers read back through its own.
             using (var value = new HostString("yes"))

@@ -3,7 +3,8 @@ namespace Aspose.Pdf.Annotations
 {
     public class AnnotationSelector : global::Aspose.Pdf.Annotations.IAnnotationVisitor
     {
-        public object Selected { get; }
+        private global::System.Collections.Generic.IList<global::Aspose.Pdf.Annotations.Annotation> _selected;
+        public global::System.Collections.Generic.IList<global::Aspose.Pdf.Annotations.Annotation> Selected => _selected ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Annotations.Annotation>();
         public void Visit(global::Aspose.Pdf.Annotations.BleedMarkAnnotation p0) { }
         public void Visit(global::Aspose.Pdf.Annotations.CaretAnnotation p0) { }
         public void Visit(global::Aspose.Pdf.Annotations.CircleAnnotation p0) { }

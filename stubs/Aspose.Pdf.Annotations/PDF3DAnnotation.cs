@@ -4,9 +4,11 @@ namespace Aspose.Pdf.Annotations
     public class PDF3DAnnotation : global::Aspose.Pdf.Annotations.Annotation
     {
         public global::Aspose.Pdf.Annotations.PDF3DContent Content { get; set; }
-        public object LightingScheme { get; }
+        private global::Aspose.Pdf.Annotations.PDF3DLightingScheme _lightingScheme;
+        public global::Aspose.Pdf.Annotations.PDF3DLightingScheme LightingScheme => _lightingScheme ??= new global::Aspose.Pdf.Annotations.PDF3DLightingScheme();
         public object Pdf3DArtwork { get; private set; }
-        public object RenderMode { get; }
+        private global::Aspose.Pdf.Annotations.PDF3DRenderMode _renderMode;
+        public global::Aspose.Pdf.Annotations.PDF3DRenderMode RenderMode => _renderMode ??= new global::Aspose.Pdf.Annotations.PDF3DRenderMode();
         private global::Aspose.Pdf.Annotations.PDF3DViewArray _viewArray;
         public global::Aspose.Pdf.Annotations.PDF3DViewArray ViewArray => _viewArray ??= new global::Aspose.Pdf.Annotations.PDF3DViewArray();
         public void ClearImagePreview() { }

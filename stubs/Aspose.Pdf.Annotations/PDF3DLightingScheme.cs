@@ -16,6 +16,7 @@ namespace Aspose.Pdf.Annotations
         public static global::Aspose.Pdf.Annotations.PDF3DLightingScheme Red { get; set; }
         public global::Aspose.Pdf.Annotations.LightingSchemeType Type { get; }
         public static global::Aspose.Pdf.Annotations.PDF3DLightingScheme White { get; set; }
+        internal PDF3DLightingScheme() { }
         public PDF3DLightingScheme(global::Aspose.Pdf.Annotations.LightingSchemeType type) { Type = type; }
         public PDF3DLightingScheme(string p0) { }
     }

@@ -26,6 +26,7 @@ namespace Aspose.Pdf.Annotations
         public object SetCreaseValue(double p0) => default;
         public object SetFaceColor(global::Aspose.Pdf.Color p0) => default;
         public object SetOpacity(double p0) => default;
+        internal PDF3DRenderMode() { }
         public PDF3DRenderMode(global::Aspose.Pdf.Annotations.RenderModeType type) { Type = type; }
         public PDF3DRenderMode(string p0) { }
     }

@@ -4,7 +4,8 @@ namespace Aspose.Pdf.Annotations
     public class RichMediaAnnotation : global::Aspose.Pdf.Annotations.Annotation
     {
         public global::Aspose.Pdf.Annotations.RichMediaAnnotation.ActivationEvent ActivateOn { get; set; }
-        public object Content { get; }
+        private global::Aspose.Pdf.FileSpecification _content;
+        public global::Aspose.Pdf.FileSpecification Content => _content ??= new global::Aspose.Pdf.FileSpecification();
         public string CustomFlashVariables { get; set; }
         public global::System.IO.Stream CustomPlayer { get; set; }
         public global::Aspose.Pdf.Annotations.RichMediaAnnotation.ContentType Type { get; set; }

@@ -3,6 +3,6 @@ namespace Aspose.Pdf.Annotations
 {
     public class SelectorRendition : global::Aspose.Pdf.Annotations.Rendition
     {
-        public object Renditions { get; }
+        public global::Aspose.Pdf.Annotations.Rendition[] Renditions { get; }
     }
 }

@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Annotations
     {
         public int Bits { get; set; }
         public int Channels { get; set; }
-        public object Contents { get; }
+        public global::System.IO.Stream Contents { get; }
         public global::Aspose.Pdf.Annotations.SoundEncoding Encoding { get; set; }
         public int Rate { get; set; }
     }

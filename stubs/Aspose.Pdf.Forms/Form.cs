@@ -8,7 +8,8 @@ namespace Aspose.Pdf.Forms
         public bool AutoRecalculate { get; set; }
         public bool AutoRestoreForm { get; set; }
         public global::Aspose.Pdf.Annotations.DefaultAppearance DefaultAppearance { get; set; }
-        public object DefaultResources { get; }
+        private global::Aspose.Pdf.Resources _defaultResources;
+        public global::Aspose.Pdf.Resources DefaultResources => _defaultResources ??= new global::Aspose.Pdf.Resources();
         public bool EmulateRequierdGroups { get; set; }
         public global::Aspose.Pdf.Forms.Field[] Fields => items.ToArray();
         public bool HasXfa { get; }

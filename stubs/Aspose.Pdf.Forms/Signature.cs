@@ -5,7 +5,7 @@ namespace Aspose.Pdf.Forms
     {
         public string Authority { get; set; }
         public bool AvoidEstimatingSignatureLength { get; set; }
-        public object ByteRange { get; }
+        public int[] ByteRange { get; }
         public string ContactInfo { get; set; }
         public global::Aspose.Pdf.Forms.SignatureCustomAppearance CustomAppearance { get; set; }
         public global::System.DateTime Date { get; set; }

@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Forms
 {
     public class XFA
     {
-        public object FieldNames { get; }
+        public string[] FieldNames { get; }
         public void SetFieldImage(string p0, global::System.IO.Stream p1) { }
     }
 }
