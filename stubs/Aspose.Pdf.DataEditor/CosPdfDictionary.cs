@@ -4,11 +4,11 @@ namespace Aspose.Pdf.DataEditor
     public class CosPdfDictionary : global::Aspose.Pdf.DataEditor.CosPdfPrimitive
     {
         private readonly global::System.Collections.Generic.Dictionary<string, global::Aspose.Pdf.DataEditor.ICosPdfPrimitive> items = new();
-        public object AllKeys { get; }
+        public global::System.Collections.Generic.ICollection<string> AllKeys => items.Keys;
         public int Count => items.Count;
         public bool IsReadOnly { get; }
-        public object Keys { get; }
-        public object Values { get; }
+        public global::System.Collections.Generic.ICollection<string> Keys => items.Keys;
+        public global::System.Collections.Generic.ICollection<global::Aspose.Pdf.DataEditor.ICosPdfPrimitive> Values => items.Values;
         public void Add(string p0, global::Aspose.Pdf.DataEditor.ICosPdfPrimitive p1) { items[p0] = p1; }
         public void Clear() { items.Clear(); }
         public bool ContainsKey(string p0) => items.ContainsKey(p0);

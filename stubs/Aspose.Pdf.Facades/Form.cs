@@ -5,8 +5,10 @@ namespace Aspose.Pdf.Facades
     {
         public string DestFileName { get; set; }
         public global::System.IO.Stream DestStream { get; set; }
-        public object FieldNames { get; }
-        public object FormSubmitButtonNames { get; }
+        private string[] _fieldNames;
+        public string[] FieldNames => _fieldNames ??= new string[0];
+        private string[] _formSubmitButtonNames;
+        public string[] FormSubmitButtonNames => _formSubmitButtonNames ??= new string[0];
         private global::Aspose.Pdf.Facades.Form.FormImportResult _importResult;
         public global::Aspose.Pdf.Facades.Form.FormImportResult ImportResult => _importResult ??= new global::Aspose.Pdf.Facades.Form.FormImportResult();
         public string SrcFileName { get; set; }

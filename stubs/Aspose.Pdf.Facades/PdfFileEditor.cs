@@ -10,7 +10,8 @@ namespace Aspose.Pdf.Facades
         public bool CopyLogicalStructure { get; set; }
         public bool CopyOutlines { get; set; }
         public global::Aspose.Pdf.Facades.PdfFileEditor.ConcatenateCorruptedFileAction CorruptedFileAction { get; set; }
-        public object CorruptedItems { get; }
+        private global::Aspose.Pdf.Facades.PdfFileEditor.CorruptedItem[] _corruptedItems;
+        public global::Aspose.Pdf.Facades.PdfFileEditor.CorruptedItem[] CorruptedItems => _corruptedItems ??= new global::Aspose.Pdf.Facades.PdfFileEditor.CorruptedItem[0];
         public bool IncrementalUpdates { get; set; }
         public bool KeepActions { get; set; }
         public bool KeepFieldsUnique { get; set; }

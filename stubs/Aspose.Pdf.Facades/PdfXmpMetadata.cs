@@ -8,9 +8,9 @@ namespace Aspose.Pdf.Facades
         public bool IsFixedSize { get; }
         public bool IsReadOnly { get; }
         public bool IsSynchronized { get; }
-        public object Keys { get; }
+        public global::System.Collections.Generic.ICollection<string> Keys => entries.Keys;
         public object SyncRoot { get; }
-        public object Values { get; }
+        public global::System.Collections.Generic.ICollection<object> Values => entries.Values;
         public void Add(global::Aspose.Pdf.Facades.DefaultMetadataProperties p0, global::Aspose.Pdf.XmpValue p1) { entries.Add(p0.ToString(), p1); }
         public void Add(global::Aspose.Pdf.XmpPdfAExtensionObject p0, string p1, string p2, string p3) { }
         public void Add(string p0, global::Aspose.Pdf.XmpValue p1) { entries.Add(p0, p1); }

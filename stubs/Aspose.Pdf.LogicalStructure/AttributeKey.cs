@@ -47,7 +47,8 @@ namespace Aspose.Pdf.LogicalStructure
         public static global::Aspose.Pdf.LogicalStructure.AttributeKey LineHeight => _lineHeight ??= new global::Aspose.Pdf.LogicalStructure.AttributeKey();
         private static global::Aspose.Pdf.LogicalStructure.AttributeKey _listNumbering;
         public static global::Aspose.Pdf.LogicalStructure.AttributeKey ListNumbering => _listNumbering ??= new global::Aspose.Pdf.LogicalStructure.AttributeKey();
-        public object Owner { get; }
+        private global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard _owner;
+        public global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard Owner => _owner ??= new global::Aspose.Pdf.LogicalStructure.AttributeOwnerStandard();
         private static global::Aspose.Pdf.LogicalStructure.AttributeKey _padding;
         public static global::Aspose.Pdf.LogicalStructure.AttributeKey Padding => _padding ??= new global::Aspose.Pdf.LogicalStructure.AttributeKey();
         private static global::Aspose.Pdf.LogicalStructure.AttributeKey _placement;

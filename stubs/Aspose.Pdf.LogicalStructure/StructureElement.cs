@@ -7,13 +7,15 @@ namespace Aspose.Pdf.LogicalStructure
         public string AlternativeText { get; set; }
         private global::Aspose.Pdf.LogicalStructure.StructureAttributeCollection _attributes;
         public global::Aspose.Pdf.LogicalStructure.StructureAttributeCollection Attributes => _attributes ??= new global::Aspose.Pdf.LogicalStructure.StructureAttributeCollection();
-        public object DefaultAttributeOwner { get; }
+        private global::Aspose.Pdf.LogicalStructure.StructureAttributes _defaultAttributeOwner;
+        public global::Aspose.Pdf.LogicalStructure.StructureAttributes DefaultAttributeOwner => _defaultAttributeOwner ??= new global::Aspose.Pdf.LogicalStructure.StructureAttributes();
         public string ExpansionText { get; set; }
         public string ID { get; }
         public string Language { get; set; }
         private global::Aspose.Pdf.Page _page;
         public global::Aspose.Pdf.Page Page => _page ??= new global::Aspose.Pdf.Page();
-        public object StructureType { get; }
+        private global::Aspose.Pdf.LogicalStructure.StructureTypeCategory _structureType;
+        public global::Aspose.Pdf.LogicalStructure.StructureTypeCategory StructureType => _structureType ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeCategory();
         public string Title { get; set; }
         public void ChangeParentElement(global::Aspose.Pdf.LogicalStructure.StructureElement p0, bool p1) { }
         public void ClearId() { }

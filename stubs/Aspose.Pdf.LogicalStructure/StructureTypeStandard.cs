@@ -14,7 +14,8 @@ namespace Aspose.Pdf.LogicalStructure
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard BlockQuote => _blockQuote ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _caption;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Caption => _caption ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
-        public object Category { get; }
+        private global::Aspose.Pdf.LogicalStructure.StructureTypeCategory _category;
+        public global::Aspose.Pdf.LogicalStructure.StructureTypeCategory Category => _category ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeCategory();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _code;
         public static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard Code => _code ??= new global::Aspose.Pdf.LogicalStructure.StructureTypeStandard();
         private static global::Aspose.Pdf.LogicalStructure.StructureTypeStandard _div;

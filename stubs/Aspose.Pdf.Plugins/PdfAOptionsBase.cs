@@ -13,7 +13,8 @@ namespace Aspose.Pdf.Plugins
         public global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.IDataSource> Inputs => _inputs ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.IDataSource>();
         public bool IsLowMemoryMode { get; set; }
         public global::Aspose.Pdf.Plugins.IDataSource LogOutputSource { get; set; }
-        public object NonSpecificationFlags { get; }
+        private global::Aspose.Pdf.PdfANonSpecificationFlags _nonSpecificationFlags;
+        public global::Aspose.Pdf.PdfANonSpecificationFlags NonSpecificationFlags => _nonSpecificationFlags ??= new global::Aspose.Pdf.PdfANonSpecificationFlags();
         public bool OptimizeFileSize { get; set; }
         public global::Aspose.Pdf.Plugins.PdfAStandardVersion PdfAVersion { get; set; }
         public global::Aspose.Pdf.PdfFormatConversionOptions.PuaProcessingStrategy PuaSymbolsProcessingStrategy { get; set; }

@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfAValidationResult
     {
-        public object DataSource { get; }
+        public global::Aspose.Pdf.Plugins.IDataSource DataSource { get; }
         public bool IsValid { get; }
         public int StandardVersion { get; }
     }

@@ -3,6 +3,6 @@ namespace Aspose.Pdf.Plugins
 {
     public class PdfFormExportValuesToCSVOptions : global::Aspose.Pdf.Plugins.PdfFormOptions
     {
-        public object GetDelimeter { get; }
+        public char GetDelimeter { get; }
     }
 }

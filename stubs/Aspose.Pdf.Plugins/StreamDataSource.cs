@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class StreamDataSource : global::Aspose.Pdf.Plugins.IDataSource
     {
-        public object Data { get; }
+        public global::System.IO.Stream Data { get; }
         public global::Aspose.Pdf.Plugins.DataType DataType { get; }
         public StreamDataSource(global::System.IO.Stream data) { Data = data; }
     }

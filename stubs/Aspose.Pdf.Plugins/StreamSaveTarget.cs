@@ -3,7 +3,7 @@ namespace Aspose.Pdf.Plugins
 {
     public class StreamSaveTarget : global::Aspose.Pdf.Plugins.ISaveTarget
     {
-        public object Data { get; }
+        public global::System.IO.Stream Data { get; }
         public global::Aspose.Pdf.Plugins.DataType SaveTarget { get; }
         public StreamSaveTarget(global::System.IO.Stream data) { Data = data; }
     }

@@ -3,7 +3,8 @@ namespace Aspose.Pdf.Printing
 {
     public class PageSettings
     {
-        public object Bounds { get; }
+        private global::Aspose.Pdf.Rectangle _bounds;
+        public global::Aspose.Pdf.Rectangle Bounds => _bounds ??= new global::Aspose.Pdf.Rectangle();
         public bool Color { get; set; }
         public bool IsDefaultMargins { get; }
         public bool Landscape { get; set; }

@@ -9,8 +9,9 @@ namespace Aspose.Pdf.Security
         {
             public int Coverage { get; }
             public string Message { get; }
-            public object Success { get; }
-            public object UnsignedContent { get; }
+            public bool Success { get; }
+            private global::Aspose.Pdf.Security.UnsignedContentAbsorber.UnsignedContent _unsignedContent;
+            public global::Aspose.Pdf.Security.UnsignedContentAbsorber.UnsignedContent UnsignedContent => _unsignedContent ??= new global::Aspose.Pdf.Security.UnsignedContentAbsorber.UnsignedContent();
         }
         public class UnsignedContent
         {
