@@ -259,6 +259,9 @@ namespace GarvaLin.Tests
             Assert.Equal("A4", HostFixture.TakeString(WrpCs_PaperSiz_3EEBAEBB.get_PaperName(paperBack)));
             Assert.Equal(827, WrpCs_PaperSiz_3EEBAEBB.get_Width(paperBack));
             Assert.Equal(1, WrpCs_PageSett_5334509B.get_Landscape(page));
+            nint bounds = WrpCs_PageSett_5334509B.get_Bounds(page);
+            Assert.IsType<Aspose.Pdf.Rectangle>(GenericMarshaler.ToObjInstance(bounds));
+            Assert.Same(GenericMarshaler.ToObjInstance(bounds), GenericMarshaler.ToObjInstance(WrpCs_PageSett_5334509B.get_Bounds(page)));
 
             // Paper, page settings and margins made with their values keep them.
             using var letter = new HostString("Letter");
@@ -280,7 +283,7 @@ namespace GarvaLin.Tests
             WrpCs_PdfViewe_350940F9.call_000_PrintDocumentWithSettings(viewer, page, printer);
             Assert.Empty(HostFixture.Errors);
 
-            HostFixture.Free(printer, page, paper, paperBack, viewer);
+            HostFixture.Free(printer, page, paper, paperBack, bounds, viewer);
         }
 
         // Job: devices are created with their resolution and options, and a page is processed to

@@ -77,6 +77,10 @@ namespace GarvaLin.Tests
             Assert.Equal(1, WrpCs_ElementL_51A5AD21.get_Count(children));
             nint first = WrpCs_ElementL_51A5AD21.call_000_Item(children, 0);
             Assert.Same(Obj(paragraph), Obj(first));
+            nint parent = WrpCs_Element_CB1B32F4.get_ParentElement(paragraph);
+            Assert.Same(Obj(root), Obj(parent));
+            nint structureType = WrpCs_Structur_2F5282F8.get_StructureType(root);
+            Assert.Same(Obj(structureType), Obj(WrpCs_Structur_2F5282F8.get_StructureType(root)));
 
             using (var title = new HostString("Chapter 1"))
                 WrpCs_Structur_2F5282F8.set_Title(root, title.Ptr);
@@ -100,7 +104,7 @@ namespace GarvaLin.Tests
             Assert.Same(Obj(placement), Obj(placed));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(doc, tagged, root, treeRoot, paragraph, span, appended, children, first, attributes, layout, owned, found, placement, placed);
+            HostFixture.Free(doc, tagged, root, treeRoot, paragraph, span, appended, children, first, parent, structureType, attributes, layout, owned, found, placement, placed);
         }
 
         [Fact]
@@ -184,6 +188,11 @@ namespace GarvaLin.Tests
                 WrpCs_Dictiona_9A5EF897.call_000_Add(editor, k.Ptr, &arg);
             }
             Assert.Equal(4, WrpCs_Dictiona_9A5EF897.get_Count(editor));
+            PyCollectionArg keys, values;
+            WrpCs_Dictiona_9A5EF897.get_Keys(editor, &keys);
+            WrpCs_Dictiona_9A5EF897.get_Values(editor, &values);
+            Assert.Contains("Name", (System.Collections.Generic.ICollection<string>)Obj(keys.Value.ObjId));
+            Assert.Contains(Obj(number), (System.Collections.Generic.ICollection<Aspose.Pdf.DataEditor.ICosPdfPrimitive>)Obj(values.Value.ObjId));
 
             // A primitive handed back to the library goes through the primitive's own conversions.
             WrpCs_CosPdfPr_D7664C17.call_000_ToCosPdfName(name);
@@ -198,7 +207,7 @@ namespace GarvaLin.Tests
             Assert.IsType<Aspose.Pdf.DataEditor.CosPdfDictionary>(Obj(dictionary));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(name, number, text, flag, doc, editor, dictionary, found.ObjId);
+            HostFixture.Free(name, number, text, flag, doc, editor, dictionary, found.ObjId, keys.Value.ObjId, values.Value.ObjId);
         }
 
         [Fact]
