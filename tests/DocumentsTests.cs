@@ -445,8 +445,13 @@ namespace GarvaLin.Tests
             nint last = WrpCs_OutlineI_C678D207.get_Last(chapter);
             Assert.Same(GenericMarshaler.ToObjInstance(section), GenericMarshaler.ToObjInstance(first));
             Assert.Same(GenericMarshaler.ToObjInstance(section), GenericMarshaler.ToObjInstance(last));
+            // The host adds a top-level bookmark to the outlines as to a collection of bookmarks.
+            Aspose.WrpGen.Generic.SiApiCntCollection_6CFA5CCB.Add(outlines, chapter);
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiCntCollection_6CFA5CCB.SqLength(outlines));
+            nint top = WrpCs_OutlineC_2229620C.get_First(outlines);
+            Assert.Same(GenericMarshaler.ToObjInstance(chapter), GenericMarshaler.ToObjInstance(top));
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(doc, outlines, chapter, section, first, last);
+            HostFixture.Free(doc, outlines, chapter, section, first, last, top);
         }
 
         [Fact]

@@ -3,7 +3,6 @@ namespace Aspose.Pdf
 {
     public class OutlineItemCollection : global::Aspose.Pdf.Outlines
     {
-        private readonly global::System.Collections.Generic.List<global::Aspose.Pdf.OutlineItemCollection> items = new();
         public global::Aspose.Pdf.Annotations.PdfAction Action { get; set; }
         public bool Bold { get; set; }
         public global::System.Drawing.Color Color { get; set; }
