@@ -73,6 +73,15 @@ namespace GarvaLin.Tests
             Assert.IsType<Aspose.Pdf.Page>(GenericMarshaler.ToObjInstance(added));
             Assert.Same(GenericMarshaler.ToObjInstance(added), GenericMarshaler.ToObjInstance((nint)first));
 
+            // The host adds an output intent to the document's output intents as to a collection.
+            nint intents = WrpCs_Document_23C454AF.get_OutputIntents(doc);
+            nint intent;
+            using (var condition = new HostString("FOGRA39"))
+                intent = WrpCs_OutputIn_67EB931A.ctor_000_OutputIntent(condition.Ptr);
+            Aspose.WrpGen.Generic.SiApiCntCollection_B460DBBE.Add(intents, intent);
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiCntCollection_B460DBBE.SqLength(intents));
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiCntCollection_B460DBBE.SqContains(intents, intent));
+
             using var outPath = new HostString("out.pdf");
             WrpCs_Document_23C454AF.call_001_Save(doc, outPath.Ptr);
             WrpCs_Document_23C454AF.call_000_Save(doc, &streamArg);
@@ -81,7 +90,7 @@ namespace GarvaLin.Tests
             Assert.NotEqual(0, fromPath);
             Assert.NotEqual(0, fromStream);
             HostFixture.Release(stream);
-            HostFixture.Free(fromPath, fromStream, doc, pages, added, (nint)first);
+            HostFixture.Free(fromPath, fromStream, doc, pages, added, (nint)first, intents, intent);
         }
 
         [Fact]

@@ -1,7 +1,7 @@
 // Stand-in for the PDF library (generated from the wrappers' uses): plain behaviour, no PDF work.
 namespace Aspose.Pdf
 {
-    public class Cells
+    public class Cells : global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Cell>
     {
         public void Remove(object p0) { items.Remove(p0 as global::Aspose.Pdf.Cell); }
         public void Remove(global::Aspose.Pdf.Cell p0) { items.Remove(p0); }
@@ -16,5 +16,7 @@ namespace Aspose.Pdf
         public object Add(string p0, global::Aspose.Pdf.Text.TextState p1) { var cell = new global::Aspose.Pdf.Cell(); items.Add(cell); return cell; }
         public void Dispose() { }
         public void RemoveRange(int p0, int p1) { items.RemoveRange(p0, p1); }
+        public global::System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Cell> GetEnumerator() => items.GetEnumerator();
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
 }
