@@ -223,13 +223,24 @@ namespace GarvaLin.Tests
             }
             Assert.Empty(HostFixture.Errors);
 
+            // The signed names come back as a list that the host reads and adds to.
+            PyCollectionArg names;
+            WrpCs_PdfFileS_7D097163.call_000_GetSignNames(signer, true, &names);
+            nint list = names.Value.ObjId;
+            Assert.Equal(0, Aspose.WrpGen.Generic.SiApiCntCollection_C507EE41.SqLength(list));
+            Aspose.WrpGen.Generic.SiApiCntCollection_C507EE41.Add(list, name);
+            nint item;
+            Assert.Equal(0, Aspose.WrpGen.Generic.SiApiCntList_C507EE41.SqGetItem(list, 0, &item));
+            Assert.Same(GenericMarshaler.ToObjInstance(name), GenericMarshaler.ToObjInstance(item));
+            Assert.Empty(HostFixture.Errors);
+
             // An RSA algorithm info (as the library lists them) is a keyed signature algorithm info.
             nint rsa = GenericMarshaler.FromObjInstance(new RsaAlgorithmInfo());
             Assert.Equal(1, WrpCs_Signatur_F12DE823.btp_IsAssignable(rsa));
             Assert.Equal(0, WrpCs_KeyedSig_668D8BB5.get_KeySize(rsa));
             Assert.Empty(HostFixture.Errors);
 
-            HostFixture.Free(options, signer, rect, name, validation, rsa);
+            HostFixture.Free(options, signer, rect, name, validation, rsa, list, item);
         }
 
         // Job: printer, page and paper settings pass both ways.

@@ -18,8 +18,9 @@ namespace Aspose.Pdf.Facades
         public object ExtractImage(global::Aspose.Pdf.Facades.SignatureName p0) => default;
         public object ExtractImage(string p0) => default;
         public int GetAccessPermissions() => default;
-        public object GetBlankSignNames() => default;
-        public object GetBlankSignatureNames() => default;
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Facades.SignatureName> _blankSignatureNames;
+        public global::System.Collections.Generic.IList<global::Aspose.Pdf.Facades.SignatureName> GetBlankSignNames() => _blankSignatureNames ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Facades.SignatureName>();
+        public global::System.Collections.Generic.IList<global::Aspose.Pdf.Facades.SignatureName> GetBlankSignatureNames() => _blankSignatureNames ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Facades.SignatureName>();
         public string GetContactInfo(global::Aspose.Pdf.Facades.SignatureName p0) => default;
         public string GetContactInfo(string p0) => default;
         public global::System.DateTime GetDateTime(global::Aspose.Pdf.Facades.SignatureName p0) => default;
@@ -30,8 +31,9 @@ namespace Aspose.Pdf.Facades
         public string GetReason(string p0) => default;
         public int GetRevision(global::Aspose.Pdf.Facades.SignatureName p0) => default;
         public int GetRevision(string p0) => default;
-        public object GetSignNames(bool p0) => default;
-        public object GetSignatureNames(bool p0) => default;
+        private global::System.Collections.Generic.List<global::Aspose.Pdf.Facades.SignatureName> _signatureNames;
+        public global::System.Collections.Generic.IList<global::Aspose.Pdf.Facades.SignatureName> GetSignNames(bool p0) => _signatureNames ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Facades.SignatureName>();
+        public global::System.Collections.Generic.IList<global::Aspose.Pdf.Facades.SignatureName> GetSignatureNames(bool p0) => _signatureNames ??= new global::System.Collections.Generic.List<global::Aspose.Pdf.Facades.SignatureName>();
         public global::System.Collections.Generic.List<global::Aspose.Pdf.Security.SignatureAlgorithmInfo> GetSignaturesInfo() => default;
         public string GetSignerName(global::Aspose.Pdf.Facades.SignatureName p0) => default;
         public string GetSignerName(string p0) => default;
