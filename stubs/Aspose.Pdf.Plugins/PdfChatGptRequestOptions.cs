@@ -7,7 +7,7 @@ namespace Aspose.Pdf.Plugins
         public string ApiKey { get; set; }
         public string ApiUrl { get; set; }
         public int? MaxTokens { get; set; }
-        public object Messages { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.Pdf.Plugins.Message> Messages { get; set; }
         public string Model { get; set; }
         public int NumberOfChoices { get; set; }
         public string Query { get; set; }
