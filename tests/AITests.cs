@@ -211,10 +211,25 @@ namespace GarvaLin.Tests
             WrpCs_VectorSt_8237067B.get_CreatedAt(batch, &back);
             Assert.Equal(0, back.HasValue);
             Assert.Null(((Aspose.Pdf.AI.VectorStoreFileBatchResponse)GenericMarshaler.ToObjInstance(batch)).CreatedAt);
+
+            // A list response's data is a list the host iterates.
+            nint listResponse = WrpCs_Assistan_7718FF69.ctor_000_AssistantListResponse();
+            nint assistant = WrpCs_Assistan_2D189CC4.ctor_000_AssistantResponse();
+            var assistants = HostFixture.ObjectArg(GenericMarshaler.FromObjInstance(
+                new List<Aspose.Pdf.AI.AssistantResponse> { (Aspose.Pdf.AI.AssistantResponse)GenericMarshaler.ToObjInstance(assistant) }));
+            WrpCs_Assistan_7718FF69.set_Data(listResponse, &assistants);
+            PyCollectionArg data;
+            WrpCs_Assistan_7718FF69.get_Data(listResponse, &data);
+            PyObjectOutArg iterator;
+            Assert.Equal(0, Aspose.WrpGen.Generic.SiApiEnumerable_2D189CC4.GetEnumerator(data.Value.ObjId, &iterator));
+            void* item;
+            Assert.Equal(0, Aspose.WrpGen.Generic.SiApiEnumerator_2D189CC4.MoveNext(iterator.ObjId, &item));
+            Assert.Same(GenericMarshaler.ToObjInstance(assistant), GenericMarshaler.ToObjInstance((nint)item));
             Assert.Empty(HostFixture.Errors);
 
             GenericMarshaler.XcFreeInstance(message);
             GenericMarshaler.XcFreeInstance(batch);
+            HostFixture.Free(listResponse, assistant, assistants.Value, data.Value.ObjId, iterator.ObjId, (nint)item);
         }
 
         [Fact]

@@ -77,6 +77,14 @@ namespace GarvaLin.Tests
             Assert.Equal(1, WrpCs_ElementL_51A5AD21.get_Count(children));
             nint first = WrpCs_ElementL_51A5AD21.call_000_Item(children, 0);
             Assert.Same(Obj(paragraph), Obj(first));
+            // The host iterates the children through the sequence adapter.
+            PyObjectOutArg iterator;
+            Assert.Equal(0, Aspose.WrpGen.Generic.SiApiEnumerable_C2BBB098.GetEnumerator(children, &iterator));
+            void* item;
+            Assert.Equal(0, Aspose.WrpGen.Generic.SiApiEnumerator_C2BBB098.MoveNext(iterator.ObjId, &item));
+            nint enumerated = (nint)item;
+            Assert.Same(Obj(paragraph), Obj(enumerated));
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiEnumerator_C2BBB098.MoveNext(iterator.ObjId, &item));
             nint parent = WrpCs_Element_CB1B32F4.get_ParentElement(paragraph);
             Assert.Same(Obj(root), Obj(parent));
             nint structureType = WrpCs_Structur_2F5282F8.get_StructureType(root);
@@ -104,7 +112,7 @@ namespace GarvaLin.Tests
             Assert.Same(Obj(placement), Obj(placed));
 
             Assert.Empty(HostFixture.Errors);
-            HostFixture.Free(doc, tagged, root, treeRoot, paragraph, span, appended, children, first, parent, structureType, attributes, layout, owned, found, placement, placed);
+            HostFixture.Free(doc, tagged, root, treeRoot, paragraph, span, appended, children, first, iterator.ObjId, enumerated, parent, structureType, attributes, layout, owned, found, placement, placed);
         }
 
         [Fact]
@@ -293,6 +301,15 @@ namespace GarvaLin.Tests
             // Flow
             nint visitor = Keep(WrpCs_Structur_93B45757.ctor_000_StructureRecognitionVisitor());
             WrpCs_Structur_93B45757.call_000_Recognize(visitor, Keep(WrpCs_Document_23C454AF.ctor_016_Document()));
+
+            // Structure: an element's children (the library makes the element), counted and iterated by the host.
+            nint element = Keep(GenericMarshaler.FromObjInstance(new Aspose.Pdf.Structure.RootElement()));
+            nint elementChildren = Keep(GarvaLin.WrpNs_Pdf.WrpNs_Structure.WrpCs_Element_1939EB0F.get_Children(element));
+            Assert.Equal(0, GarvaLin.WrpNs_Pdf.WrpNs_Structure.WrpCs_ElementC_D5260638.get_Count(elementChildren));
+            PyObjectOutArg childIterator;
+            Assert.Equal(0, Aspose.WrpGen.Generic.SiApiEnumerable_1939EB0F.GetEnumerator(elementChildren, &childIterator));
+            void* child;
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiEnumerator_1939EB0F.MoveNext(Keep(childIterator.ObjId), &child));
 
             // XFA: the page size comes as a struct, the base path as a Uri that travels as text.
             var size = HostFixture.ObjectArg(Keep(GenericMarshaler.FromObjInstance(new SizeF(595, 842))));
