@@ -143,6 +143,13 @@ namespace GarvaLin.Tests
             Assert.Same(Target(named), Target(WrpCs_Annotati_5A849D52.get_OnPressMouseBtn(events)));
             Assert.Same(Target(hide), Target(WrpCs_Annotati_5A849D52.get_OnReleaseMouseBtn(events)));
 
+            // An action's next actions are a collection the host's adapter takes.
+            nint next = WrpCs_PdfActio_3AE21B47.get_Next(uri);
+            Aspose.WrpGen.Generic.SiApiCntCollection_3AE21B47.Add(next, script);
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiCntCollection_3AE21B47.SqLength(next));
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiCntCollection_3AE21B47.SqContains(next, script));
+            Assert.Equal(1, WrpCs_PdfActio_C4DC99AF.get_Count(WrpCs_PdfActio_3AE21B47.get_Next(uri)));
+
             // Actions and destinations both go where an IAppointment is taken.
             nint doc = WrpCs_Document_23C454AF.ctor_016_Document();
             var scriptArg = HostFixture.ObjectArg(script);
@@ -203,6 +210,8 @@ namespace GarvaLin.Tests
             nint kept;
             Assert.Equal(0, WrpCs_OptionCo_0A598F2B.btp_SqGetItem(options, 0, (void**)&kept));
             Assert.Equal("red", HostFixture.TakeString(WrpCs_Option_44BB50EA.get_Name(kept)));
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiCntCollection_7798A275.SqLength(options));
+            Assert.Equal(1, Aspose.WrpGen.Generic.SiApiCntCollection_7798A275.SqContains(options, kept));
             // The form's default resources are one kept object.
             nint resources = WrpCs_Form_5921AE44.get_DefaultResources(form);
             Assert.IsType<Aspose.Pdf.Resources>(Target(resources));

@@ -216,7 +216,14 @@ namespace GarvaLin.Tests
             Assert.Equal(1, WrpCs_SvgExtra_32C399D5.get_ExtractEverySubPathToSvg(options));
             Assert.Equal(0.5, WrpCs_SvgExtra_32C399D5.get_MinStrokeWidth(options));
             Assert.IsType<Aspose.Pdf.Vector.GraphicElementCollection>(GenericMarshaler.ToObjInstance(elements));
-            HostFixture.Free(options, extractor, absorber, page, elements);
+            // The absorbed elements and a vector absorber's subpaths are collections the host's adapters count.
+            Assert.Equal(0, Aspose.WrpGen.Generic.SiApiCntCollection_4B9626D5.SqLength(elements));
+            nint vectors = WrpCs_VectorGr_07A3FDA3.ctor_000_VectorGraphicsAbsorber();
+            WrpCs_VectorGr_07A3FDA3.call_000_Visit(vectors, page);
+            nint subPaths = WrpCs_VectorGr_07A3FDA3.get_SubPaths(vectors);
+            Assert.Equal(0, Aspose.WrpGen.Generic.SiApiCntCollection_02DD1ABD.SqLength(subPaths));
+            Assert.Empty(HostFixture.Errors);
+            HostFixture.Free(options, extractor, absorber, page, elements, vectors, subPaths);
         }
 
         [Fact]
