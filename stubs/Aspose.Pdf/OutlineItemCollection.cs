@@ -7,11 +7,9 @@ namespace Aspose.Pdf
         public bool Bold { get; set; }
         public global::System.Drawing.Color Color { get; set; }
         public global::Aspose.Pdf.Annotations.IAppointment Destination { get; set; }
-        public global::Aspose.Pdf.OutlineItemCollection First => items.Count > 0 ? items[0] : null;
         public bool HasNext { get; }
         public bool IsSynchronized { get; }
         public bool Italic { get; set; }
-        public global::Aspose.Pdf.OutlineItemCollection Last => items.Count > 0 ? items[items.Count - 1] : null;
         public int Level { get; }
         public global::Aspose.Pdf.OutlineItemCollection Next { get; }
         public bool Open { get; set; }
@@ -19,10 +17,8 @@ namespace Aspose.Pdf
         public global::Aspose.Pdf.OutlineItemCollection Prev { get; }
         public object SyncRoot { get; }
         public string Title { get; set; }
-        public void Delete() { items.Clear(); }
         public void Delete(string p0) { }
         public void Insert(int p0, global::Aspose.Pdf.OutlineItemCollection p1) { items.Insert(p0, p1); }
         public OutlineItemCollection(object p0) { }
-        public object this[int p0] { get => items[p0]; }
     }
 }

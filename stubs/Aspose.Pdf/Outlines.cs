@@ -5,6 +5,10 @@ namespace Aspose.Pdf
     {
         protected readonly global::System.Collections.Generic.List<global::Aspose.Pdf.OutlineItemCollection> items = new();
         public int VisibleCount { get; }
+        public global::Aspose.Pdf.OutlineItemCollection First => items.Count > 0 ? items[0] : null;
+        public global::Aspose.Pdf.OutlineItemCollection Last => items.Count > 0 ? items[items.Count - 1] : null;
+        public void Delete() { items.Clear(); }
+        public object this[int p0] { get => items[p0]; }
         public int Count => items.Count;
         public bool IsReadOnly => false;
         public void Add(global::Aspose.Pdf.OutlineItemCollection p0) { items.Add(p0); }
