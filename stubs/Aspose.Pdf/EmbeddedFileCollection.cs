@@ -10,8 +10,9 @@ namespace Aspose.Pdf
         public object SyncRoot { get; }
         public void Add(string p0, global::Aspose.Pdf.FileSpecification p1) { Keys.Add(p0); items.Add(p1); }
         public void Delete() { Keys.Clear(); items.Clear(); }
-        public void Delete(string p0) { int i = items.FindIndex(f => f.Name == p0); if (i >= 0) { Keys.RemoveAt(i); items.RemoveAt(i); } }
-        public void DeleteByKey(string p0) { int i = Keys.IndexOf(p0); if (i >= 0) { Keys.RemoveAt(i); items.RemoveAt(i); } }
+        public void Delete(string p0) { RemoveAt(items.FindIndex(f => f.Name == p0)); }
+        public void DeleteByKey(string p0) { RemoveAt(Keys.IndexOf(p0)); }
+        private void RemoveAt(int i) { if (i >= 0) { Keys.RemoveAt(i); items.RemoveAt(i); } }
         public global::Aspose.Pdf.FileSpecification FindByName(string p0) => items.Find(f => f.Name == p0);
         public object this[int p0] { get => items[p0]; }
     }
