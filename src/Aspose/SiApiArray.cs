@@ -468,11 +468,11 @@ namespace Aspose
 						if (hasEnd == 0)
 							end = l.Length;
 
-						// A negative end is shifted by length + 1, not by length, so on a length-5
-						// array -1 gives 5 and -2 gives 4.
+						// A negative end is shifted by length, so on a length-5
+						// array -1 gives 4 and -2 gives 3.
 						if (end < 0)
 						{
-							end += l.Length + 1;
+							end += l.Length;
 						}
 
 						if (end > l.Length)
