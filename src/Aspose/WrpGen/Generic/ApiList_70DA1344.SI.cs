@@ -532,16 +532,16 @@ public static class SiApiList_70DA1344
             // A step of -1 marks a contiguous range, so it can be removed in a single call.
             if (step == -1) // remove all by one index, perform deref once
             {
-                mgdList.RemoveRange((int)start, (int)length);
+                mgdList.RemoveRange((int)start - (int)length + 1, (int)length);
                 return;
             }
 
-            // Each RemoveAt shifts later items left by one, so the caller's step must already
-            // allow for that shift.
+            // Each RemoveAt shifts later items left by one, so a positive step advances j by
+            // step - 1; a negative step is unaffected.
             for(int i = 0, j = (int)start; i < length; ++i)
             {
                 mgdList.RemoveAt(j);
-                j += (int)step;
+                j += (int)(step > 0 ? step - 1 : step);
             }
         }
         catch (PyInterruptContextException) { /* nothing to do */ }
@@ -611,11 +611,11 @@ public static class SiApiList_70DA1344
                 if (start < 0) { start = 0; }
             }
             if (hasEnd == 0) end = theList.Count;
-            // Adding Count + 1 turns end = -1 into Count, so the last item is still searched. The
-            // result differs from Python's slice bounds.
+            // Counts a negative end from the end, as Python's slice bounds do, so end = -1 leaves
+            // out the last item.
             if (end < 0)
             {
-                end += theList.Count + 1;
+                end += theList.Count;
             }
             if (end > theList.Count) end = theList.Count;
 
