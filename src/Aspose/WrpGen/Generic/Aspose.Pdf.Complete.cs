@@ -612,14 +612,14 @@ namespace Aspose.WrpGen.Generic
         // call.
         if(step == -1)
         {
-          hostThis.RemoveRange(start, length);
+          hostThis.RemoveRange(start - length + 1, length);
         }
         else
         {
-          // Each RemoveAt shifts later elements down by one, so every next index is applied to the
-          // already shortened list. For example, start 0, step 2, length 2 removes index 0 and
-          // then index 2 of the list with one element fewer.
-          for(int i = 0, next = start; i < length; ++i, next += step)
+          // Each RemoveAt shifts later elements down by one, so a positive step advances by step - 1
+          // in the already shortened list. For example, start 0, step 2, length 2 removes index 0 and
+          // then index 1 of the list with one element fewer, which was index 2 before.
+          for(int i = 0, next = start; i < length; ++i, next += step > 0 ? step - 1 : step)
             hostThis.RemoveAt(next);
         }
       }
@@ -700,10 +700,10 @@ namespace Aspose.WrpGen.Generic
         }
         if(hasEnd == 0)
           end = hostThis.Count;
-        // A negative end adds Count + 1. With Count 5, end -1 becomes 5. An end past Count is
+        // A negative end adds Count. With Count 5, end -1 becomes 4. An end past Count is
         // clamped to Count.
         if(end < 0)
-          end += hostThis.Count + 1;
+          end += hostThis.Count;
         if(end > hostThis.Count)
           end = hostThis.Count;
         //check
