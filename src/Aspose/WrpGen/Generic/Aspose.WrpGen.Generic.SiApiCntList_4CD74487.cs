@@ -362,9 +362,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 IList<Aspose.Pdf.FileSpecification> list = (IList<Aspose.Pdf.FileSpecification>)GCHandle.FromIntPtr(listPtr).Target;
-                // Each RemoveAt shifts the later items left, so j indexes the list as it stands
-                // after the earlier removals. It does not index the original positions.
-                for (int i = 0, j = start; i < length; i += 1, j += step)
+                // Each RemoveAt shifts the later items left, so with a positive step j advances
+                // by step - 1 to the next target. A negative step walks downward and needs no shift.
+                for (int i = 0, j = start; i < length; i += 1, j += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(j);
                 }
@@ -429,9 +429,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end counts from one past the last item. For example, end -1 with
-                    // Count 5 becomes 5, and end -2 becomes 4.
-                    end += list.Count + 1;
+                    // A negative end counts back from the end. For example, end -1 with
+                    // Count 5 becomes 4, and end -2 becomes 3.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 // possibly convert a reference type if it is SharedCntApiWrp
