@@ -586,7 +586,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Deletes length elements of a slice. A step of -1 is handled as one contiguous
-        /// RemoveRange from start.
+        /// RemoveRange ending at start.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
         {
@@ -597,17 +597,17 @@ namespace Aspose.WrpGen.Generic
                 var list = (selfGcHandle.Target as System.Collections.Generic.List<Aspose.Pdf.AI.PdfDocument>);
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // Each RemoveAt shifts later elements one place left, so the index must
-                    // already account for this. With a positive step the caller's step has to
-                    // absorb the shift, because only the step is added between removals.
+                    // account for this. With a positive step the index advances by step - 1;
+                    // a negative step is unaffected.
                     for (int i = 0, index = start; i < length; i++)
                     {
                         list.RemoveAt((int)index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -693,9 +693,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is offset by Count+1, not Count, so with 5 items an end of -1
-                    // becomes 5.
-                    end += (int)(list.Count + 1);
+                    // A negative end counts from the end, so with 5 items an end of -1
+                    // becomes 4.
+                    end += (int)(list.Count);
                 }
                 if (end > list.Count) { end = list.Count; }
                 if (start >= end)
