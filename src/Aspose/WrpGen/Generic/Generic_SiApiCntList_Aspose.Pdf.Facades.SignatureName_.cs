@@ -243,9 +243,9 @@ namespace Aspose.WrpGen.Generic
 		public static void MpRemoveItems (System.IntPtr listPtr, int start, int length, int step) {
 			try {
 				var list = (System.Collections.Generic.IList<Aspose.Pdf.Facades.SignatureName>)System.Runtime.InteropServices.GCHandle.FromIntPtr (listPtr).Target;
-				// Each removal shifts later items down by one, so start and step must already
-				// account for that shift in the order of removal.
-				for (int i = 0, j = start; i < length; i++, j += step)
+				// Each removal shifts later items down by one, so with a positive step j advances
+				// by step - 1 to the next target; a negative step walks downward and needs no shift.
+				for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
 					list.RemoveAt (j);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -281,10 +281,10 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (hasEnd == 0)
 					end = list.Count;
-				// A negative end counts from the back with one added, so on a list of 5 an end of
-				// -1 becomes 5.
+				// A negative end counts from the back, so on a list of 5 an end of
+				// -1 becomes 4.
 				if (end < 0)
-					end += list.Count + 1;
+					end += list.Count;
 				if (end > list.Count)
 					end = list.Count;
 				var item = (Aspose.Pdf.Facades.SignatureName)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance (iarg_0);
