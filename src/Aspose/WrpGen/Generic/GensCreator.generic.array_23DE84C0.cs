@@ -303,10 +303,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = array.Length;
-                // A negative end becomes end + length + 1, so with length 5 an end of -1 becomes
-                // 5. Python's own rule would give 4.
+                // A negative end becomes end + length, so with length 5 an end of -1 becomes
+                // 4, as Python's own rule gives.
                 if (end < 0)
-                    end += (array.Length + 1);
+                    end += array.Length;
                 if (end > array.Length)
                     end = array.Length;
                 // Array.IndexOf searches only from start up to end - 1. An empty or inverted range
