@@ -274,7 +274,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Follows Python's list.index. hasStart is not read, and a negative end maps to end +
-        /// length + 1, so with length 4 an end of -1 becomes 4.
+        /// length, so with length 4 an end of -1 becomes 3.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
         {
@@ -293,7 +293,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = array.Length;
                 if (end < 0)
-                    end += (array.Length + 1);
+                    end += array.Length;
                 if (end > array.Length)
                     end = array.Length;
                 // The argument is unmarshaled only when the range is non-empty. An empty range
