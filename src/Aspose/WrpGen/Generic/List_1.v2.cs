@@ -544,17 +544,17 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.Pdf.AI.FileResponse> list = (System.Collections.Generic.List<Aspose.Pdf.AI.FileResponse>)handle.Target;
-                // With a step of -1, the span is removed in one call, and start and length must
-                // describe a valid range of the list.
+                // With a step of -1, the span ending at start is removed in one call, and start
+                // and length must describe a valid range of the list.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one, so j indexes the list as
-                    // it stands after the removals before it.
-                    for (int i = 0, j = start; i < length; ++i, j += step)
+                    // Each RemoveAt shifts the later items down by one, so a positive step moves j
+                    // by step - 1 on the list as it stands; a negative step is unaffected.
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(j);
                     }
@@ -631,10 +631,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added to it: with 5 items, -1 becomes 5.
+                // A negative end counts from the end: with 5 items, -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
