@@ -256,7 +256,7 @@ namespace Aspose.WrpGen.Generic
         }
         if (end < 0)
         {
-          end += array.Length + 1;
+          end += array.Length;
         }
         if (end > array.Length)
         {
