@@ -252,7 +252,7 @@ namespace Aspose.WrpGen.Generic {
                 // When no end is supplied, the search runs to the end of the array.
                 if (hasEnd == 0) end = arr.Length;
                 if (end < 0) {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 // An end beyond the length is clamped. When start >= end, the method returns -1
                 // without searching.
