@@ -262,8 +262,8 @@ public static class SiApiArray_17F74859
 			// becomes 3 and start -9 becomes 0.
 			if (start < 0) { start += list.Length; if (start < 0) { start = 0; } }
 			if (hasEnd == 0) { end = list.Length; }
-			// A negative end gains length plus one, so with length 5, end -1 becomes 5, not 4.
-			if (end < 0) { end += list.Length + 1; }
+			// A negative end counts from the end, so with length 5, end -1 becomes 4.
+			if (end < 0) { end += list.Length; }
 			if (end > list.Length) { end = list.Length; }
 			// An empty or inverted range returns -1, the same value as a missed item or an error.
 			if (start < end)
