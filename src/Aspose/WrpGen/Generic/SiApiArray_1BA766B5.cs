@@ -252,8 +252,8 @@ public static class SiApiArray_1BA766B5
 			// becomes 3.
 			if (start < 0) { start += list.Length; if (start < 0) { start = 0; } }
 			if (hasEnd == 0) { end = list.Length; }
-			// A negative end gains length plus one; with length 4, end -2 becomes 3.
-			if (end < 0) { end += list.Length + 1; }
+			// A negative end gains length; with length 4, end -2 becomes 2.
+			if (end < 0) { end += list.Length; }
 			if (end > list.Length) { end = list.Length; }
 			if (start < end)
 			{
