@@ -316,11 +316,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = _list.Length;
                 }
-                // A negative end gets length + 1 added. For example, with length 5 an end of -1
-                // becomes 5.
+                // A negative end gets length added. For example, with length 5 an end of -1
+                // becomes 4.
                 if (end < 0)
                 {
-                    end += _list.Length + 1;
+                    end += _list.Length;
                 }
                 if (end > _list.Length)
                 {
