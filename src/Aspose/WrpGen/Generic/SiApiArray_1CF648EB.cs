@@ -346,9 +346,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end adds Length+1. For example, with length 5, an end of -1
-                    // becomes 5 and -3 becomes 3.
-                    end += arr.Length + 1;
+                    // A negative end adds Length. For example, with length 5, an end of -1
+                    // becomes 4 and -3 becomes 2.
+                    end += arr.Length;
                 }
 
                 if (end > arr.Length)
