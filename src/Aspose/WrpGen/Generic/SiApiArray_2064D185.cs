@@ -421,9 +421,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end adds Length+1. For example, with length 4, an end of -2
-                    // becomes 3.
-                    end += arr.Length + 1;
+                    // A negative end adds Length. For example, with length 4, an end of -2
+                    // becomes 2.
+                    end += arr.Length;
                 }
 
                 if (end > arr.Length)
