@@ -358,9 +358,9 @@ namespace Aspose.WrpGen.Generic
 				bool flag4 = end < 0;
 				if (flag4)
 				{
-					// A negative end is offset by length plus 1, not by length. For example, with
-					// length 5 and end -1, end becomes 5.
-					end += array.Length + 1;
+					// A negative end is offset by length. For example, with
+					// length 5 and end -1, end becomes 4.
+					end += array.Length;
 				}
 				bool flag5 = end > array.Length;
 				if (flag5)
