@@ -346,9 +346,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Length+1 added, one more than start gets, so with Length
-                    // 5 an end of -1 becomes 5.
-                    end += proto.Length + 1;
+                    // A negative end gets Length added, the same as start gets, so with Length
+                    // 5 an end of -1 becomes 4.
+                    end += proto.Length;
                 }
                 if (end > proto.Length)
                 {
