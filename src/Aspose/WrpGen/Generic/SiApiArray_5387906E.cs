@@ -336,8 +336,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Length+1 added; with Length 4, an end of -2 becomes 3.
-                    end += proto.Length + 1;
+                    // A negative end gets Length added; with Length 4, an end of -2 becomes 2.
+                    end += proto.Length;
                 }
                 if (end > proto.Length)
                 {
