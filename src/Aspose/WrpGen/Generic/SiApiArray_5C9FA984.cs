@@ -293,9 +293,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // With Length=5, an end of -1 becomes 5, so the range still reaches the final
-                    // slot.
-                    end += (target.Length + 1);
+                    // With Length=5, an end of -1 becomes 4, so the final slot is excluded.
+                    end += target.Length;
                 }
 
                 if (end > target.Length)
