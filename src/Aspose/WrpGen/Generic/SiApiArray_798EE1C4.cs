@@ -309,8 +309,8 @@ namespace Aspose.WrpGen.Generic
 					end = lref.Length;
 				if (end < 0)
 				{
-					// Negative end gets Length + 1 added, e.g. length 5, end -1 gives 5.
-					end += lref.Length + 1;
+					// Negative end counts from the end as in Python, e.g. length 5, end -1 gives 4.
+					end += lref.Length;
 				};
 				if (end > lref.Length)
 					end = lref.Length;
