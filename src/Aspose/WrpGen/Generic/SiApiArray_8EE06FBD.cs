@@ -267,9 +267,9 @@ namespace Aspose.WrpGen.Generic
               }
               if (hasEnd == 0) end = lst.Length;
               if (end < 0) {
-                  // A negative end is shifted by Length+1, not Length. For length 5, end -1
-                  // becomes 5, so the last element stays in range.
-                  end += lst.Length + 1;
+                  // A negative end counts from the end. For length 5, end -1 becomes 4, so the
+                  // last element is excluded.
+                  end += lst.Length;
               }
               if (end > lst.Length) end = lst.Length;
               // An empty or inverted range returns -1. So does a missing value and an exception,
