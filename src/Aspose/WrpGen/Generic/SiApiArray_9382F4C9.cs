@@ -264,8 +264,8 @@ namespace Aspose.WrpGen.Generic
               }
               if (hasEnd == 0) end = lst.Length;
               if (end < 0) {
-                  // A negative end is shifted by Length+1. For length 4, end -2 becomes 3.
-                  end += lst.Length + 1;
+                  // A negative end is shifted by Length. For length 4, end -2 becomes 2.
+                  end += lst.Length;
               }
               if (end > lst.Length) end = lst.Length;
               double? arg0 = null;
