@@ -270,9 +270,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (hasEnd == 0) end = arr.Length;
 				if (end < 0) {
-					// A negative end has arr.Length + 1 added, not arr.Length. With Length 5 and
-					// end -1, end becomes 5 rather than 4.
-					end += arr.Length + 1;
+					// A negative end is counted from the end. With Length 5 and
+					// end -1, end becomes 4.
+					end += arr.Length;
 				}
 				if (end > arr.Length) end = arr.Length;
 				// An empty or inverted range gives -1, the same value as "not found" and as an
