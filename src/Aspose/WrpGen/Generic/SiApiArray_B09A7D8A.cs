@@ -336,9 +336,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1 instead of Length. With Length 5, an
-                    // end of -1 becomes 5.
-                    end = end + array.Length + 1;
+                    // A negative end is shifted by Length. With Length 5, an end of -1 becomes 4.
+                    end = end + array.Length;
                 }
 
                 if (end > array.Length)
