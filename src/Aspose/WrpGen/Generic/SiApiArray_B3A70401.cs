@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Uses the same window rules as the XmpField IndexBy: start wraps once and clamps at 0,
-        /// and a negative end is shifted by Length + 1.
+        /// and a negative end is shifted by Length.
         /// </summary>
         public unsafe static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, PyStringArg* iarg_0)
         {
@@ -370,9 +370,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // With Length 4, an end of -1 becomes 4, so the last element stays inside the
+                    // With Length 4, an end of -1 becomes 3, so the last element is left out of the
                     // window.
-                    end = end + array.Length + 1;
+                    end = end + array.Length;
                 }
 
                 if (end > array.Length)
