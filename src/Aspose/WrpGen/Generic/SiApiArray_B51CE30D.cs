@@ -258,8 +258,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (hasEnd == 0) end = arr.Length;
 				if (end < 0) {
-					// Adds arr.Length + 1. With Length 5, end -2 becomes 4.
-					end += arr.Length + 1;
+					// Adds arr.Length. With Length 5, end -2 becomes 3.
+					end += arr.Length;
 				}
 				if (end > arr.Length) end = arr.Length;
 				// -1 here cannot be distinguished from "not found" or from an error.
