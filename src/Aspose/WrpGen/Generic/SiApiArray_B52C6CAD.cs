@@ -308,9 +308,9 @@ namespace Aspose.WrpGen.Generic {
 				}
 				if (hasEnd == 0)
 					end = list.Length;
-				// A negative end is shifted by length plus one, e.g. length 5 and end -1 give 5.
+				// A negative end counts from the end, e.g. length 5 and end -1 give 4.
 				if (end < 0) {
-					end += list.Length + 1;
+					end += list.Length;
 				}
 				if (end > list.Length)
 					end = list.Length;
