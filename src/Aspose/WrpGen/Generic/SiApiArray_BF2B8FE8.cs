@@ -301,7 +301,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
 
                 // An end past the array is cut to Length, e.g. 10 becomes 5 when Length is 5. This
