@@ -297,7 +297,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
 
                 // Cutting end to Length keeps IndexOf from reading past the array.
