@@ -284,9 +284,9 @@ namespace Aspose.WrpGen.Generic {
                 }
                 if (end < 0)
                 {
-                    // This adds length+1, not length: with length 5, end -1 becomes 5, so the last
-                    // element stays in range. Negative Python ends normally map to length+end.
-                    end += (local_lst.Length + 1);
+                    // This adds length: with length 5, end -1 becomes 4, so the last element is
+                    // out of range. Negative Python ends map to length+end.
+                    end += local_lst.Length;
                 }
                 if (end > local_lst.Length)
                 {
