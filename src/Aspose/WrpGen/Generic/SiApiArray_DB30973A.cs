@@ -269,8 +269,8 @@ namespace Aspose.WrpGen.Generic {
                 }
                 if (end < 0)
                 {
-                    // With length 4, end -1 becomes 4 here, because length+1 is added.
-                    end += (local_lst.Length + 1);
+                    // With length 4, end -1 becomes 3 here, because length is added.
+                    end += local_lst.Length;
                 }
                 if (end > local_lst.Length)
                 {
