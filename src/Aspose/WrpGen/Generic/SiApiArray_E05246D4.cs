@@ -221,9 +221,9 @@ namespace Aspose.WrpGen.Generic
                 // A negative start counts from the end. For example, start=-2 on length 5 gives 3,
                 // and anything still below 0 is clamped to 0.
                 if (start < 0) { start += list.Length; if (start < 0) start = 0; }
-                // With no end given, the search runs to Length. A negative end gains Length+1, so
-                // end=-1 on length 5 gives 5.
-                if (hasEnd == 0) end = list.Length; if (end < 0) end += (list.Length + 1);
+                // With no end given, the search runs to Length. A negative end gains Length, so
+                // end=-1 on length 5 gives 4.
+                if (hasEnd == 0) end = list.Length; if (end < 0) end += list.Length;
                 if (end > list.Length) end = list.Length;
                 // For an empty or inverted range, -1 is returned without converting the
                 // searched-for argument.
