@@ -215,9 +215,9 @@ namespace Aspose.WrpGen.Generic
                 // A negative start counts from the end. For example, start=-1 on length 4 gives 3,
                 // and anything still negative is clamped to 0.
                 if (start < 0) { start += list.Length; if (start < 0) start = 0; }
-                // With no end given, the search runs to Length. A negative end gains Length+1, so
-                // end=-2 on length 4 gives 3.
-                if (hasEnd == 0) end = list.Length; if (end < 0) end += (list.Length + 1);
+                // With no end given, the search runs to Length. A negative end gains Length, so
+                // end=-2 on length 4 gives 2.
+                if (hasEnd == 0) end = list.Length; if (end < 0) end += list.Length;
                 if (end > list.Length) end = list.Length;
                 // For an empty or inverted range, -1 is returned, the same value used for "not
                 // found" and for errors.
