@@ -322,8 +322,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Length + 1 added. Example: length 5, end -1 gives 5.
-                    end += listObj.Length + 1;
+                    // A negative end counts from the end. Example: length 5, end -1 gives 4.
+                    end += listObj.Length;
                 }
                 if (end > listObj.Length)
                     end = listObj.Length;
