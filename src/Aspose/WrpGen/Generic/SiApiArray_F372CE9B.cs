@@ -313,8 +313,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Length + 1 added. Example: length 4, end -2 gives 3.
-                    end += listObj.Length + 1;
+                    // A negative end gets Length added. Example: length 4, end -2 gives 2.
+                    end += listObj.Length;
                 }
                 if (end > listObj.Length)
                     end = listObj.Length;
