@@ -414,11 +414,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				var si_gc = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				si_src = (IList<global::Aspose.Pdf.Facades.Bookmark>)si_gc.Target;
-				// Each removal shifts later items left, and the next index is applied to the list
-				// as it then stands.
+				// Each removal shifts later items left, so with a positive step the index is
+				// reduced by the number of items already removed.
 				for (int i = 0, index = start; i < length; i++, index += step)
 				{
-					si_src.RemoveAt(index);
+					si_src.RemoveAt(step > 0 ? index - i : index);
 				}
 			}
 			catch (PyInterruptContextException)
@@ -499,9 +499,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				else if (end < 0)
 				{
-					// A negative end adds Count+1 and is capped at Count. With Count 5, -1 becomes
-					// 5 and -3 becomes 3.
-					end += si_src.Count + 1;
+					// A negative end counts from the end and is capped at Count. With Count 5, -1
+					// becomes 4 and -3 becomes 2.
+					end += si_src.Count;
 					if (end > si_src.Count)
 						end = si_src.Count;
 				}
