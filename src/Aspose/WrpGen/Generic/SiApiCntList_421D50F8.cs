@@ -513,11 +513,11 @@ namespace Aspose.WrpGen.Generic
           end = list.Count;
         }
 
-        // A negative end is shifted by Count + 1, not by Count as start is. With Count 5, -1
-        // becomes 5.
+        // A negative end is shifted by Count, as start is. With Count 5, -1
+        // becomes 4.
         if (end < 0)
         {
-          end += list.Count + 1;
+          end += list.Count;
         }
         if (end > list.Count)
         {
