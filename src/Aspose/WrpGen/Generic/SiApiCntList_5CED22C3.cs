@@ -438,7 +438,7 @@ namespace Aspose.WrpGen.Generic
 						int item = start;
 						for(i = 0; i < length; i ++) {
 							list.RemoveAt(item);
-							item += step;
+							item += step > 0 ? step - 1 : step;
 						}
 					}
 			}
@@ -518,7 +518,7 @@ namespace Aspose.WrpGen.Generic
 				
 				if(end < 0) 
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				
 				if(end > list.Count) 
