@@ -357,15 +357,15 @@ namespace Aspose.WrpGen.Generic
 		#region 16 - Slice item multi-deleting
 
 		/// <summary>
-		/// Each removal shifts the later items down, so start and step must already allow for that
-		/// shift; removeAtIdx is not adjusted here.
+		/// Each removal shifts the later items down, so for a positive step removeAtIdx advances by
+		/// step - 1; a negative step walks downward and needs no adjustment.
 		/// </summary>
 		public static void MpRemoveItems (IntPtr listPtr, int start, int length, int step)
 		{
 			try {
 				var reference = GCHandle.FromIntPtr (listPtr);
 				var list	= (IList<Aspose.Pdf.Operator>) reference.Target;
-				for (int i = 0, removeAtIdx = start; i < length; ++i, removeAtIdx += step) {
+				for (int i = 0, removeAtIdx = start; i < length; ++i, removeAtIdx += step > 0 ? step - 1 : step) {
 					list.RemoveAt (removeAtIdx);
 				}
 			} catch (PyInterruptContextException) {
@@ -435,10 +435,10 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) {
 					end = list.Count;
 				}
-				// A negative end is shifted by Count+1, so with Count 5, end -1 becomes 5 and the
-				// search reaches the last item.
+				// A negative end is shifted by Count, so with Count 5, end -1 becomes 4 and the
+				// search stops before the last item.
 				if (end < 0) {
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;
