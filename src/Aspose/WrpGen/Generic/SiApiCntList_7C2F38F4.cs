@@ -374,8 +374,8 @@ namespace Aspose.WrpGen.Generic
 
 
         /// <summary>
-        /// Each removal shifts the later items left by one, so start plus step runs over the
-        /// shifted list. The caller's step values must already allow for that shift.
+        /// Each removal shifts the later items left by one, so with a positive step start
+        /// advances by step - 1 to the next target. A negative step walks downward unshifted.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -385,7 +385,7 @@ namespace Aspose.WrpGen.Generic
                 for (var i = 0; i < length; i++)
                 {
                     ii.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -436,8 +436,8 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<Aspose.Pdf.Text.AbsorbedCell>)GCHandle.FromIntPtr(listPtr).Target;
                 // Start is read even when hasStart is 0, so the caller has to pass 0 there.
-                // Negative bounds wrap. For end the wrap adds Count + 1, so with Count 5 an end of
-                // -1 becomes 5.
+                // Negative bounds wrap. For end the wrap adds Count, so with Count 5 an end of
+                // -1 becomes 4.
                 if (start < 0)
                 {
                     start += list.Count;
@@ -448,7 +448,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 var v = (Aspose.Pdf.Text.AbsorbedCell) GenericMarshaler.ToObjInstance(iarg_0);
