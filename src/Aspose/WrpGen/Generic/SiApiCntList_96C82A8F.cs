@@ -340,13 +340,13 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				IList<global::Aspose.Pdf.Drawing.Shape> list_016 = ((IList<global::Aspose.Pdf.Drawing.Shape>)(GCHandle.FromIntPtr(listPtr).Target));
-				// After each removal, the next index is the current one moved by step. The
-				// caller's step must therefore take account of items shifting left after each
-				// removal.
+				// After each removal, the items after it shift left by one, so a positive step
+				// moves the next index by step - 1. A negative step walks downward and moves it
+				// by step.
 				for (int i_030 = 0; i_030 < length; i_030++)
 				{
 					list_016.RemoveAt(start);
-					start += step;
+					start += step > 0 ? step - 1 : step;
 				}
 			}
 			catch (PyInterruptContextException)
@@ -431,7 +431,7 @@ namespace Aspose.WrpGen.Generic
 					end = list_015.Count;
 				if (end < 0)
 				{
-					end += list_015.Count + 1;
+					end += list_015.Count;
 				}
 				if (end > list_015.Count)
 					end = list_015.Count;
