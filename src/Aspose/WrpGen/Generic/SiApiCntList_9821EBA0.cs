@@ -400,13 +400,13 @@ public static class SiApiCntList_9821EBA0
             var gCnt = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
             var cnt = (IList<Aspose.Pdf.Text.AbsorbedRow>)gCnt.Target;
             
-            // Each RemoveAt shifts later rows down by one, so step must already account for
-            // earlier removals; for example, a positive step of 2 in list terms would be passed as
-            // 1, with start 0 and length 3 removing original positions 0, 2 and 4.
+            // Each RemoveAt shifts later rows down by one, so a positive step advances index by
+            // step - 1; for example, start 0, step 2 and length 3 remove original positions 0, 2
+            // and 4. A negative step walks downward and needs no shift.
             for (int i=0, index=start; i<length; i++) 
             {
                 cnt.RemoveAt(index);            
-                index += step;
+                index += step > 0 ? step - 1 : step;
             }
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -489,10 +489,9 @@ public static class SiApiCntList_9821EBA0
 		        end = cnt.Count;
             if (end < 0)
             {
-		        // Adding Count + 1 rather than Count makes end -1 equal Count, so a negative end
-		        // keeps one more row than the usual list convention; end below -(Count + 1) stays
-		        // negative and the loop below runs no times.
-		        end += cnt.Count + 1;
+		        // A negative end counts from the end of the list, so end -1 excludes the last row;
+		        // end below -Count stays negative and the loop below runs no times.
+		        end += cnt.Count;
             }
             if (end > cnt.Count)
                 end = cnt.Count;
