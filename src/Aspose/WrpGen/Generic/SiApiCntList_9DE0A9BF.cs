@@ -383,10 +383,10 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Point[]>)gcHandle.Target;
                 for (var i = 0; i < length; ++i)
                 {
-                    // Each removal shifts the later items down by one. The next position is start
-                    // + step in the list as it now stands.
+                    // Each removal shifts the later items down by one, so a positive step moves
+                    // start by step - 1; a negative step is unaffected.
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -465,7 +465,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 // An end past the list is clamped, so the loop below never reads out of range.
                 if (end > list.Count)
                     end = list.Count;
