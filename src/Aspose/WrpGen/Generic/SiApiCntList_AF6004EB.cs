@@ -415,11 +415,11 @@ public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step
         int num = 0;
         int num2 = start;
         // Removal uses indices the caller has already resolved. Each RemoveAt shifts the later
-        // items left, so the caller's step has to allow for the items already removed.
+        // items left, so a positive step advances num2 by step - 1; a negative step needs no change.
         while (num < length)
         {
             list.RemoveAt(num2);
-            num2 += step;
+            num2 += step > 0 ? step - 1 : step;
             num++;
         }
     }
@@ -491,11 +491,11 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
         {
             end = list.Count;
         }
-        // A negative end has Count + 1 added rather than Count. For example, with Count 5 and end
-        // -1 this gives 5, the full length.
+        // A negative end counts from the end. For example, with Count 5 and end -1 this gives 4,
+        // so the last item is excluded.
         if (end < 0)
         {
-            end += list.Count + 1;
+            end += list.Count;
         }
         if (end > list.Count)
         {
