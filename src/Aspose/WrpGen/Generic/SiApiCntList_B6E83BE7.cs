@@ -384,11 +384,12 @@ namespace Aspose.WrpGen.Generic
 			{
 				var dst = (IList<Aspose.Pdf.Facades.SignatureName>)(GCHandle.FromIntPtr(listPtr).Target);
 
-				// Each removal happens at j, and j then advances by step.
+				// Each removal happens at j. A positive step advances j by step less one, since later
+				// items shift down after each removal.
 				for (int i = 0, j = start; i < length; i++)
 				{
 						dst.RemoveAt(j);
-						j += step;
+						j += (step > 0) ? step - 1 : step;
 				}
 
 			}
@@ -460,7 +461,7 @@ namespace Aspose.WrpGen.Generic
 					end = lst.Count;
 				}
 				if (end < 0) {
-					end += lst.Count + 1;
+					end += lst.Count;
 				}
 				if (end > lst.Count) {
 					end = lst.Count;
