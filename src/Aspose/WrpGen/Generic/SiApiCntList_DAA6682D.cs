@@ -283,11 +283,11 @@ namespace Aspose.WrpGen.Generic {
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
             try {
                 IList<global::Aspose.Pdf.Annotations.Annotation> list = (IList<global::Aspose.Pdf.Annotations.Annotation>)GCHandle.FromIntPtr(listPtr).Target;
-                // Each removal shortens the list, and step is added after each removal, so rmIndex
-                // counts positions in the list as it stands after the previous removals.
+                // Each removal shortens the list, so after each removal a positive step advances
+                // rmIndex by step - 1 and a negative step by step, as earlier items do not move.
                 for (int loop = 0, rmIndex = start; loop < length; loop++) {
                     list.RemoveAt(rmIndex);
-                    rmIndex += step;
+                    rmIndex += step > 0 ? step - 1 : step;
                 }
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
@@ -331,10 +331,10 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added to it. With a count of 5, an end of -1
-                // becomes 5, and that result is then capped at Count.
+                // A negative end has Count added to it. With a count of 5, an end of -1
+                // becomes 4. An end above Count is then capped at Count.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;
