@@ -195,7 +195,7 @@ namespace Aspose.WrpGen.Generic
             try 
             { 
                 IList<Aspose.Pdf.Forms.Field> list = (IList<Aspose.Pdf.Forms.Field>)GCHandle.FromIntPtr(listPtr).Target; 
-                for (int i = 0, j = start; i < length; ++i, j += step) 
+                for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step) 
                 {
                     list.RemoveAt(j);
                 }
@@ -237,7 +237,7 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) { start = 0; } 
                 } 
                 if (hasEnd == 0) { end = list.Count; }
-                if (end < 0) { end += list.Count + 1; }
+                if (end < 0) { end += list.Count; }
                 if (end > list.Count) { end = list.Count; }
                 Aspose.Pdf.Forms.Field obj = (Aspose.Pdf.Forms.Field)GenericMarshaler.ToObjInstance(iarg_0); 
                 if (start == 0 && end == list.Count) { return list.IndexOf(obj); } 
