@@ -416,22 +416,23 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				GCHandle tHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Pdf.Text.TextExtractionError> tmpThis = (List<Aspose.Pdf.Text.TextExtractionError>)tHandle.Target;
-				// For step -1, start is treated as the lowest index of the run to delete, so the
-				// whole run is removed with one call.
+				// For step -1, start is the highest index of the run to delete, so the whole run,
+				// ending at start, is removed with one call.
 				if(step == -1) {
 					// optimize for common case
-					tmpThis.RemoveRange(start, length);
+					tmpThis.RemoveRange(start - length + 1, length);
 					return;
 				}
 
-				// Each RemoveAt shifts later items down one place, so the next target is reached
-				// by adding step to the current index. With step -1 every following target lands
-				// on the same index as the previous one, which is why that case can use one
+				// Each RemoveAt shifts later items down one place, so for a positive step the next
+				// target is reached by adding step - 1 to the current index, while a negative step
+				// adds step, since earlier items do not move. With step -1 the targets form one
+				// contiguous run ending at start, which is why that case can use one
 				// RemoveRange.
 				int end = start;
 				for(int i = 0; i < length; i++) {
 					tmpThis.RemoveAt(end);
-					end += step;
+					end += step > 0 ? step - 1 : step;
 				}
 			} catch(Aspose.WrpGen.Interop.PyInterruptContextException) {
 				/* Interrupted, ignore this exception */
@@ -484,10 +485,10 @@ namespace Aspose.WrpGen.Generic {
 				if(hasEnd == 0) {
 					end = tmpThis.Count;
 				}
-				// Adding Count + 1 shifts end one place further than start is shifted; for
-				// example, Count 5 and end -1 give 5, so the last item is still searched.
+				// Adding Count shifts end the same way start is shifted; for example, Count 5
+				// and end -1 give 4, so the last item is not searched.
 				if(end < 0) {
-					end += tmpThis.Count + 1;
+					end += tmpThis.Count;
 				}
 				if(end > tmpThis.Count) {
 					end = tmpThis.Count;
