@@ -565,13 +565,13 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Pdf.AI.VectorStoreResponse> list = (List<Aspose.Pdf.AI.VectorStoreResponse>)handle.Target;
-                // A step of -1 removes length consecutive items beginning at start as one range.
+                // A step of -1 removes length consecutive items ending at start as one range.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return ;
                 }
-                for (Int32 i = 0, index = start; i < length; ++i, index += step)
+                for (Int32 i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(index);
                 }
@@ -649,11 +649,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // Negative end values are shifted by Count+1 and then capped at Count. With 5
-                // items, -1 becomes 5.
+                // Negative end values are shifted by Count and then capped at Count. With 5
+                // items, -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
