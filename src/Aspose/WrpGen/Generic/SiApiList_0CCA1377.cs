@@ -545,19 +545,19 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 mPseudoType list = (mPseudoType)gch.Target;
-                // With step -1 the range is removed in one RemoveRange call from start.
+                // With step -1 the range ending at start is removed in one RemoveRange call.
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else {
                     int i = 0;
                     int p = start;
                     while (i < length) {
-                        // Each RemoveAt shifts later items left by one, so p keeps pointing at the
-                        // old positions plus step. For example, with start 0, step 2 and length 2
-                        // on [a,b,c,d], this removes a and then c.
+                        // Each RemoveAt shifts later items left by one, so a positive step advances
+                        // p by step - 1 to reach the old positions plus step. For example, with
+                        // start 0, step 2 and length 2 on [a,b,c,d], this removes a and then c.
                         list.RemoveAt(p);
-                        p += step;
+                        p += step > 0 ? step - 1 : step;
                         ++i;
                     }
                 }
@@ -633,8 +633,8 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
                 if (end < 0) {
-                    // A negative end is shifted by Count + 1, so -1 maps to Count.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count, so -1 maps to Count - 1.
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;
