@@ -579,7 +579,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>)GCHandle.FromIntPtr(listPtr).Target;
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }
@@ -588,7 +588,7 @@ namespace Aspose.WrpGen.Generic
                     for (var ii = 0; ii < length; ++ii)
                     {
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -670,7 +670,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += vect.Count + 1;
+                    end += vect.Count;
                 }
                 else if (end > vect.Count)
                 {
