@@ -560,23 +560,23 @@ namespace Aspose.WrpGen.Generic
             {
                 var pin = GCHandle.FromIntPtr(listPtr);
                 var self = (List<Aspose.Pdf.Page>)pin.Target;
-                // A step of -1 is removed as one contiguous block starting at start, so the caller
-                // passes the lowest index of the block as start.
+                // A step of -1 is removed as one contiguous block ending at start, so the block
+                // begins at start - length + 1.
                 if (step == -1)
                 {
-                    self.RemoveRange(start, length);
+                    self.RemoveRange(start - length + 1, length);
                     return;
                 }
                 else
                 {
                     // Each RemoveAt shifts the later items down by one, so the next target sits at
-                    // pos + step, with step as supplied by the caller.
+                    // pos + step - 1 for a positive step, and at pos + step for a negative one.
                     int i = 0;
                     int pos = start;
                     while (i < length)
                     {
                         self.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                         ++i;
                     }
                 }
@@ -658,11 +658,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = self.Count;
                 }
-	            // A negative end has Count + 1 added to it rather than Count, so end = -1 maps to
-	            // Count.
+	            // A negative end has Count added to it, so end = -1 maps to
+	            // Count - 1.
 	            if (end < 0)
 	            {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
                 if (end > self.Count)
                 {
