@@ -413,14 +413,14 @@ namespace Aspose.WrpGen.Generic {
 
         /// <summary>
         /// Removes the slice given by start, length and step. A step of -1 is handled as one
-        /// contiguous RemoveRange starting at start. Other steps remove one item at a time.
+        /// contiguous RemoveRange ending at start. Other steps remove one item at a time.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step) {
             try {
                 List<global::Aspose.Pdf.Artifact> dst = (List<global::Aspose.Pdf.Artifact>)GCHandle.FromIntPtr(listPtr).Target;
 
                 if (step == -1) {
-                    dst.RemoveRange(start, length);
+                    dst.RemoveRange(start - length + 1, length);
                 }
                 else {
                     int offset = start;
@@ -428,7 +428,7 @@ namespace Aspose.WrpGen.Generic {
                         // Each RemoveAt shifts the later items down by one, so the next offset
                         // follows the list as it is after the removal.
                         dst.RemoveAt(offset);
-                        offset += step;
+                        offset += step > 0 ? step - 1 : step;
                     }
 
                 }
@@ -487,9 +487,9 @@ namespace Aspose.WrpGen.Generic {
                     end = @_nc_this.Count;
                 }
                 if (end < 0) {
-                    // A negative end is shifted by Count + 1, not by Count, so -1 on a list of 5
-                    // becomes 5.
-                    end += (@_nc_this.Count + 1);
+                    // A negative end is shifted by Count, so -1 on a list of 5
+                    // becomes 4.
+                    end += @_nc_this.Count;
                 }
                 if (end > @_nc_this.Count) {
                     end = @_nc_this.Count;
