@@ -518,18 +518,18 @@ namespace Aspose.WrpGen.Generic
                 var thisGcHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 // custom_code 
                 var list_ = (List<Aspose.Pdf.Plugins.FieldCreateOptions>)thisGcHandle.Target;
-                // With step -1 the host passes start as the lowest index of the run, so one
-                // RemoveRange call removes the same items as the loop.
+                // With step -1 start is the highest index of the run, so one RemoveRange call
+                // from start - length + 1 removes the same items as the loop.
                 if (step == -1) // some optimization over cycle version for this case only
-                    list_.RemoveRange(start, length);
+                    list_.RemoveRange(start - length + 1, length);
                 else
                 {
-                    // Each RemoveAt shifts later items left by one, so reIdx advances by step on
-                    // the shrunk list; the host must pass a step already adjusted for that shift.
+                    // Each RemoveAt shifts later items left by one, so with a positive step reIdx
+                    // advances by step - 1 on the shrunk list; a negative step is unaffected.
                     for (int i = 0, reIdx = start; i < length; ++i)
                     {
                         list_.RemoveAt(reIdx);
-                        reIdx += step;
+                        reIdx += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -609,9 +609,9 @@ namespace Aspose.WrpGen.Generic
                     end = list_.Count;
                 if (end < 0)
                 {
-                    // The extra +1 makes a negative end one past what plain slicing gives; e.g.
-                    // end -1 on 5 items becomes 5, not 4.
-                    end += list_.Count + 1;
+                    // A negative end counts from the end as plain slicing does; e.g.
+                    // end -1 on 5 items becomes 4.
+                    end += list_.Count;
                 }
                 if (end > list_.Count)
                     end = list_.Count;
