@@ -625,22 +625,21 @@ namespace Aspose.WrpGen.Generic
                     {
                         var handle = GCHandle.FromIntPtr(listPtr);
                         var list = (System.Collections.Generic.List< System.Collections.Generic.List<Aspose.Pdf.Text.TextFragment> >)handle.Target;
-                        // With step -1 the caller's start is treated as the lowest index of a
+                        // With step -1 the caller's start is treated as the highest index of a
                         // contiguous run, so one RemoveRange call removes all length items.
                         if (step == -1)
                         {
-                            list.RemoveRange(start, length);
+                            list.RemoveRange(start - length + 1, length);
                         }
                         else
                         {
-                            // Each RemoveAt shifts later items down by one, so pos advances by
-                            // step from the shifted layout. The caller must supply a step that
-                            // accounts for this shift.
+                            // Each RemoveAt shifts later items down by one, so a positive step
+                            // advances pos by step - 1 to account for this shift.
                             var pos = start;
                             for (var k = 0; k < length; ++k)
                             {
                                 list.RemoveAt(pos);
-                                pos += step;
+                                pos += step > 0 ? step - 1 : step;
                             }
                         }
                     }
@@ -722,11 +721,11 @@ namespace Aspose.WrpGen.Generic
                         {
                             end = list.Count;
                         }
-                        // A negative end has Count + 1 added to it, not Count, so end -1 maps to
-                        // Count and the last item stays in the search range.
+                        // A negative end has Count added to it, so end -1 maps to Count - 1 and
+                        // the last item is left out of the search range.
                         if (end < 0)
                         {
-                            end += list.Count + 1;
+                            end += list.Count;
                         }
                         if (end > list.Count)
                         {
