@@ -611,15 +611,15 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<Aspose.Pdf.Annotations.WidgetAnnotation>)list_h.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
-                // Each RemoveAt shifts the later items down by one, so the next target index
-                // depends on the step the caller passes in.
+                // Each RemoveAt shifts the later items down by one, so a positive step advances
+                // start by step - 1 and a negative step by step.
                 for (var i = 0; i < length; ++i)
                 {
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -708,9 +708,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Count + 1 rather than Count, so a negative end maps one position
-                    // further right. For example, with 5 items an end of -1 becomes 5.
-                    end += list.Count + 1;
+                    // Negative ends count from the end. For example, with 5 items an end of -1
+                    // becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
