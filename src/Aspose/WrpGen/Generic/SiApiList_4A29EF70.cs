@@ -368,11 +368,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<Tool>)(GCHandle.FromIntPtr(listPtr).Target);
-                // A step of -1 is removed as one contiguous range starting at start; any other
+                // A step of -1 is removed as one contiguous range ending at start; any other
                 // step removes one item at a time.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -382,7 +382,7 @@ namespace Aspose.WrpGen.Generic
                         list.RemoveAt(index);
                         // Each removal shifts later items down by one, so the next index is
                         // reached from the shifted positions, not the original ones.
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
