@@ -589,19 +589,19 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (List<List<DiffOperation>>)GCHandle.FromIntPtr(listPtr).Target;
-                // With a step of -1 the items from start through start + length - 1 are removed in
+                // With a step of -1 the items from start - length + 1 through start are removed in
                 // one RemoveRange call, which throws when that range falls outside the list.
                 if (step == -1) // common remove form. [RemoveRange will handle negative start; but DO NOT SUPPORT REALLY NEGATIVE STEP.]
                 {
-                    target.RemoveRange(start, length);
+                    target.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     var j = 0;
-                    // Each RemoveAt shifts the following items left by one, so later indices land
-                    // on the shifted list. Example: start 0, step 2, length 2 removes the items
-                    // first at 0 and then at 3.
-                    for (var i = start; j < length; i += step)
+                    // Each RemoveAt shifts the following items left by one, so a positive step is
+                    // reduced by one to land on the shifted list. Example: start 0, step 2, length 2
+                    // removes the items first at 0 and then at 2 of the original list.
+                    for (var i = start; j < length; i += step > 0 ? step - 1 : step)
                     {
                         target.RemoveAt(i);
                         ++j;
@@ -684,10 +684,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 { // length; 0, 1: start == 1, 0; -1: start == 1, -1; -2: start == 1, -2
-                    // A negative end counts from the back with one extra, so -1 becomes Count, not
-                    // Count - 1 as in Python. Example: with Count 5, an end of -1 gives 5 and an
-                    // end of -2 gives 4.
-                    end += target.Count + 1;
+                    // A negative end counts from the back as in Python, so -1 becomes Count - 1.
+                    // Example: with Count 5, an end of -1 gives 4 and an end of -2 gives 3.
+                    end += target.Count;
                 }
                 if (end > target.Count)
                 {
