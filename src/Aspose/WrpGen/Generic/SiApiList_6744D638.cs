@@ -590,21 +590,21 @@ public static class SiApiList_6744D638
             GCHandle hndl = GCHandle.FromIntPtr (listPtr);
             List<global::Aspose.Pdf.Operator> list = (List<global::Aspose.Pdf.Operator>) hndl.Target;
             // A step of -1 removes a contiguous run, so RemoveRange does it in one call; here
-            // start is taken as the lowest index of the run.
+            // start is taken as the highest index of the run.
             if (step == -1)
             {
-                list.RemoveRange (start, length);
+                list.RemoveRange (start - length + 1, length);
             }
             else
             {
-                // Each RemoveAt shifts later items down by one, so position advances by step on
-                // the shifted list; the caller supplies start and step with that shift in mind.
+                // Each RemoveAt shifts later items down by one, so a positive step advances
+                // position by step - 1; a negative step walks downward and advances by step.
                 int removed = 0;
                 int position = start;
                 for (; removed < length; removed++)
                 {
                     list.RemoveAt (position);
-                    position += step;
+                    position += step > 0 ? step - 1 : step;
                 }
             }
 
@@ -696,11 +696,11 @@ public static class SiApiList_6744D638
             {
                 end = list.Count;
             }
-            // A negative end is shifted by Count + 1, so with 5 items end -1 becomes 5 and the
-            // search covers up to the last item.
+            // A negative end counts from the end, so with 5 items end -1 becomes 4 and the
+            // search stops before the last item.
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count)
             {
