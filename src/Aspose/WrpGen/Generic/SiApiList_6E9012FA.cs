@@ -587,18 +587,19 @@ namespace Aspose.WrpGen.Generic
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var tgtDualList = (List<OcrDetail>)gch.Target;
 
-                // A step of -1 is handled as a single contiguous RemoveRange from start, so the
-                // caller must pass start as the lowest index of the range.
+                // A step of -1 is handled as a single contiguous RemoveRange ending at start, as
+                // start is the highest index of the range.
                 if (step == -1)
                 {
-                    tgtDualList.RemoveRange(start, length);
+                    tgtDualList.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each removal shifts later elements down by one, so ind advances by step over
-                    // the shrinking list. With start 0, step 2 and length 3 on ten items, the
-                    // indices removed are 0, 2 and 4 of the list as it stands at each removal.
-                    for (int count = 0, ind = start; count < length; ++count, ind += step)
+                    // Each removal shifts later elements down by one, so with a positive step ind
+                    // advances by step - 1 over the shrinking list. With start 0, step 2 and length
+                    // 3 on ten items, the indices removed are 0, 1 and 2 of the list as it stands at
+                    // each removal.
+                    for (int count = 0, ind = start; count < length; ++count, ind += step > 0 ? step - 1 : step)
                     {
                         tgtDualList.RemoveAt(ind);
                     }
@@ -675,8 +676,7 @@ namespace Aspose.WrpGen.Generic
                 var tgtDualList = (List<OcrDetail>)gch.Target;
 
                 // Negative bounds count from the end as in Python, and start is clamped to 0. An
-                // end of -1 becomes Count, so the negative end is shifted by Count + 1 here rather
-                // than by Count.
+                // end of -1 becomes Count - 1, so the negative end is shifted by Count.
                 if (start < 0)
                 {
                     start += tgtDualList.Count;
@@ -687,7 +687,7 @@ namespace Aspose.WrpGen.Generic
                     end = tgtDualList.Count;
                 if (end < 0)
                 {
-                    end += tgtDualList.Count + 1;
+                    end += tgtDualList.Count;
                 }
                 if (end > tgtDualList.Count)
                     end = tgtDualList.Count;
