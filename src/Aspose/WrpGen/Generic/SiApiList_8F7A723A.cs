@@ -441,17 +441,17 @@ public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step
 		GCHandle listHdl = GCHandle.FromIntPtr(listPtr);
 		List<FileResponse> list = (List<FileResponse>)listHdl.Target;
 
-		// A step of -1 removes one contiguous block starting at start; the indexes are not
-		// mirrored here.
+		// A step of -1 removes one contiguous block ending at start, since start is the highest
+		// index of the slice.
 		if (step == -1) {
-			list.RemoveRange(start, length);
+			list.RemoveRange(start - length + 1, length);
 		} else {
-			// Each RemoveAt shifts later items down by one, so n advances by step on the shortened
-			// list; removing 3 items from start 1 with step 1 takes the items at 1, 2 and 3 of the
-			// original list.
+			// Each RemoveAt shifts later items down by one, so for a positive step n advances by
+			// step - 1 on the shortened list; removing 3 items from start 1 with step 1 takes the
+			// items at 1, 2 and 3 of the original list.
 			for (int i = 0, n = start; i < length; i++) {
 				list.RemoveAt(n);
-				n += step;
+				n += (step > 0) ? step - 1 : step;
 			}
 		}
 
@@ -509,9 +509,9 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
 			end = list.Count;
 
 		if (end < 0) {
-			// The extra +1 makes end -1 on a list of 5 become 5, so the last item stays inside the
-			// search range.
-			end = end + list.Count + 1;
+			// A negative end counts from the end: end -1 on a list of 5 becomes 4, so the last
+			// item is outside the search range.
+			end = end + list.Count;
 		}
 
 		if (end > list.Count) end = list.Count;
