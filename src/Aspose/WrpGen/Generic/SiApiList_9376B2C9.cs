@@ -551,17 +551,17 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle instHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.Pdf.AI.RunResponse> inst = (System.Collections.Generic.List<Aspose.Pdf.AI.RunResponse>)instHandle.Target;
 
-                // A step of -1 is handled by one RemoveRange call that starts at start and removes
+                // A step of -1 is handled by one RemoveRange call that ends at start and removes
                 // length items.
                 if (step == -1)
                 {
-                    inst.RemoveRange(start, length);
+                    inst.RemoveRange(start - length + 1, length);
                     return;
                 }
 
                 // Removes length items, starting at start and moving by step.
                 for (int i = 0, pos = start; i < length; ++i, pos += step)
-                    inst.RemoveAt(pos);
+                    inst.RemoveAt(step > 0 ? pos - i : pos);
             }
             catch (PyInterruptContextException)
             {
@@ -637,7 +637,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = inst.Count;
                 if (end < 0)
-                    end += inst.Count + 1;
+                    end += inst.Count;
                 // The end is clamped to Count, so IndexOf never reads past the list.
                 if (end > inst.Count)
                     end = inst.Count;
