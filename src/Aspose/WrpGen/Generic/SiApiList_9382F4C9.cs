@@ -467,13 +467,13 @@ namespace Aspose.WrpGen.Generic {
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				var list = (List<Double?>)listHandle.Target;
 				if (step == -1) {
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				} else {
 					for (var index = 0 ; index < length ; ++index) {
-						// Each removal shifts the later elements left by one, so the next target
-						// is start + step measured in the shortened list.
+						// Each removal shifts the later elements left by one, so for a positive
+						// step the next target is start + step - 1 in the shortened list.
 						list.RemoveAt(start);
-						start += step;
+						start += step > 0 ? step - 1 : step;
 					}
 				}
 				return ;
@@ -535,10 +535,10 @@ namespace Aspose.WrpGen.Generic {
 				if (hasEnd == 0) {
 					end = list.Count;
 				}
-				// A negative end has Count + 1 added, so with Count 5, end -1 becomes 5 and the
-				// last element is included.
+				// A negative end has Count added, so with Count 5, end -1 becomes 4 and the
+				// last element is excluded.
 				if (end < 0) {
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;
