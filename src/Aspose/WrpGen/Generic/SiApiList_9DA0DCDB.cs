@@ -364,11 +364,13 @@ namespace Aspose.WrpGen.Generic
 			try{
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				List<MarkupSection> list = (List<MarkupSection>)listHandle.Target;
-				if (step == -1)
+				if (step == 1)
 					list.RemoveRange(start, length);
+				else if (step == -1)
+					list.RemoveRange(start - length + 1, length);
 				else
 				{
-					for (int i = 0, pos = start; i < length; i++, pos += step)
+					for (int i = 0, pos = start; i < length; i++, pos += step > 0 ? step - 1 : step)
 						list.RemoveAt(pos);
 				}
 			}catch(PyInterruptContextException){ return ; }catch(Exception ex){ExchangeHost.ReportException(ex);return ;}
@@ -415,7 +417,7 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;
