@@ -624,8 +624,8 @@ namespace Aspose.WrpGen.Generic
 
 
     /// <summary>
-    /// Deletes a resolved slice; step -1 is passed to RemoveRange as is, so for that step start is
-    /// taken as the lowest index of the run.
+    /// Deletes a resolved slice; for step -1 start is the highest index of the run, so RemoveRange
+    /// starts at start - length + 1.
     /// </summary>
     public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
     {
@@ -636,19 +636,19 @@ namespace Aspose.WrpGen.Generic
           var list = listRef.Target as List<Aspose.Pdf.Point[]>;
 
           if ( step == -1 )
-            list.RemoveRange(start, length);
+            list.RemoveRange(start - length + 1, length);
           else
           {
             var i_it = 0;
             var i_idx = start;
 
-            // Each RemoveAt shifts the later items down by one, so i_idx += step lands on the
-            // position the caller computed for the already shifted list.
+            // Each RemoveAt shifts the later items down by one, so a positive step advances
+            // i_idx by step - 1; a negative step is unaffected.
             while ( i_it++ < length )
             {
               list.RemoveAt(i_idx);
 
-              i_idx += step;
+              i_idx += step > 0 ? step - 1 : step;
             }
           }
       }
@@ -738,9 +738,9 @@ namespace Aspose.WrpGen.Generic
         if ( hasEnd == 0 )
           end = list.Count;
 
-        // The extra + 1 differs from start: with 5 items an end of -1 becomes 5, not 4.
+        // A negative end counts from the end like start: with 5 items an end of -1 becomes 4.
         if ( end < 0 )
-          end += list.Count + 1;
+          end += list.Count;
 
         if ( end > list.Count )
           end = list.Count;
