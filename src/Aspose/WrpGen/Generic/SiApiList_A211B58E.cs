@@ -539,11 +539,11 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Pdf.Security.SignatureAlgorithmInfo>) handle.Target;
-                // A step of -1 takes the contiguous-range path: the length items beginning at
+                // A step of -1 takes the contiguous-range path: the length items ending at
                 // start are removed in one call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -552,7 +552,7 @@ namespace Aspose.WrpGen.Generic
                     for (; i < length; ++i)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -629,7 +629,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                     if (end > list.Count)
                     {
                         end = list.Count;
