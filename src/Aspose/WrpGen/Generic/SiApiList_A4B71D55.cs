@@ -475,9 +475,9 @@ namespace Aspose.WrpGen.Generic
 		}
 		
 		/// <summary>
-		/// A step of -1 removes the contiguous block that starts at start. For any other step, each
-		/// RemoveAt shifts later items left, so index += step moves by step places in the list as
-		/// it is after that removal.
+		/// A step of -1 removes the contiguous block that ends at start. For any other step, each
+		/// RemoveAt shifts later items left, so a positive step moves index by step - 1 places in
+		/// the list as it is after that removal.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step) /* PyList SetSlice/AssSubScript MP. */
 		{
@@ -487,7 +487,7 @@ namespace Aspose.WrpGen.Generic
             var appList = (List<ThreadMessageResponse>)gch_listObj.Target;
               if (step == -1)
               {
-                appList.RemoveRange(start, length);
+                appList.RemoveRange(start - length + 1, length);
               }
               else
               {
@@ -495,7 +495,7 @@ namespace Aspose.WrpGen.Generic
                 for (var i = 0; i < length; ++i)
                 {
                     appList.RemoveAt(index);
-                    index += step;
+                    index += (step > 0) ? step - 1 : step;
                 }
               }
 		  }
@@ -565,10 +565,10 @@ namespace Aspose.WrpGen.Generic
               }
               if (hasEnd == 0)
                 end = appList.Count;
-              // A negative end has Count + 1 added, unlike start, e.g. end -1 on 5 items becomes
-              // 5.
+              // A negative end has Count added, like start, e.g. end -1 on 5 items becomes
+              // 4.
               if (end < 0)
-                end += appList.Count + 1;
+                end += appList.Count;
               if (end > appList.Count)
                 end = appList.Count;
               if (start < end)
