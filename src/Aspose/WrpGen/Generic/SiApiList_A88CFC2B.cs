@@ -320,14 +320,14 @@ public static class SiApiList_A88CFC2B {
         try {
             var gch = GCHandle.FromIntPtr(listPtr);
             var list = (List<DiffOperation>)gch.Target!;
-            // With step -1, the range starting at start is removed in one call. For any other
-            // step, each RemoveAt moves the later items down by one, so the step the caller passes
-            // must already take those earlier removals into account.
+            // With step -1, the range ending at start is removed in one call. For any other
+            // step, each RemoveAt moves the later items down by one, so a positive step advances
+            // index by step - 1, while a negative step walks downward by step.
             if (step == -1) {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else {
-                for (int i = 0, index = start; i < length; ++i, index += step)
+                for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                     list.RemoveAt(index);
             }
         }
@@ -375,10 +375,10 @@ public static class SiApiList_A88CFC2B {
             }
             if (hasEnd == 0)
                 end = list.Count;
-            // A negative end gets Count + 1 added to it, not Count. On a list of 5, end -1 becomes
-            // 5.
+            // A negative end gets Count added to it. On a list of 5, end -1 becomes
+            // 4.
             if (end < 0)
-                end += list.Count + 1;
+                end += list.Count;
             if (end > list.Count) end = list.Count;
             if (start < end) {
                 var value = (DiffOperation)GenericMarshaler.ToObjInstance(iarg_0)!;
