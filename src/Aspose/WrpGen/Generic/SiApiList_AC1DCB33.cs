@@ -512,19 +512,19 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Pdf.AI.ChatMessage> list = (List<Aspose.Pdf.AI.ChatMessage>)listHandle.Target;
                 // A step of -1 covers a contiguous block, so one RemoveRange suffices. Here start
-                // is expected to be the lowest index of that block.
+                // is the highest index of that block.
                 if(step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each removal shifts every later element down by one, so index moves by step
-                    // from the shifted positions, not from the original ones.
+                    // Each removal shifts every later element down by one, so a positive step
+                    // advances index by step - 1 from the shifted positions; a negative step is unaffected.
                     for (int i = 0, index = start; i < length; i++)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -583,8 +583,8 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Pdf.AI.ChatMessage> list = (List<Aspose.Pdf.AI.ChatMessage>)listHandle.Target;
                 // Python index(x, start, end) semantics. A negative start counts from the end and
-                // is clamped at 0. A negative end gets Count+1 added, so with 5 items an end of -1
-                // becomes 5. An end above Count is clamped to Count.
+                // is clamped at 0. A negative end gets Count added, so with 5 items an end of -1
+                // becomes 4. An end above Count is clamped to Count.
                 if (start < 0)
                 {
                     start += list.Count;
@@ -597,7 +597,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
