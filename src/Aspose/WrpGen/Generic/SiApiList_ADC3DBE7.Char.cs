@@ -505,20 +505,20 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var target = GCHandle.FromIntPtr(listPtr);
 				var listVal = Unsafe.As<List<Aspose.Pdf.XmpPdfAExtensionObject>>(target.Target);
-				// A step of -1 is removed as one contiguous range starting at start; the caller
-				// must pass start as the lowest index of that range.
+				// A step of -1 is removed as one contiguous range ending at start; the range
+				// begins at start - length + 1.
 				if (step == -1)
 				{
-					listVal.RemoveRange(start, length);
+					listVal.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts later items left by one, so itemIndex advances from the
-					// already shifted positions rather than from the original indexes.
+					// Each RemoveAt shifts later items left by one, so a positive step advances
+					// itemIndex by step - 1 to reach the next original index.
 					for (int seqIndex = 0, itemIndex = start; seqIndex < length; ++seqIndex)
 					{
 						listVal.RemoveAt(itemIndex);
-						itemIndex += step;
+						itemIndex += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -587,9 +587,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end gets Count + 1 added, one more than start gets, so -1 gives
-					// Count; with 5 items, end -1 gives 5 and end -2 gives 4.
-					end += listVal.Count + 1;
+					// A negative end gets Count added, the same as start gets, so -1 gives
+					// Count - 1; with 5 items, end -1 gives 4 and end -2 gives 3.
+					end += listVal.Count;
 				}
 				if (end > listVal.Count)
 				{
