@@ -544,17 +544,17 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle t_hListPtr = GCHandle.FromIntPtr(listPtr);
 				var t_list = (List<global::Aspose.Pdf.AI.AssistantResponse>)t_hListPtr.Target;
-				// With step -1, start and length are passed straight to RemoveRange as one
-				// contiguous block.
+				// With step -1, the items form one contiguous block ending at start, which
+				// RemoveRange removes in one call.
 				if (step == -1)
 				{
-					t_list.RemoveRange(start, length);
+					t_list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts later elements down by one, so pos relies on the
-					// caller's start and step already allowing for that shift.
-					for (int i = 0, pos = start; i < length; ++i, pos += step) 
+					// Each RemoveAt shifts later elements down by one, so a positive step
+					// advances pos by step - 1; a negative step walks downward by step.
+					for (int i = 0, pos = start; i < length; ++i, pos += step > 0 ? step - 1 : step) 
 					{
 						t_list.RemoveAt(pos);
 					}
@@ -631,8 +631,8 @@ namespace Aspose.WrpGen.Generic
 					if (start < 0) {start = 0;}
 				}
 				if (hasEnd == 0) {end = t_list.Count;}
-				// A negative end is shifted by Count + 1, so with 5 items an end of -1 becomes 5.
-				if (end < 0) {end += (t_list.Count + 1);}
+				// A negative end is shifted by Count, so with 5 items an end of -1 becomes 4.
+				if (end < 0) {end += t_list.Count;}
 				if (end > t_list.Count) {end = t_list.Count;}
 				
 				if (start < end)
