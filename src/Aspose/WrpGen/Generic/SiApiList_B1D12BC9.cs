@@ -474,21 +474,21 @@ public static class SiApiList_B1D12BC9 {
         }
     }
     /// <summary>
-    /// When step is -1, length contiguous items starting at start are removed in one call.
+    /// When step is -1, length contiguous items ending at start are removed in one call.
     /// </summary>
     public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
         try {
             GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
             List<TextFragment> list = (List<TextFragment>)listHandle.Target;
             if (step == -1) {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
                 return;
             }
-            // Each RemoveAt shifts the later items left by one before j advances by step. With
-            // start 0 and step 2, the second removal hits original index 3.
+            // Each RemoveAt shifts the later items left by one, so a positive step advances j by
+            // step - 1. With start 0 and step 2, the second removal hits original index 2.
             for (int i = 0, j = start; i < length; ++i) {
                 list.RemoveAt(j);
-                j += step;
+                j += step > 0 ? step - 1 : step;
             }
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -558,9 +558,9 @@ public static class SiApiList_B1D12BC9 {
             if (hasEnd == 0) {
                 end = list.Count;
             }
-            // A negative end is offset by Count+1. With Count 5, an end of -1 becomes 5.
+            // A negative end is offset by Count. With Count 5, an end of -1 becomes 4.
             if (end < 0) {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count) {
                 end = list.Count;
