@@ -497,16 +497,16 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandler = GCHandle.FromIntPtr( listPtr );
                 global::System.Collections.Generic.List<Aspose.Pdf.Comparison.Diff.DiffOperation> list = (global::System.Collections.Generic.List<Aspose.Pdf.Comparison.Diff.DiffOperation>) listHandler.Target;
                 // With step -1, the slice is removed as one contiguous range of length items
-                // starting at start.
+                // ending at start.
                 if (step == -1)
-                    list.RemoveRange( start, length );
+                    list.RemoveRange( start - length + 1, length );
                 else {
-                    // Each RemoveAt shifts every later item down one place before value is
-                    // advanced by step.
+                    // Each RemoveAt shifts every later item down one place, so a positive step
+                    // advances value by step - 1; a negative step is unaffected.
                     int index = 0, value = start;
                     for (; index < length; ++ index) {
                         list.RemoveAt( value );
-                        value += step;
+                        value += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -573,10 +573,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == (int)PyProtoRangeEC.NOT_HAS)
                     end = list.Count;
                 
-                // A negative end is shifted by Count + 1. With Count 5, end -1 becomes 5 and end
-                // -3 becomes 3.
+                // A negative end is shifted by Count. With Count 5, end -1 becomes 4 and end
+                // -3 becomes 2.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 
                 if (end > list.Count)
