@@ -522,11 +522,15 @@ public static class SiApiList_C00F7C75
 
             if (step == -1)
             {
+                list.RemoveRange(start - length + 1, length);
+            }
+            else if (step == 1)
+            {
                 list.RemoveRange(start, length);
             }
             else
             {
-                for (int i=0, j=start; i < length; ++i, j+=step)
+                for (int i=0, j=start; i < length; ++i, j+=step > 0 ? step - 1 : step)
                     list.RemoveAt(j);
             }
         }
@@ -597,7 +601,7 @@ public static class SiApiList_C00F7C75
                 end = list.Count;
             if(end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if(end > list.Count)
             {
