@@ -399,8 +399,7 @@ namespace Aspose.WrpGen.Generic {
        }
        /// <summary>
        /// Removes the slice described by start, length and step. A step of -1 is handled as one
-       /// contiguous RemoveRange starting at start, so the caller is expected to pass the lowest
-       /// index of that slice in start.
+       /// contiguous RemoveRange ending at start, so the range begins at start - length + 1.
        /// </summary>
        public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step) {
          try {
@@ -408,13 +407,13 @@ namespace Aspose.WrpGen.Generic {
             List<Choice> __list_0 = (List<Choice>)__longlivedcur0.Target;
             int __counter1;
             if (step == -1) {
-             __list_0.RemoveRange(start, length);
+             __list_0.RemoveRange(start - length + 1, length);
             }
             else {
              ctypes_size_t __counter2;
-             // Each RemoveAt shifts the later items one place left, so the stored indexes only
-             // line up if the caller's step already allows for that shift.
-             for (__counter1 = 0, __counter2 = new ctypes_size_t(start); __counter1 < length; ++__counter1, __counter2 += step)
+             // Each RemoveAt shifts the later items one place left, so a positive step advances
+             // the index by step - 1; a negative step walks downward by step.
+             for (__counter1 = 0, __counter2 = new ctypes_size_t(start); __counter1 < length; ++__counter1, __counter2 += step > 0 ? step - 1 : step)
              {
                 __list_0.RemoveAt(__counter2.ToInt32());
              }
@@ -473,9 +472,9 @@ namespace Aspose.WrpGen.Generic {
             if (hasEnd == 0)
                 end = __list_0.Count();
             if (end < 0) {
-                // A negative end has an extra +1 added here. For example, with 5 items an end of
-                // -1 becomes 5 rather than 4.
-                end += __list_0.Count() + 1;
+                // A negative end counts from the end. For example, with 5 items an end of
+                // -1 becomes 4.
+                end += __list_0.Count();
             }
             if (end > __list_0.Count())
                 end = __list_0.Count();
