@@ -545,9 +545,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// A step of -1 is handled as one contiguous RemoveRange from start; every other step
-        /// removes position by position, so each removal shifts the later indexes before the next
-        /// one is used.
+        /// A step of -1 is handled as one contiguous RemoveRange ending at start; every other step
+        /// removes position by position from the highest index down, so no removal shifts an index
+        /// that is still to be used.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -557,11 +557,11 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Pdf.AI.VectorStoreFileResponse>)pHandle.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    for(int it = 0, ix = start; it < length; ++it, ix += step)
+                    for(int it = 0, ix = step > 0 ? start + (length - 1) * step : start; it < length; ++it, ix -= Math.Abs(step))
                     {
                         list.RemoveAt(ix);
                     }
@@ -648,8 +648,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count+1 here, so -1 on 5 items becomes 5.
-                    end += list.Count + 1;
+                    // A negative end counts from the end, so -1 on 5 items becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
