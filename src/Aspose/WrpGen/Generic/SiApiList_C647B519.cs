@@ -511,23 +511,22 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (System.Collections.Generic.List<Aspose.Pdf.AI.Annotation>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
-                // With step -1 the range is taken to be contiguous, so start must be the lowest
-                // index. For example start 2 and length 3 removes 2..4.
+                // With step -1 the range is taken to be contiguous, so start is the highest
+                // index. For example start 4 and length 3 removes 2..4.
                 if(step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     var i = 0;
                     var di = start;
-                    // Each RemoveAt shifts later items down by one. The caller's step therefore
-                    // has to count in indices after removal: step 1 from start 2 removes the old
-                    // items 2, 4 and 6.
+                    // Each RemoveAt shifts later items down by one, so a positive step advances
+                    // di by step - 1: step 2 from start 2 removes the old items 2, 4 and 6.
                     for(; i < length; ++i)
                     {
                         list.RemoveAt(di);
-                        di += step;
+                        di += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -598,10 +597,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // Adding Count+1 maps a negative end so that Python's exclusive end -1 becomes
-                    // Count. For a 5-item list, end -1 gives 5, while Python's end -1 would give
-                    // 4.
-                    end += list.Count + 1;//point to last 
+                    // Adding Count maps a negative end the way Python does, so exclusive end -1
+                    // becomes Count-1. For a 5-item list, end -1 gives 4.
+                    end += list.Count;//point to last 
                 }
                 if (end > list.Count) end = list.Count;//point to last 
                 // A start at or past end returns -1 without calling IndexOf, which would throw on
