@@ -609,14 +609,14 @@ namespace Aspose.WrpGen.Generic
                 {
                     // A step of -1 covers a contiguous range, so the whole block is removed in one
                     // call.
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (var i = 0; i < length; i++)
                     {
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -707,7 +707,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // end is clamped to Count, so the search range start..end never runs past the
                 // list.
