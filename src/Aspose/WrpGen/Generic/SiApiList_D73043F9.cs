@@ -664,20 +664,19 @@ namespace Aspose.WrpGen.Generic
 				if (flag)
 				{
 					// With step -1 the items form one contiguous block, so start is taken as the
-					// lowest index of that block and it is removed with one RemoveRange call.
-					list.RemoveRange(start, length);
+					// highest index of that block and it is removed with one RemoveRange call.
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
 					int i = 0;
 					int num = start;
-					// Each RemoveAt shifts the later items down by one, so num advances by the
-					// step measured on the list as it stands after each removal, not on the
-					// original positions.
+					// Each RemoveAt shifts the later items down by one, so for a positive step
+					// num advances by step - 1 to stay on the original positions.
 					while (i < length)
 					{
 						list.RemoveAt(num);
-						num += step;
+						num += (step > 0) ? step - 1 : step;
 						i++;
 					}
 				}
@@ -770,9 +769,9 @@ global::System.Collections.Generic.Comparer<global::Aspose.Pdf.AI.ThreadMessageR
 				bool flag4 = end < 0;
 				if (flag4)
 				{
-					// The end bound is shifted by Count + 1, not Count; with 5 items, end = -1
-					// becomes 5, so the last element stays inside the search range.
-					end += list.Count + 1;
+					// The end bound is shifted by Count; with 5 items, end = -1 becomes 4, so the
+					// last element is excluded from the search range.
+					end += list.Count;
 				}
 				bool flag5 = end > list.Count;
 				if (flag5)
