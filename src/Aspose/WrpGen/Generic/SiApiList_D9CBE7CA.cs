@@ -530,9 +530,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// With a step of -1, the range beginning at start is removed in one RemoveRange call.
-        /// Otherwise elements are removed one at a time, each removal shifting later elements down
-        /// before idx advances by step.
+        /// With a step of -1, the range ending at start is removed in one RemoveRange call.
+        /// Otherwise elements are removed one at a time. Each removal shifts later elements down,
+        /// so a positive step advances idx by step - 1 and a negative step by step.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -542,14 +542,14 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Pdf.AI.ThreadMessageCreateRequest>)hlist.Target;
 
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
                     int idx = start;
                     for (int i = 0; i < length; i++)
                     {
                         list.RemoveAt(idx);
-                        idx += step;
+                        idx += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -623,10 +623,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end has Count + 1 added to it. With Count 5, an end of -1 becomes 5
-                // and -3 becomes 3.
+                // A negative end has Count added to it. With Count 5, an end of -1 becomes 4
+                // and -3 becomes 2.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 // IndexOf takes a count, not an end index, and an empty range would not search
