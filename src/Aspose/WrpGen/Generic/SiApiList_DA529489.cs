@@ -583,13 +583,13 @@ namespace Aspose.WrpGen.Generic
                 var g = GCHandle.FromIntPtr(listPtr);
                 var list = ((System.Collections.Generic.List<Aspose.Pdf.AI.ThreadMessageCreateRequest>)g.Target);
 
-                // A step of -1 lets the whole run go with one RemoveRange call, so start must
-                // already be the lowest index of that run. For any other step, each removal shifts
-                // the later elements left, so the stride in leftBound has to account for the
-                // removals already made.
+                // A step of -1 lets the whole run go with one RemoveRange call ending at start,
+                // the highest index of that run. For any other step, each removal shifts the later
+                // elements left, so a positive step advances leftBound by step - 1; a negative step
+                // is unaffected.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
 
@@ -597,7 +597,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0; i < length; i++)
                 {
                     list.RemoveAt(leftBound);
-                    leftBound += step;
+                    leftBound += step > 0 ? step - 1 : step;
                 }
             }
             catch (Interop.PyInterruptContextException)
@@ -684,11 +684,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end gets Count + 1 added, so -1 on 5 items becomes 5. An end still
+                // A negative end gets Count added, so -1 on 5 items becomes 4. An end still
                 // negative after that leaves the range empty and gives -1.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
