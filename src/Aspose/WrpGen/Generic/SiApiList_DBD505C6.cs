@@ -516,20 +516,20 @@ namespace Aspose.WrpGen.Generic
                 var this_handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var target = (List<Aspose.Pdf.AI.TextDocument>)this_handle.Target;
                 // A step of -1 covers a contiguous run, which is removed in one RemoveRange call
-                // starting at start. This requires start to be the lowest index of the run.
+                // ending at start. Here start is the highest index of the run.
                 if (step == -1)
                 {
-                    target.RemoveRange(start, length);
+                    target.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // Each removal shifts later items left by one, so for a positive step the next
-                    // index is start+step in the list as it now stands. The host must pass start
-                    // and step with that shift already accounted for.
+                    // index is start+step-1 in the list as it now stands. A negative step walks
+                    // downward and needs no adjustment.
                     for (var i = 0; i < length; ++i)
                     {
                         target.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -584,7 +584,7 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// hasStart is not checked, so the host must pass 0 when no start is given. A negative end
-        /// gets Count+1 added, so -1 with 5 items becomes 5. Returns -1 both when the item is not
+        /// gets Count added, so -1 with 5 items becomes 4. Returns -1 both when the item is not
         /// found and after an exception, so the two cannot be told apart.
         /// </summary>
         public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, nint iarg_0)
@@ -599,7 +599,7 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = target.Count;
-                if (end < 0) end += target.Count + 1;
+                if (end < 0) end += target.Count;
                 if (end > target.Count) end = target.Count;
 
                 if (start < end)
