@@ -678,20 +678,20 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Pdf.Text.MarkupParagraph> list = (List<Aspose.Pdf.Text.MarkupParagraph>)gcHandle.Target;
-                // With step -1 the slice is treated as one contiguous block beginning at `start`.
+                // With step -1 the slice is treated as one contiguous block ending at `start`.
                 // RemoveRange deletes it in one pass, in place of `length` single removals.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
                     // Each RemoveAt shifts later items left by one. With a positive step the next
-                    // target is therefore `step` positions further on in the shifted list, not in
-                    // the original one.
+                    // target is therefore `step - 1` positions further on in the shifted list, not
+                    // `step` as in the original one.
                     int pos = start;
                     for (int i = 0; i < length; i++)
                     {
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -787,10 +787,10 @@ namespace Aspose.WrpGen.Generic
                     if (hasEnd == 0)
                         end = list.Count;
 
-                    // A negative end has Count + 1 added. With Count 5, end -1 becomes 5, which
-                    // makes the search cover the last item too.
+                    // A negative end has Count added. With Count 5, end -1 becomes 4, which
+                    // excludes the last item from the search.
                     if (end < 0)
-                        end += list.Count + 1;
+                        end += list.Count;
                     if (end > list.Count)
                         end = list.Count;
                 }
