@@ -372,17 +372,17 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// A step of -1 removes a contiguous run with RemoveRange(start, length), so start is
-		/// expected to be the lowest index of that run.
+		/// A step of -1 removes a contiguous run with RemoveRange(start - length + 1, length), as
+		/// start is the highest index of that run.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
 			try {
 				var handle = GCHandle.FromIntPtr(listPtr);
 				var listObj = (List<MessageContentResponse>)(handle.Target);
 				if (step == -1)
-					listObj.RemoveRange(start, length);
+					listObj.RemoveRange(start - length + 1, length);
 				else
-					for (int i = 0, j = start; i < length; ++i, j += step)
+					for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
 						listObj.RemoveAt(j);
 			} catch (PyInterruptContextException) {
 				return ;
@@ -445,9 +445,9 @@ namespace Aspose.WrpGen.Generic
 				if(hasEnd == 0)
 					end = listObj.Count;
 				if(end < 0) {
-					// A negative end wraps with an extra +1, so -1 on a list of 5 gives 5 and the
-					// search runs up to the end of the list.
-					end += listObj.Count + 1;
+					// A negative end wraps once, so -1 on a list of 5 gives 4 and the last
+					// element is excluded from the search.
+					end += listObj.Count;
 				}
 				if(end > listObj.Count)
 					end = listObj.Count;
