@@ -549,19 +549,19 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle gchandle = GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ToolCall> @__this__ = (global::System.Collections.Generic.List<global::Aspose.Pdf.AI.ToolCall>)gchandle.Target;
-				// A step of -1 is removed with one RemoveRange of length items from start, so
-				// start must be the lowest index of the slice.
+				// A step of -1 is removed with one RemoveRange of length items ending at start,
+				// so start is the highest index of the slice.
 				if(step == -1) {
-					@__this__.RemoveRange(start, length);
+					@__this__.RemoveRange(start - length + 1, length);
 				} else {
-					// Each RemoveAt shifts later items down by one, so the next index is __CNT +
-					// step on the already shortened list; start, length and step are used as
-					// passed without adjusting for that shift.
+					// Each RemoveAt shifts later items down by one, so for a positive step the
+					// next index is __CNT + step - 1 on the already shortened list; a negative
+					// step walks downward and is used as passed.
 					int __CUR=0;
 					int __CNT=start;
 					while(__CUR<length) {
 						@__this__.RemoveAt(__CNT);
-						__CNT+=step;
+						__CNT+=step > 0 ? step - 1 : step;
 						__CUR+=1;
 					}
 				}
@@ -641,9 +641,9 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) {
 					end = @__this__.Count;
 				}
-				// A negative end has Count + 1 added, so -1 on 5 items gives 5, not 4.
+				// A negative end has Count added, so -1 on 5 items gives 4.
 				if (end < 0) {
-					end += @__this__.Count + 1;
+					end += @__this__.Count;
 				}
 				if (end > @__this__.Count) {
 					end = @__this__.Count;
