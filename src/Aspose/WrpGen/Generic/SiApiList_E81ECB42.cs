@@ -489,8 +489,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items from start, moving by step after each removal. A step of -1 is
-        /// taken as a contiguous range beginning at start.
+        /// Removes length items from start, moving by step after each removal, or by step - 1 for
+        /// a positive step, as each removal shifts the later items. A step of -1 is taken as a
+        /// contiguous range ending at start.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -500,14 +501,14 @@ namespace Aspose.WrpGen.Generic
 
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
 					for (var i = 0; i < length; i++)
 					{
 						list.RemoveAt(start);
-						start += step;
+						start += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -581,8 +582,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end has Count+1 added, so with 5 items an end of -1 becomes 5.
-					end += list.Count + 1;
+					// A negative end has Count added, so with 5 items an end of -1 becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;
