@@ -546,14 +546,14 @@ namespace Aspose.WrpGen.Generic
                 List<AsposeCorePdf.AI.VectorStore> list = (List<AsposeCorePdf.AI.VectorStore>)handle.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     for (int i = 0, ni = start; i < length; ++i)
                     {
                         list.RemoveAt(ni);
-                        ni += step;
+                        ni += step > 0 ? step - 1 : step;
                     }
                 }                
             }
@@ -637,7 +637,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
