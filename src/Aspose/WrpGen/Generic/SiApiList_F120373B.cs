@@ -564,19 +564,19 @@ public static unsafe class SiApiList_F120373B
 		{
 			GCHandle handle0 = GCHandle.FromIntPtr(listPtr);
 			List< RunStepResponse > self = (List< RunStepResponse >)handle0.Target;
-			// A step of -1 is treated as a contiguous run beginning at start, so RemoveRange is
+			// A step of -1 is treated as a contiguous run ending at start, so RemoveRange is
 			// used.
 			if (step == -1)
 			{
-			  self.RemoveRange(start, length);
+			  self.RemoveRange(start - length + 1, length);
 			}
 			else
 			{
 			  var i = 0;
 			  // Every RemoveAt shifts the later items down by one, so j advances over indices in
-			  // the list as it is after earlier removals. The caller's start and step must already
-			  // account for that shift.
-			  for (int j = start; i < length; i++, j += step)
+			  // the list as it is after earlier removals. A positive step therefore advances j by
+			  // step - 1; a negative step walks downward and needs no adjustment.
+			  for (int j = start; i < length; i++, j += step > 0 ? step - 1 : step)
 			  {
 				self.RemoveAt(j);
 			  }
@@ -660,7 +660,7 @@ public static unsafe class SiApiList_F120373B
 			if (hasEnd == 0)
 				end = self.Count;
 			if (end < 0)
-				end += self.Count + 1;
+				end += self.Count;
 			if (end > self.Count)
 				end = self.Count;
 			// An empty or inverted range reports not found instead of passing a negative count to
