@@ -497,18 +497,18 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHdl = GCHandle.FromIntPtr(listPtr);
                 TSiApiList list = (TSiApiList)listHdl.Target;
-                // A step of -1 takes the contiguous range from start to start+length-1 with one
+                // A step of -1 takes the contiguous range from start-length+1 to start with one
                 // call.
                 if( step == -1 )
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one before index advances by
-                    // step.
+                    // Each RemoveAt shifts the later items down by one, so index advances by
+                    // step - 1 for a positive step and by step for a negative one.
                     for( int iter = 0, index = start; iter < length; ++iter )
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                         
                 }
@@ -581,9 +581,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if( hasEnd == 0 )
                     end = list.Count;
-                // A negative end has Count+1 added. For example, -1 with 5 items becomes 5.
+                // A negative end counts from the end. For example, -1 with 5 items becomes 4.
                 if( end < 0 )
-                    end += list.Count + 1;
+                    end += list.Count;
                 if( end > list.Count )
                     end = list.Count;
                 // An empty search window returns -1, the same value used for not found and for
