@@ -441,8 +441,8 @@ public static class SiApiList_F3FCFCC8
         }
     }
     /// <summary>
-    /// A step of -1 is taken as a contiguous range from start. For any other step, each removal
-    /// shifts later items left, so the step passed in must already account for that shift.
+    /// A step of -1 is taken as a contiguous range ending at start. For any other step, each
+    /// removal shifts later items left, so a positive step advances pos by step - 1.
     /// </summary>
     public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
     {
@@ -451,7 +451,7 @@ public static class SiApiList_F3FCFCC8
             List<Aspose.Pdf.Plugins.Message> list = (List<Aspose.Pdf.Plugins.Message>)gch.Target;
             if (step == -1) // direct range
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
                 return;
             }
             Int32 ix = 0;
@@ -459,7 +459,7 @@ public static class SiApiList_F3FCFCC8
             for (; ix < length; ++ix)
             {
                 list.RemoveAt(pos);
-                pos += step;
+                pos += step > 0 ? step - 1 : step;
             }
         }
         catch(PyInterruptContextException) {}
@@ -502,7 +502,7 @@ public static class SiApiList_F3FCFCC8
     /// <summary>
     /// Returns the first matching index within [start, end), or -1 when not found, when the range
     /// is empty, or on error. A negative start counts from the end and is clamped at 0. A negative
-    /// end gets Count+1 added, so with Count 5 an end of -1 becomes 5, and -3 becomes 3.
+    /// end gets Count added, so with Count 5 an end of -1 becomes 4, and -3 becomes 2.
     /// </summary>
     public static Int32 IndexBy(
         IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, IntPtr arg_0)
@@ -524,7 +524,7 @@ public static class SiApiList_F3FCFCC8
             }
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count)
             {
