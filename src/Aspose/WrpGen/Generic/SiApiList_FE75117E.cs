@@ -613,9 +613,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Deletes the slice described by start, length and step. The indexes are not adjusted as
-        /// elements shift, so every value passed in must already refer to positions after earlier
-        /// removals.
+        /// Deletes the slice described by start, length and step. Each removal shifts the later
+        /// elements left by one, so a positive step advances the index by step - 1 to keep to the
+        /// original positions; a negative step walks downward and is used as passed.
         /// </summary>
         public static void MpRemoveItems(
             System.IntPtr listPtr,
@@ -626,15 +626,15 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult> instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr).Target;
-                // A step of -1 is handed to RemoveRange as one contiguous block, so start must
-                // then be the lowest index of that block.
+                // A step of -1 is handed to RemoveRange as one contiguous block, so start is
+                // then the highest index of that block.
                 if (step == (System.Int32) (-1))
                 {
-                    instance.RemoveRange((int) start, (int) length);
+                    instance.RemoveRange((int) start - (int) length + 1, (int) length);
                 }
                 else
                 {
-                    for (System.Int32 index = (System.Int32) 0, x = start; index < length; ++index, x += step)
+                    for (System.Int32 index = (System.Int32) 0, x = start; index < length; ++index, x += step > 0 ? step - 1 : step)
                     {
                         instance.RemoveAt((int) x);
                     }
@@ -732,9 +732,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < (System.Int32) 0)
                 {
-                    // A negative end gets Count+1 added to it, not Count. With Count 5, an end of
-                    // -1 becomes 5.
-                    end += (System.Int32) instance.Count + 1;
+                    // A negative end is counted from the end. With Count 5, an end of -1
+                    // becomes 4.
+                    end += (System.Int32) instance.Count;
                 }
 
                 if (end > (System.Int32) instance.Count)
