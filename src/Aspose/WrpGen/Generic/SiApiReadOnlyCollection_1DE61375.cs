@@ -82,8 +82,8 @@ namespace Aspose.WrpGen.Generic {
             end = list.Count;
         }
         if (end < 0) {
-            // The end adjustment adds Count + 1, not Count. With Count 5, end -1 becomes 5.
-            end += list.Count + 1;
+            // The end adjustment adds Count. With Count 5, end -1 becomes 4.
+            end += list.Count;
         }
         if (end > list.Count) {
             end = list.Count;
