@@ -125,9 +125,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Count + 1, not Count. With Count 5, an end of -1 becomes 5, so the
-                    // slice still reaches the last item.
-                    end += list.Count + 1;
+                    // Adds Count. With Count 5, an end of -1 becomes 4, so the slice stops
+                    // before the last item.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
