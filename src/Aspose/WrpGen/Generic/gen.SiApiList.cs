@@ -540,7 +540,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// For step -1 the caller is expected to pass start as the lowest index, so one RemoveRange
+        /// For step -1 start is the highest index, so one RemoveRange from start - length + 1
         /// takes out the whole run.
         /// </summary>
         public static unsafe void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
@@ -551,13 +551,13 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle listGCP = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.Choice> list = (System.Collections.Generic.List<Aspose.Pdf.Plugins.Choice>)listGCP.Target;
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else 
                     for (int i = 0, pos = start; i < length; i++) {
-                        // Each removal shifts the later items left by one. The pos and step values
-                        // passed in must already account for that shift.
+                        // Each removal shifts the later items left by one, so a positive step
+                        // advances pos by step - 1; a negative step is unaffected.
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
             }
             catch (PyInterruptContextException)  {
@@ -638,9 +638,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0) {
-                    // A negative end has Count + 1 added, not Count. With Count 5, an end of -1
-                    // becomes 5.
-                    end += list.Count + 1;
+                    // A negative end has Count added. With Count 5, an end of -1
+                    // becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count; 
                 // An empty or inverted range skips the search and reports not found.
