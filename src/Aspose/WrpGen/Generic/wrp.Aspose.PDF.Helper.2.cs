@@ -359,12 +359,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (IList<global::Aspose.Pdf.Annotations.PDF3DView>)GCHandle.FromIntPtr(listPtr).Target;
-                // Each RemoveAt shifts the later items down, so the indexes after the first one
-                // refer to the list as it is after each removal. With a step of 1 and start 2,
-                // items 2, 4, 6 and so on of the original list are removed, not a run of
-                // consecutive items.
+                // Each RemoveAt shifts the later items down, so with a positive step the index is
+                // lowered by the number of items already removed. With a negative step the
+                // removals go from the end toward the front, so no shift applies.
                 for (int i = 0, j = start; i < length; ++i, j += step)
-                    list.RemoveAt(j);
+                    list.RemoveAt(step > 0 ? j - i : j);
             }
             catch (PyInterruptContextException)
             {
@@ -429,9 +428,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end is shifted by Count+1, not by Count, so with 5 items -1
-                    // becomes 5 and -2 becomes 4. It is then capped at Count.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count, so with 5 items -1
+                    // becomes 4 and -2 becomes 3. It is then capped at Count.
+                    end += list.Count;
                     if (end > list.Count)
                         end = list.Count;
                 }
