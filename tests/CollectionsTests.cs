@@ -121,6 +121,24 @@ namespace GarvaLin.Tests
         }
 
         [Fact]
+        public void The_host_finds_and_deletes_items_by_python_slice_indices()
+        {
+            var items = new[] { NewLayer(), NewLayer(), NewLayer(), NewLayer(), NewLayer(), NewLayer() };
+            nint list = SetLayersFromHost(NewPage(), VariantArg.KindPyList, items);
+
+            // index(x, 0, -1) leaves the last item out; index(x, -2) starts at the fifth
+            Assert.Equal(-1, SiApiList_0CCA1377.IndexBy(list, 1, 0, 1, -1, Handle(items[5])));
+            Assert.Equal(4, SiApiList_0CCA1377.IndexBy(list, 1, -2, 0, 0, Handle(items[4])));
+            SiApiList_0CCA1377.MpRemoveItems(list, 4, 2, -1);   // del l[4:2:-1]: items 4 and 3
+            Assert.Equal(new[] { items[0], items[1], items[2], items[5] }, (List<Aspose.Pdf.Layer>)Target(list));
+            SiApiList_0CCA1377.MpRemoveItems(list, 0, 2, 2);    // del l[0:4:2]: items 0 and 2
+            Assert.Equal(new[] { items[1], items[5] }, (List<Aspose.Pdf.Layer>)Target(list));
+            SiApiList_0CCA1377.MpRemoveItems(list, 0, 2, 1);    // del l[0:2]
+            Assert.Empty((List<Aspose.Pdf.Layer>)Target(list));
+            Assert.Empty(HostFixture.Errors);
+        }
+
+        [Fact]
         public void The_host_sorts_a_list_up_and_down()
         {
             nint list = Handle(new List<double?> { 2, null, 1 });
