@@ -273,7 +273,7 @@ namespace Aspose.WrpGen.Generic {
 
 		
 		/// <summary>
-		/// hasStart is ignored; a negative end is shifted by length plus one and then clamped to
+		/// hasStart is ignored; a negative end has the length added and is then clamped to
 		/// the length.
 		/// </summary>
 		public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, PyStringArg* arg_0) {
@@ -291,7 +291,7 @@ namespace Aspose.WrpGen.Generic {
 				if (hasEnd == 0)
 					end = list.Length;
 				if (end < 0) {
-					end += list.Length + 1;
+					end += list.Length;
 				}
 				if (end > list.Length)
 					end = list.Length;
