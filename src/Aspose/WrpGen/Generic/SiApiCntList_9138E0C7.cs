@@ -259,9 +259,9 @@ namespace Aspose.WrpGen.Generic {
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IList<Aspose.Pdf.XmpPdfAExtensionField> dst = (IList<Aspose.Pdf.XmpPdfAExtensionField>) (handle.Target);
-                // Each RemoveAt shifts the following items left, so the caller's start and step
-                // must already allow for earlier removals.
-                for (Int32 i = 0, j = start; i < length; ++i, j += step) dst.RemoveAt(j);
+                // Each RemoveAt shifts the following items left, so a positive step advances j by
+                // step - 1; a negative step walks down and is unaffected.
+                for (Int32 i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step) dst.RemoveAt(j);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -300,11 +300,11 @@ namespace Aspose.WrpGen.Generic {
                     start += ilist.Count;
                     if (start < 0) start = 0;
                 }
-                // Without an end the search runs to Count; a negative end adds Count+1, and larger
+                // Without an end the search runs to Count; a negative end adds Count, and larger
                 // values are clamped to Count.
                 if (hasEnd==0) end = ilist.Count;
                 if (end < 0) { 
-                    end += ilist.Count+1;
+                    end += ilist.Count;
                 }
                 if (end > ilist.Count) end = ilist.Count;
 
