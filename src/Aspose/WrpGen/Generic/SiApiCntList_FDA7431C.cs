@@ -441,8 +441,8 @@ namespace Aspose.WrpGen.Generic {
         }
 
         /// <summary>
-        /// Each RemoveAt shifts the later items left, so step must already be adjusted for the
-        /// earlier removals. A positive Python step of 2 needs a step of 1 here.
+        /// Each RemoveAt shifts the later items left, so a positive step advances j by step - 1
+        /// to allow for the earlier removals. A negative step is unaffected.
         /// </summary>
         static public void MpRemoveItems(
             IntPtr listPtr,
@@ -457,7 +457,7 @@ namespace Aspose.WrpGen.Generic {
 
                 for (int i = 0, j = start; i < length; i++) {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (WrpInterop.PyInterruptContextException) {
@@ -533,9 +533,9 @@ namespace Aspose.WrpGen.Generic {
 
                 if(end < 0) {
 
-                    // A negative end is offset by Count+1, not Count, so for Count 5 an end of -1
-                    // becomes 5, which includes the last item.
-                    end += (list.Count + 1);
+                    // A negative end counts from the end, so for Count 5 an end of -1
+                    // becomes 4, which leaves out the last item.
+                    end += list.Count;
                 }
 
                 if (end > list.Count) {
