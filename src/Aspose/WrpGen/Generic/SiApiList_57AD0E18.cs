@@ -377,10 +377,10 @@ namespace Aspose.WrpGen.Generic
 				var listInst = GCHandle.FromIntPtr(listPtr);
 				var list = (List<List<DiffOperation>>)listInst.Target;
 
-				// With step -1 the run from start to start+length-1 is removed in one call, so
-				// start must be the lowest index of the slice.
-				if (step == -1) { list.RemoveRange(start, length); }
-				else { for (int i = 0, j = start; i < length; ++i) { list.RemoveAt(j); j += step; } }
+				// With step -1 the run from start-length+1 to start is removed in one call, as
+				// start is the highest index of the slice.
+				if (step == -1) { list.RemoveRange(start - length + 1, length); }
+				else { for (int i = 0, j = start; i < length; ++i) { list.RemoveAt(j); j += step > 0 ? step - 1 : step; } }
 			}
 			catch (PyInterruptContextException) { /* skip exception */ }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -435,9 +435,9 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) { end = list.Count; }
 				if (end < 0)
 				{
-					// A negative end has Count plus one added, e.g. -1 on 5 items gives 5 and
-					// includes the last item.
-					end += list.Count + 1;
+					// A negative end has Count added, e.g. -1 on 5 items gives 4 and
+					// leaves out the last item.
+					end += list.Count;
 				}
 				// End is capped at Count so IndexOf never gets a range past the list.
 				if (end > list.Count) { end = list.Count; }
