@@ -525,19 +525,19 @@ public static  void MpRemoveItems(IntPtr listPtr, int start, int length, int ste
     {
         var hobj = GCHandle.FromIntPtr(listPtr);
         var obj = (System.Collections.Generic.List<Aspose.Pdf.Structure.Element>)hobj.Target;
-        // A step of -1 removes the whole block with one RemoveRange call. Otherwise each RemoveAt
-        // shifts later items down by one, so start+step must already allow for that shift; with
-        // start=1, length=2, step=1, indices 1 and 3 of the original list are removed.
+        // A step of -1 removes the block ending at start with one RemoveRange call. Otherwise each
+        // RemoveAt shifts later items down by one, so a positive step advances start by step - 1;
+        // with start=1, length=2, step=1, indices 1 and 2 of the original list are removed.
         if (step == -1)
         {
-            obj.RemoveRange(start, length);
+            obj.RemoveRange(start - length + 1, length);
         }
         else
         {
             for (var i = 0; i < length; ++i)
             {
                 obj.RemoveAt(start);
-                start += step;
+                start += step > 0 ? step - 1 : step;
             }
         }
     }
@@ -599,8 +599,8 @@ public static  int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, 
         var hobj = GCHandle.FromIntPtr(listPtr);
         var obj = (System.Collections.Generic.List<Aspose.Pdf.Structure.Element>)hobj.Target;
         // A negative start counts from the end and is clamped at 0; a start past the end gives
-        // start >= end and returns -1. hasStart is not read. A negative end counts from one past
-        // the end: -1 maps to Count.
+        // start >= end and returns -1. hasStart is not read. A negative end counts from the end:
+        // -1 maps to Count - 1.
         if (start < 0)
         {
             start += obj.Count;
@@ -615,7 +615,7 @@ public static  int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, 
         }
         if (end < 0)
         {
-            end += obj.Count + 1;
+            end += obj.Count;
         }
         if (end > obj.Count)
         {
