@@ -440,14 +440,14 @@ namespace Aspose.WrpGen.Generic
             {
                 var lst = (List<global::Aspose.Pdf.AI.Embedding>)GCHandle.FromIntPtr(listPtr).Target;
                 if(step == -1)
-                    lst.RemoveRange(start,length);                
+                    lst.RemoveRange(start - length + 1,length);                
                 else 
                 {
                     var index = start;
                     for (int i = 0; i < length; ++i)
                     {    
                         lst.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -512,7 +512,7 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == 0)
                     end = list.Count;
                 if(end < 0)
-                    end += list.Count + 1;                    
+                    end += list.Count;                    
                 if(end > list.Count)
                     end = list.Count;
 
