@@ -268,7 +268,7 @@ namespace Aspose.WrpGen.Generic {
                 // holds.
                 if (hasEnd == 0) end = arr.Length;
                 if (end < 0) {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 // An end past the array is clamped to the length. An empty or inverted range
                 // returns -1 without calling IndexOf.
