@@ -196,7 +196,7 @@ public static class SiApiArray_793EE5EA
 			}
 			else
 			{
-				if (end < 0) { end += list.Length + 1; }
+				if (end < 0) { end += list.Length; }
 				if (end > list.Length) end = list.Length;
 			}
 
