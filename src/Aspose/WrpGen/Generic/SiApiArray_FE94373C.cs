@@ -315,9 +315,9 @@ namespace Aspose.WrpGen.Generic
 
                 if(end < 0)
                 {
-                    // The added +1 means end=-1 with Length 5 maps to 5, which includes the last
-                    // item. This differs from Python, where -1 would exclude it.
-                    end += list.Length + 1;
+                    // A negative end counts from the end. For example, with Length 5, end=-1 maps
+                    // to 4, which excludes the last item, as in Python.
+                    end += list.Length;
                 }
                 if(end > list.Length)
                 {
