@@ -512,18 +512,17 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listGCH = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Pdf.AI.Attachment> list = (List<Aspose.Pdf.AI.Attachment>)listGCH.Target;
-                // With step -1 the host gives start as the lowest index of a contiguous run, so
-                // one RemoveRange removes it. For start 2 and length 3, indices 2, 3 and 4 go.
+                // With step -1 the host gives start as the highest index of a contiguous run, so
+                // one RemoveRange removes it. For start 4 and length 3, indices 2, 3 and 4 go.
                 if (step == -1)
                 {
                     // when step is -1, in fact, no reverse operation is required, since the indices are given in reversed order 
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
-                // Each RemoveAt shifts later items down by one, so the index stepping relies on
-                // how the host has laid out start and step; with a positive step above 1 the later
-                // removals fall on shifted positions.
-                for (int i = 0, j = start; i < length; i++, j += step)
+                // Each RemoveAt shifts later items down by one, so a positive step advances j by
+                // step - 1 to land on the next original index; a negative step advances by step.
+                for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(j);
                 }
@@ -605,10 +604,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        // A negative end gets Count + 1 added, so for 5 items end -1 becomes 5,
-                        // not 4 as plain Count would give; the match is then searched up to and
-                        // including the last item.
-                        end += list.Count + 1;
+                        // A negative end gets Count added, so for 5 items end -1 becomes 4; the
+                        // match is then searched up to but excluding the last item.
+                        end += list.Count;
                     }
                     if (end > list.Count)
                     {
