@@ -243,11 +243,11 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0) { end = var0.Length; }
 
-                // A negative end gets Length + 1 added. Example: with Length 5, end -1 becomes 5,
-                // so the last element is still searched.
+                // A negative end gets Length added. Example: with Length 5, end -1 becomes 4,
+                // so the last element is not searched.
                 if (end < 0)
                 {
-                    end += (var0.Length + 1);
+                    end += var0.Length;
                 }
 
                 if (end > var0.Length) { end = var0.Length; }
