@@ -270,7 +270,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// The range is normalised as in the int version, for example length 4 with end -1 gives 4.
+        /// The range is normalised as in the int version, for example length 4 with end -1 gives 3.
         /// IndexOf matches by Equals.
         /// </summary>
         public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, nint iarg_0)
@@ -293,7 +293,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += _list.Length + 1;
+                    end += _list.Length;
                 }
                 if (end > _list.Length)
                 {
