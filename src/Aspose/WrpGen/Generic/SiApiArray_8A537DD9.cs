@@ -278,7 +278,7 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// Python-style index(): start and end are normalized as in the XmpValue version, e.g.
-		/// length 4, start -1, end -1 gives range [3, 4).
+		/// length 4, start -2, end -1 gives range [2, 3).
 		/// </summary>
 		unsafe public static int IndexBy(System.IntPtr listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* iarg_0)
 		{
@@ -296,8 +296,8 @@ namespace Aspose.WrpGen.Generic
 					end = lref.Length;
 				if (end < 0)
 				{
-					// Adding Length + 1 makes end -1 mean the array length, not the last index.
-					end += lref.Length + 1;
+					// A negative end counts from the end, so with 5 items -1 becomes 4.
+					end += lref.Length;
 				};
 				if (end > lref.Length)
 					end = lref.Length;
