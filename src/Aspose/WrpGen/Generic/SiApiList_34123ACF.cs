@@ -412,19 +412,19 @@ namespace Aspose.WrpGen.Generic
                 var val  = GCHandle.FromIntPtr(listPtr);
                 var inst = (List<Aspose.Pdf.Comparison.TextItemComparisonStatistics>)val.Target;
                 // A step of -1 is handled as one contiguous RemoveRange, so start here is taken as
-                // the lowest index of the run, not the first element visited.
+                // the highest index of the run, and the run begins at start - length + 1.
                 if (step == -1)
                 {
-                    inst.RemoveRange(start, length);
+                    inst.RemoveRange(start - length + 1, length);
                     return;
                 }
-                // Each RemoveAt shifts later items left by one, so pos advances by step from the
-                // already shifted list; the caller's step must account for that shift.
+                // Each RemoveAt shifts later items left by one, so a positive step advances pos by
+                // step - 1; a negative step walks downward and advances by step.
                 var pos = start;
                 for (var k = 0; k < length; k++)
                 {
                     inst.RemoveAt(pos);
-                    pos += step;
+                    pos += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException) { }
@@ -478,9 +478,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                    end = inst.Count;
-                // A negative end is shifted by Count + 1, so -1 resolves to Count. Example: with 5
-                // items, end -1 becomes 5 and end -2 becomes 4.
-                if (end < 0) end = end + inst.Count + 1;
+                // A negative end counts from the end, so -1 resolves to Count - 1. Example: with 5
+                // items, end -1 becomes 4 and end -2 becomes 3.
+                if (end < 0) end = end + inst.Count;
                 if (end > inst.Count) end = inst.Count;
                 int res;
                 // An empty or inverted range yields -1, the same value as not found or a failure.
