@@ -580,8 +580,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes a normalised slice. With step -1, the range from start to start + length is
-        /// removed in one call, so start is expected to be the lowest index here.
+        /// Removes a normalised slice. With step -1, the range from start - length + 1 to start
+        /// is removed in one call, so start is the highest index here.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -592,17 +592,17 @@ namespace Aspose.WrpGen.Generic
                 List<global::Aspose.Pdf.Text.MarkupSection> list = (List<global::Aspose.Pdf.Text.MarkupSection>)handle.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items left by one. With start 0 and step 2 on
-                    // [a,b,c,d,e], the loop removes a and then c, i.e. indexes 0 and 2 of the
-                    // original list, so the step passed in must already allow for that shift.
+                    // Each RemoveAt shifts the later items left by one, so a positive step advances
+                    // j by step - 1. With start 0 and step 2 on [a,b,c,d,e], the loop removes a and
+                    // then c, i.e. indexes 0 and 2 of the original list.
                     for (int i = 0, j = start; i < length; ++i)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -689,11 +689,11 @@ namespace Aspose.WrpGen.Generic
                     // Default stop to size
                     end = list.Count;
                 }
-                // Adds Count + 1, not Count: with Count 5, end -1 becomes 5, so the last item
-                // stays inside the search range.
+                // Adds Count: with Count 5, end -1 becomes 4, so the last item is left out of
+                // the search range.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
