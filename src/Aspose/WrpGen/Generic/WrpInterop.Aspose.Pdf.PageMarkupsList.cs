@@ -600,11 +600,11 @@ namespace Aspose.WrpGen.Generic
 				GCHandle gch = GCHandle.FromIntPtr(listPtr);
 				System.Collections.Generic.List<Aspose.Pdf.Text.PageMarkup> list = (System.Collections.Generic.List<Aspose.Pdf.Text.PageMarkup>)gch.Target;
 
-				// A step of -1 is treated as a contiguous run starting at start, and RemoveRange
+				// A step of -1 is treated as a contiguous run ending at start, and RemoveRange
 				// is used for it.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
@@ -612,7 +612,7 @@ namespace Aspose.WrpGen.Generic
 					for (int i = 0; i < length; ++i)
 					{
 						list.RemoveAt(start);
-						start += step;
+						start += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -690,9 +690,9 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				if (end < 0)
 				{
-					// A negative end adds Count + 1, not Count. With Count 5, an end of -1
-					// resolves to 5.
-					end += list.Count + 1;
+					// A negative end adds Count. With Count 5, an end of -1
+					// resolves to 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;
