@@ -364,9 +364,7 @@ namespace Aspose.WrpGen.Generic
 			try{
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				List<MarkupSection> list = (List<MarkupSection>)listHandle.Target;
-				if (step == 1)
-					list.RemoveRange(start, length);
-				else if (step == -1)
+				if (step == -1)
 					list.RemoveRange(start - length + 1, length);
 				else
 				{

@@ -524,10 +524,6 @@ public static class SiApiList_C00F7C75
             {
                 list.RemoveRange(start - length + 1, length);
             }
-            else if (step == 1)
-            {
-                list.RemoveRange(start, length);
-            }
             else
             {
                 for (int i=0, j=start; i < length; ++i, j+=step > 0 ? step - 1 : step)

@@ -546,8 +546,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// A step of -1 is handled as one contiguous RemoveRange ending at start; every other step
-        /// removes position by position from the highest index down, so no removal shifts an index
-        /// that is still to be used.
+        /// removes position by position; each removal shifts the later indexes, so a positive step
+        /// advances by step - 1.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -561,7 +561,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    for(int it = 0, ix = step > 0 ? start + (length - 1) * step : start; it < length; ++it, ix -= Math.Abs(step))
+                    for(int it = 0, ix = start; it < length; ++it, ix += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(ix);
                     }
