@@ -46,9 +46,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             catch (Exception exc){ ExchangeHost.ReportException(exc); return IntPtr.Zero; }
 		}
         /// <summary>
-        /// This method has no InternalUsage attribute, unlike its siblings, yet its body matches
+        /// This method carries the InternalUsage attribute like its siblings, and its body matches
         /// them: null succeeds with 1, a wrong type gives 0, an error gives -1.
         /// </summary>
+        [InternalUsage]
         public static unsafe int btp_CastTo(/*#var[{2}].*/VariantArg* arg_0, /*var[{0}].*/void** argOut_1)
         {
             try
