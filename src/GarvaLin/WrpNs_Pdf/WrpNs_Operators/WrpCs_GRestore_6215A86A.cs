@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_GRestore_6215A86A.cs Tag=[NewEntities] ID=asp_cid_000_Aspose_Pdf_Operators_GRestore_614389E6 3AC74803 Item=[.ctor]:[ctorWofGRestore] Type=Entity
 
         /// <see cref="Cs.GRestore" path="Sum|M:Aspose.Pdf.Operators.GRestore.#ctor" />
-        public static native_int ctor_000_GRestore()
+        public static nint ctor_000_GRestore()
         {
             // Every failure returns 0, identical to a null handle.
             try
@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_GRestore_6215A86A.cs Tag=[NewEntities] ID=asp_cmi_000_Aspose_Pdf_Operators_GRestore_E813ADE6 2BFC37F2 MI=[i]:[_wai$call_000_ACCEPT$_ref_Aspose_Pdf_IOperatorSelector][cs] M=[Accept M] Item=[Accept]:[call_000_Accept] Type=Entity
 
         /// <see cref="Aspose.Pdf.Operators.GRestore.Accept" path="Sum|M:Aspose.Pdf.Operators.GRestore.Accept(Aspose.Pdf.IOperatorSelector)" />
-        public unsafe static void call_000_Accept(native_int @self, VariantArg* iarg_0)
+        public unsafe static void call_000_Accept(nint @self, VariantArg* iarg_0)
         {
             // The method returns void. Failures show up only as reported exceptions.
             try
@@ -78,7 +78,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// <param name="oarg_1">Output argument that is set to the wrapped instance of the object referenced
         /// by the <paramref name="iarg_0"/>, when the cast is successful.</param>
         /// <returns>1, if the cast is successful; 0, if the cast is not allowed; -1, on failure.</returns>
-        public unsafe static primn btp_CastTo(VariantArg* iarg_0, native_int* oarg_1)
+        public unsafe static int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
         {
             try
             {
@@ -126,7 +126,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// <param name="oarg_1">Output argument that is set to the wrapped instance of the object referenced
         /// by the <paramref name="iarg_0"/>, when the cast is successful.</param>
         /// <returns>1, if the cast is successful; 0, if the cast is not allowed; -1, on failure.</returns>
-        public unsafe static primn btp_CastAs(native_int iarg_0, native_int* oarg_1)
+        public unsafe static int btp_CastAs(nint iarg_0, nint* oarg_1)
         {
             try
             {
@@ -165,7 +165,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// <param name="iarg_0">Object reference.</param>
         /// <returns>1 if the current object reference is assignable to the
         /// type <see cref="Cs.GRestore"/>; Otherwise, 0.</returns>
-        public static primn btp_IsAssignable(native_int iarg_0)
+        public static int btp_IsAssignable(nint iarg_0)
             => GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.GRestore ? 1 : 0;
 
         #endregion
@@ -188,7 +188,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// or to which the type <see cref="Cs.GRestore"/> can be
         /// upcast in the inheritance hierarchy.
         /// </remarks>
-        public unsafe static primn btp_ReInterpretObj(native_int iarg_0, native_int* oarg_1)
+        public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
         {
             // The unchecked cast throws on a wrong type. The exception is reported and 0 is
             // returned.
@@ -218,7 +218,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// </summary>
         /// <param name="oarg_0">Output argument that contains the type instance.</param>
         /// <returns>1, if the call is successful; Otherwise, 0.</returns>
-        public unsafe static primn btp_TypeOf(native_int* oarg_0)
+        public unsafe static int btp_TypeOf(nint* oarg_0)
         {
             try
             {

@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_GS_69B83849.cs Tag=[NewEntities] ID=asp_cid_000_Aspose_Pdf_Operators_GS_B323B0CC BF7C01DD Item=[.ctor]:[ctorWofGS] Type=Entity
 
         /// <see cref="Cs.GS" path="Sum|M:Aspose.Pdf.Operators.GS.#ctor(System.String)" />
-        public unsafe static native_int ctor_000_GS(PyStringArg* iarg_0)
+        public unsafe static nint ctor_000_GS(PyStringArg* iarg_0)
         {
             // Failure returns 0, the same as a null handle.
             try
@@ -44,7 +44,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_GS_69B83849.cs Tag=[NewEntities] ID=asp_cmi_000_Aspose_Pdf_Operators_GS_E813ADE6 2BFC37F2 MI=[i]:[_wai$call_000_ACCEPT$_ref_Aspose_Pdf_IOperatorSelector][cs] M=[Accept M] Item=[Accept]:[call_000_Accept] Type=Entity
 
         /// <see cref="Aspose.Pdf.Operators.GS.Accept" path="Sum|M:Aspose.Pdf.Operators.GS.Accept(Aspose.Pdf.IOperatorSelector)" />
-        public unsafe static void call_000_Accept(native_int @self, VariantArg* iarg_0)
+        public unsafe static void call_000_Accept(nint @self, VariantArg* iarg_0)
         {
             // The method returns void. Failures are visible only as reported exceptions.
             try
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_GS_69B83849.cs Tag=[NewEntities] ID=asp_cvp_000_Aspose_Pdf_Operators_GS_Name_B3231A30 3BC87C42 Item=[Name]:[WofName] Type=Entity
 
         /// <see cref="Cs.GS" path="Sum|P:Aspose.Pdf.Operators.GS.Name" />
-        public static native_int get_Name(native_int @self)
+        public static nint get_Name(nint @self)
         {
             // Failure returns 0, which a null name would also produce unless an exception is
             // reported.
@@ -94,7 +94,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         }
 
         /// <see cref="Cs.GS" path="Sum|P:Aspose.Pdf.Operators.GS.Name" />
-        public unsafe static void set_Name(native_int @self, PyStringArg* iarg_0)
+        public unsafe static void set_Name(nint @self, PyStringArg* iarg_0)
         {
             // This setter returns void, so a failed cast or conversion is visible only through a
             // reported exception. The name is left unchanged in that case.
@@ -130,7 +130,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// <param name="oarg_1">Output argument that is set to the wrapped instance of the object referenced
         /// by the <paramref name="iarg_0"/>, when the cast is successful.</param>
         /// <returns>1, if the cast is successful; 0, if the cast is not allowed; -1, on failure.</returns>
-        public unsafe static primn btp_CastTo(VariantArg* iarg_0, native_int* oarg_1)
+        public unsafe static int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
         {
             try
             {
@@ -178,7 +178,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// <param name="oarg_1">Output argument that is set to the wrapped instance of the object referenced
         /// by the <paramref name="iarg_0"/>, when the cast is successful.</param>
         /// <returns>1, if the cast is successful; 0, if the cast is not allowed; -1, on failure.</returns>
-        public unsafe static primn btp_CastAs(native_int iarg_0, native_int* oarg_1)
+        public unsafe static int btp_CastAs(nint iarg_0, nint* oarg_1)
         {
             try
             {
@@ -217,7 +217,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// <param name="iarg_0">Object reference.</param>
         /// <returns>1 if the current object reference is assignable to the
         /// type <see cref="Cs.GS"/>; Otherwise, 0.</returns>
-        public static primn btp_IsAssignable(native_int iarg_0)
+        public static int btp_IsAssignable(nint iarg_0)
             => GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.GS ? 1 : 0;
 
         #endregion
@@ -240,7 +240,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// or to which the type <see cref="Cs.GS"/> can be
         /// upcast in the inheritance hierarchy.
         /// </remarks>
-        public unsafe static primn btp_ReInterpretObj(native_int iarg_0, native_int* oarg_1)
+        public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
         {
             // The unchecked cast throws on a wrong type. The exception is reported and 0 is
             // returned.
@@ -270,7 +270,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// </summary>
         /// <param name="oarg_0">Output argument that contains the type instance.</param>
         /// <returns>1, if the call is successful; Otherwise, 0.</returns>
-        public unsafe static primn btp_TypeOf(native_int* oarg_0)
+        public unsafe static int btp_TypeOf(nint* oarg_0)
         {
             try
             {

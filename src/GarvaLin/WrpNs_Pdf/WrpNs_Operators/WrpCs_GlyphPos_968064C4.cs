@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_GlyphPos_968064C4.cs Tag=[NewEntities] ID=asp_cid_000_Aspose_Pdf_Operators_GlyphPosition_4587AD83 1F816206 Item=[.ctor]:[ctorWofGlyphPosition] Type=Entity
 
         /// <see cref="Cs.GlyphPosition" path="Sum|M:Aspose.Pdf.Operators.GlyphPosition.#ctor(System.String,System.Double)" />
-        public unsafe static native_int ctor_000_GlyphPosition(PyStringArg* iarg_0, double iarg_1)
+        public unsafe static nint ctor_000_GlyphPosition(PyStringArg* iarg_0, double iarg_1)
         {
             // Failure returns 0, which cannot be told from a null handle without checking for a
             // reported exception.
@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         }
 
         /// <see cref="Cs.GlyphPosition" path="Sum|M:Aspose.Pdf.Operators.GlyphPosition.#ctor(System.String)" />
-        public unsafe static native_int ctor_001_GlyphPosition(PyStringArg* iarg_0)
+        public unsafe static nint ctor_001_GlyphPosition(PyStringArg* iarg_0)
         {
             // This is the single-argument overload. Position is left to whatever that constructor
             // sets.
@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_GlyphPos_968064C4.cs Tag=[NewEntities] ID=asp_cvp_000_Aspose_Pdf_Operators_GlyphPosition_Text_4441673C A74E6E31 Item=[Text]:[WofText] Type=Entity
 
         /// <see cref="Cs.GlyphPosition" path="Sum|P:Aspose.Pdf.Operators.GlyphPosition.Text" />
-        public static native_int get_Text(native_int @self)
+        public static nint get_Text(nint @self)
         {
             // Failure returns 0. The host must check for a reported exception to tell failure from
             // a null string.
@@ -93,7 +93,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         // EXPORT WRAPPED AID BEGIN Cat=Main File=GarvaLin_WrpNs_Pdf_WrpNs_Operators_WrpCs_GlyphPos_968064C4.cs Tag=[NewEntities] ID=asp_cvp_000_Aspose_Pdf_Operators_GlyphPosition_Position_231FB0C6 62A9CCBB Item=[Position]:[WofPosition] Type=Entity
 
         /// <see cref="Cs.GlyphPosition" path="Sum|P:Aspose.Pdf.Operators.GlyphPosition.Position" />
-        public static double get_Position(native_int @self)
+        public static double get_Position(nint @self)
         {
             // On failure this returns 0.0, the same as a real position of zero. Only a reported
             // exception tells them apart.
@@ -134,7 +134,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// <param name="oarg_1">Output argument that is set to the wrapped instance of the object referenced
         /// by the <paramref name="iarg_0"/>, when the cast is successful.</param>
         /// <returns>1, if the cast is successful; 0, if the cast is not allowed; -1, on failure.</returns>
-        public unsafe static primn btp_CastTo(VariantArg* iarg_0, native_int* oarg_1)
+        public unsafe static int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
         {
             try
             {
@@ -182,7 +182,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// <param name="oarg_1">Output argument that is set to the wrapped instance of the object referenced
         /// by the <paramref name="iarg_0"/>, when the cast is successful.</param>
         /// <returns>1, if the cast is successful; 0, if the cast is not allowed; -1, on failure.</returns>
-        public unsafe static primn btp_CastAs(native_int iarg_0, native_int* oarg_1)
+        public unsafe static int btp_CastAs(nint iarg_0, nint* oarg_1)
         {
             try
             {
@@ -221,7 +221,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// <param name="iarg_0">Object reference.</param>
         /// <returns>1 if the current object reference is assignable to the
         /// type <see cref="Cs.GlyphPosition"/>; Otherwise, 0.</returns>
-        public static primn btp_IsAssignable(native_int iarg_0)
+        public static int btp_IsAssignable(nint iarg_0)
             => GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.GlyphPosition ? 1 : 0;
 
         #endregion
@@ -244,7 +244,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// or to which the type <see cref="Cs.GlyphPosition"/> can be
         /// upcast in the inheritance hierarchy.
         /// </remarks>
-        public unsafe static primn btp_ReInterpretObj(native_int iarg_0, native_int* oarg_1)
+        public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
         {
             // The unchecked cast throws on a wrong type. That exception is reported and 0 is
             // returned.
@@ -274,7 +274,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         /// </summary>
         /// <param name="oarg_0">Output argument that contains the type instance.</param>
         /// <returns>1, if the call is successful; Otherwise, 0.</returns>
-        public unsafe static primn btp_TypeOf(native_int* oarg_0)
+        public unsafe static int btp_TypeOf(nint* oarg_0)
         {
             try
             {
