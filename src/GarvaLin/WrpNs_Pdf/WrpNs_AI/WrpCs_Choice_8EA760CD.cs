@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using u1_ISortedList = System.Collections.Generic.SortedList<object, object>;
-using u1_IList = System.Collections.IEnumerable;
+using u1_IList = System.Collections.IList;
 using u1_IDictionary = System.Collections.Generic.SortedDictionary<object, object>;
 using u1_T = System.Object;
 using u1_TKey = System.Object;
