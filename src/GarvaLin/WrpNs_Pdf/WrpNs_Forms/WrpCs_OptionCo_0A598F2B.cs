@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using loki = global::System;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
@@ -14,9 +13,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// Returns the option at an integer position; on failure the host receives a zero pointer
 		/// and the error is reported.
 		/// </summary>
-		public static unsafe loki::IntPtr call_000_get(loki::IntPtr arg_self, loki::Int32 arg_0)
+		public static unsafe System.IntPtr call_000_get(System.IntPtr arg_self, System.Int32 arg_0)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Forms.OptionCollection)GenericMarshaler.ToObjInstance(arg_self)).@get(arg_0));
@@ -25,12 +24,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				// An interrupt raised inside the context is not reported again; the zero pointer
 				// alone signals it.
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -38,62 +37,62 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Looks the option up by its string name rather than by position.
 		/// </summary>
-		public static unsafe loki::IntPtr call_001_get(loki::IntPtr arg_self, PyStringArg* arg_0)
+		public static unsafe System.IntPtr call_001_get(System.IntPtr arg_self, PyStringArg* arg_0)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Forms.OptionCollection)GenericMarshaler.ToObjInstance(arg_self)).@get(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
 
-		[return: loki::Runtime.InteropServices.MarshalAs(loki::Runtime.InteropServices.UnmanagedType.I1)]
-		public static unsafe loki::Boolean get_IsSynchronized(loki::IntPtr arg_self)
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+		public static unsafe System.Boolean get_IsSynchronized(System.IntPtr arg_self)
 		{
-			loki::Boolean tmpVarI;
+			System.Boolean tmpVarI;
 			try
 			{
 				tmpVarI = ((global::Aspose.Pdf.Forms.OptionCollection)GenericMarshaler.ToObjInstance(arg_self)).IsSynchronized;
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::Boolean);
+				return default(System.Boolean);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::Boolean);
+				return default(System.Boolean);
 			}
 			return tmpVarI;
 		}
 
-		public static unsafe loki::IntPtr get_SyncRoot(loki::IntPtr arg_self)
+		public static unsafe System.IntPtr get_SyncRoot(System.IntPtr arg_self)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				// SyncRoot is typed as object, so it goes through the variant marshaler rather
 				// than the object one.
-				tmpVarI = VariantMarshaler.FromVariant((loki::Object)((global::Aspose.Pdf.Forms.OptionCollection)GenericMarshaler.ToObjInstance(arg_self)).SyncRoot, PyExceptionOrigin.PyInterrupt);
+				tmpVarI = VariantMarshaler.FromVariant((System.Object)((global::Aspose.Pdf.Forms.OptionCollection)GenericMarshaler.ToObjInstance(arg_self)).SyncRoot, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -102,13 +101,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// Status codes: 0 success, 2 index out of range, 3 any other failure; argOut_0 is only
 		/// written on success.
 		/// </summary>
-		public static unsafe loki::Int32 btp_SqGetItem(loki::IntPtr arg_self, loki::Int32 index, void** argOut_0)
+		public static unsafe System.Int32 btp_SqGetItem(System.IntPtr arg_self, System.Int32 index, void** argOut_0)
 		{
 			try
 			{
 				*argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Forms.OptionCollection)GenericMarshaler.ToObjInstance(arg_self))[index]).ToPointer();
 			}
-			catch (loki::ArgumentOutOfRangeException)
+			catch (System.ArgumentOutOfRangeException)
 			{
 				// Out-of-range is kept apart from other errors and not reported, so the host can
 				// treat it as end of sequence.
@@ -118,7 +117,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 3;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 3;
@@ -130,21 +129,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// Unlike btp_SqGetItem, an out-of-range index is reported like any other error and yields
 		/// a zero pointer.
 		/// </summary>
-		public static unsafe loki::IntPtr btp_SqGetItemNoCheck(loki::IntPtr arg_self, loki::Int32 index)
+		public static unsafe System.IntPtr btp_SqGetItemNoCheck(System.IntPtr arg_self, System.Int32 index)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Forms.OptionCollection)GenericMarshaler.ToObjInstance(arg_self))[index]);
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -153,11 +152,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// Returns 1 when the variant is null or an OptionCollection, 0 when it is another type, -1
 		/// on error.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
-				loki::Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
+				System.Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
 				// A null value converts successfully and is passed back as a null object.
 				if (tmpVar == null)
 				{
@@ -176,7 +175,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -186,7 +185,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Same as btp_CastTo but the handle must not be null; returns 1, 0 or -1.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastAs(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -202,7 +201,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -212,9 +211,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Not wrapped in try, so an exception from the marshaler escapes to the host.
 		/// </summary>
-		public static unsafe loki::Int32 btp_IsAssignable(loki::IntPtr arg_0)
+		public static unsafe System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			loki::Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
+			System.Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
 			if (!(tmpVar is global::Aspose.Pdf.Forms.OptionCollection))
 			{
 				return 0;
@@ -225,7 +224,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Hard cast: a wrong type throws, is reported, and returns 0; 1 means success.
 		/// </summary>
-		public static unsafe loki::Int32 btp_ReInterpretObj(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -235,7 +234,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;
@@ -246,7 +245,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Hands the host the Type object of OptionCollection; 1 on success, 0 on failure.
 		/// </summary>
-		public static unsafe loki::Int32 btp_TypeOf(void** argOut_0)
+		public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{
@@ -256,7 +255,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;

@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using loki = global::System;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
@@ -12,21 +11,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// The string is converted for the host; a failure returns a zero pointer after reporting.
 		/// </summary>
-		public static unsafe loki::IntPtr get_Value(loki::IntPtr arg_self)
+		public static unsafe System.IntPtr get_Value(System.IntPtr arg_self)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromString(((global::Aspose.Pdf.Forms.Option)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -35,7 +34,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// Setters return nothing, so the host learns of a failure only through the reported
 		/// exception.
 		/// </summary>
-		public static unsafe void set_Value(loki::IntPtr arg_self, PyStringArg* arg_0)
+		public static unsafe void set_Value(System.IntPtr arg_self, PyStringArg* arg_0)
 		{
 			try
 			{
@@ -45,33 +44,33 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return;
 			}
 		}
 
-		public static unsafe loki::IntPtr get_Name(loki::IntPtr arg_self)
+		public static unsafe System.IntPtr get_Name(System.IntPtr arg_self)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromString(((global::Aspose.Pdf.Forms.Option)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
 
-		public static unsafe void set_Name(loki::IntPtr arg_self, PyStringArg* arg_0)
+		public static unsafe void set_Name(System.IntPtr arg_self, PyStringArg* arg_0)
 		{
 			try
 			{
@@ -81,7 +80,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return;
@@ -91,22 +90,22 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Marshalled as a one-byte boolean so native callers read exactly one byte.
 		/// </summary>
-		[return: loki::Runtime.InteropServices.MarshalAs(loki::Runtime.InteropServices.UnmanagedType.I1)]
-		public static unsafe loki::Boolean get_Selected(loki::IntPtr arg_self)
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+		public static unsafe System.Boolean get_Selected(System.IntPtr arg_self)
 		{
-			loki::Boolean tmpVarI;
+			System.Boolean tmpVarI;
 			try
 			{
 				tmpVarI = ((global::Aspose.Pdf.Forms.Option)GenericMarshaler.ToObjInstance(arg_self)).Selected;
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::Boolean);
+				return default(System.Boolean);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::Boolean);
+				return default(System.Boolean);
 			}
 			return tmpVarI;
 		}
@@ -114,7 +113,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// The incoming flag is likewise a one-byte boolean.
 		/// </summary>
-		public static unsafe void set_Selected(loki::IntPtr arg_self, [loki::Runtime.InteropServices.MarshalAs(loki::Runtime.InteropServices.UnmanagedType.I1)] loki::Boolean arg_0)
+		public static unsafe void set_Selected(System.IntPtr arg_self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)] System.Boolean arg_0)
 		{
 			try
 			{
@@ -124,7 +123,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return;
@@ -134,21 +133,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// On failure 0 is returned, which cannot be told apart from a real index of 0.
 		/// </summary>
-		public static unsafe loki::Int32 get_Index(loki::IntPtr arg_self)
+		public static unsafe System.Int32 get_Index(System.IntPtr arg_self)
 		{
-			loki::Int32 tmpVarI;
+			System.Int32 tmpVarI;
 			try
 			{
 				tmpVarI = ((global::Aspose.Pdf.Forms.Option)GenericMarshaler.ToObjInstance(arg_self)).Index;
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::Int32);
+				return default(System.Int32);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::Int32);
+				return default(System.Int32);
 			}
 			return tmpVarI;
 		}
@@ -156,11 +155,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Returns 1 for null or an Option, 0 for another type, -1 on error.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
-				loki::Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
+				System.Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
 				if (tmpVar == null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tmpVar).ToPointer();
@@ -178,7 +177,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -188,7 +187,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Requires a non-null handle; 1 when it is an Option, 0 otherwise, -1 on error.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastAs(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -204,7 +203,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -214,9 +213,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Exceptions from the marshaler are not caught here.
 		/// </summary>
-		public static unsafe loki::Int32 btp_IsAssignable(loki::IntPtr arg_0)
+		public static unsafe System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			loki::Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
+			System.Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
 			if (!(tmpVar is global::Aspose.Pdf.Forms.Option))
 			{
 				return 0;
@@ -227,7 +226,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// A wrong type throws inside the cast and yields 0 after reporting.
 		/// </summary>
-		public static unsafe loki::Int32 btp_ReInterpretObj(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -237,7 +236,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;
@@ -248,7 +247,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Returns the Option Type object; 1 on success, 0 on failure.
 		/// </summary>
-		public static unsafe loki::Int32 btp_TypeOf(void** argOut_0)
+		public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{
@@ -258,7 +257,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;

@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using loki = global::System;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
@@ -13,21 +12,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// The host value is turned into a stream before construction; a failed conversion or
 		/// constructor gives a zero pointer.
 		/// </summary>
-		public static unsafe loki::IntPtr ctor_000_PKCS1(VariantArg* arg_0)
+		public static unsafe System.IntPtr ctor_000_PKCS1(VariantArg* arg_0)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS1(WrpStream.ToProtoStream(arg_0, null)));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -35,21 +34,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Parameterless constructor.
 		/// </summary>
-		public static loki::IntPtr ctor_001_PKCS1()
+		public static System.IntPtr ctor_001_PKCS1()
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS1());
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -57,21 +56,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Builds from two strings, passed through in the order received.
 		/// </summary>
-		public static unsafe loki::IntPtr ctor_002_PKCS1(PyStringArg* arg_0, PyStringArg* arg_1)
+		public static unsafe System.IntPtr ctor_002_PKCS1(PyStringArg* arg_0, PyStringArg* arg_1)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS1(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1)));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -79,21 +78,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Stream plus one string, in that order.
 		/// </summary>
-		public static unsafe loki::IntPtr ctor_003_PKCS1(VariantArg* arg_0, PyStringArg* arg_1)
+		public static unsafe System.IntPtr ctor_003_PKCS1(VariantArg* arg_0, PyStringArg* arg_1)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS1(WrpStream.ToProtoStream(arg_0, null), GenericMarshaler.ToString(arg_1)));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -101,11 +100,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Null converts to a null object with status 1; another type gives 0; an error gives -1.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
-				loki::Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
+				System.Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
 				if (tmpVar == null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tmpVar).ToPointer();
@@ -123,7 +122,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -133,7 +132,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// The handle must be non-null; 1 for PKCS1, 0 otherwise, -1 on error.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastAs(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -149,7 +148,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -159,9 +158,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Marshaler exceptions are not caught here.
 		/// </summary>
-		public static unsafe loki::Int32 btp_IsAssignable(loki::IntPtr arg_0)
+		public static unsafe System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			loki::Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
+			System.Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
 			if (!(tmpVar is global::Aspose.Pdf.Forms.PKCS1))
 			{
 				return 0;
@@ -172,7 +171,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Hard cast; a wrong type is reported and returns 0.
 		/// </summary>
-		public static unsafe loki::Int32 btp_ReInterpretObj(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -182,7 +181,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;
@@ -193,7 +192,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Writes the PKCS1 Type object; 1 on success, 0 on failure.
 		/// </summary>
-		public static unsafe loki::Int32 btp_TypeOf(void** argOut_0)
+		public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{
@@ -203,7 +202,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;

@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using loki = global::System;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
@@ -10,21 +9,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 	/// </summary>
 	public static class WrpCs_PKCS7Det_553392A3
 	{
-		public static unsafe loki::IntPtr ctor_000_PKCS7Detached(VariantArg* arg_0)
+		public static unsafe System.IntPtr ctor_000_PKCS7Detached(VariantArg* arg_0)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS7Detached(WrpStream.ToProtoStream(arg_0, null)));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -33,9 +32,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// The integer is cast straight to DigestHashAlgorithm without a range check, so the host
 		/// must pass a defined enum value.
 		/// </summary>
-		public static unsafe loki::IntPtr ctor_001_PKCS7Detached(VariantArg* arg_0, loki::Int32 arg_1)
+		public static unsafe System.IntPtr ctor_001_PKCS7Detached(VariantArg* arg_0, System.Int32 arg_1)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				// The stream is converted before the enum cast; any failure returns a zero
@@ -44,12 +43,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -57,21 +56,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Parameterless constructor.
 		/// </summary>
-		public static loki::IntPtr ctor_002_PKCS7Detached()
+		public static System.IntPtr ctor_002_PKCS7Detached()
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS7Detached());
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -79,21 +78,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Digest algorithm only; the integer is cast to the enum unchecked.
 		/// </summary>
-		public static unsafe loki::IntPtr ctor_003_PKCS7Detached(loki::Int32 arg_0)
+		public static unsafe System.IntPtr ctor_003_PKCS7Detached(System.Int32 arg_0)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS7Detached((global::Aspose.Pdf.DigestHashAlgorithm)arg_0));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -101,21 +100,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Two strings, passed in the order received.
 		/// </summary>
-		public static unsafe loki::IntPtr ctor_004_PKCS7Detached(PyStringArg* arg_0, PyStringArg* arg_1)
+		public static unsafe System.IntPtr ctor_004_PKCS7Detached(PyStringArg* arg_0, PyStringArg* arg_1)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS7Detached(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1)));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -123,21 +122,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Two strings plus a digest algorithm integer cast to the enum.
 		/// </summary>
-		public static unsafe loki::IntPtr ctor_005_PKCS7Detached(PyStringArg* arg_0, PyStringArg* arg_1, loki::Int32 arg_2)
+		public static unsafe System.IntPtr ctor_005_PKCS7Detached(PyStringArg* arg_0, PyStringArg* arg_1, System.Int32 arg_2)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS7Detached(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (global::Aspose.Pdf.DigestHashAlgorithm)arg_2));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -145,21 +144,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Stream plus a string.
 		/// </summary>
-		public static unsafe loki::IntPtr ctor_006_PKCS7Detached(VariantArg* arg_0, PyStringArg* arg_1)
+		public static unsafe System.IntPtr ctor_006_PKCS7Detached(VariantArg* arg_0, PyStringArg* arg_1)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS7Detached(WrpStream.ToProtoStream(arg_0, null), GenericMarshaler.ToString(arg_1)));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -167,21 +166,21 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Stream, string and digest algorithm, in that order.
 		/// </summary>
-		public static unsafe loki::IntPtr ctor_007_PKCS7Detached(VariantArg* arg_0, PyStringArg* arg_1, loki::Int32 arg_2)
+		public static unsafe System.IntPtr ctor_007_PKCS7Detached(VariantArg* arg_0, PyStringArg* arg_1, System.Int32 arg_2)
 		{
-			loki::IntPtr tmpVarI;
+			System.IntPtr tmpVarI;
 			try
 			{
 				tmpVarI = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Forms.PKCS7Detached(WrpStream.ToProtoStream(arg_0, null), GenericMarshaler.ToString(arg_1), (global::Aspose.Pdf.DigestHashAlgorithm)arg_2));
 			}
 			catch (PyInterruptContextException)
 			{
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return default(loki::IntPtr);
+				return default(System.IntPtr);
 			}
 			return tmpVarI;
 		}
@@ -189,11 +188,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Null converts to a null object with status 1; another type gives 0; an error gives -1.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
-				loki::Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
+				System.Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
 				if (tmpVar == null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tmpVar).ToPointer();
@@ -211,7 +210,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -221,7 +220,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// The handle must be non-null; 1 for PKCS7Detached, 0 otherwise, -1 on error.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastAs(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -237,7 +236,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -247,9 +246,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Marshaler exceptions are not caught here.
 		/// </summary>
-		public static unsafe loki::Int32 btp_IsAssignable(loki::IntPtr arg_0)
+		public static unsafe System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			loki::Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
+			System.Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
 			if (!(tmpVar is global::Aspose.Pdf.Forms.PKCS7Detached))
 			{
 				return 0;
@@ -260,7 +259,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// A wrong type throws inside the cast and yields 0 after reporting.
 		/// </summary>
-		public static unsafe loki::Int32 btp_ReInterpretObj(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -270,7 +269,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;
@@ -281,7 +280,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Writes the PKCS7Detached Type object; 1 on success, 0 on failure.
 		/// </summary>
-		public static unsafe loki::Int32 btp_TypeOf(void** argOut_0)
+		public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{
@@ -291,7 +290,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;

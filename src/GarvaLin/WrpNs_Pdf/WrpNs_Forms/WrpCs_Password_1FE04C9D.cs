@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using loki = global::System;
 
 namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 {
@@ -13,11 +12,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Null converts successfully (1); a non-matching type gives 0; an error gives -1.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
-				loki::Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
+				System.Object tmpVar = GenericMarshaler.ToVarInstance(arg_0);
 				if (tmpVar == null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tmpVar).ToPointer();
@@ -35,7 +34,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -45,7 +44,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// The handle must be non-null; returns 1 for a PasswordBoxField, 0 otherwise, -1 on error.
 		/// </summary>
-		public static unsafe loki::Int32 btp_CastAs(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -61,7 +60,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return -1;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return -1;
@@ -71,9 +70,9 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Exceptions are not caught and reach the host directly.
 		/// </summary>
-		public static unsafe loki::Int32 btp_IsAssignable(loki::IntPtr arg_0)
+		public static unsafe System.Int32 btp_IsAssignable(System.IntPtr arg_0)
 		{
-			loki::Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
+			System.Object tmpVar = GenericMarshaler.ToNotNullInstance(arg_0);
 			if (!(tmpVar is global::Aspose.Pdf.Forms.PasswordBoxField))
 			{
 				return 0;
@@ -84,7 +83,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Throws on a wrong type, reports it, and returns 0.
 		/// </summary>
-		public static unsafe loki::Int32 btp_ReInterpretObj(loki::IntPtr arg_0, void** argOut_1)
+		public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -94,7 +93,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;
@@ -105,7 +104,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		/// <summary>
 		/// Returns 1 after writing the PasswordBoxField Type object, 0 on failure.
 		/// </summary>
-		public static unsafe loki::Int32 btp_TypeOf(void** argOut_0)
+		public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
 		{
 			try
 			{
@@ -115,7 +114,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				return 0;
 			}
-			catch (loki::Exception ex)
+			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
 				return 0;
