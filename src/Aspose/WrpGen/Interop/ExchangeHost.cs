@@ -80,15 +80,14 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         public static void ReportException(Exception hostedEx)
         {
-            var ex = hostedEx;
-            if (ex == null || ex is PyInterruptContextException)
+            if (hostedEx == null || hostedEx is PyInterruptContextException)
                 return;
             var tables = s_tables;
             if (tables.Length == 0 || tables[0].Length <= SlotReportError || tables[0][SlotReportError] == 0)
                 return;
             var report = (delegate* unmanaged<char*, int, char*, int, void>)tables[0][SlotReportError];
-            string type = ex.GetType().FullName ?? ex.GetType().Name;
-            string message = ex.Message ?? "";
+            string type = hostedEx.GetType().FullName ?? hostedEx.GetType().Name;
+            string message = hostedEx.Message ?? "";
             fixed (char* t = type)
             fixed (char* m = message)
             {

@@ -123,23 +123,22 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         public static object ToVarInstance(VariantArg* arg_0)
         {
-            var arg = arg_0;
-            switch (arg->Kind)
+            switch (arg_0->Kind)
             {
                 case VariantArg.KindObject:
-                    return ToObjInstance(arg->Value);
+                    return ToObjInstance(arg_0->Value);
                 case VariantArg.KindStruct:
-                    return ToStcInstance(arg->Value);
+                    return ToStcInstance(arg_0->Value);
                 case VariantArg.KindInt:
-                    return (long)arg->Value;
+                    return (long)arg_0->Value;
                 case VariantArg.KindFloat:
-                    return BitConverter.Int64BitsToDouble(arg->Value);
+                    return BitConverter.Int64BitsToDouble(arg_0->Value);
                 case VariantArg.KindString:
-                    return ToString((PyStringArg*)arg->Value);
+                    return ToString((PyStringArg*)arg_0->Value);
                 case VariantArg.KindBool:
-                    return arg->Value != 0;
+                    return arg_0->Value != 0;
                 default:
-                    throw new NotSupportedException($"A variant of kind {arg->Kind} has no .NET value.");
+                    throw new NotSupportedException($"A variant of kind {arg_0->Kind} has no .NET value.");
             }
         }
 

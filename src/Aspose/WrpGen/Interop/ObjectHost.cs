@@ -89,7 +89,7 @@ namespace Aspose.WrpGen.Interop
                 }
                 var obj = GenericMarshaler.ToDualGensInstance(obj_ptr);
                 // A null object has no type, so Equals(null) gives 0.
-                return type!.Equals(obj?.GetType()) ? 1 : 0;
+                return type.Equals(obj?.GetType()) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
