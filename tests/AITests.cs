@@ -10,7 +10,7 @@ using Xunit;
 namespace GarvaLin.Tests
 {
     /// <summary>
-    /// The AI and plugin part's jobs through the entry points as the host calls them (clients and
+    /// The AI clients and plugins through the entry points as the host calls them (clients and
     /// copilots from their options, requests and responses, host objects that implement the client
     /// and copilot interfaces, plugins with their options and data sources), then the rules they
     /// rest on.

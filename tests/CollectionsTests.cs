@@ -45,7 +45,7 @@ namespace GarvaLin.Tests
             return 0;
         }
 
-        // A page and layers the host holds (their own entry points belong to the documents part).
+        // A page and layers the host holds (their own entry points are tested with the documents).
         static nint NewPage() => GenericMarshaler.FromObjInstance(new Aspose.Pdf.Page());
 
         static Aspose.Pdf.Layer NewLayer() => new Aspose.Pdf.Layer("id", "name");

@@ -8,9 +8,9 @@ using Xunit;
 namespace GarvaLin.Tests
 {
     /// <summary>
-    /// The documents part's jobs through the entry points as the host calls them (documents and
-    /// pages, save and load options, drawing values, document info and XMP metadata, type checks
-    /// and casts, host objects that implement library interfaces), then the rules they rest on.
+    /// Documents and pages through the entry points as the host calls them (save and load
+    /// options, drawing values, document info and XMP metadata, type checks and casts, host
+    /// objects that implement library interfaces), then the rules they rest on.
     /// </summary>
     public unsafe class DocumentsTests
     {

@@ -16,7 +16,7 @@ using Xunit;
 namespace GarvaLin.Tests
 {
     /// <summary>
-    /// The facades part's jobs (facades, security, signatures, printing, devices), through the
+    /// Facades, security, signatures, printing and devices, through the
     /// entry points as the host calls them, then the rules they rest on.
     /// </summary>
     public unsafe class FacadesTests
@@ -404,7 +404,7 @@ namespace GarvaLin.Tests
         }
 
         // The handler that the entry points make of a host object (ToTwinOrgnInstance with the
-        // part's RwpCs_ type, internal to the library project).
+        // security handler's RwpCs_ type, internal to the library project).
         static object HandlerOf(VariantArg* arg)
         {
             var rwp = typeof(WrpCs_ICustomS_E9F32F3B).Assembly.GetType("GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B", true);

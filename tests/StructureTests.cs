@@ -23,9 +23,9 @@ using Xunit;
 namespace GarvaLin.Tests
 {
     /// <summary>
-    /// The structure part's jobs (logical structure and tagged content, comparison, the data
-    /// editor, pagination artifacts, the remaining option folders) through the entry points as the
-    /// host calls them, then the rules they rest on.
+    /// Logical structure and tagged content, comparison, the data editor, pagination artifacts
+    /// and the remaining option folders, through the entry points as the host calls them, then the
+    /// rules they rest on.
     /// </summary>
     public unsafe class StructureTests
     {
