@@ -15,7 +15,7 @@ namespace Aspose.WrpGen.Generic {
             if (iterPtr == IntPtr.Zero) {
                 throw PyExceptionFactory.CallbackInvalidOperation();
             }
-            return (WrpEnumerator_23DE84C0) GenericMarshaler.ToPyObjHolder<WrpEnumerator_23DE84C0>(iterPtr);
+            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_23DE84C0>(iterPtr);
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
             return GetEnumerator();
@@ -92,9 +92,9 @@ namespace Aspose.WrpGen.Generic {
             if ((*arg).Kind == (int)PyObjKind.Default) {
                 return (System.Collections.Generic.ICollection<double>) GenericMarshaler.ToObjInstance((*arg).Value);
             } else if ((*arg).Kind == (int)PyObjKind.BtpList) {
-                return (WrpCntCollection_23DE84C0) GenericMarshaler.ToPyObjHolder<WrpCntCollection_23DE84C0>((*arg).Value, true);
+                return GenericMarshaler.ToPyObjHolder<WrpCntCollection_23DE84C0>((*arg).Value, true);
             } else if ((*arg).Kind == (int)PyObjKind.SqCntList) {
-                return (WrpSqCntCollection_23DE84C0) GenericMarshaler.ToPyObjHolder<WrpSqCntCollection_23DE84C0>((*arg).Value, true);
+                return GenericMarshaler.ToPyObjHolder<WrpSqCntCollection_23DE84C0>((*arg).Value, true);
             } else if ((*arg).Kind == (int)PyObjKind.OverSqCntList) {
                 return (System.Collections.Generic.ICollection<double>) ((Aspose.PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance((*arg).Value)).Target;
             } else {

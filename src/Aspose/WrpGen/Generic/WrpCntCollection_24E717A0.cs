@@ -16,7 +16,7 @@ namespace Aspose.WrpGen.Generic {
             }
             // The enumerator is itself a Python object holder, so iteration also goes through
             // Python callbacks.
-            return (WrpEnumerator_24E717A0) GenericMarshaler.ToPyObjHolder<WrpEnumerator_24E717A0>(iterPtr);
+            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_24E717A0>(iterPtr);
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
             return GetEnumerator();
@@ -91,9 +91,9 @@ namespace Aspose.WrpGen.Generic {
             if ((*arg).Kind == (int)PyObjKind.Default) {
                 return (System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>) GenericMarshaler.ToObjInstance((*arg).Value);
             } else if ((*arg).Kind == (int)PyObjKind.BtpList) {
-                return (WrpCntCollection_24E717A0) GenericMarshaler.ToPyObjHolder<WrpCntCollection_24E717A0>((*arg).Value, true);
+                return GenericMarshaler.ToPyObjHolder<WrpCntCollection_24E717A0>((*arg).Value, true);
             } else if ((*arg).Kind == (int)PyObjKind.SqCntList) {
-                return (WrpSqCntCollection_24E717A0) GenericMarshaler.ToPyObjHolder<WrpSqCntCollection_24E717A0>((*arg).Value, true);
+                return GenericMarshaler.ToPyObjHolder<WrpSqCntCollection_24E717A0>((*arg).Value, true);
             } else if ((*arg).Kind == (int)PyObjKind.OverSqCntList) {
                 return (System.Collections.Generic.ICollection<global::Aspose.Pdf.Page>) ((Aspose.PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance((*arg).Value)).Target;
             } else {

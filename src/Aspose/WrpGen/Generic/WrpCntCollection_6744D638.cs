@@ -15,7 +15,7 @@ namespace Aspose.WrpGen.Generic {
             if (iterPtr == IntPtr.Zero) {
                 throw PyExceptionFactory.CallbackInvalidOperation();
             }
-            return (WrpEnumerator_6744D638) GenericMarshaler.ToPyObjHolder<WrpEnumerator_6744D638>(iterPtr);
+            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_6744D638>(iterPtr);
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
             return GetEnumerator();
@@ -92,9 +92,9 @@ namespace Aspose.WrpGen.Generic {
             if ((*arg).Kind == (int)PyObjKind.Default) {
                 return (System.Collections.Generic.ICollection<global::Aspose.Pdf.Operator>) GenericMarshaler.ToObjInstance((*arg).Value);
             } else if ((*arg).Kind == (int)PyObjKind.BtpList) {
-                return (WrpCntCollection_6744D638) GenericMarshaler.ToPyObjHolder<WrpCntCollection_6744D638>((*arg).Value, true);
+                return GenericMarshaler.ToPyObjHolder<WrpCntCollection_6744D638>((*arg).Value, true);
             } else if ((*arg).Kind == (int)PyObjKind.SqCntList) {
-                return (WrpSqCntCollection_6744D638) GenericMarshaler.ToPyObjHolder<WrpSqCntCollection_6744D638>((*arg).Value, true);
+                return GenericMarshaler.ToPyObjHolder<WrpSqCntCollection_6744D638>((*arg).Value, true);
             } else if ((*arg).Kind == (int)PyObjKind.OverSqCntList) {
                 return (System.Collections.Generic.ICollection<global::Aspose.Pdf.Operator>) ((Aspose.PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance((*arg).Value)).Target;
             } else {

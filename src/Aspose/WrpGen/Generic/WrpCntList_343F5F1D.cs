@@ -14,7 +14,7 @@ namespace Aspose.WrpGen.Generic {
             if (iterPtr == IntPtr.Zero) {
                 throw PyExceptionFactory.CallbackInvalidOperation();
             }
-            return (WrpEnumerator_343F5F1D) GenericMarshaler.ToPyObjHolder<WrpEnumerator_343F5F1D>(iterPtr);
+            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_343F5F1D>(iterPtr);
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
             return GetEnumerator();
@@ -136,9 +136,9 @@ namespace Aspose.WrpGen.Generic {
             if ((*arg).Kind == (int)PyObjKind.Default) {
                 return (System.Collections.Generic.IList<System.Security.Cryptography.X509Certificates.X509Certificate2>) GenericMarshaler.ToObjInstance((*arg).Value);
             } else if ((*arg).Kind == (int)PyObjKind.BtpList) {
-                return (WrpCntList_343F5F1D) GenericMarshaler.ToPyObjHolder<WrpCntList_343F5F1D>((*arg).Value, true);
+                return GenericMarshaler.ToPyObjHolder<WrpCntList_343F5F1D>((*arg).Value, true);
             } else if ((*arg).Kind == (int)PyObjKind.SqList) {
-                return (WrpSqCntList_343F5F1D) GenericMarshaler.ToPyObjHolder<WrpSqCntList_343F5F1D>((*arg).Value, true);
+                return GenericMarshaler.ToPyObjHolder<WrpSqCntList_343F5F1D>((*arg).Value, true);
             } else if ((*arg).Kind == (int)PyObjKind.OverSqCntList) {
                 return (System.Collections.Generic.IList<System.Security.Cryptography.X509Certificates.X509Certificate2>) ((Aspose.PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance((*arg).Value)).Target;
             } else {
