@@ -399,12 +399,12 @@ namespace Aspose.WrpGen.Generic {
                 var obj_8714bf66 = GenericMarshaler.ToVarInstance(arg_0);
                 if ((obj_8714bf66 == null))
                 {
-                    (*((void**)argOut_1)) = GenericMarshaler.FromObjInstance(obj_8714bf66).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj_8714bf66).ToPointer();
                     return 1;
                 }
                 if ((obj_8714bf66 is System.IO.Stream[]))
                 {
-                    (*((void**)argOut_1)) = GenericMarshaler.FromObjInstance(((System.IO.Stream[])obj_8714bf66)).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(((System.IO.Stream[])obj_8714bf66)).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -423,7 +423,7 @@ namespace Aspose.WrpGen.Generic {
                 var local_res = (GenericMarshaler.ToNotNullInstance(arg_0) as System.IO.Stream[]);
                 if ((local_res != null))
                 {
-                    (*((void**)argOut_1)) = GenericMarshaler.FromObjInstance(local_res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(local_res).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -451,7 +451,7 @@ namespace Aspose.WrpGen.Generic {
         /// </summary>
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
             try {
-                (*((void**)argOut_1)) = GenericMarshaler.FromObjInstance(((System.IO.Stream[])GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((System.IO.Stream[])GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {
@@ -465,7 +465,7 @@ namespace Aspose.WrpGen.Generic {
         
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                (*((void**)argOut_0)) = GenericMarshaler.FromObjInstance(typeof(System.IO.Stream[])).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.IO.Stream[])).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {

@@ -68,7 +68,7 @@ namespace Aspose.WrpGen.Generic {
                 {
                     return 2;
                 }
-                (*((void**)argOut_0)) = GenericMarshaler.FromObjInstance(local_lst[index]).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(local_lst[index]).ToPointer();
                 return 0;
             }
             catch (PyInterruptContextException) {
@@ -321,14 +321,14 @@ namespace Aspose.WrpGen.Generic {
                 var local_any = GenericMarshaler.ToVarInstance(arg_0);
                 if ((local_any == null))
                 {
-                    (*((void**)argOut_1)) = GenericMarshaler.FromObjInstance(local_any).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(local_any).ToPointer();
                     return 1;
                 }
                 else {
                     System.Drawing.Bitmap[] local_res = (local_any as System.Drawing.Bitmap[]);
                     if ((local_res != null))
                     {
-                        (*((void**)argOut_1)) = GenericMarshaler.FromObjInstance(local_res).ToPointer();
+                        *argOut_1 = GenericMarshaler.FromObjInstance(local_res).ToPointer();
                         return 1;
                     }
                 }
@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic {
                 var local_res = (GenericMarshaler.ToNotNullInstance(arg_0) as System.Drawing.Bitmap[]);
                 if ((local_res != null))
                 {
-                    (*((void**)argOut_1)) = GenericMarshaler.FromObjInstance(local_res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(local_res).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -375,7 +375,7 @@ namespace Aspose.WrpGen.Generic {
         /// </summary>
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
             try {
-                (*((void**)argOut_1)) = GenericMarshaler.FromObjInstance(((System.Drawing.Bitmap[])GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((System.Drawing.Bitmap[])GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {
@@ -389,7 +389,7 @@ namespace Aspose.WrpGen.Generic {
         
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                (*((void**)argOut_0)) = GenericMarshaler.FromObjInstance(typeof(System.Drawing.Bitmap[])).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Drawing.Bitmap[])).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {

@@ -58,7 +58,7 @@ namespace Aspose.WrpGen.Generic
         public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
         {
             try {            
-                var self = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+                var self = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (self is null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(self);
@@ -84,7 +84,7 @@ namespace Aspose.WrpGen.Generic
             try {            
                 // Because this uses the not-null conversion, null gets no shortcut, unlike
                 // btp_CastTo.
-                var self = GenericMarshaler.ToDualGensNotNullInstance((VariantArg*)iarg_0);
+                var self = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 if (self is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.OutputIntent> dualObj)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(dualObj);
@@ -105,7 +105,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {    
-            var self = GenericMarshaler.ToDualGensNotNullInstance((VariantArg*)iarg_0);
+            var self = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
             if (self is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.OutputIntent> dualObj)
             {
                 return 1;

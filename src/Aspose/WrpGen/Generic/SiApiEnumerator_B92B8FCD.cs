@@ -59,7 +59,7 @@ namespace Aspose.WrpGen.Generic
         public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
         {
             try {            
-                var self = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+                var self = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (self is null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(self);
@@ -85,7 +85,7 @@ namespace Aspose.WrpGen.Generic
             try {            
                 // The not-null conversion means null is not special-cased here, unlike in
                 // btp_CastTo.
-                var self = GenericMarshaler.ToDualGensNotNullInstance((VariantArg*)iarg_0);
+                var self = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 if (self is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Annotations.PdfAction> dualObj)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(dualObj);
@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {    
-            var self = GenericMarshaler.ToDualGensNotNullInstance((VariantArg*)iarg_0);
+            var self = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
             if (self is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Annotations.PdfAction> dualObj)
             {
                 return 1;
