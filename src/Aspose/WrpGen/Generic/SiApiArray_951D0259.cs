@@ -16,9 +16,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
-                var var2 = var0.Length;
-                return var2;
+                var array = (global::System.String[][])pselfObj.Target;
+                return array.Length;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
             catch (global::System.Exception e) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
@@ -29,18 +28,18 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
+                var array = (global::System.String[][])pselfObj.Target;
                 // The probe is converted before scanning, so a Python list argument becomes a
                 // fresh array.
-                var var1 = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-                global::System.Diagnostics.Debug.Assert(var0 != null);
-                global::System.Diagnostics.Debug.Assert(var1 != null);
-                for (var pos2 = 0; pos2 < var0.Length; pos2++)
+                var item = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                global::System.Diagnostics.Debug.Assert(array != null);
+                global::System.Diagnostics.Debug.Assert(item != null);
+                for (var pos2 = 0; pos2 < array.Length; pos2++)
                 {
                     // The default comparer on String[] compares references, so a probe built from
                     // a Python list never matches an element; only the very same array instance
                     // counts.
-                    if (global::System.Collections.Generic.EqualityComparer<global::System.String[]>.Default.Equals(var0[pos2], var1))
+                    if (global::System.Collections.Generic.EqualityComparer<global::System.String[]>.Default.Equals(array[pos2], item))
                     {
                         return 1;
                     }
@@ -61,13 +60,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
-                System.Diagnostics.Debug.Assert(var0 != null);
+                var array = (global::System.String[][])pselfObj.Target;
+                System.Diagnostics.Debug.Assert(array != null);
                 // Negative indexes are rejected here rather than wrapped, so the caller must
                 // normalize Python-style negatives first.
-                if (index >= var0.Length || index < 0) { return 2; }
-                var var1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var0[index]);
-                *argOut_0 = var1.ToPointer();
+                if (index >= array.Length || index < 0) { return 2; }
+                var handle = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(array[index]);
+                *argOut_0 = handle.ToPointer();
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 3; }
@@ -82,10 +81,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
-                var var1 = var0[index];
-                var var2 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var1);
-                return var2;
+                var array = (global::System.String[][])pselfObj.Target;
+                var item = array[index];
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(item);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return default(global::System.IntPtr); }
             catch (global::System.Exception e) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e); return default(global::System.IntPtr); }
@@ -96,13 +94,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
-                global::System.Diagnostics.Debug.Assert(var0 != null);
-                if (index >= var0.Length || index < 0) { return 2; }
+                var array = (global::System.String[][])pselfObj.Target;
+                global::System.Diagnostics.Debug.Assert(array != null);
+                if (index >= array.Length || index < 0) { return 2; }
                 // Conversion runs only after the bounds check, so a bad index never builds a
                 // throwaway array.
-                var var1 = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-                var0[index] = var1;
+                var item = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                array[index] = item;
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 3; }
@@ -117,10 +115,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
-                var var1 = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-                global::System.Diagnostics.Debug.Assert(var0 != null);
-                var0[index] = var1;
+                var array = (global::System.String[][])pselfObj.Target;
+                var item = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                global::System.Diagnostics.Debug.Assert(array != null);
+                array[index] = item;
                 return;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -136,7 +134,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
+                var array = (global::System.String[][])pselfObj.Target;
                 object src;
                 // A source that is not a plain CLR instance is taken to be a struct wrapper, and
                 // its inner Target is used.
@@ -154,17 +152,17 @@ namespace Aspose.WrpGen.Generic
                 // Self-assignment is special-cased, so the source is not enumerated while it is
                 // being overwritten. A negative step means the whole array is reversed, as in
                 // a[::-1] = a.
-                if (ReferenceEquals(var0, src))
+                if (ReferenceEquals(array, src))
                 {
                     if (step < 0)
                     {
-                        global::System.Array.Reverse(var0);
+                        global::System.Array.Reverse(array);
                     }
                     else
                     {
-                        for (var idx = 0; idx < var0.Length; idx++)
+                        for (var idx = 0; idx < array.Length; idx++)
                         {
-                            var0[idx] = var0[idx];
+                            array[idx] = array[idx];
                         }
                     }
                 }
@@ -182,7 +180,7 @@ namespace Aspose.WrpGen.Generic
                             // length 3 with 2 items throws here, and length 3 with 4 items throws
                             // after the loop. Elements written before the throw stay written.
                             if (!enumerator.MoveNext()) { throw new global::System.ArgumentException("the length of extended slice not equal to sequence length"); }
-                            var0[start] = enumerator.Current;
+                            array[start] = enumerator.Current;
                             start += step;
                         }
 
@@ -201,8 +199,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
-                System.Array.Reverse(var0);
+                var array = (global::System.String[][])pselfObj.Target;
+                System.Array.Reverse(array);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception e) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e); }
@@ -213,11 +211,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
+                var array = (global::System.String[][])pselfObj.Target;
                 // reverse == 1 sorts high to low through btp_mHiToLoSort; any other value sorts
                 // ascending.
-                if (reverse == 1) { System.Array.Sort(var0, (global::System.Collections.Generic.IComparer<global::System.String[]>)SiApiArray_951D0259.btp_mHiToLoSort); }
-                else { System.Array.Sort(var0); }
+                if (reverse == 1) { System.Array.Sort(array, (global::System.Collections.Generic.IComparer<global::System.String[]>)SiApiArray_951D0259.btp_mHiToLoSort); }
+                else { System.Array.Sort(array); }
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (global::System.Exception e) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e); }
@@ -232,34 +230,33 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
+                var array = (global::System.String[][])pselfObj.Target;
                 // A negative start counts from the end and clamps to 0. Example: with Length 5,
                 // start -7 becomes -2 and then 0.
                 if (start < 0)
                 {
-                    start += var0.Length;
+                    start += array.Length;
                     if (start < 0) { start = 0; }
                 }
 
-                if (hasEnd == 0) { end = var0.Length; }
+                if (hasEnd == 0) { end = array.Length; }
 
                 // A negative end gets Length added. Example: with Length 5, end -1 becomes 4,
                 // so the last element is not searched.
                 if (end < 0)
                 {
-                    end += var0.Length;
+                    end += array.Length;
                 }
 
-                if (end > var0.Length) { end = var0.Length; }
+                if (end > array.Length) { end = array.Length; }
 
                 // An empty or inverted range returns -1 without converting the argument.
                 if (start < end)
                 {
-                    var var1 = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    var item = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                     // Array.IndexOf uses default equality, which for String[] means reference
                     // identity.
-                    var var2 = System.Array.IndexOf(var0, var1, start, end - start);
-                    return var2;
+                    return System.Array.IndexOf(array, item, start, end - start);
                 }
 
                 return -1;
@@ -276,18 +273,18 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var pselfObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                var var0 = (global::System.String[][])pselfObj.Target;
-                var var1 = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-                var var2 = 0;
-                for (var pos4 = 0; pos4 < var0.Length; pos4++)
+                var array = (global::System.String[][])pselfObj.Target;
+                var item = SiApiArray_CBE911FC.ToProtoArray(arg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                var count = 0;
+                for (var pos4 = 0; pos4 < array.Length; pos4++)
                 {
-                    if (global::System.Collections.Generic.EqualityComparer<global::System.String[]>.Default.Equals(var0[pos4], var1))
+                    if (global::System.Collections.Generic.EqualityComparer<global::System.String[]>.Default.Equals(array[pos4], item))
                     {
-                        var2++;
+                        count++;
                     }
                 }
 
-                return var2;
+                return count;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
             catch (global::System.Exception e) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e); return -1; }
@@ -362,17 +359,17 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var var0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
-                if (var0 == null)
+                var obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                if (obj == null)
                 {
-                    var var1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var0);
-                    *argOut_1 = var1.ToPointer();
+                    var handle = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj);
+                    *argOut_1 = handle.ToPointer();
                     return 1;
                 }
-                else if (var0 is global::System.String[][] tmpvar)
+                else if (obj is global::System.String[][] array)
                 {
-                    var var2 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmpvar);
-                    *argOut_1 = var2.ToPointer();
+                    var handle = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(array);
+                    *argOut_1 = handle.ToPointer();
                     return 1;
                 }
 
@@ -389,11 +386,11 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var var0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-                if (var0 is global::System.String[][] tmpvar)
+                var obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj is global::System.String[][] array)
                 {
-                    var var1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmpvar);
-                    *argOut_1 = var1.ToPointer();
+                    var handle = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(array);
+                    *argOut_1 = handle.ToPointer();
                     return 1;
                 }
 
@@ -416,9 +413,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var var0 = (global::System.String[][])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
-                var var1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var0);
-                *argOut_1 = var1.ToPointer();
+                var array = (global::System.String[][])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var handle = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(array);
+                *argOut_1 = handle.ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
@@ -429,8 +426,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var var1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::System.String[][]));
-                *argOut_0 = var1.ToPointer();
+                var handle = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::System.String[][]));
+                *argOut_0 = handle.ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
