@@ -183,14 +183,14 @@ public static class SiApiArray_17F74859
 			if (items == null) return 0;
 			ie = items.GetEnumerator();
 			if (ie == null) return 0;
-			var idp = start;
+			var index = start;
 			// Writes positions start, start+step, and so on for length items; with start 4, step
 			// -2 and length 3 it writes indexes 4, 2 and 0.
-			for (var iidst = 0; iidst < length; iidst++, idp += step)
+			for (var done = 0; done < length; done++, index += step)
 			{
 				if (!ie.MoveNext())
 					throw new ArgumentException("the length of extended slice not equal to sequence length");
-				list[idp] = ie.Current;
+				list[index] = ie.Current;
 			}
 			// The source must hold exactly length items; a shorter or a longer one raises an error
 			// that is reported, and any elements already written stay changed.

@@ -173,14 +173,14 @@ public static class SiApiArray_1BA766B5
 			if (items == null) return 0;
 			ie = items.GetEnumerator();
 			if (ie == null) return 0;
-			var idp = start;
+			var index = start;
 			// Writes length items starting at start and moving by step; with start 1, step 3 and
 			// length 2 it writes indexes 1 and 4.
-			for (var iidst = 0; iidst < length; iidst++, idp += step)
+			for (var done = 0; done < length; done++, index += step)
 			{
 				if (!ie.MoveNext())
 					throw new ArgumentException("the length of extended slice not equal to sequence length");
-				list[idp] = ie.Current;
+				list[index] = ie.Current;
 			}
 			// The source must hold exactly length items; on a mismatch the elements already
 			// written stay changed.

@@ -56,12 +56,12 @@ namespace Aspose.WrpGen.Generic
 
                 // The needle is cast before the scan, so an argument of the wrong type is reported
                 // as an error (-1) rather than giving 0.
-                var ressult = (global::Aspose.Pdf.Annotations.Rendition)GenericMarshaler.ToObjInstance(iarg_0);
+                var needle = (global::Aspose.Pdf.Annotations.Rendition)GenericMarshaler.ToObjInstance(iarg_0);
                 for (int i = 0; i < proto.Length; i++)
                 {
                     // Uses default equality, so two null entries match and reference types compare
                     // by their own Equals.
-                    if (EqualityComparer<global::Aspose.Pdf.Annotations.Rendition>.Default.Equals(proto[i], (global::Aspose.Pdf.Annotations.Rendition)ressult)) return 1;
+                    if (EqualityComparer<global::Aspose.Pdf.Annotations.Rendition>.Default.Equals(proto[i], needle)) return 1;
                 }
                 return 0;
             }

@@ -53,10 +53,10 @@ namespace Aspose.WrpGen.Generic
 
                 // The cast happens before the scan, so an argument of the wrong type gives -1
                 // instead of 0.
-                var ressult = (global::Aspose.Pdf.Facades.StampInfo)GenericMarshaler.ToObjInstance(iarg_0);
+                var needle = (global::Aspose.Pdf.Facades.StampInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 for (int i = 0; i < proto.Length; i++)
                 {
-                    if (EqualityComparer<global::Aspose.Pdf.Facades.StampInfo>.Default.Equals(proto[i], (global::Aspose.Pdf.Facades.StampInfo)ressult)) return 1;
+                    if (EqualityComparer<global::Aspose.Pdf.Facades.StampInfo>.Default.Equals(proto[i], needle)) return 1;
                 }
                 return 0;
             }

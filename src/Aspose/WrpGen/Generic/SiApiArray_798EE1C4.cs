@@ -118,8 +118,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				XmpValue[] lref = (XmpValue[])gch.Target;
-				System.IntPtr rbpval = GenericMarshaler.FromObjInstance(lref[index]);
-				return rbpval;
+				return GenericMarshaler.FromObjInstance(lref[index]);
 			}
 			catch (PyInterruptContextException ex)
 			{

@@ -396,15 +396,15 @@ namespace Aspose.WrpGen.Generic {
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
             try {
-                var obj_8714bf66 = GenericMarshaler.ToVarInstance(arg_0);
-                if ((obj_8714bf66 == null))
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
+                if ((obj == null))
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(obj_8714bf66).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
-                if ((obj_8714bf66 is System.IO.Stream[]))
+                if ((obj is System.IO.Stream[]))
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(((System.IO.Stream[])obj_8714bf66)).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(((System.IO.Stream[])obj)).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -59,9 +59,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var listObj = GCHandle.FromIntPtr(listPtr);
-                var op_3 = (global::System.Collections.Generic.ICollection<Aspose.Pdf.Vector.SubPath>)listObj.Target;
-                var t_1 = op_3.Count;
-                op_3.Remove((global::Aspose.Pdf.Vector.SubPath)GenericMarshaler.ToObjInstance(arg_0)); return op_3.Count < t_1 ? 1 : 0;
+                var collection = (global::System.Collections.Generic.ICollection<Aspose.Pdf.Vector.SubPath>)listObj.Target;
+                var oldCount = collection.Count;
+                collection.Remove((global::Aspose.Pdf.Vector.SubPath)GenericMarshaler.ToObjInstance(arg_0)); return collection.Count < oldCount ? 1 : 0;
             }
             catch (PyInterruptContextException ex_01)
             {
@@ -107,20 +107,20 @@ namespace Aspose.WrpGen.Generic
             value--; // already exists 1 copy in source 
             // A snapshot is taken because items are added while looping; iterating the live list
             // would never end.
-            var existItems_0 = new Aspose.Pdf.Vector.SubPath[list.Count];
-            list.CopyTo(existItems_0, 0);
+            var existingItems = new Aspose.Pdf.Vector.SubPath[list.Count];
+            list.CopyTo(existingItems, 0);
             for (int i = 0; i < value; i++)
             {
-                for (int j = 0; j < existItems_0.Length; j++)
+                for (int j = 0; j < existingItems.Length; j++)
                 {
-                    list.Add(existItems_0[j]);
+                    list.Add(existingItems[j]);
                 }
             }
         }
 
         public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr)
         {
-            global::System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Vector.SubPath> itOp_2 = null;
+            global::System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Vector.SubPath> iterator = null;
             try
             {
                 var targetList = (global::System.Collections.Generic.ICollection<Aspose.Pdf.Vector.SubPath>)GCHandle.FromIntPtr(listPtr).Target;
@@ -136,13 +136,13 @@ namespace Aspose.WrpGen.Generic
                 }
                 // The source may be a sequence or an enumerator already in progress; anything else
                 // gives 0, meaning not supported.
-                if (srcList is global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Vector.SubPath> e) { itOp_2 = e.GetEnumerator(); }
-                else if (srcList is global::System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Vector.SubPath> i) { itOp_2 = i; }
+                if (srcList is global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Vector.SubPath> e) { iterator = e.GetEnumerator(); }
+                else if (srcList is global::System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Vector.SubPath> i) { iterator = i; }
                 else { return 0; }
-                if (itOp_2 == null) { return 0; }
-                while (itOp_2.MoveNext())
+                if (iterator == null) { return 0; }
+                while (iterator.MoveNext())
                 {
-                    targetList.Add(itOp_2.Current);
+                    targetList.Add(iterator.Current);
                 }
                 return 1;
             }
@@ -158,7 +158,7 @@ namespace Aspose.WrpGen.Generic
             finally
             {
                 // Disposed on every path, including a passed-in enumerator, which is then used up.
-                if (itOp_2 != null) { itOp_2.Dispose(); }
+                if (iterator != null) { iterator.Dispose(); }
             }
         }
 
@@ -206,11 +206,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var listObj = GCHandle.FromIntPtr(listPtr);
-                var entities_3 = (global::System.Collections.Generic.IEnumerable<Aspose.Pdf.Vector.SubPath>)listObj.Target;
-                var target_12 = (global::Aspose.Pdf.Vector.SubPath)GenericMarshaler.ToObjInstance(arg_0);
-                var hitCount_13 = 0;
-                foreach (var item_14 in entities_3) if (System.Collections.Generic.EqualityComparer<global::Aspose.Pdf.Vector.SubPath>.Default.Equals(item_14, target_12)) { hitCount_13++; }
-                return hitCount_13;
+                var items = (global::System.Collections.Generic.IEnumerable<Aspose.Pdf.Vector.SubPath>)listObj.Target;
+                var target = (global::Aspose.Pdf.Vector.SubPath)GenericMarshaler.ToObjInstance(arg_0);
+                var hitCount = 0;
+                foreach (var item in items) if (System.Collections.Generic.EqualityComparer<global::Aspose.Pdf.Vector.SubPath>.Default.Equals(item, target)) { hitCount++; }
+                return hitCount;
             }
             catch (PyInterruptContextException ex_01)
             {

@@ -773,10 +773,10 @@ namespace Aspose.WrpGen.Generic
                     *argOut_1 = box.ToPointer();
                     return 1;
                 }
-                var iptnr = obj as System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>;
-                if (iptnr != null)
+                var list = obj as System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>;
+                if (list != null)
                 {
-                    var box = GenericMarshaler.FromObjInstance(iptnr);
+                    var box = GenericMarshaler.FromObjInstance(list);
                     *argOut_1 = box.ToPointer();
                     return 1;
                 }
@@ -803,10 +803,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                var iptnr = obj as System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>;
-                if (iptnr != null)
+                var list = obj as System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>;
+                if (list != null)
                 {
-                    var box = GenericMarshaler.FromObjInstance(iptnr);
+                    var box = GenericMarshaler.FromObjInstance(list);
                     *argOut_1 = box.ToPointer();
                     return 1;
                 }
@@ -830,8 +830,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            var ptnr = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (ptnr is System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>)
+            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (obj is System.Collections.Generic.List<global::Aspose.Pdf.AI.VectorStoreFileResponse>)
             {
                 return 1;
             }

@@ -462,17 +462,17 @@ namespace Aspose.WrpGen.Generic
 
 				var val = SiApiList_B85DA54F.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 
-				int cou = 0;
+				int count = 0;
 				for (int i = 0; i < list.Count; ++i)
 				{
 					// Equality uses the default comparer, so inner lists match only when they are
 					// the same instance.
 					if (EqualityComparer<List<DiffOperation>>.Default.Equals(list[i], val))
 					{
-						++cou;
+						++count;
 					}
 				}
-				return cou;
+				return count;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }

@@ -442,8 +442,8 @@ namespace Aspose.WrpGen.Generic
         var lcoll = lobj as ICollection<Aspose.Pdf.Point[]>;
         if ( lcoll != null ) return lcoll.Count;
 
-        var lrdonly = lobj as IReadOnlyCollection<Aspose.Pdf.Point[]>;
-        if ( lrdonly != null ) return lrdonly.Count;
+        var readOnly = lobj as IReadOnlyCollection<Aspose.Pdf.Point[]>;
+        if ( readOnly != null ) return readOnly.Count;
 
         var larr = lobj as ICollection;
         if ( larr != null ) return larr.Count;

@@ -801,11 +801,11 @@ namespace Aspose.WrpGen.Generic
       try
       {
         // Unlike btp_CastTo, the input must not be null.
-        object nnl = GenericMarshaler.ToNotNullInstance(iarg_0);
-        List<Aspose.Pdf.Plugins.IDataSource> insDic = nnl as List<Aspose.Pdf.Plugins.IDataSource>;
-        if(insDic != null)
+        object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+        List<Aspose.Pdf.Plugins.IDataSource> list = obj as List<Aspose.Pdf.Plugins.IDataSource>;
+        if(list != null)
         {
-          *oarg_1 = GenericMarshaler.FromObjInstance(insDic);
+          *oarg_1 = GenericMarshaler.FromObjInstance(list);
           return 1;
         }
         return 0;
@@ -827,8 +827,8 @@ namespace Aspose.WrpGen.Generic
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
       // There is no try block here, so any exception from unwrapping propagates to the caller.
-      object nnl = GenericMarshaler.ToNotNullInstance(iarg_0);
-      if(nnl is List<Aspose.Pdf.Plugins.IDataSource>)
+      object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+      if(obj is List<Aspose.Pdf.Plugins.IDataSource>)
         return 1;
       return 0;
     }

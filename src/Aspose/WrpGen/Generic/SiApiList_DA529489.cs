@@ -421,23 +421,23 @@ namespace Aspose.WrpGen.Generic
             
             try
             {
-                var gl = GCHandle.FromIntPtr(listPtr);
-                var list = ((System.Collections.Generic.List<Aspose.Pdf.AI.ThreadMessageCreateRequest>)gl.Target);
+                var gch = GCHandle.FromIntPtr(listPtr);
+                var list = ((System.Collections.Generic.List<Aspose.Pdf.AI.ThreadMessageCreateRequest>)gch.Target);
 
-                var ginp = (srcPtr->Kind == (Int32) Interop.Constants.VarTags.VarNative) ? 
+                var src = (srcPtr->Kind == (Int32) Interop.Constants.VarTags.VarNative) ? 
                     GCHandle.FromIntPtr(srcPtr->Value).Target : 
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Extending a list by itself is the same as repeating it twice. Enumerating the
                 // list while appending to it would throw, because List enumerators fail once the
                 // list changes.
-                if (ReferenceEquals(list, ginp))
+                if (ReferenceEquals(list, src))
                 {
                     InplaceRepeat(list, 2);
                     return 1;
                 }
 
-                var genIter = ginp as IEnumerable<Aspose.Pdf.AI.ThreadMessageCreateRequest>;
+                var genIter = src as IEnumerable<Aspose.Pdf.AI.ThreadMessageCreateRequest>;
                 if (genIter != null)
                 {
                     iterator = genIter.GetEnumerator();
@@ -448,7 +448,7 @@ namespace Aspose.WrpGen.Generic
                     // The source may also be an enumerator itself rather than something
                     // enumerable. In that case it is disposed in finally, and items it has already
                     // yielded are not restarted.
-                    iterator = ginp as IEnumerator<Aspose.Pdf.AI.ThreadMessageCreateRequest>;
+                    iterator = src as IEnumerator<Aspose.Pdf.AI.ThreadMessageCreateRequest>;
                     if (iterator == null) return 0;
                 }
 
@@ -456,7 +456,7 @@ namespace Aspose.WrpGen.Generic
                 // GetLengthOf gives 0 for a plain enumerable or enumerator, so capacity is grown
                 // only when the source reports a count. The loop below still appends every item
                 // either way.
-                TryEnsureCapacity(list, list.Count + GetLengthOf(ginp));
+                TryEnsureCapacity(list, list.Count + GetLengthOf(src));
                 while (iterator.MoveNext())
                 {
                     list.Add(iterator.Current);
@@ -500,10 +500,10 @@ namespace Aspose.WrpGen.Generic
             IEnumerator<Aspose.Pdf.AI.ThreadMessageCreateRequest> iterator = null;
             try
             {
-                var gl = GCHandle.FromIntPtr(listPtr);
-                var list = ((System.Collections.Generic.List<Aspose.Pdf.AI.ThreadMessageCreateRequest>)gl.Target);
+                var gch = GCHandle.FromIntPtr(listPtr);
+                var list = ((System.Collections.Generic.List<Aspose.Pdf.AI.ThreadMessageCreateRequest>)gch.Target);
 
-                var ginp = (srcPtr->Kind == (Int32)Interop.Constants.VarTags.VarNative) ?
+                var src = (srcPtr->Kind == (Int32)Interop.Constants.VarTags.VarNative) ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -511,7 +511,7 @@ namespace Aspose.WrpGen.Generic
                 // list reversed, otherwise each element is written back unchanged, so the list
                 // keeps its contents and length. Without this branch the loop below would read
                 // from the list while overwriting it.
-                if (ReferenceEquals(list, ginp))
+                if (ReferenceEquals(list, src))
                 {
                     if (step < 0)
                     {
@@ -528,7 +528,7 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
 
-                var genIter = ginp as IEnumerable<Aspose.Pdf.AI.ThreadMessageCreateRequest>;
+                var genIter = src as IEnumerable<Aspose.Pdf.AI.ThreadMessageCreateRequest>;
                 if (genIter != null)
                 {
                     iterator = genIter.GetEnumerator();
@@ -785,21 +785,21 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var va = Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var obj = Interop.GenericMarshaler.ToVarInstance(arg_0);
 
                 // A null input casts successfully to a null handle and returns 1, as a null
                 // reference converts to any reference type.
-                if (va == null)
+                if (obj == null)
                 {
-                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(va).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
 
-                var tva = va as System.Collections.Generic.List<Aspose.Pdf.AI.ThreadMessageCreateRequest>;
+                var list = obj as System.Collections.Generic.List<Aspose.Pdf.AI.ThreadMessageCreateRequest>;
                 
-                if (tva != null)
+                if (list != null)
                 {
-                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(tva).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(list).ToPointer();
                     return 1;
                 }
 

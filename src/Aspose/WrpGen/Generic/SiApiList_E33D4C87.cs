@@ -513,15 +513,15 @@ namespace Aspose.WrpGen.Generic
 				// step 2 and length 3 the targets are 1, 3 and 5. The source must yield exactly
 				// length items; fewer or more raises ArgumentException, which is reported and
 				// gives -1. Items written before the mismatch stay written.
-				int __CUR=0;
-				int __CNT=start;
-				while(__CUR<length) {
+				int done=0;
+				int index=start;
+				while(done<length) {
 					if(!__iter__.MoveNext()) {
 						throw new global::System.ArgumentException("the length of extended slice not equal to sequence length");
 					}
-					@__this__[__CNT]=__iter__.Current;
-					__CNT+=step;
-					__CUR+=1;
+					@__this__[index]=__iter__.Current;
+					index+=step;
+					done+=1;
 				}
 				if(__iter__.MoveNext()) {
 					throw new global::System.ArgumentException("the length of extended slice not equal to sequence length");
@@ -555,14 +555,14 @@ namespace Aspose.WrpGen.Generic
 					@__this__.RemoveRange(start - length + 1, length);
 				} else {
 					// Each RemoveAt shifts later items down by one, so for a positive step the
-					// next index is __CNT + step - 1 on the already shortened list; a negative
+					// next index is index + step - 1 on the already shortened list; a negative
 					// step walks downward and is used as passed.
-					int __CUR=0;
-					int __CNT=start;
-					while(__CUR<length) {
-						@__this__.RemoveAt(__CNT);
-						__CNT+=step > 0 ? step - 1 : step;
-						__CUR+=1;
+					int done=0;
+					int index=start;
+					while(done<length) {
+						@__this__.RemoveAt(index);
+						index+=step > 0 ? step - 1 : step;
+						done+=1;
 					}
 				}
 			}

@@ -806,10 +806,10 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
 
-                var cres0 = inp as System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>;
-                if (cres0 != null)
+                var list = inp as System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>;
+                if (list != null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(cres0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(list);
                     return 1;
                 }
 
@@ -836,10 +836,10 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var cres0 = GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>;
-                if (cres0 != null)
+                var list = GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>;
+                if (list != null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(cres0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(list);
                     return 1;
                 }
                 return 0;

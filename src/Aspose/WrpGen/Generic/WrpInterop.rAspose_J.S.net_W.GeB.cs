@@ -147,14 +147,14 @@ namespace Aspose.WrpGen.Generic {
 
         public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
             try {
-                object tmp_158 = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                object obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null is passed on as a null object and counts as a successful cast.
-                if (tmp_158 == null) {
-                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp_158).ToPointer();
+                if (obj == null) {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
-                if (tmp_158 is System.Collections.Generic.IEnumerator<Aspose.Pdf.Plugins.FieldCreateOptions> tmp_159) {
-                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp_159).ToPointer();
+                if (obj is System.Collections.Generic.IEnumerator<Aspose.Pdf.Plugins.FieldCreateOptions> enumerator) {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(enumerator).ToPointer();
                     return 1;
                 }
                 return 0;
