@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
                 // No null branch here, unlike the reference-type wrappers: a null variant fails
                 // this type test and yields 0.
                 if (obj is global::Aspose.Pdf.Annotations.HighlightingMode obj_03CA2C16) {
-                    *argOut_1 = (int) (global::Aspose.Pdf.Annotations.HighlightingMode) obj_03CA2C16;
+                    *argOut_1 = (int) obj_03CA2C16;
                     return 1;
                 }
 
@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
 
                 if (obj is global::Aspose.Pdf.Annotations.HighlightingMode obj_03CA2C16) {
-                    *argOut_1 = (int) (global::Aspose.Pdf.Annotations.HighlightingMode) obj_03CA2C16;
+                    *argOut_1 = (int) obj_03CA2C16;
                     return 1;
                 }
 

@@ -23,7 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Drawing
 				{
 					if (__vt_self is Aspose.Pdf.Drawing.ImageFormat __val_vt1)
 					{
-						*argOut_1 = (int)(Aspose.Pdf.Drawing.ImageFormat)__val_vt1;
+						*argOut_1 = (int)__val_vt1;
 						return 1;
 					}
 					
@@ -49,7 +49,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Drawing
 				{
 					if (__vt_self is Aspose.Pdf.Drawing.ImageFormat __val_vt1)
 					{
-						*argOut_1 = (int)(Aspose.Pdf.Drawing.ImageFormat)__val_vt1;
+						*argOut_1 = (int)__val_vt1;
 						return 1;
 					}
 					

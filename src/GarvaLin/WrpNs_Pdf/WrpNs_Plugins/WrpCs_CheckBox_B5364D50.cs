@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins {
 				*argResHasValue = argRes.HasValue ? 1 : 0;
 				global::Aspose.Pdf.Forms.BoxStyle? argResX = null;
 				if (argRes.HasValue) argResX = argRes.Value;
-				return (System.Int32)(global::Aspose.Pdf.Forms.BoxStyle)argResX.GetValueOrDefault();
+				return (System.Int32)argResX.GetValueOrDefault();
 			} catch (PyInterruptContextException) {
 				return default(System.Int32);
 			} catch (Exception e) {
