@@ -93,7 +93,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((Aspose.Pdf.CollectionFieldSubtype) (Aspose.Pdf.CollectionFieldSubtype) arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((Aspose.Pdf.CollectionFieldSubtype) arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

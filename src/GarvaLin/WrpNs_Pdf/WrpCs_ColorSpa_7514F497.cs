@@ -92,7 +92,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((Aspose.Pdf.ColorSpace) (Aspose.Pdf.ColorSpace) arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((Aspose.Pdf.ColorSpace) arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -61,7 +61,7 @@ namespace GarvaLin.WrpNs_Pdf{
         /// </summary>
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1) {
             try {
-                global::Aspose.Pdf.EmphasisStyle value = (global::Aspose.Pdf.EmphasisStyle)(global::Aspose.Pdf.EmphasisStyle)GenericMarshaler.ToObjInstance(iarg_0);
+                global::Aspose.Pdf.EmphasisStyle value = (global::Aspose.Pdf.EmphasisStyle)GenericMarshaler.ToObjInstance(iarg_0);
                 *oarg_1 = (int)value;
                 return 1;
             } catch (PyInterruptContextException) {

@@ -90,7 +90,7 @@ namespace GarvaLin.WrpNs_Pdf{
         /// </summary>
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
             try {
-                global::Aspose.Pdf.EmptyValueException value = (global::Aspose.Pdf.EmptyValueException)(global::Aspose.Pdf.EmptyValueException)GenericMarshaler.ToObjInstance(iarg_0);
+                global::Aspose.Pdf.EmptyValueException value = (global::Aspose.Pdf.EmptyValueException)GenericMarshaler.ToObjInstance(iarg_0);
                 *oarg_1 = GenericMarshaler.FromObjInstance(value);
                 return 1;
             } catch (PyInterruptContextException) {

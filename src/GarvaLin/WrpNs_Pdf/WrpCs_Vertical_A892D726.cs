@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Pdf
                 if (obj is Aspose.Pdf.VerticalAlignment)
                 {
                     Aspose.Pdf.VerticalAlignment x = (Aspose.Pdf.VerticalAlignment)obj;
-                    *oarg_1 = (Int32)((Int32)x);
+                    *oarg_1 = (Int32)x;
                     return 1;
                 }
                 return 0;
@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Pdf
                 if (obj is Aspose.Pdf.VerticalAlignment)
                 {
                     x = (Aspose.Pdf.VerticalAlignment)obj;
-                    *oarg_1 = (Int32)((Int32)x);
+                    *oarg_1 = (Int32)x;
                     return 1;
                 }
                 return 0;

@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Pdf
                 if (obj is Aspose.Pdf.WarningType)
                 {
                     Aspose.Pdf.WarningType x = (Aspose.Pdf.WarningType)obj;
-                    *oarg_1 = (Int32)((Int32)x);
+                    *oarg_1 = (Int32)x;
                     return 1;
                 }
                 return 0;
@@ -48,7 +48,7 @@ namespace GarvaLin.WrpNs_Pdf
                 if (obj is Aspose.Pdf.WarningType)
                 {
                     x = (Aspose.Pdf.WarningType)obj;
-                    *oarg_1 = (Int32)((Int32)x);
+                    *oarg_1 = (Int32)x;
                     return 1;
                 }
                 return 0;

@@ -562,7 +562,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                Aspose.Pdf.Annotations.PrinterMarkAnnotation.AddPrinterMarks((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance((nint)iarg_0), (Aspose.Pdf.Annotations.PrinterMarksKind)(Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1);
+                Aspose.Pdf.Annotations.PrinterMarkAnnotation.AddPrinterMarks((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance((nint)iarg_0), (Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1);
                 return;
             }
             catch (PyInterruptContextException px)
@@ -583,7 +583,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                Aspose.Pdf.Annotations.PrinterMarkAnnotation.AddPrinterMarks((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance((nint)iarg_0), (Aspose.Pdf.Annotations.PrinterMarksKind)(Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1);
+                Aspose.Pdf.Annotations.PrinterMarkAnnotation.AddPrinterMarks((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance((nint)iarg_0), (Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1);
                 return;
             }
             catch (PyInterruptContextException px)
@@ -956,7 +956,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                return System.Convert.ToInt32(Aspose.Pdf.Annotations.PrinterMarksKindExtensions.HasFlagFast((Aspose.Pdf.Annotations.PrinterMarksKind)(Aspose.Pdf.Annotations.PrinterMarksKind)iarg_0, (Aspose.Pdf.Annotations.PrinterMarksKind)(Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1));
+                return System.Convert.ToInt32(Aspose.Pdf.Annotations.PrinterMarksKindExtensions.HasFlagFast((Aspose.Pdf.Annotations.PrinterMarksKind)iarg_0, (Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1));
             }
             catch (PyInterruptContextException px)
             {

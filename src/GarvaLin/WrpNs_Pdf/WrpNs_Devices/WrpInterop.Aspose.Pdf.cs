@@ -947,7 +947,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((global::Aspose.Pdf.Devices.DocumentDevice)((global::Aspose.Pdf.Devices.DocumentDevice)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).Process(((global::Aspose.Pdf.Document)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), arg_1, arg_2, global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_3, null));
+                ((global::Aspose.Pdf.Devices.DocumentDevice)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Process(((global::Aspose.Pdf.Document)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), arg_1, arg_2, global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_3, null));
             }
             catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
             catch(global::System.Exception exc)
@@ -963,7 +963,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((global::Aspose.Pdf.Devices.DocumentDevice)((global::Aspose.Pdf.Devices.DocumentDevice)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).Process(((global::Aspose.Pdf.Document)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_1, null));
+                ((global::Aspose.Pdf.Devices.DocumentDevice)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Process(((global::Aspose.Pdf.Document)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_1, null));
             }
             catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
             catch(global::System.Exception exc)
@@ -980,7 +980,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((global::Aspose.Pdf.Devices.DocumentDevice)((global::Aspose.Pdf.Devices.DocumentDevice)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).Process(((global::Aspose.Pdf.Document)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1));
+                ((global::Aspose.Pdf.Devices.DocumentDevice)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Process(((global::Aspose.Pdf.Document)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1));
             }
             catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
             catch(global::System.Exception exc)
@@ -996,7 +996,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((global::Aspose.Pdf.Devices.DocumentDevice)((global::Aspose.Pdf.Devices.DocumentDevice)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).Process(((global::Aspose.Pdf.Document)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), arg_1, arg_2, global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_3));
+                ((global::Aspose.Pdf.Devices.DocumentDevice)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Process(((global::Aspose.Pdf.Document)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), arg_1, arg_2, global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_3));
             }
             catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
             catch(global::System.Exception exc)

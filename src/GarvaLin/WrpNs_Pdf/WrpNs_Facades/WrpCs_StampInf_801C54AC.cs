@@ -21,7 +21,7 @@ public static class WrpCs_StampInf_801C54AC
     /// The enum is returned as its underlying int, so the host has to map it back through the
     /// StampType wrappers.
     /// </summary>
-    public static int  get_StampType( IntPtr  self  ) { try { return (int ) ( (int) ((global::Aspose.Pdf.Facades.StampInfo) ToObjInstance(self)).StampType); } catch (PyInterruptContextException) { return default(int ) ; } catch (Exception e) { ExchangeHost.ReportException(e); return default(int) ; } }
+    public static int  get_StampType( IntPtr  self  ) { try { return (int ) ( ((global::Aspose.Pdf.Facades.StampInfo) ToObjInstance(self)).StampType); } catch (PyInterruptContextException) { return default(int ) ; } catch (Exception e) { ExchangeHost.ReportException(e); return default(int) ; } }
     public static IntPtr  get_Rectangle( IntPtr  self  ) { try { return  FromObjInstance( ((global::Aspose.Pdf.Facades.StampInfo) ToObjInstance(self)).Rectangle); } catch (PyInterruptContextException) { return default(IntPtr ) ; } catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr) ; } }
     public static IntPtr  get_Image( IntPtr  self  ) { try { return  FromObjInstance( ((global::Aspose.Pdf.Facades.StampInfo) ToObjInstance(self)).Image); } catch (PyInterruptContextException) { return default(IntPtr ) ; } catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr) ; } }
     public static IntPtr  get_Form( IntPtr  self  ) { try { return  FromObjInstance( ((global::Aspose.Pdf.Facades.StampInfo) ToObjInstance(self)).Form); } catch (PyInterruptContextException) { return default(IntPtr ) ; } catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr) ; } }

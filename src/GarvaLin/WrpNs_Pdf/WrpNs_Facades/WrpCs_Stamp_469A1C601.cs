@@ -73,7 +73,7 @@ public static class WrpCs_Stamp_469A1C601
     /// </summary>
     public static int  get_IsBackground( IntPtr  self  ) { try { return (int ) ( System.Convert.ToInt32(((global::Aspose.Pdf.Facades.Stamp) ToObjInstance(self)).IsBackground)); } catch (PyInterruptContextException) { return default(int ) ; } catch (Exception e) { ExchangeHost.ReportException(e); return default(int) ; } }
     public static void  set_IsBackground( IntPtr  self  , int  iarg_0) { try {  ((global::Aspose.Pdf.Facades.Stamp) ToObjInstance(self)).IsBackground = Convert.ToBoolean(iarg_0); } catch (PyInterruptContextException) { return ; } catch (Exception e) { ExchangeHost.ReportException(e); return ; } }
-    public static int  get_BlendingSpace( IntPtr  self  ) { try { return (int ) ( (int) ((global::Aspose.Pdf.Facades.Stamp) ToObjInstance(self)).BlendingSpace); } catch (PyInterruptContextException) { return default(int ) ; } catch (Exception e) { ExchangeHost.ReportException(e); return default(int) ; } }
+    public static int  get_BlendingSpace( IntPtr  self  ) { try { return (int ) ( ((global::Aspose.Pdf.Facades.Stamp) ToObjInstance(self)).BlendingSpace); } catch (PyInterruptContextException) { return default(int ) ; } catch (Exception e) { ExchangeHost.ReportException(e); return default(int) ; } }
     /// <summary>
     /// The int is cast to BlendingColorSpace without checking it against defined members, so an
     /// out-of-range value is stored as is.

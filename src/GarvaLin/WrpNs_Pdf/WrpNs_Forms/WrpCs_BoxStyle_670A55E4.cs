@@ -76,7 +76,7 @@ public static class WrpCs_BoxStyle_670A55E4 {
         try {
             // Any int is accepted, even one naming no defined member, since enum casts do not
             // check range.
-            var instance_cast = (Aspose.Pdf.Forms.BoxStyle) ((Aspose.Pdf.Forms.BoxStyle) self);
+            var instance_cast = (Aspose.Pdf.Forms.BoxStyle) self;
             *oarg_0 = GenericMarshaler.FromObjInstance(instance_cast);
             return 1;
         } catch (PyInterruptContextException) {

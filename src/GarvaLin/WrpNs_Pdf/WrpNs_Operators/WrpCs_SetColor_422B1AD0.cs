@@ -49,14 +49,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             }
         }
         /// <summary>
-        /// Returns a host string handle, or 0 on failure. The cast to SetColorSpaceStroke appears
-        /// twice and has the same effect as a single cast.
+        /// Returns a host string handle, or 0 on failure.
         /// </summary>
         public static unsafe nint get_Name(nint self)
         {
             try
             {
-                return GenericMarshaler.FromString(((global::Aspose.Pdf.Operators.SetColorSpaceStroke)((global::Aspose.Pdf.Operators.SetColorSpaceStroke)GenericMarshaler.ToObjInstance(self))).Name, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((global::Aspose.Pdf.Operators.SetColorSpaceStroke)GenericMarshaler.ToObjInstance(self)).Name, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -96,7 +96,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         public static global::System.Int32 get_Format(global::System.IntPtr arg_self)
         {
             try {
-                return (int)((int)(((global::Aspose.Pdf.Plugins.PdfToExcelOptions)(GenericMarshaler.ToObjInstance(arg_self))).Format));
+                return (int)(((global::Aspose.Pdf.Plugins.PdfToExcelOptions)(GenericMarshaler.ToObjInstance(arg_self))).Format);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default(global::System.Int32);

@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         public static global::System.Int32 get_SaveFormat(global::System.IntPtr arg_self)
         {
             try {
-                return (int)((int)(((global::Aspose.Pdf.Plugins.PdfToWordOptions)(GenericMarshaler.ToObjInstance(arg_self))).SaveFormat));
+                return (int)(((global::Aspose.Pdf.Plugins.PdfToWordOptions)(GenericMarshaler.ToObjInstance(arg_self))).SaveFormat);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default(global::System.Int32);
@@ -63,7 +63,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         public static global::System.Int32 get_ConversionMode(global::System.IntPtr arg_self)
         {
             try {
-                return (int)((int)(((global::Aspose.Pdf.Plugins.PdfToWordOptions)(GenericMarshaler.ToObjInstance(arg_self))).ConversionMode));
+                return (int)(((global::Aspose.Pdf.Plugins.PdfToWordOptions)(GenericMarshaler.ToObjInstance(arg_self))).ConversionMode);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default(global::System.Int32);

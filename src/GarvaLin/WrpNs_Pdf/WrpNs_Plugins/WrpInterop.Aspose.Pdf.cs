@@ -93,7 +93,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
-				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormEditorSetOptions)((Aspose.Pdf.Plugins.FormEditorSetOptions)wr_inst));
+				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormEditorSetOptions)wr_inst);
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException py)
@@ -209,7 +209,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
-				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions)((Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions)wr_inst));
+				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions)wr_inst);
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException py)
@@ -316,7 +316,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
-				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterOptions)((Aspose.Pdf.Plugins.FormExporterOptions)wr_inst));
+				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterOptions)wr_inst);
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException py)
@@ -476,7 +476,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
-				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporter)((Aspose.Pdf.Plugins.FormExporter)wr_inst));
+				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporter)wr_inst);
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException py)

@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
         {
             try
             {
-                return (int)(int)(((Aspose.Pdf.Security.EncryptionParameters)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Permissions);
+                return (int)(((Aspose.Pdf.Security.EncryptionParameters)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Permissions);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
