@@ -135,8 +135,8 @@ public static class WrpCs_BarcodeF_236F0870 {
 		try {
 			// The indexer is reached through the Field base type, so indexing follows Field's
 			// rules.
-			pdf::Forms.Field cess1 = (pdf::Forms.Field)GenericMarshaler.ToObjInstance(self);
-			*oarg_0 = GenericMarshaler.FromObjInstance(cess1[index]);
+			pdf::Forms.Field field = (pdf::Forms.Field)GenericMarshaler.ToObjInstance(self);
+			*oarg_0 = GenericMarshaler.FromObjInstance(field[index]);
 			return (System.Int32)(PySqSetGetResult.SqOk);
 		} catch(System.ArgumentOutOfRangeException e) {
 			// An out-of-range index is signalled only by this result code, and no exception is

@@ -61,8 +61,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
                 // Releases the string only when marshaling or the call setup did not complete.
                 if (incompleted_to_holder10)
                     ExchangeHost.PyXdecRef(root10);
-                for(int tdract =0; tdract < 2; ++tdract)
-                    ExchangeHost.PyXdecRef(todecref10[tdract]);
+                for(int i_todec =0; i_todec < 2; ++i_todec)
+                    ExchangeHost.PyXdecRef(todecref10[i_todec]);
             }
         }
         public unsafe Aspose.Pdf.LogicalStructure.StructureTextState StructureTextState
