@@ -114,7 +114,7 @@ public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
   {
     var op_argOut_0 = (PageLayout)arg_self;
 
-    argOut_0[0] = GenericMarshaler.FromObjInstance((object)(PageLayout)op_argOut_0).ToPointer();
+    argOut_0[0] = GenericMarshaler.FromObjInstance((object)op_argOut_0).ToPointer();
     return 1;
   }
   catch (PyInterruptContextException)

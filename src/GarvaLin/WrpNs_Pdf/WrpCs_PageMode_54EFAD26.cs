@@ -106,7 +106,7 @@ public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
     // returns 1.
     var op_argOut_0 = (PageMode)arg_self;
 
-    argOut_0[0] = GenericMarshaler.FromObjInstance((object)(PageMode)op_argOut_0).ToPointer();
+    argOut_0[0] = GenericMarshaler.FromObjInstance((object)op_argOut_0).ToPointer();
     return 1;
   }
   catch (PyInterruptContextException)
