@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 // Runtime pieces of the facades. The delegate types that the entry points of
-// WrpNs_Facades/FacadesWrappers0.cs name in their WrpGenMonoPInvokeCallback attributes: the
+// WrpNs_Facades/StampSubmitFormFlagAndTextPropertiesWrappers.cs name in their WrpGenMonoPInvokeCallback attributes: the
 // native shape of each entry point. Nothing calls through them; each has the shape of its first
 // user (the name tells the shape: result first, then the arguments; cptr/ptr a handle, Ref a
 // pointer, RefOptScl an out pointer).

@@ -517,7 +517,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         /// <summary>
         /// Both arguments are converted before the factory runs. A client or options object
         /// implemented in Python is wrapped in the matching Python-backed class from
-        /// GenWrappers.cs. The result is written to rbpval only after the factory returns. If
+        /// StatusAndSummaryHostObjects.cs. The result is written to rbpval only after the factory returns. If
         /// anything throws, rbpval is never written here.
         /// </summary>
         public unsafe static void call_000_CreateSummaryCopilot(VariantArg* iarg_0, VariantArg* iarg_1, VariantArg* rbpval)

@@ -185,7 +185,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                // Hands Python a factory for the host-backed ISummaryCopilot (GenWrappers.cs), not
+                // Hands Python a factory for the host-backed ISummaryCopilot (StatusAndSummaryHostObjects.cs), not
                 // yet bound to a host object.
                 return GenericMarshaler.FromObjInstance((Func<object>)(() => new RwpCs_ISummary_FA8946B2()));
             }
