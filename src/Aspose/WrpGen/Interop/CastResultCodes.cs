@@ -56,8 +56,8 @@ namespace Aspose.WrpGen.Interop
 
 namespace Aspose.WrpGen.Interop
 {
-    /// <summary>Marshaler calls in extension form that the documents' wrappers use.</summary>
-    public static unsafe class DocumentsMarshalerExtensions
+    /// <summary>The Guid conversion, in extension form, that the wrappers use.</summary>
+    public static unsafe class GuidMarshalerExtensions
     {
         /// <summary>A Guid for the host: its 16 bytes as a host bytes object.</summary>
         public static nint FromGuid(this Guid value)
