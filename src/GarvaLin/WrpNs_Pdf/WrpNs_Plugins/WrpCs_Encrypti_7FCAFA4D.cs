@@ -222,12 +222,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)-1);
+                return (-1);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)-1);
+                return (-1);
             }
         }
 
@@ -249,12 +249,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)-1);
+                return (-1);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)-1);
+                return (-1);
             }
         }
 
@@ -279,16 +279,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var cs_self = (global::Aspose.Pdf.Plugins.EncryptionOptions)arg_0.ToObjInstance();
                 *argOut_1 = cs_self.FromObjInstance().ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -305,12 +305,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)0);
+                return (0);
             }
         }
     }

@@ -107,12 +107,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)-1);
+                return (-1);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)-1);
+                return (-1);
             }
         }
 
@@ -133,12 +133,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)-1);
+                return (-1);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)-1);
+                return (-1);
             }
         }
 
@@ -158,16 +158,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var cs_self = (global::Aspose.Pdf.Plugins.FileDataSource)arg_0.ToObjInstance();
                 *argOut_1 = cs_self.FromObjInstance().ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -183,12 +183,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)0);
+                return (0);
             }
         }
     }

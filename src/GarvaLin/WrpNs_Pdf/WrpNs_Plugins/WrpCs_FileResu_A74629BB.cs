@@ -171,12 +171,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)-1);
+                return (-1);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)-1);
+                return (-1);
             }
         }
 
@@ -197,12 +197,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)-1);
+                return (-1);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)-1);
+                return (-1);
             }
         }
 
@@ -223,16 +223,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var cs_self = (global::Aspose.Pdf.Plugins.FileResult)arg_0.ToObjInstance();
                 *argOut_1 = cs_self.FromObjInstance().ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -248,12 +248,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)0);
+                return (0);
             }
         }
     }

@@ -106,12 +106,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)-1);
+                return (-1);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)-1);
+                return (-1);
             }
         }
 
@@ -132,12 +132,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)-1);
+                return (-1);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)-1);
+                return (-1);
             }
         }
 
@@ -157,16 +157,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var cs_self = (global::Aspose.Pdf.Plugins.FileSaveTarget)arg_0.ToObjInstance();
                 *argOut_1 = cs_self.FromObjInstance().ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -182,12 +182,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return ((int)0);
+                return (0);
             }
         }
     }
