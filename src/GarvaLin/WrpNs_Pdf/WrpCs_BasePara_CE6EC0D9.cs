@@ -51,12 +51,12 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 // A zero here can't be told apart from a real alignment whose value is zero, so
                 // the caller has to check for a pending error.
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -87,12 +87,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -161,12 +161,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -197,12 +197,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -231,12 +231,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -265,12 +265,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -334,12 +334,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 

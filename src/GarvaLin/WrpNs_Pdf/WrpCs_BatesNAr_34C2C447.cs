@@ -43,12 +43,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -79,12 +79,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 

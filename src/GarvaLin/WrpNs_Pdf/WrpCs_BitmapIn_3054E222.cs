@@ -62,12 +62,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -80,12 +80,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -100,12 +100,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (Int32)0;
+                return 0;
             }
         }
 

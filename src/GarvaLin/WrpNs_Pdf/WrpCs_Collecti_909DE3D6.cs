@@ -25,14 +25,14 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 // An interrupt raised by the host context returns a default without reporting,
                 // since the host already holds its own pending state.
-                return (int) default(int);
+                return default(int);
             }
             catch (Exception e)
             {
                 // Any other exception is handed to the host to raise there; the zero returned is
                 // only a placeholder the caller must not trust.
                 ExchangeHost.ReportException(e);
-                return (int) default(int);
+                return default(int);
             }
         }
 
@@ -47,12 +47,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (int) default(int);
+                return default(int);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int) default(int);
+                return default(int);
             }
         }
 
@@ -69,12 +69,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) default(IntPtr);
+                return default(IntPtr);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (IntPtr) default(IntPtr);
+                return default(IntPtr);
             }
         }
 
@@ -97,12 +97,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (int) default(int);
+                return default(int);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int) default(int);
+                return default(int);
             }
         }
 
@@ -121,12 +121,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (bool) default(bool);
+                return default(bool);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (bool) default(bool);
+                return default(bool);
             }
         }
 
@@ -142,12 +142,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (bool) default(bool);
+                return default(bool);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (bool) default(bool);
+                return default(bool);
             }
         }
 

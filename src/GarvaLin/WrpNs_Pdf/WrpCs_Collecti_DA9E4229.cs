@@ -19,12 +19,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) default(IntPtr);
+                return default(IntPtr);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (IntPtr) default(IntPtr);
+                return default(IntPtr);
             }
         }
 
@@ -65,12 +65,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) default(IntPtr);
+                return default(IntPtr);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (IntPtr) default(IntPtr);
+                return default(IntPtr);
             }
         }
 
@@ -85,12 +85,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) default(IntPtr);
+                return default(IntPtr);
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (IntPtr) default(IntPtr);
+                return default(IntPtr);
             }
         }
 

@@ -20,12 +20,12 @@ namespace GarvaLin.WrpNs_Pdf
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				ExchangeHost.ReportException(e);
-				return (int)0;
+				return 0;
 			}
 		}
 	}

@@ -33,10 +33,10 @@ namespace GarvaLin.WrpNs_Pdf {
             var iret = ((Aspose.Pdf.OcspSettings)GenericMarshaler.ToObjInstance(self)).RequestTimeout;
             return iret;
         } catch (PyInterruptContextException) {
-            return (int)0;
+            return 0;
         } catch (Exception ex) {
             ExchangeHost.ReportException(ex);
-            return (int)0;
+            return 0;
         }
     }
 

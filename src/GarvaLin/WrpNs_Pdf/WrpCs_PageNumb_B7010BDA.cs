@@ -124,12 +124,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -160,12 +160,12 @@ namespace GarvaLin.WrpNs_Pdf
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)0;
+                return 0;
             }
         }
 

@@ -87,8 +87,8 @@ namespace GarvaLin.WrpNs_Pdf
 				// Booleans travel as ints, 1 for true and 0 for false; a failure also yields 0.
 				return Convert.ToInt32(((Aspose.Pdf.SaveOptions.ResourceSavingInfo)GenericMarshaler.ToObjInstance(self)).CustomProcessingCancelled);
 			}
-			catch (PyInterruptContextException) { return (int)0; }
-			catch (Exception __e) { ExchangeHost.ReportException(__e); return (int)0; }
+			catch (PyInterruptContextException) { return 0; }
+			catch (Exception __e) { ExchangeHost.ReportException(__e); return 0; }
 		}
 
 

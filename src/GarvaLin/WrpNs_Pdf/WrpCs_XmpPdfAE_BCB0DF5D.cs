@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Pdf
             }
             // On failure this returns 0, which can also be a valid enum value, so a caller cannot
             // detect the error from the result alone.
-            return (Int32)0;
+            return 0;
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace Aspose.WrpGen.Generic
                 list.Remove((Aspose.Pdf.AI.FileResponse)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 // 1 means an item was removed and 0 means none matched. Only the first match is
                 // removed.
-                return list.Count < oldSize ? (int)1 : (int)0;
+                return list.Count < oldSize ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

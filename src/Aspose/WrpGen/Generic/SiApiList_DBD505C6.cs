@@ -55,7 +55,7 @@ namespace Aspose.WrpGen.Generic
                 target.Remove((Aspose.Pdf.AI.TextDocument)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 // Comparing the count before and after removal gives 1 when an item was removed
                 // and 0 when none matched.
-                return target.Count < oldCount ? (int)1 : 0;
+                return target.Count < oldCount ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -90,7 +90,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var this_handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                return ((List<Aspose.Pdf.AI.TextDocument>)this_handle.Target).Contains((Aspose.Pdf.AI.TextDocument)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)) ? (int)1 : (int)0;
+                return ((List<Aspose.Pdf.AI.TextDocument>)this_handle.Target).Contains((Aspose.Pdf.AI.TextDocument)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)) ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -727,7 +727,7 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is System.Collections.Generic.List<Aspose.Pdf.AI.TextDocument> ? (int)1 : 0;
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is System.Collections.Generic.List<Aspose.Pdf.AI.TextDocument> ? 1 : 0;
         }
 
         /// <summary>

@@ -97,7 +97,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gch = GCHandle.FromIntPtr(listPtr);
 				var list = (List<ImageDescription>) gch.Target;
-				return list.Contains((ImageDescription) GenericMarshaler.ToObjInstance(iarg_0)) ? (int) 1 : (int) 0;
+				return list.Contains((ImageDescription) GenericMarshaler.ToObjInstance(iarg_0)) ? 1 : 0;
 			}
 			catch (PyInterruptContextException)
 			{

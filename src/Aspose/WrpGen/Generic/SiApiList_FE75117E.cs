@@ -250,7 +250,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ((int) index < 0)
                 {
-                    index = (System.Int32) 0;
+                    index = 0;
                 }
                 if ((int) index > instance.Count)
                 {
@@ -312,7 +312,7 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
                 // When no index is given, the last element is popped, as in Python.
-                if (hasIndex == (System.Int32) 0)
+                if (hasIndex == 0)
                 {
                     index = (System.Int32) instance.Count - 1;
                 }
@@ -546,7 +546,7 @@ namespace Aspose.WrpGen.Generic
                 // elements while enumerating the same list would throw.
                 if (instance == src)
                 {
-                    if (step < (System.Int32) 0)
+                    if (step < 0)
                     {
                         // Any negative step is treated as a full reversal. The start, length and
                         // step values are not consulted in this branch.
@@ -554,7 +554,7 @@ namespace Aspose.WrpGen.Generic
                     }
                     else
                     {
-                        for (System.Int32 index = (System.Int32) 0; index < instance.Count; ++index)
+                        for (System.Int32 index = 0; index < instance.Count; ++index)
                         {
                             instance[(int) index] = instance[(int) index];
                         }
@@ -628,13 +628,13 @@ namespace Aspose.WrpGen.Generic
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult> instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr).Target;
                 // A step of -1 is handed to RemoveRange as one contiguous block, so start is
                 // then the highest index of that block.
-                if (step == (System.Int32) (-1))
+                if (step == (-1))
                 {
                     instance.RemoveRange((int) start - (int) length + 1, (int) length);
                 }
                 else
                 {
-                    for (System.Int32 index = (System.Int32) 0, x = start; index < length; ++index, x += step > 0 ? step - 1 : step)
+                    for (System.Int32 index = 0, x = start; index < length; ++index, x += step > 0 ? step - 1 : step)
                     {
                         instance.RemoveAt((int) x);
                     }
@@ -680,7 +680,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr);
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult> instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target;
                 // Only a value of exactly 1 sorts descending; every other value sorts ascending.
-                if (reverse == (System.Int32) 1)
+                if (reverse == 1)
                 {
                     instance.Sort(btp_mHiToLoSort);
                 }
@@ -716,21 +716,21 @@ namespace Aspose.WrpGen.Generic
                 var instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr).Target;
                 // start is used whether or not hasStart is set, so the caller must pass 0 when
                 // there is no start.
-                if (start < (System.Int32) 0)
+                if (start < 0)
                 {
                     start += (System.Int32) instance.Count;
-                    if (start < (System.Int32) 0)
+                    if (start < 0)
                     {
-                        start = (System.Int32) 0;
+                        start = 0;
                     }
                 }
 
-                if (hasEnd == (System.Int32) 0)
+                if (hasEnd == 0)
                 {
                     end = instance.Count;
                 }
 
-                if (end < (System.Int32) 0)
+                if (end < 0)
                 {
                     // A negative end is counted from the end. With Count 5, an end of -1
                     // becomes 4.
@@ -766,7 +766,7 @@ namespace Aspose.WrpGen.Generic
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult> instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target;
                 var value = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IOperationResult,GarvaLin.WrpNs_Pdf.WrpNs_Plugins.RwpCs_IOperati_0024E6E2>(iarg_0);
                 System.Int32 n = 0;
-                for (System.Int32 index = (System.Int32) 0; index < instance.Count; ++index)
+                for (System.Int32 index = 0; index < instance.Count; ++index)
                 {
                     // Uses the default equality comparer, so matching follows whatever Equals the
                     // element type defines.

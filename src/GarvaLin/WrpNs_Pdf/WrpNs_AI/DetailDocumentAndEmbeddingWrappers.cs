@@ -120,16 +120,16 @@ public static class WrpCs_Detail_44FC861D
 			// int to an enum never checks the range.
 			Aspose.Pdf.AI.Detail thiz = (Aspose.Pdf.AI.Detail)self;
 			*oarg_0 = GenericMarshaler.FromObjInstance(thiz);
-			return (int)1;
+			return 1;
 		}
 		catch (PyInterruptContextException)
 		{
-			return (int)0;
+			return 0;
 		}
 		catch (System.Exception err)
 		{
 			ExchangeHost.ReportException(err);
-			return (int)0;
+			return 0;
 		}
 	}
 
@@ -139,16 +139,16 @@ public static class WrpCs_Detail_44FC861D
 		try
 		{
 			*oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.AI.Detail));
-			return (int)1;
+			return 1;
 		}
 		catch (PyInterruptContextException)
 		{
-			return (int)0;
+			return 0;
 		}
 		catch (System.Exception err)
 		{
 			ExchangeHost.ReportException(err);
-			return (int)0;
+			return 0;
 		}
 	}
 
@@ -160,16 +160,16 @@ public static class WrpCs_Detail_44FC861D
 			// GetType on the boxed value gives the enum's own type, not Int32.
 			Aspose.Pdf.AI.Detail thiz = (Aspose.Pdf.AI.Detail)self;
 			*oarg_0 = GenericMarshaler.FromObjInstance(((object)thiz).GetType());
-			return (int)1;
+			return 1;
 		}
 		catch (PyInterruptContextException)
 		{
-			return (int)0;
+			return 0;
 		}
 		catch (System.Exception err)
 		{
 			ExchangeHost.ReportException(err);
-			return (int)0;
+			return 0;
 		}
 	}
 }

@@ -616,12 +616,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (Exception e)
 			{
 				ExchangeHost.ReportException(e);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -670,12 +670,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (Exception e)
 			{
 				ExchangeHost.ReportException(e);
-				return (int)0;
+				return 0;
 			}
 		}
 

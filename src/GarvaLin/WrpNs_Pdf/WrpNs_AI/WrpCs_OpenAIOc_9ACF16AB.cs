@@ -387,12 +387,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (global::System.Exception ex)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -427,12 +427,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (global::System.Exception ex)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -470,28 +470,28 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 if (arg_x == null)
                 {
                     *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_x).ToPointer();
-                    return (int)1;
+                    return 1;
                 }
                 switch (arg_x)
                 {
                 case global::Aspose.Pdf.AI.OpenAIOcrCopilotOptions tmp0:
                 {
                     *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp0).ToPointer();
-                    return (int)1;
+                    return 1;
                 }
                 // Any non-null object of another type gives 0 without reporting anything. This is
                 // a type mismatch, not an error.
-                default: return (int)0;
+                default: return 0;
                 }
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (global::System.Exception ex)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -509,18 +509,18 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 if (arg_x != null)
                 {
                     *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_x).ToPointer();
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (global::System.Exception ex)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -531,7 +531,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         /// </summary>
         public static int btp_IsAssignable(nint arg_0 )
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Pdf.AI.OpenAIOcrCopilotOptions ? (int)1 : (int)0;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Pdf.AI.OpenAIOcrCopilotOptions ? 1 : 0;
         }
 
         /// <summary>
@@ -543,16 +543,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::Aspose.Pdf.AI.OpenAIOcrCopilotOptions)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (global::System.Exception ex)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -565,16 +565,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(global::System.Type.GetTypeFromHandle(typeof(global::Aspose.Pdf.AI.OpenAIOcrCopilotOptions).TypeHandle)).ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (global::System.Exception ex)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
     }

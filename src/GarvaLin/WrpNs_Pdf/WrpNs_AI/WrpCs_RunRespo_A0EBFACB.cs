@@ -813,7 +813,7 @@
         {
           var cs = ( ( RunResponse ) GenericMarshaler.ToObjInstance ( arg_self ) ).MaxPromptTokens;
           *argResHasValue = cs.HasValue ? 1 : 0;
-          var resV = (int) 0;
+          var resV = 0;
           if ( cs.HasValue ) resV = cs.Value;
           return resV;
         }
@@ -858,7 +858,7 @@
         {
           var cs = ( ( RunResponse ) GenericMarshaler.ToObjInstance ( arg_self ) ).MaxCompletionTokens;
           *argResHasValue = cs.HasValue ? 1 : 0;
-          var resV = (int) 0;
+          var resV = 0;
           if ( cs.HasValue ) resV = cs.Value;
           return resV;
         }

@@ -71,8 +71,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         /// </summary>
         public static  int32 btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0: unchecked((nint)arg_0)) is CaptionPosition)) { return unchecked((int32)0); }
-            return unchecked((int32)1);
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0: unchecked((nint)arg_0)) is CaptionPosition)) { return unchecked(0); }
+            return unchecked(1);
         }
         
         /// <summary>

@@ -122,12 +122,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>
@@ -198,12 +198,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>

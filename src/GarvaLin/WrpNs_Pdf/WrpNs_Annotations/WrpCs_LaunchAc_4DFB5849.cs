@@ -100,12 +100,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>

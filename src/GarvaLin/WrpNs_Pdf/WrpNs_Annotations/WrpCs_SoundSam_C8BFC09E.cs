@@ -277,7 +277,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 // The constant 1 is hard-coded here.
-                return unchecked((int)1);
+                return unchecked(1);
             }
             catch (PyInterruptContextException)
             {
@@ -294,7 +294,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 // The constant 8 is hard-coded here.
-                return unchecked((int)8);
+                return unchecked(8);
             }
             catch (PyInterruptContextException)
             {
@@ -311,7 +311,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 // The constant 0 is returned as the int value of the default format.
-                return unchecked((int)0);
+                return unchecked(0);
             }
             catch (PyInterruptContextException)
             {

@@ -216,12 +216,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison {
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)0;
+                return 0;
             }
         }
 

@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 			{
 				int? retVal = ((BDCProperties)GenericMarshaler.ToObjInstance(arg_self)).MCID;
 				*argResHasValue = retVal != null ? 1 : 0;
-				return retVal != null ? retVal.GetValueOrDefault() : (int)0;
+				return retVal != null ? retVal.GetValueOrDefault() : 0;
 			}
 			catch (PyInterruptContextException)
 			{ return 0; }

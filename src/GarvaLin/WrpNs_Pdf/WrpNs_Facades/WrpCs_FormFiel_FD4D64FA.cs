@@ -102,8 +102,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
                 // style value of 0.
                 return (int)(((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).BorderStyle);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; }
-            catch (System.Exception exc) { CC.ReportException(exc); return (int)0; }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
+            catch (System.Exception exc) { CC.ReportException(exc); return 0; }
         }
 
         public static void set_BorderStyle(IntPtr arg_self, int arg_0)
@@ -148,8 +148,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             {
                 return (int)(((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).Font);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; }
-            catch (System.Exception exc) { CC.ReportException(exc); return (int)0; }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
+            catch (System.Exception exc) { CC.ReportException(exc); return 0; }
         }
 
         /// <summary>
@@ -243,8 +243,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             {
                 return (int)(((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).TextEncoding);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; }
-            catch (System.Exception exc) { CC.ReportException(exc); return (int)0; }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
+            catch (System.Exception exc) { CC.ReportException(exc); return 0; }
         }
 
         /// <summary>
@@ -266,8 +266,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             {
                 return (int)(((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).Alignment);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; }
-            catch (System.Exception exc) { CC.ReportException(exc); return (int)0; }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
+            catch (System.Exception exc) { CC.ReportException(exc); return 0; }
         }
 
         public static void set_Alignment(IntPtr arg_self, int arg_0)
@@ -286,8 +286,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             {
                 return (int)(((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).Rotation);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; }
-            catch (System.Exception exc) { CC.ReportException(exc); return (int)0; }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
+            catch (System.Exception exc) { CC.ReportException(exc); return 0; }
         }
 
         public static void set_Rotation(IntPtr arg_self, int arg_0)
@@ -326,8 +326,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             {
                 return (int)(((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).ButtonStyle);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; }
-            catch (System.Exception exc) { CC.ReportException(exc); return (int)0; }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
+            catch (System.Exception exc) { CC.ReportException(exc); return 0; }
         }
 
         public static void set_ButtonStyle(IntPtr arg_self, int arg_0)
@@ -398,8 +398,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
                 // Returns 0 after a failure.
                 return (int)(((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).PageNumber);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; }
-            catch (System.Exception exc) { CC.ReportException(exc); return (int)0; }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
+            catch (System.Exception exc) { CC.ReportException(exc); return 0; }
         }
 
         public static void set_PageNumber(IntPtr arg_self, int arg_0)
@@ -521,50 +521,50 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         /// The style and alignment constants are cast to int so the host can compare them with the
         /// values that the int getters and setters use.
         /// </summary>
-        public static int getsa_BorderStyleSolid() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleSolid; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_BorderStyleSolid() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleSolid; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_BorderStyleDashed() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleDashed; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_BorderStyleDashed() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleDashed; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_BorderStyleBeveled() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleBeveled; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_BorderStyleBeveled() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleBeveled; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_BorderStyleInset() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleInset; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_BorderStyleInset() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleInset; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_BorderStyleUnderline() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleUnderline; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_BorderStyleUnderline() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleUnderline; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_BorderStyleUndefined() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleUndefined; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_BorderStyleUndefined() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.BorderStyleUndefined; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_AlignLeft() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignLeft; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_AlignLeft() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignLeft; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_AlignCenter() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignCenter; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_AlignCenter() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignCenter; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_AlignRight() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignRight; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_AlignRight() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignRight; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_AlignUndefined() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignUndefined; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_AlignUndefined() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignUndefined; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_AlignJustified() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignJustified; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_AlignJustified() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignJustified; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_AlignTop() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignTop; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_AlignTop() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignTop; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_AlignMiddle() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignMiddle; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_AlignMiddle() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignMiddle; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_AlignBottom() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignBottom; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_AlignBottom() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.AlignBottom; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
         /// <summary>
         /// The check-box style constants are the values meant for the ButtonStyle property.
         /// </summary>
-        public static int getsa_CheckBoxStyleCircle() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleCircle; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_CheckBoxStyleCircle() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleCircle; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_CheckBoxStyleCheck() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleCheck; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_CheckBoxStyleCheck() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleCheck; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_CheckBoxStyleCross() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleCross; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_CheckBoxStyleCross() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleCross; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_CheckBoxStyleDiamond() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleDiamond; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_CheckBoxStyleDiamond() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleDiamond; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_CheckBoxStyleStar() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleStar; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_CheckBoxStyleStar() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleStar; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_CheckBoxStyleSquare() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleSquare; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_CheckBoxStyleSquare() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleSquare; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
-        public static int getsa_CheckBoxStyleUndefined() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleUndefined; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int)0; } catch (System.Exception exc) { CC.ReportException(exc); return (int)0; } }
+        public static int getsa_CheckBoxStyleUndefined() { try { return (int)Aspose.Pdf.Facades.FormFieldFacade.CheckBoxStyleUndefined; } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch (System.Exception exc) { CC.ReportException(exc); return 0; } }
 
 
         /// <summary>

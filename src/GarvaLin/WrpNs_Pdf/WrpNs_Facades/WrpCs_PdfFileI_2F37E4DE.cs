@@ -358,12 +358,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
       }
       catch (PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (Exception ae)
       {
         ExchangeHost.ReportException(ae);
-        return (int)0;
+        return 0;
       }
     }
     public static float call_000_GetPageWidth(IntPtr arg_self, int arg_0)
@@ -789,12 +789,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
       }
       catch (PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (Exception ae)
       {
         ExchangeHost.ReportException(ae);
-        return (int)0;
+        return 0;
       }
     }
     public static IntPtr get_Producer(IntPtr arg_self)
@@ -883,12 +883,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
       }
       catch (PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (Exception ae)
       {
         ExchangeHost.ReportException(ae);
-        return (int)0;
+        return 0;
       }
     }
     [return: MarshalAs(UnmanagedType.I1)]

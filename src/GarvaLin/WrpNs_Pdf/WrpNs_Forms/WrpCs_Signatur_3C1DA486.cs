@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
         {
             try
             {
-                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).IsForegroundImage? 1 : (int)0;
+                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).IsForegroundImage? 1 : 0;
             }
             catch (PyInterruptContextException) { return default(int); }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default(int); }
@@ -150,7 +150,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
         {
             try
             {
-                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).ShowContactInfo? 1 : (int)0;
+                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).ShowContactInfo? 1 : 0;
             }
             catch (PyInterruptContextException) { return default(int); }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default(int); }
@@ -170,7 +170,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
         {
             try
             {
-                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).ShowReason? 1 : (int)0;
+                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).ShowReason? 1 : 0;
             }
             catch (PyInterruptContextException) { return default(int); }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default(int); }
@@ -190,7 +190,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
         {
             try
             {
-                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).ShowLocation? 1 : (int)0;
+                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).ShowLocation? 1 : 0;
             }
             catch (PyInterruptContextException) { return default(int); }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default(int); }
@@ -290,7 +290,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
         {
             try
             {
-                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).UseDigitalSubjectFormat? 1 : (int)0;
+                return ((SignatureCustomAppearance)GenericMarshaler.ToObjInstance(self)).UseDigitalSubjectFormat? 1 : 0;
             }
             catch (PyInterruptContextException) { return default(int); }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default(int); }

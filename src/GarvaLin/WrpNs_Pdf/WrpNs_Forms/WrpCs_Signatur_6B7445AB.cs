@@ -535,7 +535,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object?) __t_Casted).ToPointer();
 				return 1;
 			}
-			else return (int) default(int);
+			else return default(int);
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1;
 		} catch (System.Exception __ex) {
 			Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
@@ -556,7 +556,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 			if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.Forms.Signature __t_Result) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object?) __t_Result).ToPointer();
 				return 1;
-			} else return (int) default(int);
+			} else return default(int);
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1;
 		} catch (System.Exception __ex) {
 			Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
@@ -573,7 +573,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 	/// unreported.
 	/// </summary>
 	public static int btp_IsAssignable (nint arg_0) {
-		if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.Forms.Signature)) return (int) default(int);
+		if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.Forms.Signature)) return default(int);
 		return 1;
 	}
 
@@ -588,10 +588,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 		try {
 			*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Forms.Signature) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 			return 1;
-		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int) default(int);
+		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(int);
 		} catch (System.Exception __ex) {
 			Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
-			return (int) default(int);
+			return default(int);
 		} finally {
 		}
 	}
@@ -607,10 +607,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 		try {
 			*argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof (Aspose.Pdf.Forms.Signature)).ToPointer();
 			return 1;
-		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int) default(int);
+		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(int);
 		} catch (System.Exception __ex) {
 			Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
-			return (int) default(int);
+			return default(int);
 		} finally {
 		}
 	}

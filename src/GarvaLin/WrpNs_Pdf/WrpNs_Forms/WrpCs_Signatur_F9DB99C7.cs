@@ -181,7 +181,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object?) __t_Casted).ToPointer();
 				return 1;
 			}
-			else return (int) default(int);
+			else return default(int);
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1;
 		} catch (System.Exception __ex) {
 			Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
@@ -202,7 +202,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 			if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.Forms.SignatureField __t_Result) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object?) __t_Result).ToPointer();
 				return 1;
-			} else return (int) default(int);
+			} else return default(int);
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1;
 		} catch (System.Exception __ex) {
 			Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
@@ -218,7 +218,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 	/// No exception handling, as in the Signature version.
 	/// </summary>
 	public static int btp_IsAssignable (nint arg_0) {
-		if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.Forms.SignatureField)) return (int) default(int);
+		if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.Forms.SignatureField)) return default(int);
 		return 1;
 	}
 
@@ -232,10 +232,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 		try {
 			*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Forms.SignatureField) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 			return 1;
-		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int) default(int);
+		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(int);
 		} catch (System.Exception __ex) {
 			Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
-			return (int) default(int);
+			return default(int);
 		} finally {
 		}
 	}
@@ -250,10 +250,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms {
 		try {
 			*argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof (Aspose.Pdf.Forms.SignatureField)).ToPointer();
 			return 1;
-		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (int) default(int);
+		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(int);
 		} catch (System.Exception __ex) {
 			Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
-			return (int) default(int);
+			return default(int);
 		} finally {
 		}
 	}

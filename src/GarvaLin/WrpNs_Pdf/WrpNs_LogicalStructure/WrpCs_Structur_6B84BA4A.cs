@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Single? result_resN = self.FontSize;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				// This is the placeholder when FontSize is null. For example, null gives flag 0
 				// and return 0f, while 12.5 gives flag 1 and return 12.5.
 				System.Single result = 0f;
@@ -119,7 +119,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				Aspose.Pdf.Text.FontStyles? result_resN = self.FontStyle;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				System.Int32 result = 0;
 				if (result_resN.HasValue) { result = (System.Int32)result_resN.Value; }
 				return result;
@@ -242,7 +242,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Boolean? result_resN = self.Underline;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				// When there is no value, false is returned alongside flag 0, so false alone does
 				// not mean "explicitly not underlined".
 				System.Boolean result = false;
@@ -290,7 +290,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Boolean? result_resN = self.StrikeOut;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				System.Boolean result = false;
 				if (result_resN.HasValue) { result = (System.Boolean)result_resN.Value; }
 				return result;
@@ -332,7 +332,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Boolean? result_resN = self.Superscript;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				System.Boolean result = false;
 				if (result_resN.HasValue) { result = (System.Boolean)result_resN.Value; }
 				return result;
@@ -374,7 +374,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Boolean? result_resN = self.Subscript;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				System.Boolean result = false;
 				if (result_resN.HasValue) { result = (System.Boolean)result_resN.Value; }
 				return result;
@@ -416,7 +416,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				// Same nullable float contract as FontSize. An unset value returns 0f with flag 0.
 				System.Single? result_resN = self.HorizontalScaling;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				System.Single result = 0f;
 				if (result_resN.HasValue) { result = result_resN.Value; }
 				return result;
@@ -461,7 +461,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Single? result_resN = self.LineSpacing;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				System.Single result = 0f;
 				if (result_resN.HasValue) { result = result_resN.Value; }
 				return result;
@@ -502,7 +502,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Single? result_resN = self.CharacterSpacing;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				System.Single result = 0f;
 				if (result_resN.HasValue) { result = result_resN.Value; }
 				return result;
@@ -543,7 +543,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Single? result_resN = self.WordSpacing;
-				*argResHasValue = result_resN.HasValue ? (int)1 : (int)0;
+				*argResHasValue = result_resN.HasValue ? 1 : 0;
 				System.Single result = 0f;
 				if (result_resN.HasValue) { result = result_resN.Value; }
 				return result;

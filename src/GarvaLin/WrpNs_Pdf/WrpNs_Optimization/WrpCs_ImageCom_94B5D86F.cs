@@ -42,12 +42,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Optimization
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -74,12 +74,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Optimization
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -106,12 +106,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Optimization
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -138,12 +138,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Optimization
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -170,12 +170,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Optimization
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -202,12 +202,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Optimization
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 

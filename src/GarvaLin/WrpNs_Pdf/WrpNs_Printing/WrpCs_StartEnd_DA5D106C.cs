@@ -50,12 +50,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -67,12 +67,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -84,12 +84,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -101,12 +101,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception xcp)
             {
                 ExchangeHost.ReportException(xcp);
-                return (Int32)0;
+                return 0;
             }
         }
 

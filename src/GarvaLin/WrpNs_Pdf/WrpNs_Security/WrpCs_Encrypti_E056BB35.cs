@@ -279,7 +279,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
                 if (obj0 == null)
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj0);
-                    return (int)1;
+                    return 1;
                 }
 
                 ;
@@ -287,20 +287,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
                 if ((object)castedObj0 != null)
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedObj0);
-                    return (int)1;
+                    return 1;
                 }
 
                 ;
-                return (int)0;
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)-1;
+                return -1;
             }
 
             ;
@@ -317,20 +317,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
                 if ((object)castedObj0 != null)
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedObj0);
-                    return (int)1;
+                    return 1;
                 }
 
                 ;
-                return (int)0;
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)-1;
+                return -1;
             }
 
             ;
@@ -343,11 +343,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
         {
             if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.Security.EncryptionParameters))
             {
-                return (int)0;
+                return 0;
             }
 
             ;
-            return (int)0x1;
+            return 0x1;
         }
 
         /// <summary>
@@ -358,16 +358,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
             try
             {
                 *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Security.EncryptionParameters)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
-                return (int)1;
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)0;
+                return 0;
             }
 
             ;
@@ -378,16 +378,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
             try
             {
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Security.EncryptionParameters));
-                return (int)1;
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)0;
+                return 0;
             }
 
             ;

@@ -328,7 +328,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
                 if (obj0 == null)
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj0);
-                    return (int)1;
+                    return 1;
                 }
 
                 ;
@@ -336,20 +336,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
                 if ((object)castedObj0 != null)
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedObj0);
-                    return (int)1;
+                    return 1;
                 }
 
                 ;
-                return (int)0;
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)-1;
+                return -1;
             }
 
             ;
@@ -367,20 +367,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
                 if ((object)castedObj0 != null)
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedObj0);
-                    return (int)1;
+                    return 1;
                 }
 
                 ;
-                return (int)0;
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)-1;
+                return -1;
             }
 
             ;
@@ -393,11 +393,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
         {
             if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Pdf.Security.ICustomSecurityHandler))
             {
-                return (int)0;
+                return 0;
             }
 
             ;
-            return (int)0x1;
+            return 0x1;
         }
 
         /// <summary>
@@ -408,16 +408,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
             try
             {
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Security.ICustomSecurityHandler));
-                return (int)1;
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)0;
+                return 0;
             }
 
             ;
@@ -433,16 +433,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
             {
                 Aspose.Pdf.Security.ICustomSecurityHandler linterface14ClassName = (Aspose.Pdf.Security.ICustomSecurityHandler)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((linterface14ClassName).GetType());
-                return (int)1;
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)0;
+                return 0;
             }
 
             ;

@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
                 if (obj0 == null)
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj0);
-                    return (int)1;
+                    return 1;
                 }
 
                 ;
@@ -49,20 +49,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
                 if ((object)castedObj0 != null)
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedObj0);
-                    return (int)1;
+                    return 1;
                 }
 
                 ;
-                return (int)0;
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)-1;
+                return -1;
             }
 
             ;
@@ -79,20 +79,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
                 if ((object)castedObj0 != null)
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedObj0);
-                    return (int)1;
+                    return 1;
                 }
 
                 ;
-                return (int)0;
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)-1;
+                return -1;
             }
 
             ;
@@ -105,11 +105,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
         {
             if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.Security.KeyedSignatureAlgorithmInfo))
             {
-                return (int)0;
+                return 0;
             }
 
             ;
-            return (int)0x1;
+            return 0x1;
         }
 
         /// <summary>
@@ -120,16 +120,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
             try
             {
                 *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Security.KeyedSignatureAlgorithmInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
-                return (int)1;
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)0;
+                return 0;
             }
 
             ;
@@ -143,16 +143,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Security
             try
             {
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Security.KeyedSignatureAlgorithmInfo));
-                return (int)1;
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception rcExc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(rcExc);
-                return (int)0;
+                return 0;
             }
 
             ;

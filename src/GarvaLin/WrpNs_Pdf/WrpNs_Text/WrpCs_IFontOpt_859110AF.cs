@@ -25,12 +25,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException __pyEx)
 			{
-				return (bool)false;
+				return false;
 			}
 			catch (global::System.Exception __e)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-				return (bool)false;
+				return false;
 			}
 		}
 

@@ -25,12 +25,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_Diff
             }
             catch (PyInterruptContextException)
             {
-                return (bool)false;
+                return false;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (bool)false;
+                return false;
             }
         }
         
@@ -46,12 +46,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_Diff
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)0;
+                return 0;
             }
         }
         

@@ -104,12 +104,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)0;
+                return 0;
             }
         }
         
@@ -125,12 +125,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)0;
+                return 0;
             }
         }
         
