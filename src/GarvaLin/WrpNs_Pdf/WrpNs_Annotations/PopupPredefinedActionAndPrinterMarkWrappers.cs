@@ -27,7 +27,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 // FromNotNullInstance fits because a constructor result is never null.
-                return GenericMarshaler.FromNotNullInstance((object)new Aspose.Pdf.Annotations.PopupAnnotation((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance((nint)iarg_0)));
+                return GenericMarshaler.FromNotNullInstance((object)new Aspose.Pdf.Annotations.PopupAnnotation((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(iarg_0)));
             }
             catch (PyInterruptContextException px)
             {
@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance((object)new Aspose.Pdf.Annotations.PopupAnnotation((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance((nint)iarg_0), (Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance((nint)iarg_1)));
+                return GenericMarshaler.FromNotNullInstance((object)new Aspose.Pdf.Annotations.PopupAnnotation((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(iarg_0), (Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(iarg_1)));
             }
             catch (PyInterruptContextException px)
             {
@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -65,7 +65,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                ((Aspose.Pdf.Annotations.Annotation)(Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance((nint)self)).Accept((Aspose.Pdf.Annotations.AnnotationSelector)GenericMarshaler.ToObjInstance((nint)iarg_0));
+                ((Aspose.Pdf.Annotations.Annotation)(Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance(self)).Accept((Aspose.Pdf.Annotations.AnnotationSelector)GenericMarshaler.ToObjInstance(iarg_0));
                 return;
             }
             catch (PyInterruptContextException px)
@@ -74,7 +74,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return;
             }
         }
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                return System.Convert.ToInt32(((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance((nint)self)).Open);
+                return System.Convert.ToInt32(((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance(self)).Open);
             }
             catch (PyInterruptContextException px)
             {
@@ -94,7 +94,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -102,7 +102,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                ((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance((nint)self)).Open = System.Convert.ToBoolean(iarg_0);
+                ((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance(self)).Open = System.Convert.ToBoolean(iarg_0);
                 return;
             }
             catch (PyInterruptContextException px)
@@ -111,7 +111,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return;
             }
         }
@@ -121,7 +121,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 // FromObjInstance, not FromNotNullInstance, because Parent may be null when the
                 // popup has no owning annotation.
-                return GenericMarshaler.FromObjInstance((object)((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance((nint)self)).Parent);
+                return GenericMarshaler.FromObjInstance((object)((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance(self)).Parent);
             }
             catch (PyInterruptContextException px)
             {
@@ -129,7 +129,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -137,7 +137,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                ((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance((nint)self)).Parent = (Aspose.Pdf.Annotations.Annotation)GenericMarshaler.ToObjInstance((nint)iarg_0);
+                ((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance(self)).Parent = (Aspose.Pdf.Annotations.Annotation)GenericMarshaler.ToObjInstance(iarg_0);
                 return;
             }
             catch (PyInterruptContextException px)
@@ -146,7 +146,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return;
             }
         }
@@ -156,7 +156,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 // The enum crosses as its underlying int; a failure returns 0, which may also be a
                 // valid AnnotationType value.
-                return (int)((Aspose.Pdf.Annotations.Annotation)(Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance((nint)self)).AnnotationType;
+                return (int)((Aspose.Pdf.Annotations.Annotation)(Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance(self)).AnnotationType;
             }
             catch (PyInterruptContextException px)
             {
@@ -164,7 +164,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -176,7 +176,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                var vSrc = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+                var vSrc = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null variant counts as a successful cast: the host receives the marshaled null
                 // handle and 1, so a None argument converts to any reference type.
                 if (vSrc == null)
@@ -205,7 +205,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
@@ -215,7 +215,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 // ToNotNullInstance rather than ToObjInstance: as-casting never yields a null
                 // handle, so the result is 1 only for a real PopupAnnotation.
-                var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+                var src = GenericMarshaler.ToNotNullInstance(iarg_0);
                 var dst = src as Aspose.Pdf.Annotations.PopupAnnotation;
                 if (dst != null)
                 {
@@ -231,7 +231,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
@@ -239,7 +239,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             // No try/catch here, unlike every other entry point: an exception from
             // ToNotNullInstance escapes into the native caller instead of being reported.
-            var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+            var src = GenericMarshaler.ToNotNullInstance(iarg_0);
             var dst = src as Aspose.Pdf.Annotations.PopupAnnotation;
             return (dst != null) ? 1 : 0;
         }
@@ -250,7 +250,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                *oarg_1 = GenericMarshaler.FromObjInstance((object)((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance((nint)iarg_0)));
+                *oarg_1 = GenericMarshaler.FromObjInstance((object)((Aspose.Pdf.Annotations.PopupAnnotation)GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
             catch (PyInterruptContextException px)
@@ -259,7 +259,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -280,7 +280,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -295,7 +295,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                var vSrc = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+                var vSrc = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // The "is" test rejects a boxed value of any other enum or an int, even with the
                 // same number, so only a boxed PredefinedAction converts.
                 if (vSrc is Aspose.Pdf.Annotations.PredefinedAction)
@@ -313,7 +313,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
@@ -322,7 +322,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 Aspose.Pdf.Annotations.PredefinedAction dst;
-                var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+                var src = GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (src is Aspose.Pdf.Annotations.PredefinedAction)
                 {
                     dst = (Aspose.Pdf.Annotations.PredefinedAction)src;
@@ -338,20 +338,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+            var src = GenericMarshaler.ToNotNullInstance(iarg_0);
             return (src is Aspose.Pdf.Annotations.PredefinedAction) ? 1 : 0;
         }
         public static int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
         {
             try
             {
-                *oarg_1 = (int)(Aspose.Pdf.Annotations.PredefinedAction)GenericMarshaler.ToObjInstance((nint)iarg_0);
+                *oarg_1 = (int)(Aspose.Pdf.Annotations.PredefinedAction)GenericMarshaler.ToObjInstance(iarg_0);
                 return 1;
             }
             catch (PyInterruptContextException px)
@@ -360,7 +360,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -382,7 +382,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -399,7 +399,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -420,7 +420,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -431,7 +431,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                var vSrc = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+                var vSrc = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (vSrc is Aspose.Pdf.Annotations.PrinterMarksKind)
                 {
                     var vDst = (Aspose.Pdf.Annotations.PrinterMarksKind)vSrc;
@@ -447,7 +447,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
@@ -456,7 +456,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 Aspose.Pdf.Annotations.PrinterMarksKind dst;
-                var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+                var src = GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (src is Aspose.Pdf.Annotations.PrinterMarksKind)
                 {
                     dst = (Aspose.Pdf.Annotations.PrinterMarksKind)src;
@@ -472,20 +472,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+            var src = GenericMarshaler.ToNotNullInstance(iarg_0);
             return (src is Aspose.Pdf.Annotations.PrinterMarksKind) ? 1 : 0;
         }
         public static int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
         {
             try
             {
-                *oarg_1 = (int)(Aspose.Pdf.Annotations.PrinterMarksKind)GenericMarshaler.ToObjInstance((nint)iarg_0);
+                *oarg_1 = (int)(Aspose.Pdf.Annotations.PrinterMarksKind)GenericMarshaler.ToObjInstance(iarg_0);
                 return 1;
             }
             catch (PyInterruptContextException px)
@@ -494,7 +494,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -512,7 +512,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -529,7 +529,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -547,7 +547,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -562,7 +562,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                Aspose.Pdf.Annotations.PrinterMarkAnnotation.AddPrinterMarks((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance((nint)iarg_0), (Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1);
+                Aspose.Pdf.Annotations.PrinterMarkAnnotation.AddPrinterMarks((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(iarg_0), (Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1);
                 return;
             }
             catch (PyInterruptContextException px)
@@ -571,7 +571,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return;
             }
         }
@@ -583,7 +583,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                Aspose.Pdf.Annotations.PrinterMarkAnnotation.AddPrinterMarks((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance((nint)iarg_0), (Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1);
+                Aspose.Pdf.Annotations.PrinterMarkAnnotation.AddPrinterMarks((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(iarg_0), (Aspose.Pdf.Annotations.PrinterMarksKind)iarg_1);
                 return;
             }
             catch (PyInterruptContextException px)
@@ -592,7 +592,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return;
             }
         }
@@ -600,7 +600,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                var vSrc = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+                var vSrc = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // As for popups, a null variant succeeds with a null handle and result 1.
                 if (vSrc == null)
                 {
@@ -623,7 +623,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
@@ -631,7 +631,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+                var src = GenericMarshaler.ToNotNullInstance(iarg_0);
                 var dst = src as Aspose.Pdf.Annotations.PrinterMarkAnnotation;
                 if (dst != null)
                 {
@@ -647,13 +647,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+            var src = GenericMarshaler.ToNotNullInstance(iarg_0);
             var dst = src as Aspose.Pdf.Annotations.PrinterMarkAnnotation;
             return (dst != null) ? 1 : 0;
         }
@@ -661,7 +661,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                *oarg_1 = GenericMarshaler.FromObjInstance((object)((Aspose.Pdf.Annotations.PrinterMarkAnnotation)GenericMarshaler.ToObjInstance((nint)iarg_0)));
+                *oarg_1 = GenericMarshaler.FromObjInstance((object)((Aspose.Pdf.Annotations.PrinterMarkAnnotation)GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
             catch (PyInterruptContextException px)
@@ -670,7 +670,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -687,7 +687,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -698,7 +698,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                var vSrc = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+                var vSrc = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (vSrc is Aspose.Pdf.Annotations.PrinterMarkCornerPosition)
                 {
                     var vDst = (Aspose.Pdf.Annotations.PrinterMarkCornerPosition)vSrc;
@@ -714,7 +714,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
@@ -723,7 +723,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 Aspose.Pdf.Annotations.PrinterMarkCornerPosition dst;
-                var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+                var src = GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (src is Aspose.Pdf.Annotations.PrinterMarkCornerPosition)
                 {
                     dst = (Aspose.Pdf.Annotations.PrinterMarkCornerPosition)src;
@@ -739,20 +739,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+            var src = GenericMarshaler.ToNotNullInstance(iarg_0);
             return (src is Aspose.Pdf.Annotations.PrinterMarkCornerPosition) ? 1 : 0;
         }
         public static int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
         {
             try
             {
-                *oarg_1 = (int)(Aspose.Pdf.Annotations.PrinterMarkCornerPosition)GenericMarshaler.ToObjInstance((nint)iarg_0);
+                *oarg_1 = (int)(Aspose.Pdf.Annotations.PrinterMarkCornerPosition)GenericMarshaler.ToObjInstance(iarg_0);
                 return 1;
             }
             catch (PyInterruptContextException px)
@@ -761,7 +761,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -779,7 +779,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -796,7 +796,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -814,7 +814,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -825,7 +825,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                var vSrc = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+                var vSrc = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (vSrc is Aspose.Pdf.Annotations.PrinterMarkSidePosition)
                 {
                     var vDst = (Aspose.Pdf.Annotations.PrinterMarkSidePosition)vSrc;
@@ -841,7 +841,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
@@ -850,7 +850,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 Aspose.Pdf.Annotations.PrinterMarkSidePosition dst;
-                var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+                var src = GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (src is Aspose.Pdf.Annotations.PrinterMarkSidePosition)
                 {
                     dst = (Aspose.Pdf.Annotations.PrinterMarkSidePosition)src;
@@ -866,20 +866,20 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return -1;
             }
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var src = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+            var src = GenericMarshaler.ToNotNullInstance(iarg_0);
             return (src is Aspose.Pdf.Annotations.PrinterMarkSidePosition) ? 1 : 0;
         }
         public static int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
         {
             try
             {
-                *oarg_1 = (int)(Aspose.Pdf.Annotations.PrinterMarkSidePosition)GenericMarshaler.ToObjInstance((nint)iarg_0);
+                *oarg_1 = (int)(Aspose.Pdf.Annotations.PrinterMarkSidePosition)GenericMarshaler.ToObjInstance(iarg_0);
                 return 1;
             }
             catch (PyInterruptContextException px)
@@ -888,7 +888,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -906,7 +906,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -923,7 +923,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -941,7 +941,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -964,7 +964,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }
@@ -984,7 +984,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             }
             catch (System.Exception z)
             {
-                ExchangeHost.ReportException((System.Exception)z);
+                ExchangeHost.ReportException(z);
                 return 0;
             }
         }

@@ -84,7 +84,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 var coll = (ActionCollection)GenericMarshaler.ToObjInstance(arg_self);
                 // An out-of-range index is caught separately so the host can translate code 2 into
                 // its own index error without any reporting.
-                var res = coll[(int)index];
+                var res = coll[index];
                 (*argOut_0) = GenericMarshaler.FromObjInstance(res).ToPointer();
                 return 0;
             }
@@ -101,7 +101,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 var coll = (ActionCollection)GenericMarshaler.ToObjInstance(arg_self);
-                var res = coll[(int)index];
+                var res = coll[index];
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }

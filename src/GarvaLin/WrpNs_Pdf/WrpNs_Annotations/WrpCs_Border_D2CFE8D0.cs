@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  nint ctor_000_Border(nint arg_0)
         {
             try
-             { return GenericMarshaler.FromNotNullInstance(new Border(value: (Annotation)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_0)))); }
+             { return GenericMarshaler.FromNotNullInstance(new Border(value: (Annotation)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_0)))); }
             catch (PyInterruptContextException)
              { return unchecked((nint)0); }
             catch (Exception hosted_ex_)
@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  double get_HCornerRadius(nint arg_self)
         {
             try
-             { return ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).HCornerRadius; }
+             { return ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).HCornerRadius; }
             catch (PyInterruptContextException)
              { return 0d; }
             catch (Exception hosted_ex_)
@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void set_HCornerRadius(nint arg_self, double arg_0)
         {
             try
-             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).HCornerRadius = arg_0; }
+             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).HCornerRadius = arg_0; }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -63,7 +63,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  double get_VCornerRadius(nint arg_self)
         {
             try
-             { return ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).VCornerRadius; }
+             { return ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).VCornerRadius; }
             catch (PyInterruptContextException)
              { return 0d; }
             catch (Exception hosted_ex_)
@@ -73,7 +73,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void set_VCornerRadius(nint arg_self, double arg_0)
         {
             try
-             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).VCornerRadius = arg_0; }
+             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).VCornerRadius = arg_0; }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -83,7 +83,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  int32 get_Width(nint arg_self)
         {
             try
-             { return ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Width; }
+             { return ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Width; }
             catch (PyInterruptContextException)
              { return 0; }
             catch (Exception hosted_ex_)
@@ -93,7 +93,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void set_Width(nint arg_self, int32 arg_0)
         {
             try
-             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Width = arg_0; }
+             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Width = arg_0; }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -103,7 +103,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  int32 get_EffectIntensity(nint arg_self)
         {
             try
-             { return ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).EffectIntensity; }
+             { return ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).EffectIntensity; }
             catch (PyInterruptContextException)
              { return 0; }
             catch (Exception hosted_ex_)
@@ -113,7 +113,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void set_EffectIntensity(nint arg_self, int32 arg_0)
         {
             try
-             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).EffectIntensity = arg_0; }
+             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).EffectIntensity = arg_0; }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -127,7 +127,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  int32 get_Style(nint arg_self)
         {
             try
-             { return (int32)((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Style; }
+             { return (int32)((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Style; }
             catch (PyInterruptContextException)
              { return 0; }
             catch (Exception hosted_ex_)
@@ -140,7 +140,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void set_Style(nint arg_self, int32 arg_0)
         {
             try
-             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Style = (BorderStyle)arg_0; }
+             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Style = (BorderStyle)arg_0; }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -150,7 +150,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  int32 get_Effect(nint arg_self)
         {
             try
-             { return (int32)((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Effect; }
+             { return (int32)((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Effect; }
             catch (PyInterruptContextException)
              { return 0; }
             catch (Exception hosted_ex_)
@@ -163,7 +163,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void set_Effect(nint arg_self, int32 arg_0)
         {
             try
-             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Effect = (BorderEffect)arg_0; }
+             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Effect = (BorderEffect)arg_0; }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -177,7 +177,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  nint get_Dash(nint arg_self)
         {
             try
-             { return GenericMarshaler.FromObjInstance(obj: ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Dash); }
+             { return GenericMarshaler.FromObjInstance(obj: ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Dash); }
             catch (PyInterruptContextException)
              { return unchecked((nint)0); }
             catch (Exception hosted_ex_)
@@ -187,7 +187,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void set_Dash(nint arg_self, nint arg_0)
         {
             try
-             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Dash = (Dash)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_0)); }
+             { ((Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Dash = (Dash)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_0)); }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -227,7 +227,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
              {
-                Border a = GenericMarshaler.ToNotNullInstance(arg_0: unchecked((nint)arg_0)) as Border;
+                Border a = GenericMarshaler.ToNotNullInstance(arg_0: unchecked(arg_0)) as Border;
 				if (null != (object)a) { *argOut_1 = GenericMarshaler.FromObjInstance(obj: a).ToPointer(); return 1;}
                 return 0;
              }
@@ -242,7 +242,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         /// </summary>
         public static  int32 btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0: unchecked((nint)arg_0)) is Border)) { return unchecked(0); }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0: unchecked(arg_0)) is Border)) { return unchecked(0); }
             return unchecked(1);
         }
         
@@ -253,7 +253,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static unsafe int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try {
-                *argOut_1 = GenericMarshaler.FromObjInstance(obj: (Border)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj: (Border)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

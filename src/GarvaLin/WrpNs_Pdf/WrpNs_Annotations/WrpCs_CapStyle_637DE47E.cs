@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
              {
                 CapStyle a;
-                object b = GenericMarshaler.ToNotNullInstance(arg_0: unchecked((nint)arg_0));
+                object b = GenericMarshaler.ToNotNullInstance(arg_0: unchecked(arg_0));
                 if (b is CapStyle) {
 					a = (CapStyle)b;
                     *argOut_1 = (int32)a;
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         /// </summary>
         public static  int32 btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0: unchecked((nint)arg_0)) is CapStyle)) { return unchecked(0); }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0: unchecked(arg_0)) is CapStyle)) { return unchecked(0); }
             return unchecked(1);
         }
         
@@ -82,7 +82,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static unsafe int32 btp_ReInterpretObj(nint arg_0, int32* argOut_1)
         {
             try {
-                *argOut_1 = (int32)(CapStyle)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_0));
+                *argOut_1 = (int32)(CapStyle)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_0));
                 return 1;
             }
             catch (PyInterruptContextException)

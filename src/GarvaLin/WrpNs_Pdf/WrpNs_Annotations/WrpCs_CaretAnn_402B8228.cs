@@ -29,7 +29,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  nint ctor_000_CaretAnnotation(nint arg_0)
         {
             try
-             { return GenericMarshaler.FromNotNullInstance(new CaretAnnotation(doc: (Document)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_0)))); }
+             { return GenericMarshaler.FromNotNullInstance(new CaretAnnotation(doc: (Document)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_0)))); }
             catch (PyInterruptContextException)
              { return unchecked((nint)0); }
             catch (Exception hosted_ex_)
@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  nint ctor_001_CaretAnnotation(nint arg_0, nint arg_1)
         {
             try
-             { return GenericMarshaler.FromNotNullInstance(new CaretAnnotation(page: (Page)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_0)), rect: (Rectangle)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_1)))); }
+             { return GenericMarshaler.FromNotNullInstance(new CaretAnnotation(page: (Page)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_0)), rect: (Rectangle)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_1)))); }
             catch (PyInterruptContextException)
              { return unchecked((nint)0); }
             catch (Exception hosted_ex_)
@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void call_000_Accept(nint arg_self, nint arg_0)
         {
             try
-             { ((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Accept(visitor: (AnnotationSelector)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_0))); }
+             { ((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Accept(visitor: (AnnotationSelector)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_0))); }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  int32 get_AnnotationType(nint arg_self)
         {
             try
-             { return (int32)((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).AnnotationType; }
+             { return (int32)((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).AnnotationType; }
             catch (PyInterruptContextException)
              { return 0; }
             catch (Exception hosted_ex_)
@@ -84,7 +84,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  nint get_Frame(nint arg_self)
         {
             try
-             { return GenericMarshaler.FromObjInstance(obj: ((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Frame); }
+             { return GenericMarshaler.FromObjInstance(obj: ((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Frame); }
             catch (PyInterruptContextException)
              { return unchecked((nint)0); }
             catch (Exception hosted_ex_)
@@ -94,7 +94,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void set_Frame(nint arg_self, nint arg_0)
         {
             try
-             { ((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Frame = (Rectangle)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_0)); }
+             { ((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Frame = (Rectangle)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_0)); }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -104,7 +104,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  int32 get_Symbol(nint arg_self)
         {
             try
-             { return (int32)((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Symbol; }
+             { return (int32)((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Symbol; }
             catch (PyInterruptContextException)
              { return 0; }
             catch (Exception hosted_ex_)
@@ -117,7 +117,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static  void set_Symbol(nint arg_self, int32 arg_0)
         {
             try
-             { ((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_self))).Symbol = (CaretSymbol)arg_0; }
+             { ((CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_self))).Symbol = (CaretSymbol)arg_0; }
             catch (PyInterruptContextException)
              {  }
             catch (Exception hosted_ex_)
@@ -156,7 +156,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
              {
-                CaretAnnotation a = GenericMarshaler.ToNotNullInstance(arg_0: unchecked((nint)arg_0)) as CaretAnnotation;
+                CaretAnnotation a = GenericMarshaler.ToNotNullInstance(arg_0: unchecked(arg_0)) as CaretAnnotation;
 				if (null != (object)a) { *argOut_1 = GenericMarshaler.FromObjInstance(obj: a).ToPointer(); return 1;}
                 return 0;
              }
@@ -171,7 +171,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         /// </summary>
         public static  int32 btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0: unchecked((nint)arg_0)) is CaretAnnotation)) { return unchecked(0); }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0: unchecked(arg_0)) is CaretAnnotation)) { return unchecked(0); }
             return unchecked(1);
         }
         
@@ -181,7 +181,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         public static unsafe int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try {
-                *argOut_1 = GenericMarshaler.FromObjInstance(obj: (CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked((nint)arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj: (CaretAnnotation)GenericMarshaler.ToObjInstance(arg_0: unchecked(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

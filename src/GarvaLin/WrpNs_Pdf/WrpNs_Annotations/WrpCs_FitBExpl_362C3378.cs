@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
     /*HintGen_StaticObjConstructor*/
     public static nint ctor_001_FitBExplicitDestination(nint iarg_0, int iarg_1) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new FitBExplicitDestination((Document)GenericMarshaler.ToObjInstance(iarg_0), (int)iarg_1));
+        return GenericMarshaler.FromNotNullInstance(new FitBExplicitDestination((Document)GenericMarshaler.ToObjInstance(iarg_0), iarg_1));
       }
       catch (PyInterruptContextException) {
         return default(nint);
@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
     /*HintGen_StaticObjConstructor*/
     public static nint ctor_002_FitBExplicitDestination(int iarg_0) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new FitBExplicitDestination((int)iarg_0));
+        return GenericMarshaler.FromNotNullInstance(new FitBExplicitDestination(iarg_0));
       }
       catch (PyInterruptContextException) {
         return default(nint);

@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
       try {
         // The (int) and (double) casts are identity conversions, so the values reach the
         // constructor exactly as the host sent them.
-        return GenericMarshaler.FromNotNullInstance(new FitBHExplicitDestination((Document)GenericMarshaler.ToObjInstance(iarg_0), (int)iarg_1, (double)iarg_2));
+        return GenericMarshaler.FromNotNullInstance(new FitBHExplicitDestination((Document)GenericMarshaler.ToObjInstance(iarg_0), iarg_1, (double)iarg_2));
       }
       catch (PyInterruptContextException) {
         return default(nint);
@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
     /*HintGen_StaticObjConstructor*/
     public static nint ctor_002_FitBHExplicitDestination(int iarg_0, double iarg_1) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new FitBHExplicitDestination((int)iarg_0, (double)iarg_1));
+        return GenericMarshaler.FromNotNullInstance(new FitBHExplicitDestination(iarg_0, (double)iarg_1));
       }
       catch (PyInterruptContextException) {
         return default(nint);

@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
     /*HintGen_StaticObjConstructor*/
     public static nint ctor_001_FitBVExplicitDestination(nint iarg_0, int iarg_1, double iarg_2) {
       try {
-        return GenericMarshaler.FromNotNullInstance(new FitBVExplicitDestination((Document)GenericMarshaler.ToObjInstance(iarg_0), (int)iarg_1, (double)iarg_2));
+        return GenericMarshaler.FromNotNullInstance(new FitBVExplicitDestination((Document)GenericMarshaler.ToObjInstance(iarg_0), iarg_1, (double)iarg_2));
       }
       catch (PyInterruptContextException) {
         return default(nint);
@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
       try {
         // This overload takes no Page or Document, so only the int and the double reach the
         // constructor.
-        return GenericMarshaler.FromNotNullInstance(new FitBVExplicitDestination((int)iarg_0, (double)iarg_1));
+        return GenericMarshaler.FromNotNullInstance(new FitBVExplicitDestination(iarg_0, (double)iarg_1));
       }
       catch (PyInterruptContextException) {
         return default(nint);

@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         /// </summary>
         public static unsafe void call_001_SetTextStyle(IntPtr self, int iarg_0, int iarg_1, int iarg_2)
         {
-            try { ((Aspose.Pdf.Annotations.FreeTextAnnotation)GenericMarshaler.ToObjInstance(self)).SetTextStyle((int)iarg_0, (int)iarg_1, (Aspose.Pdf.Annotations.RichTextFontStyles)iarg_2); }
+            try { ((Aspose.Pdf.Annotations.FreeTextAnnotation)GenericMarshaler.ToObjInstance(self)).SetTextStyle(iarg_0, iarg_1, (Aspose.Pdf.Annotations.RichTextFontStyles)iarg_2); }
             catch(PyInterruptContextException) { }
             catch(Exception exc) { ExchangeHost.ReportException(exc); }
         }

@@ -173,7 +173,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 
 		public static void set_ShowCaption(nint self, int iarg_0)
 		{
-			try { ((Aspose.Pdf.Annotations.LineAnnotation)GenericMarshaler.ToObjInstance(self)).ShowCaption = System.Convert.ToBoolean((int)iarg_0); }
+			try { ((Aspose.Pdf.Annotations.LineAnnotation)GenericMarshaler.ToObjInstance(self)).ShowCaption = System.Convert.ToBoolean(iarg_0); }
 			catch (PyInterruptContextException) { }
 			catch (Exception e) { ExchangeHost.ReportException(e); }
 		}

@@ -23,7 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                ((Ae::Annotation)((Ae::PolyAnnotation)GenericMarshaler.ToObjInstance(self))).ChangeAfterResize((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance((IntPtr)iarg_0));
+                ((Ae::Annotation)((Ae::PolyAnnotation)GenericMarshaler.ToObjInstance(self))).ChangeAfterResize((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(iarg_0));
                 return;
             }
             catch(PyInterruptContextException)
@@ -62,7 +62,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                ((Ae::PolyAnnotation)GenericMarshaler.ToObjInstance(self)).Measure = (Ae::Measure)GenericMarshaler.ToObjInstance((IntPtr)iarg_0);
+                ((Ae::PolyAnnotation)GenericMarshaler.ToObjInstance(self)).Measure = (Ae::Measure)GenericMarshaler.ToObjInstance(iarg_0);
                 return;
             }
             catch(PyInterruptContextException)
@@ -132,7 +132,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                ((Ae::PolyAnnotation)GenericMarshaler.ToObjInstance(self)).InteriorColor = (Aspose.Pdf.Color)GenericMarshaler.ToObjInstance((IntPtr)iarg_0);
+                ((Ae::PolyAnnotation)GenericMarshaler.ToObjInstance(self)).InteriorColor = (Aspose.Pdf.Color)GenericMarshaler.ToObjInstance(iarg_0);
                 return;
             }
             catch(PyInterruptContextException)

@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                ((Ae::Annotation)((Ae::PolylineAnnotation)GenericMarshaler.ToObjInstance(self))).Accept((Ae::AnnotationSelector)GenericMarshaler.ToObjInstance((IntPtr)iarg_0));
+                ((Ae::Annotation)((Ae::PolylineAnnotation)GenericMarshaler.ToObjInstance(self))).Accept((Ae::AnnotationSelector)GenericMarshaler.ToObjInstance(iarg_0));
                 return;
             }
             catch(PyInterruptContextException)

@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				object generic_instance_0 = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+				object generic_instance_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 				if (generic_instance_0 is TextAlignment downcast_gen_6C3F1E26)
 				{
 					*(oarg_1) = ((System.Int32)downcast_gen_6C3F1E26);
@@ -48,7 +48,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 				TextAlignment ret_val;
 				// The not-null lookup is used, so a null handle becomes an exception and -1 rather
 				// than 0.
-				object generic_instance_7 = GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0);
+				object generic_instance_7 = GenericMarshaler.ToNotNullInstance(iarg_0);
 				if (generic_instance_7 is TextAlignment downcast_gen_6C3F1E26)
 				{
 					ret_val = downcast_gen_6C3F1E26;
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			// This runs outside any try block, so an exception from the lookup reaches the caller
 			// unreported.
-			if (GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0) is TextAlignment downcast_gen_6C3F1E26) return 1; return 0;
+			if (GenericMarshaler.ToNotNullInstance(iarg_0) is TextAlignment downcast_gen_6C3F1E26) return 1; return 0;
 		}
 		/// <summary>
 		/// An unchecked cast, where a wrong type throws and gives 0; failure here is 0, not -1 as
@@ -81,7 +81,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				*(oarg_1) = ((System.Int32)(TextAlignment)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0));
+				*(oarg_1) = ((System.Int32)(TextAlignment)GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException)

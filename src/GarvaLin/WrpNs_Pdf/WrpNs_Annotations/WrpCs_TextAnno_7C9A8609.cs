@@ -107,7 +107,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
       try 
       {
         const string __methName__ = nameof(set_Open);
-        ((T1)GenericMarshaler.ToObjInstance(arg_self)).Open = (bool)arg_0;
+        ((T1)GenericMarshaler.ToObjInstance(arg_self)).Open = arg_0;
       }
        catch (Interop.PyInterruptContextException) {
       }

@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new TextAnnotation((global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0)));
+				return GenericMarshaler.FromNotNullInstance(new TextAnnotation((global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(iarg_0)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new TextAnnotation((global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0), (global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_1)));
+				return GenericMarshaler.FromNotNullInstance(new TextAnnotation((global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(iarg_0), (global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(iarg_1)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).Accept((global::Aspose.Pdf.Annotations.AnnotationSelector)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0));
+				((TextAnnotation)GenericMarshaler.ToObjInstance(self)).Accept((global::Aspose.Pdf.Annotations.AnnotationSelector)GenericMarshaler.ToObjInstance(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -70,7 +70,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).ChangeAfterResize((global::Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0));
+				((TextAnnotation)GenericMarshaler.ToObjInstance(self)).ChangeAfterResize((global::Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			{
 				// The bool crosses the boundary as 1 or 0; a failure also reads as 0, the same as
 				// false.
-				return (System.Convert.ToInt32(((TextAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).Open));
+				return (System.Convert.ToInt32(((TextAnnotation)GenericMarshaler.ToObjInstance(self)).Open));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -102,7 +102,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).Open = System.Convert.ToBoolean(iarg_0);
+				((TextAnnotation)GenericMarshaler.ToObjInstance(self)).Open = System.Convert.ToBoolean(iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -116,7 +116,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				return ((System.Int32)((TextAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).Icon);
+				return ((System.Int32)((TextAnnotation)GenericMarshaler.ToObjInstance(self)).Icon);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -132,7 +132,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).Icon = ((TextIcon)iarg_0);
+				((TextAnnotation)GenericMarshaler.ToObjInstance(self)).Icon = ((TextIcon)iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -148,7 +148,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			{
 				// A failure returns 0, which cannot be told apart from the enum member whose value
 				// is 0.
-				return ((System.Int32)((TextAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).AnnotationType);
+				return ((System.Int32)((TextAnnotation)GenericMarshaler.ToObjInstance(self)).AnnotationType);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -164,7 +164,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				object generic_instance_0 = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+				object generic_instance_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 				// A null variant succeeds and writes the marshalled null, so a null object casts
 				// to any class type.
 				if (generic_instance_0 == null) {*(oarg_1) = GenericMarshaler.FromObjInstance(generic_instance_0); return 1; }
@@ -194,7 +194,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			{
 				// A null handle throws in the not-null lookup and gives -1, while the variant path
 				// above accepts null.
-				TextAnnotation downcast_gen_26E8805F = (GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0) as TextAnnotation);
+				TextAnnotation downcast_gen_26E8805F = (GenericMarshaler.ToNotNullInstance(iarg_0) as TextAnnotation);
 				if (downcast_gen_26E8805F != null)
 				{
 					*(oarg_1) = GenericMarshaler.FromObjInstance((downcast_gen_26E8805F));
@@ -215,13 +215,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 		{
 			// This has no try block; a failure in the lookup is not caught here.
-			if (GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0) is TextAnnotation downcast_gen_26E8805F) return 1; return 0;
+			if (GenericMarshaler.ToNotNullInstance(iarg_0) is TextAnnotation downcast_gen_26E8805F) return 1; return 0;
 		}
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr iarg_0, /* Aspose::Pdf::Annotations::TextAnnotation */ global::System.IntPtr *oarg_1)
 		{
 			try
 			{
-				*(oarg_1) = GenericMarshaler.FromObjInstance((TextAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0));
+				*(oarg_1) = GenericMarshaler.FromObjInstance((TextAnnotation)GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException)

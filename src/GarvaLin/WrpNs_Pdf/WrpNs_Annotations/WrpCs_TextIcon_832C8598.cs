@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				object generic_instance_0 = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+				object generic_instance_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 				if (generic_instance_0 is TextIcon downcast_gen_3B8A0492)
 				{
 					*(oarg_1) = ((System.Int32)downcast_gen_3B8A0492);
@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			{
 				TextIcon ret_val;
 				// A null handle throws here and gives -1.
-				object generic_instance_7 = GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0);
+				object generic_instance_7 = GenericMarshaler.ToNotNullInstance(iarg_0);
 				if (generic_instance_7 is TextIcon downcast_gen_3B8A0492)
 				{
 					ret_val = downcast_gen_3B8A0492;
@@ -64,13 +64,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 		{
 			// This has no try block, so an exception from the lookup is not caught.
-			if (GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0) is TextIcon downcast_gen_3B8A0492) return 1; return 0;
+			if (GenericMarshaler.ToNotNullInstance(iarg_0) is TextIcon downcast_gen_3B8A0492) return 1; return 0;
 		}
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr iarg_0, /* Aspose::Pdf::Annotations::TextIcon */ int *oarg_1)
 		{
 			try
 			{
-				*(oarg_1) = ((System.Int32)(TextIcon)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0));
+				*(oarg_1) = ((System.Int32)(TextIcon)GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextMarkupAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).ChangeAfterResize((global::Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0));
+				((TextMarkupAnnotation)GenericMarshaler.ToObjInstance(self)).ChangeAfterResize((global::Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			{
 				// The string is converted with the interrupt origin, so a conversion failure
 				// surfaces as the interrupt exception caught below.
-				return GenericMarshaler.FromString(((TextMarkupAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).GetMarkedText(), PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((TextMarkupAnnotation)GenericMarshaler.ToObjInstance(self)).GetMarkedText(), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -51,7 +51,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			{
 				// The fragment collection is handed over as an object handle, not copied element
 				// by element.
-				return GenericMarshaler.FromObjInstance(((TextMarkupAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).GetMarkedTextFragments());
+				return GenericMarshaler.FromObjInstance(((TextMarkupAnnotation)GenericMarshaler.ToObjInstance(self)).GetMarkedTextFragments());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			try
 			{
 				// The getter hands back the array object itself as a handle.
-				return (GenericMarshaler.FromObjInstance(((TextMarkupAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).QuadPoints));
+				return (GenericMarshaler.FromObjInstance(((TextMarkupAnnotation)GenericMarshaler.ToObjInstance(self)).QuadPoints));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -84,7 +84,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextMarkupAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).QuadPoints = SiApiArray_139FA2B8.ToProtoArray((VariantArg*)iarg_0, PyExceptionOrigin.PyInterrupt);
+				((TextMarkupAnnotation)GenericMarshaler.ToObjInstance(self)).QuadPoints = SiApiArray_139FA2B8.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				object generic_instance_0 = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+				object generic_instance_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 				// Null is accepted and passed back as a null handle, with success.
 				if (generic_instance_0 == null) {*(oarg_1) = GenericMarshaler.FromObjInstance(generic_instance_0); return 1; }
 				TextMarkupAnnotation downcast_gen_27C628BE = (generic_instance_0 as TextMarkupAnnotation);
@@ -124,7 +124,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			try
 			{
 				// A null handle throws and gives -1, not 0.
-				TextMarkupAnnotation downcast_gen_27C628BE = (GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0) as TextMarkupAnnotation);
+				TextMarkupAnnotation downcast_gen_27C628BE = (GenericMarshaler.ToNotNullInstance(iarg_0) as TextMarkupAnnotation);
 				if (downcast_gen_27C628BE != null)
 				{
 					*(oarg_1) = GenericMarshaler.FromObjInstance((downcast_gen_27C628BE));
@@ -145,13 +145,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 		{
 			// This has no try block; a lookup failure is not caught here.
-			if (GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0) is TextMarkupAnnotation downcast_gen_27C628BE) return 1; return 0;
+			if (GenericMarshaler.ToNotNullInstance(iarg_0) is TextMarkupAnnotation downcast_gen_27C628BE) return 1; return 0;
 		}
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr iarg_0, /* Aspose::Pdf::Annotations::TextMarkupAnnotation */ global::System.IntPtr *oarg_1)
 		{
 			try
 			{
-				*(oarg_1) = GenericMarshaler.FromObjInstance((TextMarkupAnnotation)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0));
+				*(oarg_1) = GenericMarshaler.FromObjInstance((TextMarkupAnnotation)GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			{
 				// A null FontName is passed to the string marshaller as it is; a conversion
 				// failure comes back as the interrupt exception.
-				return (GenericMarshaler.FromString(((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).FontName, PyExceptionOrigin.PyInterrupt));
+				return (GenericMarshaler.FromString(((TextStyle)GenericMarshaler.ToObjInstance(self)).FontName, PyExceptionOrigin.PyInterrupt));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).FontName = (GenericMarshaler.ToString((global::Aspose.WrpGen.Interop.PyStringArg*)iarg_0));
+				((TextStyle)GenericMarshaler.ToObjInstance(self)).FontName = (GenericMarshaler.ToString(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -51,7 +51,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			{
 				// A failure returns 0.0, which is also a valid size, so the host must check for a
 				// reported error.
-				return (((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).FontSize);
+				return (((TextStyle)GenericMarshaler.ToObjInstance(self)).FontSize);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -67,7 +67,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).FontSize = (System.Double)iarg_0;
+				((TextStyle)GenericMarshaler.ToObjInstance(self)).FontSize = (System.Double)iarg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -82,7 +82,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			try
 			{
 				// A failure returns 0, the same as the enum member whose value is 0.
-				return ((System.Int32)((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).Alignment);
+				return ((System.Int32)((TextStyle)GenericMarshaler.ToObjInstance(self)).Alignment);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).Alignment = ((TextAlignment)iarg_0);
+				((TextStyle)GenericMarshaler.ToObjInstance(self)).Alignment = ((TextAlignment)iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -112,7 +112,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				return ((System.Int32)((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).HorizontalAlignment);
+				return ((System.Int32)((TextStyle)GenericMarshaler.ToObjInstance(self)).HorizontalAlignment);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -128,7 +128,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).HorizontalAlignment = ((HorizontalAlignment)iarg_0);
+				((TextStyle)GenericMarshaler.ToObjInstance(self)).HorizontalAlignment = ((HorizontalAlignment)iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -144,7 +144,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			{
 				// System.Drawing.Color is a struct, so the value goes through its own wrapper
 				// rather than the generic object marshaller.
-				return (WrpQr_Color_186684281.FromInstance(((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).Color, PyExceptionOrigin.PyInterrupt));
+				return (WrpQr_Color_186684281.FromInstance(((TextStyle)GenericMarshaler.ToObjInstance(self)).Color, PyExceptionOrigin.PyInterrupt));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -160,7 +160,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)self)).Color = (GenericMarshaler.ToStcInstance<global::System.Drawing.Color>((VariantArg*)iarg_0));
+				((TextStyle)GenericMarshaler.ToObjInstance(self)).Color = (GenericMarshaler.ToStcInstance<global::System.Drawing.Color>(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -174,7 +174,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-				object generic_instance_0 = GenericMarshaler.ToDualGensInstance((VariantArg*)iarg_0);
+				object generic_instance_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 				// A null variant succeeds and writes a null handle.
 				if (generic_instance_0 == null) {*(oarg_1) = GenericMarshaler.FromObjInstance(generic_instance_0); return 1; }
 				TextStyle downcast_gen_65D88DDC = (generic_instance_0 as TextStyle);
@@ -200,7 +200,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 			try
 			{
 				// A null handle throws in the not-null lookup and gives -1.
-				TextStyle downcast_gen_65D88DDC = (GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0) as TextStyle);
+				TextStyle downcast_gen_65D88DDC = (GenericMarshaler.ToNotNullInstance(iarg_0) as TextStyle);
 				if (downcast_gen_65D88DDC != null)
 				{
 					*(oarg_1) = GenericMarshaler.FromObjInstance((downcast_gen_65D88DDC));
@@ -221,13 +221,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		public static int btp_IsAssignable(global::System.IntPtr iarg_0)
 		{
 			// This has no try block, so exceptions from the lookup are not caught.
-			if (GenericMarshaler.ToNotNullInstance((global::System.IntPtr)iarg_0) is TextStyle downcast_gen_65D88DDC) return 1; return 0;
+			if (GenericMarshaler.ToNotNullInstance(iarg_0) is TextStyle downcast_gen_65D88DDC) return 1; return 0;
 		}
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr iarg_0, /* Aspose::Pdf::Annotations::TextStyle */ global::System.IntPtr *oarg_1)
 		{
 			try
 			{
-				*(oarg_1) = GenericMarshaler.FromObjInstance((TextStyle)GenericMarshaler.ToObjInstance((global::System.IntPtr)iarg_0));
+				*(oarg_1) = GenericMarshaler.FromObjInstance((TextStyle)GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException)

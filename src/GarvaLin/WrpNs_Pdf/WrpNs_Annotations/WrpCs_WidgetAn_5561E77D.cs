@@ -207,7 +207,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
         /// </summary>
         public static void set_ReadOnly(/* arg_self: Aspose.Pdf.Annotations.WidgetAnnotation */ nint arg_self, [MarshalAs(UnmanagedType.I1)] /* System.Boolean */ bool arg_0) {
             try {
-                ((global::Aspose.Pdf.Annotations.WidgetAnnotation)/**/GenericMarshaler.ToObjInstance(arg_self)).ReadOnly = (/* System.Boolean */ bool)/**/arg_0;
+                ((global::Aspose.Pdf.Annotations.WidgetAnnotation)/**/GenericMarshaler.ToObjInstance(arg_self)).ReadOnly = arg_0;
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 /**/ExchangeHost.ReportException(ex);
@@ -229,7 +229,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
 
         public static void set_Required(/* arg_self: Aspose.Pdf.Annotations.WidgetAnnotation */ nint arg_self, [MarshalAs(UnmanagedType.I1)] /* System.Boolean */ bool arg_0) {
             try {
-                ((global::Aspose.Pdf.Annotations.WidgetAnnotation)/**/GenericMarshaler.ToObjInstance(arg_self)).Required = (/* System.Boolean */ bool)/**/arg_0;
+                ((global::Aspose.Pdf.Annotations.WidgetAnnotation)/**/GenericMarshaler.ToObjInstance(arg_self)).Required = arg_0;
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 /**/ExchangeHost.ReportException(ex);
@@ -251,7 +251,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
 
         public static void set_Exportable(/* arg_self: Aspose.Pdf.Annotations.WidgetAnnotation */ nint arg_self, [MarshalAs(UnmanagedType.I1)] /* System.Boolean */ bool arg_0) {
             try {
-                ((global::Aspose.Pdf.Annotations.WidgetAnnotation)/**/GenericMarshaler.ToObjInstance(arg_self)).Exportable = (/* System.Boolean */ bool)/**/arg_0;
+                ((global::Aspose.Pdf.Annotations.WidgetAnnotation)/**/GenericMarshaler.ToObjInstance(arg_self)).Exportable = arg_0;
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 /**/ExchangeHost.ReportException(ex);

@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
             try {
                 return GenericMarshaler.FromNotNullInstance(/*remap-arg*/ new global::Aspose.Pdf.Annotations.XYZExplicitDestination(
                         (global::Aspose.Pdf.Document)/**/GenericMarshaler.ToObjInstance(arg_0),
-                        (/* System.Int32 */ int)/**/arg_1,
+                        arg_1,
                         (/* System.Double */ double)/**/arg_2,
                         (/* System.Double */ double)/**/arg_3,
                         (/* System.Double */ double)/**/arg_4
@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
         public static nint ctor_002_XYZExplicitDestination(/* arg_0: System.Int32 */ int arg_0, /* System.Double */ double arg_1, /* System.Double */ double arg_2, /* System.Double */ double arg_3) {
             try {
                 return GenericMarshaler.FromNotNullInstance(/*remap-arg*/ new global::Aspose.Pdf.Annotations.XYZExplicitDestination(
-                        (/* System.Int32 */ int)/**/arg_0,
+                        arg_0,
                         (/* System.Double */ double)/**/arg_1,
                         (/* System.Double */ double)/**/arg_2,
                         (/* System.Double */ double)/**/arg_3
@@ -81,7 +81,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
                             (/* System.Double */ double)/**/arg_1,
                             (/* System.Double */ double)/**/arg_2,
                             (/* System.Double */ double)/**/arg_3,
-                            (/* System.Boolean */ bool)/**/arg_4
+                            arg_4
                         ));
             } catch (PyInterruptContextException) {
                 return default;
