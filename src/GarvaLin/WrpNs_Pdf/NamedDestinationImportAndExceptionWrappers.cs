@@ -170,7 +170,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 System.Object t000 = (System.Object)(Aspose.Pdf.ImportFormat)(self);
-                *oarg_0 = GenericMarshaler.FromObjInstance(((System.Object)t000).GetType());
+                *oarg_0 = GenericMarshaler.FromObjInstance((t000).GetType());
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -34,7 +34,7 @@ namespace GarvaLin
           {
             Aspose.Pdf.BitmapInfo.PixelFormat A_0 = (Aspose.Pdf.BitmapInfo.PixelFormat)obj_1;
 
-            *(int *)argOut_1 = (int)(A_0);
+            *argOut_1 = (int)(A_0);
             return (1);
           }
 
@@ -65,7 +65,7 @@ namespace GarvaLin
           {
             Aspose.Pdf.BitmapInfo.PixelFormat A_0 = (Aspose.Pdf.BitmapInfo.PixelFormat)obj_1;
 
-            *(int *)argOut_1 = (int)(A_0);
+            *argOut_1 = (int)(A_0);
             return (1);
           }
 

@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Pdf
                 var val = GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (val is Aspose.Pdf.BlendMode tval)
                 {
-                    var eval = (Aspose.Pdf.BlendMode)tval;
+                    var eval = tval;
                     *oarg_1 = (Int32)eval;
                     return 1;
                 }

@@ -93,7 +93,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // When O is null this yields 0, which the host tells apart from a real 0 only by
                 // the flag.
                 int __result = __nullableResult.GetValueOrDefault();
-                return (int) __result;
+                return __result;
             }
             catch (PyInterruptContextException)
             {
@@ -195,7 +195,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // field gives 1.
                 if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.CollectionField tobj)
                 {
-		            *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Pdf.CollectionField) tobj).ToPointer();
+		            *argOut_1 = GenericMarshaler.FromObjInstance(tobj).ToPointer();
                     return 1;
                 }
                 return 0;

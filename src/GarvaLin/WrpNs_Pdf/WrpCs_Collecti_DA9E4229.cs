@@ -135,7 +135,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // Null handles never match here, so a null input gives 0.
                 if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Pdf.Collection tobj)
                 {
-		            *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Pdf.Collection) tobj).ToPointer();
+		            *argOut_1 = GenericMarshaler.FromObjInstance(tobj).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf
                 object obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 if(obj is Aspose.Pdf.ColorSpace enumObj)
                 {
-                    Aspose.Pdf.ColorSpace c_res = (Aspose.Pdf.ColorSpace) enumObj;
+                    Aspose.Pdf.ColorSpace c_res = enumObj;
                     *argOut_1 = (int) c_res;
                     return 1;
                 }

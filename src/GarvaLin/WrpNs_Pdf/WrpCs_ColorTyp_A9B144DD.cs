@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf
                 object obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 if(obj is Aspose.Pdf.ColorType enumObj)
                 {
-                    Aspose.Pdf.ColorType c_res = (Aspose.Pdf.ColorType) enumObj;
+                    Aspose.Pdf.ColorType c_res = enumObj;
                     *argOut_1 = (int) c_res;
                     return 1;
                 }

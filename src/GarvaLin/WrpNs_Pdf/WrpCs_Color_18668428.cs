@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Pdf
         /// </summary>
         static public global::System.IntPtr call_000_FromArgb(int iarg_0, int iarg_1, int iarg_2)  { // cbq_szoddu
             try {
-                return GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Color)global::Aspose.Pdf.Color.FromArgb((int)iarg_0, (int)iarg_1, (int)iarg_2));
+                return GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Color)global::Aspose.Pdf.Color.FromArgb(iarg_0, iarg_1, iarg_2));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default;
             } catch (Exception ex) {
@@ -80,7 +80,7 @@ namespace GarvaLin.WrpNs_Pdf
         /// </summary>
         static public global::System.IntPtr call_001_FromArgb(int iarg_0, int iarg_1, int iarg_2, int iarg_3)  { // cbq_ubukzn
             try {
-                return GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Color)global::Aspose.Pdf.Color.FromArgb((int)iarg_0, (int)iarg_1, (int)iarg_2, (int)iarg_3));
+                return GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Color)global::Aspose.Pdf.Color.FromArgb(iarg_0, iarg_1, iarg_2, iarg_3));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default;
             } catch (Exception ex) {

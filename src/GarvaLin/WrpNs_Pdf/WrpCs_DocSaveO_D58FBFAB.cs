@@ -286,7 +286,7 @@ namespace GarvaLin.WrpNs_Pdf
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 // The value is passed through unchanged. Any check on the allowed range belongs to
                 // the library's property setter, and a rejection surfaces as a reported exception.
-                larg_self.ImageResolutionX = (Int32)arg_0;
+                larg_self.ImageResolutionX = arg_0;
             }
             catch (PyInterruptContextException)
             { }
@@ -321,7 +321,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
-                larg_self.ImageResolutionY = (Int32)arg_0;
+                larg_self.ImageResolutionY = arg_0;
             }
             catch (PyInterruptContextException)
             { }
@@ -393,7 +393,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
-                larg_self.BatchSize = (Int32)arg_0;
+                larg_self.BatchSize = arg_0;
             }
             catch (PyInterruptContextException)
             { }
@@ -438,7 +438,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
-                larg_self.MemorySaveModePath = GenericMarshaler.ToString((tyStrArg*)arg_0);
+                larg_self.MemorySaveModePath = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             { }

@@ -292,7 +292,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // A null variant counts as a successful cast and is passed through as a null
                 // handle. The type test below would reject null, which is why this check comes
                 // first.
-                if((object)v is null)
+                if(v is null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
                     return 1;

@@ -58,7 +58,7 @@ namespace GarvaLin.WrpNs_Pdf
                 
                 // Null is accepted as a valid cast and comes back as a null handle, with a return
                 // of 1.
-                if((object)v is null)
+                if(v is null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
                     return 1;

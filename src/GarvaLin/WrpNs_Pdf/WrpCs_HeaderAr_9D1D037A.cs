@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Pdf
                 
                 // This check must stay ahead of the type test, because an is-pattern never matches
                 // null.
-                if((object)v is null)
+                if(v is null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
                     return 1;

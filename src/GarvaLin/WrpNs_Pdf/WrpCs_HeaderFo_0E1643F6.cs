@@ -75,7 +75,7 @@ namespace GarvaLin.WrpNs_Pdf
                 
                 // A null variant is returned as a null handle with the result 1. The is-pattern
                 // below could not match it.
-                if((object)v is null)
+                if(v is null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
                     return 1;

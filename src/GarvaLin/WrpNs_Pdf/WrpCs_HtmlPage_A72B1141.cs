@@ -135,7 +135,7 @@ namespace GarvaLin.WrpNs_Pdf
             // library setter.
             try
             {
-                ((global::Aspose.Pdf.HtmlSaveOptions.HtmlPageMarkupSavingInfo)pyai.GenericMarshaler.ToObjInstance(arg_self)).PdfHostPageNumber = (global::System.Int32)arg_0;
+                ((global::Aspose.Pdf.HtmlSaveOptions.HtmlPageMarkupSavingInfo)pyai.GenericMarshaler.ToObjInstance(arg_self)).PdfHostPageNumber = arg_0;
 
             }
             catch (pyai.PyInterruptContextException)
@@ -174,7 +174,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                ((global::Aspose.Pdf.HtmlSaveOptions.HtmlPageMarkupSavingInfo)pyai.GenericMarshaler.ToObjInstance(arg_self)).HtmlHostPageNumber = (global::System.Int32)arg_0;
+                ((global::Aspose.Pdf.HtmlSaveOptions.HtmlPageMarkupSavingInfo)pyai.GenericMarshaler.ToObjInstance(arg_self)).HtmlHostPageNumber = arg_0;
 
             }
             catch (pyai.PyInterruptContextException)
@@ -218,7 +218,7 @@ namespace GarvaLin.WrpNs_Pdf
             // I1 marshaling of the parameter.
             try
             {
-                ((global::Aspose.Pdf.HtmlSaveOptions.HtmlPageMarkupSavingInfo)pyai.GenericMarshaler.ToObjInstance(arg_self)).CustomProcessingCancelled = (global::System.Boolean)arg_0;
+                ((global::Aspose.Pdf.HtmlSaveOptions.HtmlPageMarkupSavingInfo)pyai.GenericMarshaler.ToObjInstance(arg_self)).CustomProcessingCancelled = arg_0;
 
             }
             catch (pyai.PyInterruptContextException)

@@ -174,7 +174,7 @@ public static class WrpCs_Image_F2A51E93 {
       Aspose.Pdf.Image targetObj = (Aspose.Pdf.Image)GenericMarshaler.ToObjInstance(self);
       // The int is cast straight to ImageFileType with no check, so a value with no named member
       // is still assigned.
-      targetObj.FileType = (Aspose.Pdf.ImageFileType)((Int32)iarg_0);
+      targetObj.FileType = (Aspose.Pdf.ImageFileType)(iarg_0);
     } catch (PyInterruptContextException) {
     } catch (Exception ex) {
       ExchangeHost.ReportException(ex);

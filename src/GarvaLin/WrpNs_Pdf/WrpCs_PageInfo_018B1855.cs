@@ -232,7 +232,7 @@ public static void set_IsLandscape(nint arg_self, [MarshalAs(UnmanagedType.I1)] 
   {
     var self = (PageInfo)GenericMarshaler.ToObjInstance(arg_self);
 
-    self.IsLandscape = (bool)arg_0;
+    self.IsLandscape = arg_0;
   }
   catch (PyInterruptContextException)
   {

@@ -57,7 +57,7 @@ public static void set_StartingValue(nint arg_self, int arg_0)
   {
     var self = (PageLabel)GenericMarshaler.ToObjInstance(arg_self);
 
-    self.StartingValue = (int)arg_0;
+    self.StartingValue = arg_0;
   }
   catch (PyInterruptContextException)
   {

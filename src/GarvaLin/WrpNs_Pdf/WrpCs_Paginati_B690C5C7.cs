@@ -40,7 +40,7 @@ public static class WrpCs_Paginati_B690C5C7
 	{
 		try
 		{
-			((Aspose.Pdf.PaginationArtifact)arg_self.ToObjInstance()).StartPage = (System.Int32)(arg_0);
+			((Aspose.Pdf.PaginationArtifact)arg_self.ToObjInstance()).StartPage = (arg_0);
 			return;
 		}
 		catch(PyInterruptContextException)
@@ -75,7 +75,7 @@ public static class WrpCs_Paginati_B690C5C7
 	{
 		try
 		{
-			((Aspose.Pdf.PaginationArtifact)arg_self.ToObjInstance()).EndPage = (System.Int32)(arg_0);
+			((Aspose.Pdf.PaginationArtifact)arg_self.ToObjInstance()).EndPage = (arg_0);
 			return;
 		}
 		catch(PyInterruptContextException)
@@ -145,7 +145,7 @@ public static class WrpCs_Paginati_B690C5C7
 			if(self == null)
 			{
 				/// nullability must be checked outside
-				argOut_1[0] = ((Object)self).FromObjInstance().ToPointer();
+				argOut_1[0] = (self).FromObjInstance().ToPointer();
 				return 1;
 			}
 			

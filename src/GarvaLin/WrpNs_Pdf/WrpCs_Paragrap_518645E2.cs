@@ -56,7 +56,7 @@ public static class WrpCs_Paragrap_518645E2
 	{
 		try
 		{
-			return (((Aspose.Pdf.Paragraphs)(arg_self.ToObjInstance())).GetRange((System.Int32)(arg_0),(System.Int32)(arg_1))).FromObjInstance();
+			return (((Aspose.Pdf.Paragraphs)(arg_self.ToObjInstance())).GetRange((arg_0),(arg_1))).FromObjInstance();
 		}
 		catch(PyInterruptContextException)
 		{
@@ -77,7 +77,7 @@ public static class WrpCs_Paragrap_518645E2
 	{
 		try
 		{
-			((Aspose.Pdf.Paragraphs)(arg_self.ToObjInstance())).RemoveRange((System.Int32)(arg_0),(System.Int32)(arg_1));
+			((Aspose.Pdf.Paragraphs)(arg_self.ToObjInstance())).RemoveRange((arg_0),(arg_1));
 			return;
 		}
 		catch(PyInterruptContextException)
@@ -113,7 +113,7 @@ public static class WrpCs_Paragrap_518645E2
 	{
 		try
 		{
-			((Aspose.Pdf.Paragraphs)(arg_self.ToObjInstance())).Insert((System.Int32)(arg_0), (Aspose.Pdf.BaseParagraph)(arg_1.ToObjInstance()));
+			((Aspose.Pdf.Paragraphs)(arg_self.ToObjInstance())).Insert((arg_0), (Aspose.Pdf.BaseParagraph)(arg_1.ToObjInstance()));
 			return;
 		}
 		catch(PyInterruptContextException)
@@ -267,7 +267,7 @@ public static class WrpCs_Paragrap_518645E2
 			if(self == null)
 			{
 				/// nullability must be checked outside
-				argOut_1[0] = ((Object)self).FromObjInstance().ToPointer();
+				argOut_1[0] = (self).FromObjInstance().ToPointer();
 				return 1;
 			}
 			

@@ -58,7 +58,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		public static void set_Value(nint self, Int32 iarg_0) {
 			try {
 				UnifiedSaveOptions.ProgressEventHandlerInfo obj = (UnifiedSaveOptions.ProgressEventHandlerInfo)self.ToObjInstance()!;
-				Int32 iarg_0_adapted = (Int32)iarg_0;
+				Int32 iarg_0_adapted = iarg_0;
 				obj.Value = iarg_0_adapted;
 			} // for <<Python Interruption>> and other runtime code coexisted in the same frame domain
 			catch (PyInterruptContextException) {}
@@ -83,7 +83,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		public static void set_MaxValue(nint self, Int32 iarg_0) {
 			try {
 				UnifiedSaveOptions.ProgressEventHandlerInfo obj = (UnifiedSaveOptions.ProgressEventHandlerInfo)self.ToObjInstance()!;
-				Int32 iarg_0_adapted = (Int32)iarg_0;
+				Int32 iarg_0_adapted = iarg_0;
 				obj.MaxValue = iarg_0_adapted;
 			} // for <<Python Interruption>> and other runtime code coexisted in the same frame domain
 			catch (PyInterruptContextException) {}

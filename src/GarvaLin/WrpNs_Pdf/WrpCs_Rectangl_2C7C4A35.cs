@@ -130,7 +130,7 @@ namespace GarvaLin.WrpNs_Pdf {
       // Both overloads change the rectangle in place and return nothing.
       try {
         
-        ((Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(self)).Rotate((System.Int32)(iarg_0));
+        ((Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(self)).Rotate((iarg_0));
         
       } catch (PyInterruptContextException) {
       } catch (System.Exception ex) {
@@ -755,7 +755,7 @@ namespace GarvaLin.WrpNs_Pdf {
         try {
           object value = GenericMarshaler.ToDualGensInstance(iarg_0);
           if (value == null) {
-            *oarg_1 = GenericMarshaler.FromObjInstance((object)value);
+            *oarg_1 = GenericMarshaler.FromObjInstance(value);
           } else {
             // The "as" cast leaves subclasses in place, so the handle refers to the same object
             // and no copy is made.

@@ -104,7 +104,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				((global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(arg_self)).Rotate((global::System.Int32)(arg_0));
+				((global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(arg_self)).Rotate((arg_0));
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -271,7 +271,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				return ((global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(arg_self)).Contains((global::Aspose.Pdf.Point)GenericMarshaler.ToObjInstance(arg_0), (global::System.Boolean)(arg_1));
+				return ((global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(arg_self)).Contains((global::Aspose.Pdf.Point)GenericMarshaler.ToObjInstance(arg_0), (arg_1));
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

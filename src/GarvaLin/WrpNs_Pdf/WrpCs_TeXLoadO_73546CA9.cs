@@ -224,7 +224,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).Repeat = (bool)arg_0;
+				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).Repeat = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -257,7 +257,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).SubsetFonts = (bool)arg_0;
+				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).SubsetFonts = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -290,7 +290,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).ShowTerminalOutput = (bool)arg_0;
+				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).ShowTerminalOutput = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -357,7 +357,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).NoLigatures = (bool)arg_0;
+				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).NoLigatures = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -390,7 +390,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).RasterizeFormulas = (bool)arg_0;
+				((global::Aspose.Pdf.TeXLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).RasterizeFormulas = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Pdf
 			try
 			{
 				string s2 = GenericMarshaler.ToString(arg_1);
-				Stream t1 = ((global::Aspose.Pdf.TeXMemoryOutputDirectory)GenericMarshaler.ToObjInstance(arg_self)).GetFile(GenericMarshaler.ToString(arg_0), out s2, (bool)arg_2);
+				Stream t1 = ((global::Aspose.Pdf.TeXMemoryOutputDirectory)GenericMarshaler.ToObjInstance(arg_self)).GetFile(GenericMarshaler.ToString(arg_0), out s2, arg_2);
 				*argTrPyObjStack = GenericMarshaler.FromString(s2, PyExceptionOrigin.PyInterrupt).ToPointer();
 				ProtoObjectMarshaler.FromProtoImplInstance(t1, argRes);
 			}

@@ -200,7 +200,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					ICollection<Aspose.Pdf.Text.TextFragment> list = (ICollection<Aspose.Pdf.Text.TextFragment>)listGch.Target;
 
-					InplaceRepeat(list, (int)value);
+					InplaceRepeat(list, value);
 				}
 			}
 			catch (PyInterruptContextException)

@@ -196,7 +196,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					ICollection<Aspose.Pdf.ImagePlacement> list = (ICollection<Aspose.Pdf.ImagePlacement>)listGch.Target;
 
-					InplaceRepeat(list, (int)value);
+					InplaceRepeat(list, value);
 				}
 			}
 			catch (PyInterruptContextException)

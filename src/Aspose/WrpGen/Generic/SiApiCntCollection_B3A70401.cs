@@ -193,7 +193,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					ICollection<string> list = (ICollection<string>)listGch.Target;
 
-					InplaceRepeat(list, (int)value);
+					InplaceRepeat(list, value);
 				}
 			}
 			catch (PyInterruptContextException)

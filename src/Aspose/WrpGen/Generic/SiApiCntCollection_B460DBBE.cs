@@ -196,7 +196,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					ICollection<Aspose.Pdf.OutputIntent> list = (ICollection<Aspose.Pdf.OutputIntent>)listGch.Target;
 
-					InplaceRepeat(list, (int)value);
+					InplaceRepeat(list, value);
 				}
 			}
 			catch (PyInterruptContextException)

@@ -563,7 +563,7 @@ public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
     {
         object varInstance = GenericMarshaler.ToVarInstance(arg_0);
         // Null converts successfully: the null is marshaled back and 1 is returned.
-        if ((object)varInstance == null)
+        if (varInstance == null)
         {
             *argOut_1 = GenericMarshaler.FromObjInstance(varInstance).ToPointer();
             return 1;

@@ -22,7 +22,7 @@ namespace Aspose.WrpGen.Generic
             {
                 IList<Aspose.Pdf.Forms.Field> list = (IList<Aspose.Pdf.Forms.Field>)GCHandle.FromIntPtr(listPtr).Target; 
                 if (index < 0 || index >= list.Count) { return 2; } 
-                *oarg_0 = GenericMarshaler.FromObjInstance(list[(int)index]); 
+                *oarg_0 = GenericMarshaler.FromObjInstance(list[index]); 
                 return 0; 
             } 
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 3; } 
@@ -46,7 +46,7 @@ namespace Aspose.WrpGen.Generic
             { 
                 IList<Aspose.Pdf.Forms.Field> list = (IList<Aspose.Pdf.Forms.Field>)GCHandle.FromIntPtr(listPtr).Target; 
                 if (index < 0 || index >= list.Count) return 2; 
-                list[(int)index] = (Aspose.Pdf.Forms.Field)GenericMarshaler.ToObjInstance(iarg_0); 
+                list[index] = (Aspose.Pdf.Forms.Field)GenericMarshaler.ToObjInstance(iarg_0); 
                 return 0; 
             } 
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 3; } 
@@ -58,7 +58,7 @@ namespace Aspose.WrpGen.Generic
             try 
             { 
                 IList<Aspose.Pdf.Forms.Field> list = (IList<Aspose.Pdf.Forms.Field>)GCHandle.FromIntPtr(listPtr).Target; 
-                list[(int)index] = (Aspose.Pdf.Forms.Field)GenericMarshaler.ToObjInstance(iarg_0); 
+                list[index] = (Aspose.Pdf.Forms.Field)GenericMarshaler.ToObjInstance(iarg_0); 
             } 
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {} 
             catch (Exception e) { ExchangeHost.ReportException(e); } 
@@ -102,7 +102,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasIndex == 0) { index = list.Count - 1; }
                 if (index < 0) { index += list.Count; }
                 if (index < 0 || index >= list.Count) { return 2; }
-                Aspose.Pdf.Forms.Field item = list[(int)index];
+                Aspose.Pdf.Forms.Field item = list[index];
                 list.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromObjInstance(item);
                 return 0; 

@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // arg must be a GCHandle whose target is this exact enumerator type. Any other
                 // target makes the cast throw, which comes back as code 2.
-                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Annotations.Rendition>)GCHandle.FromIntPtr((IntPtr)arg).Target;
+                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Annotations.Rendition>)GCHandle.FromIntPtr(arg).Target;
                 if (enm.MoveNext())
                 {
                     global::System.IntPtr hc_0;

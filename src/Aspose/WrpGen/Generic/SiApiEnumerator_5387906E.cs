@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle target must be exactly IEnumerator<StampInfo>. A mismatched or freed
                 // handle throws and returns 2.
-                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Facades.StampInfo>)GCHandle.FromIntPtr((IntPtr)arg).Target;
+                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Facades.StampInfo>)GCHandle.FromIntPtr(arg).Target;
                 if (enm.MoveNext())
                 {
                     global::System.IntPtr hc_0;

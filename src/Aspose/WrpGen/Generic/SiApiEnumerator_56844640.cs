@@ -22,7 +22,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle target must be this exact enumerator type, or the cast throws and 2
                 // is returned.
-                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.IBoundsCheckableItem>)GCHandle.FromIntPtr((IntPtr)arg).Target;
+                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.IBoundsCheckableItem>)GCHandle.FromIntPtr(arg).Target;
                 if (enm.MoveNext())
                 {
                     Aspose.WrpGen.Interop.VariantArg hc_0;

@@ -20,7 +20,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle must target exactly this enumerator type. Otherwise the cast throws
                 // and 2 is returned.
-                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Facades.Bookmark>)GCHandle.FromIntPtr((IntPtr)arg).Target;
+                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Facades.Bookmark>)GCHandle.FromIntPtr(arg).Target;
                 if (enm.MoveNext())
                 {
                     global::System.IntPtr hc_0;

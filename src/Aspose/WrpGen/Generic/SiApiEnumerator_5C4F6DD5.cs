@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle target must be exactly this enumerator type, or the cast throws and 2
                 // is returned.
-                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.AI.PdfDocument>)GCHandle.FromIntPtr((IntPtr)arg).Target;
+                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.AI.PdfDocument>)GCHandle.FromIntPtr(arg).Target;
                 if (enm.MoveNext())
                 {
                     global::System.IntPtr hc_0;

@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The cast needs the full nested generic type. An IEnumerator over any other
                 // element type throws and returns 2.
-                var enm = (System.Collections.Generic.IEnumerator<System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>>)GCHandle.FromIntPtr((IntPtr)arg).Target;
+                var enm = (System.Collections.Generic.IEnumerator<System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>>)GCHandle.FromIntPtr(arg).Target;
                 if (enm.MoveNext())
                 {
                     global::System.IntPtr hc_0;

@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle target must be exactly this enumerator type. Otherwise the cast
                 // throws and 2 is returned.
-                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.LogicalStructure.AttributeName>)GCHandle.FromIntPtr((IntPtr)arg).Target;
+                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.LogicalStructure.AttributeName>)GCHandle.FromIntPtr(arg).Target;
                 if (enm.MoveNext())
                 {
                     global::System.IntPtr hc_0;

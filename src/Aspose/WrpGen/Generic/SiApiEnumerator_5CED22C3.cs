@@ -20,7 +20,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle target must be this exact enumerator type, or the cast throws and 2
                 // is returned.
-                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Text.AbsorbedTable>)GCHandle.FromIntPtr((IntPtr)arg).Target;
+                var enm = (System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Text.AbsorbedTable>)GCHandle.FromIntPtr(arg).Target;
                 if (enm.MoveNext())
                 {
                     global::System.IntPtr hc_0;

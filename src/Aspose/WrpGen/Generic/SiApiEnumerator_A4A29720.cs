@@ -18,7 +18,7 @@ namespace Aspose.WrpGen.Generic
         var mthis = (System.Collections.Generic.IEnumerator<System.Int32>) (System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target);
         if (mthis.MoveNext())
         {
-          *(System.Int32*) argOut_0 = mthis.Current;
+          *argOut_0 = mthis.Current;
           return 0;
         }
         else

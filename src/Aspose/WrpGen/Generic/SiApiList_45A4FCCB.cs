@@ -872,7 +872,7 @@ namespace Aspose.WrpGen.Generic
                     {
                         // A direct cast with no type test: a mismatched object throws
                         // InvalidCastException, which is reported, and 0 is returned.
-                        var obj = (System.Collections.Generic.List< System.Collections.Generic.List<Aspose.Pdf.Text.TextFragment> >)GenericMarshaler.ToObjInstance((nint)iarg_0);
+                        var obj = (System.Collections.Generic.List< System.Collections.Generic.List<Aspose.Pdf.Text.TextFragment> >)GenericMarshaler.ToObjInstance(iarg_0);
                         *oarg_1 = GenericMarshaler.FromObjInstance(obj);
                         return 1;
                     }

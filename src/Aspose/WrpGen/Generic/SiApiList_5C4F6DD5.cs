@@ -343,7 +343,7 @@ namespace Aspose.WrpGen.Generic
         {
             if (list.Capacity < incCapacity)
             {
-                list.Capacity = (int)incCapacity;
+                list.Capacity = incCapacity;
             }
         }
 

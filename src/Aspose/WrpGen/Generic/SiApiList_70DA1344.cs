@@ -485,7 +485,7 @@ public static class SiApiList_70DA1344
             if (it == null) return 0;
 
             // throw exp if not equal or more elements in sequnceObj
-            for (int mi = 0, mj = (int)start; mi < length; ++mi)
+            for (int mi = 0, mj = start; mi < length; ++mi)
             {
                 // The source has fewer items than the slice. The items already written stay
                 // changed.
@@ -494,7 +494,7 @@ public static class SiApiList_70DA1344
                     throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 mgdList[mj] = it.Current;
-                mj += (int)step;
+                mj += step;
             }
             // The source has more items than the slice. This assignment never changes the list's
             // length.
@@ -532,13 +532,13 @@ public static class SiApiList_70DA1344
             // A step of -1 marks a contiguous range, so it can be removed in a single call.
             if (step == -1) // remove all by one index, perform deref once
             {
-                mgdList.RemoveRange((int)start - (int)length + 1, (int)length);
+                mgdList.RemoveRange(start - length + 1, length);
                 return;
             }
 
             // Each RemoveAt shifts later items left by one, so a positive step advances j by
             // step - 1; a negative step is unaffected.
-            for(int i = 0, j = (int)start; i < length; ++i)
+            for(int i = 0, j = start; i < length; ++i)
             {
                 mgdList.RemoveAt(j);
                 j += (int)(step > 0 ? step - 1 : step);

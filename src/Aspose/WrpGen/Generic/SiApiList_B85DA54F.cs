@@ -675,7 +675,7 @@ namespace Aspose.WrpGen.Generic
                         GenericMarshaler.ToNotNullInstance( arg_0 ) 
                                 as global::System.Collections.Generic.List<Aspose.Pdf.Comparison.Diff.DiffOperation>;
                 if (target != null) {
-                    *argOut_1 = GenericMarshaler.FromObjInstance((global::System.Collections.Generic.List<Aspose.Pdf.Comparison.Diff.DiffOperation>) target).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(target).ToPointer();
                     return (int)PyCastEnum.SUCCESS_EXT_CONSUMER_EXIST;
                 }
                 return (int)PyCastEnum.NOT_ASSIGNABLE;

@@ -534,11 +534,11 @@ namespace Aspose.WrpGen.Generic {
          try {
             object __o_0 = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
             if (__o_0 == null) {
-               *oarg_1 = GenericMarshaler.FromObjInstance((object)__o_0);
+               *oarg_1 = GenericMarshaler.FromObjInstance(__o_0);
                return 1;
             }
             if (__o_0 is List<Choice>) {
-               *oarg_1 = GenericMarshaler.FromObjInstance((object)__o_0);
+               *oarg_1 = GenericMarshaler.FromObjInstance(__o_0);
                return 1;
             }
          }
@@ -555,7 +555,7 @@ namespace Aspose.WrpGen.Generic {
          try {
             object __o_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
             if (__o_0 is List<Choice>) {
-               *oarg_1 = GenericMarshaler.FromObjInstance((object)__o_0);
+               *oarg_1 = GenericMarshaler.FromObjInstance(__o_0);
                return 1;
             }
          }

@@ -246,7 +246,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     index = (int)list.Count;
                 }
-                list.Insert((int)index, (Aspose.Pdf.AI.Tool)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
+                list.Insert(index, (Aspose.Pdf.AI.Tool)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -272,7 +272,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     return 2;
                 }
-                list.RemoveAt((int)index);
+                list.RemoveAt(index);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -319,7 +319,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 // The item is read before RemoveAt, because removal shifts the later items down.
                 var tmp = list[index];
-                list.RemoveAt((int)index);
+                list.RemoveAt(index);
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp);
                 return 0;
             }
@@ -719,7 +719,7 @@ namespace Aspose.WrpGen.Generic
                 // exception also returns -1 but is reported.
                 if (start < end)
                 {
-                    return list.IndexOf((Aspose.Pdf.AI.Tool)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0), (int)start, (int)(end - start));
+                    return list.IndexOf((Aspose.Pdf.AI.Tool)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0), start, (int)(end - start));
                 }
                 return -1;
             }

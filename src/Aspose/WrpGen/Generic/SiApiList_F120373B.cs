@@ -490,7 +490,7 @@ public static unsafe class SiApiList_F120373B
 			// Assigning a slice of the list from the list itself would enumerate it while writing
 			// to it. A negative step is taken to mean the reversed full slice, and any other step
 			// copies each element onto itself, which leaves the order unchanged.
-			if ((object)self == (object)arg0)
+			if ((object)self == arg0)
 			{
 			  if (step < 0)
 			  {

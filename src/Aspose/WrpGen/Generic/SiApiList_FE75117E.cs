@@ -132,11 +132,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr);
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult> instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target;
-                if (index < 0 || (int) index >= instance.Count)
+                if (index < 0 || index >= instance.Count)
                 {
                     return 2;
                 }
-                *oarg_0 = GenericMarshaler.FromTwinOrgnInstance(instance[(int) index]);
+                *oarg_0 = GenericMarshaler.FromTwinOrgnInstance(instance[index]);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -163,7 +163,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                result = GenericMarshaler.FromTwinOrgnInstance(((System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target)[(int) index]);
+                result = GenericMarshaler.FromTwinOrgnInstance(((System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target)[index]);
             }
             catch (PyInterruptContextException)
             {
@@ -190,11 +190,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr);
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult> instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target;
-                if (index < 0 || (int) index >= instance.Count)
+                if (index < 0 || index >= instance.Count)
                 {
                     return 2;
                 }
-                instance[(int) index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IOperationResult,GarvaLin.WrpNs_Pdf.WrpNs_Plugins.RwpCs_IOperati_0024E6E2>(iarg_0);
+                instance[index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IOperationResult,GarvaLin.WrpNs_Pdf.WrpNs_Plugins.RwpCs_IOperati_0024E6E2>(iarg_0);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -219,7 +219,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr);
-                ((System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target)[(int) index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IOperationResult,GarvaLin.WrpNs_Pdf.WrpNs_Plugins.RwpCs_IOperati_0024E6E2>(iarg_0);
+                ((System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target)[index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IOperationResult,GarvaLin.WrpNs_Pdf.WrpNs_Plugins.RwpCs_IOperati_0024E6E2>(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -243,16 +243,16 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr);
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult> instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target;
-                if ((int) index < 0)
+                if (index < 0)
                 {
                     // A negative index is counted from the end before it is clamped.
                     index += (System.Int32) instance.Count;
                 }
-                if ((int) index < 0)
+                if (index < 0)
                 {
                     index = 0;
                 }
-                if ((int) index > instance.Count)
+                if (index > instance.Count)
                 {
                     index = (System.Int32) instance.Count;
                 }
@@ -275,11 +275,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr);
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult> instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) handle.Target;
-                if (index < 0 || (int) index >= instance.Count)
+                if (index < 0 || index >= instance.Count)
                 {
                     return 2;
                 }
-                instance.RemoveAt((int) index);
+                instance.RemoveAt(index);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -316,18 +316,18 @@ namespace Aspose.WrpGen.Generic
                 {
                     index = (System.Int32) instance.Count - 1;
                 }
-                if ((int) index < 0)
+                if (index < 0)
                 {
                     index += (System.Int32) instance.Count;
                 }
-                if ((int) index < 0 || (int) index >= instance.Count)
+                if (index < 0 || index >= instance.Count)
                 {
                     return 2;
                 }
                 // The element is read before RemoveAt, because that call shifts later elements
                 // down into its slot.
-                var x = instance[(int) index];
-                instance.RemoveAt((int) index);
+                var x = instance[index];
+                instance.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromTwinOrgnInstance(x);
                 return 0;
             }
@@ -352,7 +352,7 @@ namespace Aspose.WrpGen.Generic
             System.Int32 capacity = list.Capacity;
             if (capacity < incCapacity)
             {
-                list.Capacity = (Int32) incCapacity;
+                list.Capacity = incCapacity;
             }
         }
 
@@ -399,7 +399,7 @@ namespace Aspose.WrpGen.Generic
             {
                 for (System.Int32 index = 0; index < count; ++index)
                 {
-                    list.Add(list[(int) index]);
+                    list.Add(list[index]);
                 }
             }
         }
@@ -556,7 +556,7 @@ namespace Aspose.WrpGen.Generic
                     {
                         for (System.Int32 index = 0; index < instance.Count; ++index)
                         {
-                            instance[(int) index] = instance[(int) index];
+                            instance[index] = instance[index];
                         }
                     }
                 }
@@ -630,7 +630,7 @@ namespace Aspose.WrpGen.Generic
                 // then the highest index of that block.
                 if (step == (-1))
                 {
-                    instance.RemoveRange((int) start - (int) length + 1, (int) length);
+                    instance.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -770,7 +770,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Uses the default equality comparer, so matching follows whatever Equals the
                     // element type defines.
-                    if (System.Collections.Generic.EqualityComparer<Aspose.Pdf.Plugins.IOperationResult>.Default.Equals(instance[(int) index], value))
+                    if (System.Collections.Generic.EqualityComparer<Aspose.Pdf.Plugins.IOperationResult>.Default.Equals(instance[index], value))
                     {
                         ++n;
                     }
