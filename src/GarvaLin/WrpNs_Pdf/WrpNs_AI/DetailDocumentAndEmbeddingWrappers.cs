@@ -190,7 +190,7 @@ public static class WrpCs_Document_6192B8F0
 			// The three strings and the int are passed to the constructor in the host's argument
 			// order. Swapping two string arguments would still compile but would assign the wrong
 			// fields.
-			return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.AI.DocumentChunk((string)GenericMarshaler.ToString(iarg_0),(string)GenericMarshaler.ToString(iarg_1),(int)iarg_2,(string)GenericMarshaler.ToString(iarg_3)));  
+			return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.AI.DocumentChunk((string)GenericMarshaler.ToString(iarg_0),(string)GenericMarshaler.ToString(iarg_1),iarg_2,(string)GenericMarshaler.ToString(iarg_3)));  
 		}
 		catch (PyInterruptContextException)
 		{
@@ -714,7 +714,7 @@ public static class WrpCs_Embeddin_BAA46657
 	{
 		try
 		{
-			((Aspose.Pdf.AI.Embedding)GenericMarshaler.ToObjInstance(self)).Index = (int)iarg_0;
+			((Aspose.Pdf.AI.Embedding)GenericMarshaler.ToObjInstance(self)).Index = iarg_0;
 		}
 		catch (PyInterruptContextException)
 		{

@@ -356,7 +356,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
       {
         object netinst = GenericMarshaler.ToDualGensInstance(iarg_0);
         // A null input succeeds here, unlike CastAs, where the input must not be null.
-        if ((object)netinst == null)
+        if (netinst == null)
          {
           *oarg_1 = GenericMarshaler.FromObjInstance(netinst);
           return 1;

@@ -72,7 +72,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
      try
       {
         object netinst = GenericMarshaler.ToDualGensInstance(iarg_0);
-        if ((object)netinst == null)
+        if (netinst == null)
          {
           *oarg_1 = GenericMarshaler.FromObjInstance(netinst);
           return 1;

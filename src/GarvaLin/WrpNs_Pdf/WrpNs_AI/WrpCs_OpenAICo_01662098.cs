@@ -120,7 +120,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI    // OR-GROUP
             {
                 // The list is passed as the property's own List<string> type for proto marshaling
                 // into the host collection.
-                ProtoObjectMarshaler.FromProtoInhInstance<global::System.Collections.Generic.List<global::System.String>>(((Aspose.Pdf.AI.OpenAIContext)GenericMarshaler.ToObjInstance(arg_self)).FileIds, (PyCollectionArg *) argRes); // api_list /////
+                ProtoObjectMarshaler.FromProtoInhInstance<global::System.Collections.Generic.List<global::System.String>>(((Aspose.Pdf.AI.OpenAIContext)GenericMarshaler.ToObjInstance(arg_self)).FileIds, argRes); // api_list /////
                 return;
             }
             catch (PyInterruptContextException)

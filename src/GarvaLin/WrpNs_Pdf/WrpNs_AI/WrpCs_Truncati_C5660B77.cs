@@ -109,7 +109,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 object cs_obj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null input counts as a successful cast and yields the marshaled null.
-                if (((System.Object)cs_obj) == null)
+                if ((cs_obj) == null)
                 {
                     (*oarg_1) = GenericMarshaler.FromObjInstance(cs_obj);
                     return 1;

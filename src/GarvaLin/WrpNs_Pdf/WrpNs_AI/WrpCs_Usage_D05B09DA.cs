@@ -141,7 +141,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 object cs_obj = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (((System.Object)cs_obj) == null)
+                if ((cs_obj) == null)
                 {
                     (*oarg_1) = GenericMarshaler.FromObjInstance(cs_obj);
                     return 1;

@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                return GenericMarshaler.FromString(((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList((VariantArg*)arg_0, PyExceptionOrigin.PyInterrupt)), PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt)), PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -77,7 +77,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList((VariantArg*)arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
+                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -92,7 +92,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                return GenericMarshaler.FromString(((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList((VariantArg*)arg_0, PyExceptionOrigin.PyInterrupt)), PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt)), PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -109,7 +109,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList((VariantArg*)arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
+                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -244,7 +244,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).StrikethroughDeleted = (bool)arg_0;
+                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).StrikethroughDeleted = arg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

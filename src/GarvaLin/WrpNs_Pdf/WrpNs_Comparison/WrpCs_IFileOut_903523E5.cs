@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
             // the comparison result list passed on.
             try
             {
-                ((global::Aspose.Pdf.Comparison.IFileOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList((VariantArg*)arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
+                ((global::Aspose.Pdf.Comparison.IFileOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -29,7 +29,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.IFileOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList((VariantArg*)arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
+                ((global::Aspose.Pdf.Comparison.IFileOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -84,7 +84,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((Aspose.Pdf.Devices.Margins)GenericMarshaler.ToObjInstance(self)).Left = unchecked((int)iarg_0);
+                ((Aspose.Pdf.Devices.Margins)GenericMarshaler.ToObjInstance(self)).Left = unchecked(iarg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -118,7 +118,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((Aspose.Pdf.Devices.Margins)GenericMarshaler.ToObjInstance(self)).Right = unchecked((int)iarg_0);
+                ((Aspose.Pdf.Devices.Margins)GenericMarshaler.ToObjInstance(self)).Right = unchecked(iarg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -152,7 +152,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((Aspose.Pdf.Devices.Margins)GenericMarshaler.ToObjInstance(self)).Top = unchecked((int)iarg_0);
+                ((Aspose.Pdf.Devices.Margins)GenericMarshaler.ToObjInstance(self)).Top = unchecked(iarg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -186,7 +186,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((Aspose.Pdf.Devices.Margins)GenericMarshaler.ToObjInstance(self)).Bottom = unchecked((int)iarg_0);
+                ((Aspose.Pdf.Devices.Margins)GenericMarshaler.ToObjInstance(self)).Bottom = unchecked(iarg_0);
             }
             catch (PyInterruptContextException ex)
             {

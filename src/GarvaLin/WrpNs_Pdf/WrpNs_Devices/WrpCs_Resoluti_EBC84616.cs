@@ -80,7 +80,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(self)).X = unchecked((int)iarg_0);
+                ((Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(self)).X = unchecked(iarg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -114,7 +114,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                ((Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(self)).Y = unchecked((int)iarg_0);
+                ((Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(self)).Y = unchecked(iarg_0);
             }
             catch (PyInterruptContextException ex)
             {

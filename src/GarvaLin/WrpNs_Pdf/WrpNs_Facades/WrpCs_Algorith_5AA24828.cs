@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
                 var tmp2_dualObj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Only a boxed Algorithm matches here; a plain int does not, so it returns 0.
                 if (tmp2_dualObj is Aspose.Pdf.Facades.Algorithm tmp4_enum) {
-                    Aspose.Pdf.Facades.Algorithm tmp5_castObj = (Aspose.Pdf.Facades.Algorithm)tmp4_enum;
+                    Aspose.Pdf.Facades.Algorithm tmp5_castObj = tmp4_enum;
                     *oarg_1 = (int)tmp5_castObj;
                     return 1;
                 }
@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
                 object tmp2_narrowObj;
                 tmp2_narrowObj = (object)(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0));
                 if (tmp2_narrowObj is Aspose.Pdf.Facades.Algorithm tmp4_enum) {
-                    Aspose.Pdf.Facades.Algorithm tmp5_castObj = (Aspose.Pdf.Facades.Algorithm)tmp4_enum;
+                    Aspose.Pdf.Facades.Algorithm tmp5_castObj = tmp4_enum;
                     *oarg_1 = (int)tmp5_castObj;
                     return 1;
                 }

@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Facades.FontColor((int)iarg_0, (int)iarg_1, (int)iarg_2));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.Facades.FontColor(iarg_0, iarg_1, iarg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance((nint)self);
+                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance(self);
                 return unwrapped_1.Green;
             }
             catch (PyInterruptContextException)
@@ -73,8 +73,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance((nint)self);
-                unwrapped_1.Green = (int)iarg_0;
+                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance(self);
+                unwrapped_1.Green = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -88,7 +88,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance((nint)self);
+                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance(self);
                 return unwrapped_1.Red;
             }
             catch (PyInterruptContextException)
@@ -105,8 +105,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance((nint)self);
-                unwrapped_1.Red = (int)iarg_0;
+                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance(self);
+                unwrapped_1.Red = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -120,7 +120,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance((nint)self);
+                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance(self);
                 return unwrapped_1.Blue;
             }
             catch (PyInterruptContextException)
@@ -137,8 +137,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance((nint)self);
-                unwrapped_1.Blue = (int)iarg_0;
+                var unwrapped_1 = (global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance(self);
+                unwrapped_1.Blue = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -189,7 +189,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                var unwrapped_0 = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+                var unwrapped_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
                 var exposed_1 = unwrapped_0 as global::Aspose.Pdf.Facades.FontColor;
                 if (exposed_1 != null)
                 {
@@ -213,7 +213,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var unwrapped_0 = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+            var unwrapped_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
             if (unwrapped_0 is global::Aspose.Pdf.Facades.FontColor)
             {
                 return 1;
@@ -227,7 +227,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                *oarg_1 = GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance((nint)iarg_0));
+                *oarg_1 = GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Facades.FontColor)GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
             catch (PyInterruptContextException)

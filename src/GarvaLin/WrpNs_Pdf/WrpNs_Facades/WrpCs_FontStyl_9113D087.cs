@@ -46,7 +46,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                var unwrapped_0 = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+                var unwrapped_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (unwrapped_0 is global::Aspose.Pdf.Facades.FontStyle)
                 {
                     var exposed_1 = (global::Aspose.Pdf.Facades.FontStyle)unwrapped_0;
@@ -73,7 +73,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var unwrapped_0 = GenericMarshaler.ToNotNullInstance((nint)iarg_0);
+            var unwrapped_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
             if (unwrapped_0 is global::Aspose.Pdf.Facades.FontStyle)
             {
                 return 1;

@@ -110,7 +110,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).BorderStyle = (int)arg_0;
+                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).BorderStyle = arg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
             catch (System.Exception exc) { CC.ReportException(exc); }
@@ -274,7 +274,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).Alignment = (int)(arg_0);
+                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).Alignment = (arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
             catch (System.Exception exc) { CC.ReportException(exc); }
@@ -294,7 +294,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).Rotation = (int)(arg_0);
+                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).Rotation = (arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
             catch (System.Exception exc) { CC.ReportException(exc); }
@@ -334,7 +334,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).ButtonStyle = (int)(arg_0);
+                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).ButtonStyle = (arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
             catch (System.Exception exc) { CC.ReportException(exc); }
@@ -406,7 +406,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).PageNumber = (int)(arg_0);
+                ((Aspose.Pdf.Facades.FormFieldFacade)(CT.ToObjInstance(arg_self))).PageNumber = (arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
             catch (System.Exception exc) { CC.ReportException(exc); }

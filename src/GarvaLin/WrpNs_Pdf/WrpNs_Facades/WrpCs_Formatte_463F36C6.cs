@@ -103,7 +103,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_1), (FontStyle)iarg_2, (EncodingType)iarg_3, Convert.ToBoolean(iarg_4), iarg_5));
+                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>(iarg_1), (FontStyle)iarg_2, (EncodingType)iarg_3, Convert.ToBoolean(iarg_4), iarg_5));
             }
             catch (PyInterruptContextException)
             {
@@ -120,7 +120,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_1), (FontStyle)iarg_2, (EncodingType)iarg_3, Convert.ToBoolean(iarg_4), iarg_5, iarg_6));
+                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>(iarg_1), (FontStyle)iarg_2, (EncodingType)iarg_3, Convert.ToBoolean(iarg_4), iarg_5, iarg_6));
             }
             catch (PyInterruptContextException)
             {
@@ -179,7 +179,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_1), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_2), (FontStyle)iarg_3, (EncodingType)iarg_4, Convert.ToBoolean(iarg_5), iarg_6));
+                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>(iarg_1), GenericMarshaler.ToStcInstance<Color>(iarg_2), (FontStyle)iarg_3, (EncodingType)iarg_4, Convert.ToBoolean(iarg_5), iarg_6));
             }
             catch (PyInterruptContextException)
             {
@@ -196,7 +196,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_1), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_2), (FontStyle)iarg_3, (EncodingType)iarg_4, Convert.ToBoolean(iarg_5), iarg_6, iarg_7));
+                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>(iarg_1), GenericMarshaler.ToStcInstance<Color>(iarg_2), (FontStyle)iarg_3, (EncodingType)iarg_4, Convert.ToBoolean(iarg_5), iarg_6, iarg_7));
             }
             catch (PyInterruptContextException)
             {
@@ -217,7 +217,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_1), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_2), GenericMarshaler.ToString(iarg_3), (EncodingType)iarg_4, Convert.ToBoolean(iarg_5), iarg_6));
+                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>(iarg_1), GenericMarshaler.ToStcInstance<Color>(iarg_2), GenericMarshaler.ToString(iarg_3), (EncodingType)iarg_4, Convert.ToBoolean(iarg_5), iarg_6));
             }
             catch (PyInterruptContextException)
             {
@@ -238,7 +238,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_1), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_2)));
+                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>(iarg_1), GenericMarshaler.ToStcInstance<Color>(iarg_2)));
             }
             catch (PyInterruptContextException)
             {
@@ -258,7 +258,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>((VariantArg*)iarg_1), GenericMarshaler.ToString(iarg_2), (EncodingType)iarg_3, Convert.ToBoolean(iarg_4), iarg_5));
+                return GenericMarshaler.FromNotNullInstance(new FormattedText(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToStcInstance<Color>(iarg_1), GenericMarshaler.ToString(iarg_2), (EncodingType)iarg_3, Convert.ToBoolean(iarg_4), iarg_5));
             }
             catch (PyInterruptContextException)
             {

@@ -111,7 +111,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((PdfBookmarkEditor)GenericMarshaler.ToObjInstance(self)).CreateBookmarkOfPage(GenericMarshaler.ToString(iarg_0), (int)iarg_1);
+                ((PdfBookmarkEditor)GenericMarshaler.ToObjInstance(self)).CreateBookmarkOfPage(GenericMarshaler.ToString(iarg_0), iarg_1);
             }
             catch(PyInterruptContextException)
             {

@@ -134,7 +134,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateWebLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2,
+		iarg_2,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_4, PyExceptionOrigin.PyInterrupt));
 }
@@ -160,7 +160,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateWebLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2,
+		iarg_2,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
 }
 catch(PyInterruptContextException)
@@ -184,7 +184,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateWebLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2);
+		iarg_2);
 }
 catch(PyInterruptContextException)
 {
@@ -212,8 +212,8 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateLocalLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.Int32)iarg_1,
-		(System.Int32)iarg_2,
+		iarg_1,
+		iarg_2,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_4, PyExceptionOrigin.PyInterrupt));
 }
@@ -238,8 +238,8 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateLocalLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.Int32)iarg_1,
-		(System.Int32)iarg_2,
+		iarg_1,
+		iarg_2,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
 }
 catch(PyInterruptContextException)
@@ -262,8 +262,8 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateLocalLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.Int32)iarg_1,
-		(System.Int32)iarg_2);
+		iarg_1,
+		iarg_2);
 }
 catch(PyInterruptContextException)
 {
@@ -293,8 +293,8 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePdfDocumentLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2,
-		(System.Int32)iarg_3,
+		iarg_2,
+		iarg_3,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_5, PyExceptionOrigin.PyInterrupt));
 }
@@ -321,8 +321,8 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePdfDocumentLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2,
-		(System.Int32)iarg_3,
+		iarg_2,
+		iarg_3,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4));
 }
 catch(PyInterruptContextException)
@@ -347,8 +347,8 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePdfDocumentLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2,
-		(System.Int32)iarg_3);
+		iarg_2,
+		iarg_3);
 }
 catch(PyInterruptContextException)
 {
@@ -376,7 +376,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateApplicationLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2,
+		iarg_2,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_4, PyExceptionOrigin.PyInterrupt));
 }
@@ -402,7 +402,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateApplicationLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2,
+		iarg_2,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
 }
 catch(PyInterruptContextException)
@@ -426,7 +426,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateApplicationLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2);
+		iarg_2);
 }
 catch(PyInterruptContextException)
 {
@@ -456,7 +456,7 @@ try
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
 		(System.String)GenericMarshaler.ToString(iarg_2),
-		(System.Int32)iarg_3,
+		iarg_3,
 		(System.String)GenericMarshaler.ToString(iarg_4));
 }
 catch(PyInterruptContextException)
@@ -484,7 +484,7 @@ try
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
 		(System.String)GenericMarshaler.ToString(iarg_2),
-		(System.Int32)iarg_3,
+		iarg_3,
 		(System.String)GenericMarshaler.ToString(iarg_4),
 		(System.Double)iarg_5);
 }
@@ -518,7 +518,7 @@ try
 		(System.String)GenericMarshaler.ToString(iarg_1),
 		(System.IO.Stream)WrpStream.ToProtoStream(iarg_2),
 		(System.String)GenericMarshaler.ToString(iarg_3),
-		(System.Int32)iarg_4,
+		iarg_4,
 		(System.String)GenericMarshaler.ToString(iarg_5));
 }
 catch(PyInterruptContextException)
@@ -548,7 +548,7 @@ try
 		(System.String)GenericMarshaler.ToString(iarg_1),
 		(System.IO.Stream)WrpStream.ToProtoStream(iarg_2),
 		(System.String)GenericMarshaler.ToString(iarg_3),
-		(System.Int32)iarg_4,
+		iarg_4,
 		(System.String)GenericMarshaler.ToString(iarg_5),
 		(System.Double)iarg_6);
 }
@@ -624,7 +624,7 @@ public static unsafe void call_000_CreateRubberStamp(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateRubberStamp(
-		(System.Int32)iarg_0,
+		iarg_0,
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
 		(System.String)GenericMarshaler.ToString(iarg_2),
 		(System.String)GenericMarshaler.ToString(iarg_3),
@@ -651,7 +651,7 @@ public static unsafe void call_001_CreateRubberStamp(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateRubberStamp(
-		(System.Int32)iarg_0,
+		iarg_0,
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
 		(System.String)GenericMarshaler.ToString(iarg_2),
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
@@ -678,7 +678,7 @@ public static unsafe void call_002_CreateRubberStamp(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateRubberStamp(
-		(System.Int32)iarg_0,
+		iarg_0,
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
 		(System.String)GenericMarshaler.ToString(iarg_2),
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
@@ -705,7 +705,7 @@ public static unsafe void call_000_DeleteImage(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).DeleteImage(
-		(System.Int32)iarg_0,
+		iarg_0,
 		SiApiArray_1C150A13.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt));
 }
 catch(PyInterruptContextException)
@@ -755,7 +755,7 @@ try
 	// reported like any other.
 	return Convert.ToInt32(((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceText(
 		(System.String)GenericMarshaler.ToString(iarg_0),
-		(System.Int32)iarg_1,
+		iarg_1,
 		(System.String)GenericMarshaler.ToString(iarg_2),
 		(Aspose.Pdf.Text.TextState)GenericMarshaler.ToObjInstance(iarg_3)));
 }
@@ -809,7 +809,7 @@ try
 {
 	return Convert.ToInt32(((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceText(
 		(System.String)GenericMarshaler.ToString(iarg_0),
-		(System.Int32)iarg_1,
+		iarg_1,
 		(System.String)GenericMarshaler.ToString(iarg_2)));
 }
 catch(PyInterruptContextException)
@@ -861,7 +861,7 @@ try
 	return Convert.ToInt32(((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceText(
 		(System.String)GenericMarshaler.ToString(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2));
+		iarg_2));
 }
 catch(PyInterruptContextException)
 {
@@ -904,7 +904,7 @@ public static unsafe void call_001_DeleteStampByIds(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).DeleteStampByIds(
-		(System.Int32)iarg_0,
+		iarg_0,
 		SiApiArray_1C150A13.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt));
 }
 catch(PyInterruptContextException)
@@ -928,8 +928,8 @@ public static void call_000_DeleteStampById(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).DeleteStampById(
-		(System.Int32)iarg_0,
-		(System.Int32)iarg_1);
+		iarg_0,
+		iarg_1);
 }
 catch(PyInterruptContextException)
 {
@@ -948,7 +948,7 @@ public static void call_001_DeleteStampById(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).DeleteStampById(
-		(System.Int32)iarg_0);
+		iarg_0);
 }
 catch(PyInterruptContextException)
 {
@@ -998,7 +998,7 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateCustomActionLink(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.Int32)iarg_1,
+		iarg_1,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_2),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_3, PyExceptionOrigin.PyInterrupt));
 }
@@ -1024,7 +1024,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateJavaScriptLink(
 		(System.String)GenericMarshaler.ToString(iarg_0),
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
-		(System.Int32)iarg_2,
+		iarg_2,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
 }
 catch(PyInterruptContextException)
@@ -1058,7 +1058,7 @@ try
 		(System.String)GenericMarshaler.ToString(iarg_2),
 		(System.Boolean)Convert.ToBoolean(iarg_3),
 		(System.String)GenericMarshaler.ToString(iarg_4),
-		(System.Int32)iarg_5);
+		iarg_5);
 }
 catch(PyInterruptContextException)
 {
@@ -1081,7 +1081,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateFreeText(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2);
+		iarg_2);
 }
 catch(PyInterruptContextException)
 {
@@ -1106,8 +1106,8 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateMarkup(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2,
-		(System.Int32)iarg_3,
+		iarg_2,
+		iarg_3,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4));
 }
 catch(PyInterruptContextException)
@@ -1136,7 +1136,7 @@ try
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
 		(System.Boolean)Convert.ToBoolean(iarg_2),
-		(System.Int32)iarg_3);
+		iarg_3);
 }
 catch(PyInterruptContextException)
 {
@@ -1192,8 +1192,8 @@ try
 		(System.Single)iarg_3,
 		(System.Single)iarg_4,
 		(System.Single)iarg_5,
-		(System.Int32)iarg_6,
-		(System.Int32)iarg_7,
+		iarg_6,
+		iarg_7,
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_8),
 		(System.String)GenericMarshaler.ToString(iarg_9),
 		SiApiArray_1C150A13.ToProtoArray(iarg_10, PyExceptionOrigin.PyInterrupt),
@@ -1228,8 +1228,8 @@ try
 		(System.String)GenericMarshaler.ToString(iarg_1),
 		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_2),
 		(System.Boolean)Convert.ToBoolean(iarg_3),
-		(System.Int32)iarg_4,
-		(System.Int32)iarg_5);
+		iarg_4,
+		iarg_5);
 }
 catch(PyInterruptContextException)
 {
@@ -1256,7 +1256,7 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).DrawCurve(
 		(Aspose.Pdf.Facades.LineInfo)GenericMarshaler.ToObjInstance(iarg_0),
-		(System.Int32)iarg_1,
+		iarg_1,
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
 		(System.String)GenericMarshaler.ToString(iarg_3));
 }
@@ -1281,7 +1281,7 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePolygon(
 		(Aspose.Pdf.Facades.LineInfo)GenericMarshaler.ToObjInstance(iarg_0),
-		(System.Int32)iarg_1,
+		iarg_1,
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
 		(System.String)GenericMarshaler.ToString(iarg_3));
 }
@@ -1306,7 +1306,7 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePolyLine(
 		(Aspose.Pdf.Facades.LineInfo)GenericMarshaler.ToObjInstance(iarg_0),
-		(System.Int32)iarg_1,
+		iarg_1,
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
 		(System.String)GenericMarshaler.ToString(iarg_3));
 }
@@ -1332,7 +1332,7 @@ public static unsafe void call_000_CreateCaret(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateCaret(
-		(System.Int32)iarg_0,
+		iarg_0,
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
 		(System.String)GenericMarshaler.ToString(iarg_3),
@@ -1427,7 +1427,7 @@ public static void call_000_ChangeViewerPreference(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).ChangeViewerPreference(
-		(System.Int32)iarg_0);
+		iarg_0);
 }
 catch(PyInterruptContextException)
 {
@@ -1471,8 +1471,8 @@ public static unsafe void call_000_ReplaceImage(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceImage(
-		(System.Int32)iarg_0,
-		(System.Int32)iarg_1,
+		iarg_0,
+		iarg_1,
 		(System.String)GenericMarshaler.ToString(iarg_2));
 }
 catch(PyInterruptContextException)
@@ -1496,7 +1496,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateMovie(
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Int32)iarg_2);
+		iarg_2);
 }
 catch(PyInterruptContextException)
 {
@@ -1522,7 +1522,7 @@ try
 		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		(System.String)GenericMarshaler.ToString(iarg_1),
 		(System.String)GenericMarshaler.ToString(iarg_2),
-		(System.Int32)iarg_3,
+		iarg_3,
 		(System.String)GenericMarshaler.ToString(iarg_4));
 }
 catch(PyInterruptContextException)
@@ -1543,7 +1543,7 @@ public static unsafe void call_000_DeleteStamp(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).DeleteStamp(
-		(System.Int32)iarg_0,
+		iarg_0,
 		SiApiArray_1C150A13.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt));
 }
 catch(PyInterruptContextException)
@@ -1564,8 +1564,8 @@ public static void call_000_HideStampById(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).HideStampById(
-		(System.Int32)iarg_0,
-		(System.Int32)iarg_1);
+		iarg_0,
+		iarg_1);
 }
 catch(PyInterruptContextException)
 {
@@ -1585,8 +1585,8 @@ public static void call_000_ShowStampById(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).ShowStampById(
-		(System.Int32)iarg_0,
-		(System.Int32)iarg_1);
+		iarg_0,
+		iarg_1);
 }
 catch(PyInterruptContextException)
 {
@@ -1611,8 +1611,8 @@ public static void call_000_MoveStampById(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).MoveStampById(
-		(System.Int32)iarg_0,
-		(System.Int32)iarg_1,
+		iarg_0,
+		iarg_1,
 		(System.Double)iarg_2,
 		(System.Double)iarg_3);
 }
@@ -1636,8 +1636,8 @@ public static void call_000_MoveStamp(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).MoveStamp(
-		(System.Int32)iarg_0,
-		(System.Int32)iarg_1,
+		iarg_0,
+		iarg_1,
 		(System.Double)iarg_2,
 		(System.Double)iarg_3);
 }
@@ -1662,7 +1662,7 @@ public static System.IntPtr call_000_GetStamps(
 try
 {
 	return GenericMarshaler.FromObjInstance(((PdfEditor)GenericMarshaler.ToObjInstance(self)).GetStamps(
-		(System.Int32)iarg_0));
+		iarg_0));
 }
 catch(PyInterruptContextException)
 {

@@ -181,7 +181,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 	        object __obj_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
         if (__obj_0 is Aspose.Pdf.Facades.VerticalAlignmentType)
         {
-          *oarg_1 = GenericMarshaler.FromObjInstance((System.Object)__obj_0);
+          *oarg_1 = GenericMarshaler.FromObjInstance(__obj_0);
           return 1;
         }
 	        return 0;

@@ -114,7 +114,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Flow
                 }
                 if (tmp2_dualObj is Aspose.Pdf.Flow.StructureRecognitionVisitor tmp4_cast) {
                     IntPtr tmp3_p = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp4_cast);
-                    *oarg_1 = (IntPtr)(tmp3_p);
+                    *oarg_1 = (tmp3_p);
                     return 1;
                 }
                 return 0;
@@ -136,7 +136,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Flow
                 var tmp2_narrowObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (tmp2_narrowObj is Aspose.Pdf.Flow.StructureRecognitionVisitor tmp3_asObj) {
                     IntPtr tmp4_p = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp3_asObj);
-                    *oarg_1 = (IntPtr)(tmp4_p);
+                    *oarg_1 = (tmp4_p);
                     return 1;
                 }
                 return 0;

@@ -616,7 +616,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure {
                 // oarg_1 receives whatever FromObjInstance yields for null. Moving this test below
                 // the type checks would not change null handling, because pattern matching never
                 // matches null.
-                if (((object?)iob_2) is null) {
+                if ((iob_2) is null) {
                     *oarg_1 = FromObjInstance(iob_2); 
                     return 1; }
                 // The direct-instance case is checked before the string case. An object that is

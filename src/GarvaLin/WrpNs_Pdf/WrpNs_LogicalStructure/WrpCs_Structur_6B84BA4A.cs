@@ -270,7 +270,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Boolean? arg = null;
-				if (argHasValue_0 != 0) { arg = (System.Boolean)arg_0; }
+				if (argHasValue_0 != 0) { arg = arg_0; }
 				self.Underline = arg;
 			}
 			catch (PyInterruptContextException)
@@ -312,7 +312,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Boolean? arg = null;
-				if (argHasValue_0 != 0) { arg = (System.Boolean)arg_0; }
+				if (argHasValue_0 != 0) { arg = arg_0; }
 				self.StrikeOut = arg;
 			}
 			catch (PyInterruptContextException)
@@ -354,7 +354,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Boolean? arg = null;
-				if (argHasValue_0 != 0) { arg = (System.Boolean)arg_0; }
+				if (argHasValue_0 != 0) { arg = arg_0; }
 				self.Superscript = arg;
 			}
 			catch (PyInterruptContextException)
@@ -396,7 +396,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
 			{
 				Aspose.Pdf.LogicalStructure.StructureTextState self = (Aspose.Pdf.LogicalStructure.StructureTextState)GenericMarshaler.ToObjInstance(arg_self);
 				System.Boolean? arg = null;
-				if (argHasValue_0 != 0) { arg = (System.Boolean)arg_0; }
+				if (argHasValue_0 != 0) { arg = arg_0; }
 				self.Subscript = arg;
 			}
 			catch (PyInterruptContextException)

@@ -144,7 +144,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // test (returning 0) or throws inside ToNotNullInstance (returning -1).
                 if (GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.EX tc)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((Cs.EX)tc);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tc);
                     return 1;
                 }
 

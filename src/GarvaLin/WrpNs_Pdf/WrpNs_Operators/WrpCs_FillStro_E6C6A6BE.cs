@@ -137,7 +137,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // throws, -1.
                 if (GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.FillStroke tc)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((Cs.FillStroke)tc);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tc);
                     return 1;
                 }
 

@@ -136,7 +136,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // throws.
                 if (GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.Fill tc)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((Cs.Fill)tc);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tc);
                     return 1;
                 }
 

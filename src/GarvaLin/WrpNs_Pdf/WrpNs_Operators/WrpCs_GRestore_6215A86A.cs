@@ -134,7 +134,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // throws.
                 if (GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.GRestore tc)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((Cs.GRestore)tc);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tc);
                     return 1;
                 }
 

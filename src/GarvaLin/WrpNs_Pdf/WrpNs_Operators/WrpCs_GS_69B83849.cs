@@ -186,7 +186,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // throws.
                 if (GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.GS tc)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((Cs.GS)tc);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tc);
                     return 1;
                 }
 

@@ -190,7 +190,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // throws.
                 if (GenericMarshaler.ToNotNullInstance(iarg_0) is Cs.GlyphPosition tc)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((Cs.GlyphPosition)tc);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tc);
                     return 1;
                 }
 

@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         {
             try
             {
-                ProtoObjectMarshaler.FromProtoImplInstance(((SetGlyphsPositionShowText)GenericMarshaler.ToObjInstance(arg_self)).GlyphPositions, (PyCollectionArg*)argRes);
+                ProtoObjectMarshaler.FromProtoImplInstance(((SetGlyphsPositionShowText)GenericMarshaler.ToObjInstance(arg_self)).GlyphPositions, argRes);
             }
             catch (PyInterruptContextException) { }
             catch (Exception exn)

@@ -16,13 +16,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				// none value passes through any cast.
 				if (wr_inst == null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((System.Object)wr_inst);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(wr_inst);
 					return 1;
 				}
 				Aspose.Pdf.Plugins.FormEditorSetOptions ret = wr_inst as Aspose.Pdf.Plugins.FormEditorSetOptions;
 				if (ret != null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormEditorSetOptions)ret);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
 					return 1;
 				}
 				return 0;
@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// Every other exception is handed to the host and turned into a return code,
 				// because an exception must not cross the native boundary.
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return -1;
 			}
 		}
@@ -54,7 +54,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				Aspose.Pdf.Plugins.FormEditorSetOptions ret = wr_inst as Aspose.Pdf.Plugins.FormEditorSetOptions;
 				if (ret != null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormEditorSetOptions)ret);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
 					return 1;
 				}
 				return 0;
@@ -65,7 +65,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return -1;
 			}
 		}
@@ -102,7 +102,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}
@@ -124,7 +124,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}
@@ -144,13 +144,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				// convertible to this options type.
 				if (wr_inst == null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((System.Object)wr_inst);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(wr_inst);
 					return 1;
 				}
 				Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions ret = wr_inst as Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions;
 				if (ret != null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions)ret);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
 					return 1;
 				}
 				return 0;
@@ -161,7 +161,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return -1;
 			}
 		}
@@ -174,7 +174,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions ret = wr_inst as Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions;
 				if (ret != null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions)ret);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
 					return 1;
 				}
 				return 0;
@@ -185,7 +185,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return -1;
 			}
 		}
@@ -218,7 +218,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}
@@ -236,7 +236,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}
@@ -255,13 +255,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
 				if (wr_inst == null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((System.Object)wr_inst);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(wr_inst);
 					return 1;
 				}
 				Aspose.Pdf.Plugins.FormExporterOptions ret = wr_inst as Aspose.Pdf.Plugins.FormExporterOptions;
 				if (ret != null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterOptions)ret);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
 					return 1;
 				}
 				return 0;
@@ -272,7 +272,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return -1;
 			}
 		}
@@ -285,7 +285,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				Aspose.Pdf.Plugins.FormExporterOptions ret = wr_inst as Aspose.Pdf.Plugins.FormExporterOptions;
 				if (ret != null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterOptions)ret);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
 					return 1;
 				}
 				return 0;
@@ -296,7 +296,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return -1;
 			}
 		}
@@ -325,7 +325,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}
@@ -343,7 +343,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}
@@ -371,7 +371,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}
@@ -397,7 +397,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}
@@ -411,13 +411,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				// any type test.
 				if (wr_inst == null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((System.Object)wr_inst);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(wr_inst);
 					return 1;
 				}
 				Aspose.Pdf.Plugins.FormExporter ret = wr_inst as Aspose.Pdf.Plugins.FormExporter;
 				if (ret != null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporter)ret);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
 					return 1;
 				}
 				return 0;
@@ -428,7 +428,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return -1;
 			}
 		}
@@ -441,7 +441,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				Aspose.Pdf.Plugins.FormExporter ret = wr_inst as Aspose.Pdf.Plugins.FormExporter;
 				if (ret != null)
 				{
-					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporter)ret);
+					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
 					return 1;
 				}
 				return 0;
@@ -452,7 +452,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return -1;
 			}
 		}
@@ -485,7 +485,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}
@@ -506,7 +506,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			}
 			catch (System.Exception __wr_ex)
 			{
-				Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)__wr_ex);
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wr_ex);
 				return 0;
 			}
 		}

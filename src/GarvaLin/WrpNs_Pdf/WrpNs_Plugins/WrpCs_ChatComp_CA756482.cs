@@ -60,7 +60,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Id = GenericMarshaler.ToString((PyStringArg*)arg_0);
+				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Id = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -92,7 +92,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Object = GenericMarshaler.ToString((PyStringArg*)arg_0);
+				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Object = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -160,7 +160,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Model = GenericMarshaler.ToString((PyStringArg*)arg_0);
+				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Model = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -179,7 +179,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				ProtoObjectMarshaler.FromProtoInhInstance<List<Plugins.Choice>>(((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Choices, (PyCollectionArg*)argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance<List<Plugins.Choice>>(((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Choices, argRes);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -234,7 +234,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Usage = (Plugins.Usage)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).Usage = (Plugins.Usage)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -266,7 +266,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).SystemFingerprint = GenericMarshaler.ToString((PyStringArg*)arg_0);
+				((Plugins.ChatCompletion)GenericMarshaler.ToObjInstance(arg_self)).SystemFingerprint = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{

@@ -91,7 +91,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((Plugins.Choice)GenericMarshaler.ToObjInstance(arg_self)).Message = (Plugins.Message)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+				((Plugins.Choice)GenericMarshaler.ToObjInstance(arg_self)).Message = (Plugins.Message)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -123,7 +123,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((Plugins.Choice)GenericMarshaler.ToObjInstance(arg_self)).FinishReason = GenericMarshaler.ToString((PyStringArg*)arg_0);
+				((Plugins.Choice)GenericMarshaler.ToObjInstance(arg_self)).FinishReason = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{

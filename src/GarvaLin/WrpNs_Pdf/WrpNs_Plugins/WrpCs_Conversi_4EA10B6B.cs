@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				Aspose.Pdf.Plugins.ConversionMode iarg_;
-				object obj = ((IntPtr)iarg_0).ToNotNullInstance();
+				object obj = (iarg_0).ToNotNullInstance();
 				if (obj is Aspose.Pdf.Plugins.ConversionMode)
 				{
 					iarg_ = (Aspose.Pdf.Plugins.ConversionMode) obj;
@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			if (!(((IntPtr)iarg_0).ToNotNullInstance() is Aspose.Pdf.Plugins.ConversionMode))
+			if (!((iarg_0).ToNotNullInstance() is Aspose.Pdf.Plugins.ConversionMode))
 				return 0;
 			return 1;
 		}

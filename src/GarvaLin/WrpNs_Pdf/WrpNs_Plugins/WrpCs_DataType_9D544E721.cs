@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// CastAs reports -1 only for exceptions. A value of the wrong type returns 0.
 				Aspose.Pdf.Plugins.DataType iarg_;
-				object obj = ((IntPtr)iarg_0).ToNotNullInstance();
+				object obj = (iarg_0).ToNotNullInstance();
 				if (obj is Aspose.Pdf.Plugins.DataType)
 				{
 					iarg_ = (Aspose.Pdf.Plugins.DataType) obj;
@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
 			// Assignable only when the underlying object is a boxed DataType.
-			if (!(((IntPtr)iarg_0).ToNotNullInstance() is Aspose.Pdf.Plugins.DataType))
+			if (!((iarg_0).ToNotNullInstance() is Aspose.Pdf.Plugins.DataType))
 				return 0;
 			return 1;
 		}

@@ -40,7 +40,7 @@ unsafe public static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         // A null input counts as a successful cast: null is marshalled back and 1 is returned.
         if (tmp30_3 == null)
         {
-            *argOut_1 = GenericMarshaler.FromObjInstance((object) tmp30_3).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance(tmp30_3).ToPointer();
             return 1;
         }
         ISaveTarget t;

@@ -24,7 +24,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				object argVarInst_0 = GenericMarshaler.ToVarInstance(arg_0);
 				if (argVarInst_0 is Aspose.Pdf.Plugins.PdfExtractorToImageOptions.ImageExtractionMode)
 				{
-					Aspose.Pdf.Plugins.PdfExtractorToImageOptions.ImageExtractionMode argValue_0 = (Aspose.Pdf.Plugins.PdfExtractorToImageOptions.ImageExtractionMode)((object)argVarInst_0);
+					Aspose.Pdf.Plugins.PdfExtractorToImageOptions.ImageExtractionMode argValue_0 = (Aspose.Pdf.Plugins.PdfExtractorToImageOptions.ImageExtractionMode)(argVarInst_0);
 					*(argOut_1) = (int)(argValue_0);
 					return 1;
 				}
@@ -51,7 +51,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				object argInst_0 = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (argInst_0 is Aspose.Pdf.Plugins.PdfExtractorToImageOptions.ImageExtractionMode)
 				{
-					argValue_0 = (Aspose.Pdf.Plugins.PdfExtractorToImageOptions.ImageExtractionMode)((object)argInst_0);
+					argValue_0 = (Aspose.Pdf.Plugins.PdfExtractorToImageOptions.ImageExtractionMode)(argInst_0);
 					*(argOut_1) = (int)(argValue_0);
 					return 1;
 				}

@@ -88,7 +88,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				Aspose.Pdf.Plugins.JpegOptions _self = (Aspose.Pdf.Plugins.JpegOptions)GenericMarshaler.ToObjInstance(self);
-				int _value = (int)iarg_0;
+				int _value = iarg_0;
 				_self.Quality = _value;
 			}
 			catch (PyInterruptContextException)

@@ -37,7 +37,7 @@ unsafe public static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         // Null passes through as a successful cast with result 1.
         if (tmp30_3 == null)
         {
-            *argOut_1 = GenericMarshaler.FromObjInstance((object) tmp30_3).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance(tmp30_3).ToPointer();
             return 1;
         }
         Jpeg t;

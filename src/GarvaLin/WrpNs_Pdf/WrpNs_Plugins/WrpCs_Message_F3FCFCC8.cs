@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((Plugins.Message)GenericMarshaler.ToObjInstance(arg_self)).Content = GenericMarshaler.ToString((PyStringArg*)arg_0);
+				((Plugins.Message)GenericMarshaler.ToObjInstance(arg_self)).Content = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{

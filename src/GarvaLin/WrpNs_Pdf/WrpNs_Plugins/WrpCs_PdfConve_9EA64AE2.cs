@@ -64,7 +64,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((PdfConverterToExcelOptions)GenericMarshaler.ToObjInstance(arg_self)).MinimizeTheNumberOfWorksheets = ( bool )arg_0;
+				((PdfConverterToExcelOptions)GenericMarshaler.ToObjInstance(arg_self)).MinimizeTheNumberOfWorksheets = arg_0;
 			}
 			catch(PyInterruptContextException)
 			{
@@ -106,7 +106,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((PdfConverterToExcelOptions)GenericMarshaler.ToObjInstance(arg_self)).InsertBlankColumnAtFirst = ( bool )arg_0;
+				((PdfConverterToExcelOptions)GenericMarshaler.ToObjInstance(arg_self)).InsertBlankColumnAtFirst = arg_0;
 			}
 			catch(PyInterruptContextException)
 			{

@@ -195,7 +195,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 {
                     *argOut_1 =
                         Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                            (Aspose.Pdf.Plugins.PdfFormCheckBoxFieldSetOptions)argCvt).ToPointer();
+                            argCvt).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -77,7 +77,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 {
                     *argOut_1 =
                         Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                            (Aspose.Pdf.Plugins.PdfFormFlattenFieldsOptions)argCvt).ToPointer();
+                            argCvt).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -107,7 +107,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 {
                     *argOut_1 =
                         Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                            (Aspose.Pdf.Plugins.PdfFormFlattenFieldsOptions)argCvt).ToPointer();
+                            argCvt).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -97,7 +97,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 {
                     *argOut_1 =
                         Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                            (Aspose.Pdf.Plugins.PdfFormFieldSetOptions)argCvt).ToPointer();
+                            argCvt).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -127,7 +127,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 {
                     *argOut_1 =
                         Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                            (Aspose.Pdf.Plugins.PdfFormFieldSetOptions)argCvt).ToPointer();
+                            argCvt).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -115,7 +115,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 {
                     *argOut_1 =
                         Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                            (Aspose.Pdf.Plugins.PdfFormOptions)argCvt).ToPointer();
+                            argCvt).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -145,7 +145,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 {
                     *argOut_1 =
                         Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                            (Aspose.Pdf.Plugins.PdfFormOptions)argCvt).ToPointer();
+                            argCvt).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -76,7 +76,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 {
                     *argOut_1 =
                         Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                            (Aspose.Pdf.Plugins.PdfFormRemoveFieldsOptions)argCvt).ToPointer();
+                            argCvt).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -106,7 +106,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 {
                     *argOut_1 =
                         Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                            (Aspose.Pdf.Plugins.PdfFormRemoveFieldsOptions)argCvt).ToPointer();
+                            argCvt).ToPointer();
                     return 1;
                 }
                 return 0;

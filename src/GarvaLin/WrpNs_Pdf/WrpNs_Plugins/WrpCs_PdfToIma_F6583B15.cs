@@ -163,7 +163,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			// The value is stored as given; this entry point applies no range check.
 			try{
 				((Aspose.Pdf.Plugins.PdfToImageOptions)GenericMarshaler.ToObjInstance(arg_self))
-					.OutputResolution = (int)arg_0;
+					.OutputResolution = arg_0;
 			}
 			catch(PyInterruptContextException){
 			}

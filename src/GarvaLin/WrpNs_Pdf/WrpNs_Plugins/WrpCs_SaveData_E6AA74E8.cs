@@ -23,7 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 if (argObj_0 is Aspose.Pdf.Plugins.PdfConverterToHtmlOptions.SaveDataType)
                 {
                     Aspose.Pdf.Plugins.PdfConverterToHtmlOptions.SaveDataType argRet_0 = (Aspose.Pdf.Plugins.PdfConverterToHtmlOptions.SaveDataType)argObj_0;
-                    *((int*)argOut_1) = (int)argRet_0;
+                    *(argOut_1) = (int)argRet_0;
                     return 1;
                 }
                 return 0;
@@ -55,7 +55,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 if (argObj_0 is Aspose.Pdf.Plugins.PdfConverterToHtmlOptions.SaveDataType)
                 {
                     argTmp_0 = (Aspose.Pdf.Plugins.PdfConverterToHtmlOptions.SaveDataType)argObj_0;
-                    *((int*)argOut_1) = (int)argTmp_0;
+                    *(argOut_1) = (int)argTmp_0;
                     return 1;
                 }
                 return 0;
@@ -97,7 +97,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 // An unboxing cast requires the boxed value to be exactly this enum, so other
                 // boxed types throw and give 0.
                 argTmp_0 = (Aspose.Pdf.Plugins.PdfConverterToHtmlOptions.SaveDataType)argObj_0;
-                *((int*)argOut_1) = (int)argTmp_0;
+                *(argOut_1) = (int)argTmp_0;
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -79,7 +79,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         static public void set_PageNumber( CT arg_self, int arg_0 )
         {
             try {
-                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).PageNumber = (int)arg_0;
+                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).PageNumber = arg_0;
             }
             catch( PyInterruptContextException ) {
             }
@@ -117,7 +117,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         static public void set_Visible( CT arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0 )
         {
             try {
-                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Visible = (bool)arg_0;
+                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Visible = arg_0;
             }
             catch( PyInterruptContextException ) {
             }

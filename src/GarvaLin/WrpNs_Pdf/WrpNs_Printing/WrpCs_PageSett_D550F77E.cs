@@ -97,7 +97,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
         {
             try
             {
-                ((global::Aspose.Pdf.Printing.PageSettings)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Color = ((bool)arg_0);
+                ((global::Aspose.Pdf.Printing.PageSettings)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Color = (arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException interEx)
             {
@@ -132,7 +132,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
         {
             try
             {
-                ((global::Aspose.Pdf.Printing.PageSettings)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Landscape = ((bool)arg_0);
+                ((global::Aspose.Pdf.Printing.PageSettings)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Landscape = (arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException interEx)
             {

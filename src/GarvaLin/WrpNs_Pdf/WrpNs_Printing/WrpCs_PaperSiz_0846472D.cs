@@ -70,7 +70,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
         {
             try
             {
-                ((global::Aspose.Pdf.Printing.PaperSize)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Height = ((int)arg_0);
+                ((global::Aspose.Pdf.Printing.PaperSize)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Height = (arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException interEx)
             {
@@ -162,7 +162,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
         {
             try
             {
-                ((global::Aspose.Pdf.Printing.PaperSize)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Width = ((int)arg_0);
+                ((global::Aspose.Pdf.Printing.PaperSize)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Width = (arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException interEx)
             {

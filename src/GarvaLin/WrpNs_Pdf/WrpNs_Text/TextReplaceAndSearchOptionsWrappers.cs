@@ -313,7 +313,7 @@ public static class WrpCs_TextRepl_946AEED0 {
       // The as-cast gives null for any other type, and then the output slot is never written.
       if (_as_Aspose_Pdf_Text_TextReplaceOptions != null) {
       *oarg_1 = GenericMarshaler.FromObjInstance(
-        (Aspose.Pdf.Text.TextReplaceOptions)_as_Aspose_Pdf_Text_TextReplaceOptions
+        _as_Aspose_Pdf_Text_TextReplaceOptions
         );
         return 1;
       }
@@ -339,7 +339,7 @@ public static class WrpCs_TextRepl_946AEED0 {
         as Aspose.Pdf.Text.TextReplaceOptions;
         if (_as_Aspose_Pdf_Text_TextReplaceOptions_TextReplaceOptions_TextReplaceOptions != null) {
           *oarg_1 = GenericMarshaler.FromObjInstance(
-           (Aspose.Pdf.Text.TextReplaceOptions)_as_Aspose_Pdf_Text_TextReplaceOptions_TextReplaceOptions_TextReplaceOptions
+           _as_Aspose_Pdf_Text_TextReplaceOptions_TextReplaceOptions_TextReplaceOptions
             );
             return 1;
         }
@@ -764,7 +764,7 @@ public static class WrpCs_TextSear_8EEFEF71 {
           = obj as Aspose.Pdf.Text.TextSearchOptions;
       if (_as_Aspose_Pdf_Text_TextSearchOptions != null) {
       *oarg_1 = GenericMarshaler.FromObjInstance(
-        (Aspose.Pdf.Text.TextSearchOptions)_as_Aspose_Pdf_Text_TextSearchOptions
+        _as_Aspose_Pdf_Text_TextSearchOptions
         );
         return 1;
       }
@@ -789,7 +789,7 @@ public static class WrpCs_TextSear_8EEFEF71 {
         as Aspose.Pdf.Text.TextSearchOptions;
         if (_as_Aspose_Pdf_Text_TextSearchOptions_TextSearchOptions_TextSearchOptions != null) {
           *oarg_1 = GenericMarshaler.FromObjInstance(
-           (Aspose.Pdf.Text.TextSearchOptions)_as_Aspose_Pdf_Text_TextSearchOptions_TextSearchOptions_TextSearchOptions
+           _as_Aspose_Pdf_Text_TextSearchOptions_TextSearchOptions_TextSearchOptions
             );
             return 1;
         }

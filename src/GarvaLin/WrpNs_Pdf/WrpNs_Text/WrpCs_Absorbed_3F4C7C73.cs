@@ -23,7 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
                 cs_self = (Aspose.Pdf.Text.AbsorbedTable)(GenericMarshaler.ToObjInstance(arg_self));  //!!!auto
                 cs_0 = (Aspose.Pdf.Text.AbsorbedTable)(GenericMarshaler.ToObjInstance(arg_0));  //!!!auto
                 v_retval_tmp = cs_0;
-                v_retval = cs_self.CompareTo((Aspose.Pdf.Text.AbsorbedTable)v_retval_tmp);  //!!!auto
+                v_retval = cs_self.CompareTo(v_retval_tmp);  //!!!auto
                 return v_retval;  //!!!auto
             }  //!!!auto
             catch (PyInterruptContextException)

@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
                 cs_self = (Aspose.Pdf.Text.AbsorbedCell)(GenericMarshaler.ToObjInstance(arg_self));  //!!!auto
                 cs_0 = (Aspose.Pdf.Text.AbsorbedCell)(GenericMarshaler.ToObjInstance(arg_0));  //!!!auto
                 v_retval_tmp = cs_0;
-                v_retval = cs_self.CompareTo((Aspose.Pdf.Text.AbsorbedCell)v_retval_tmp);  //!!!auto
+                v_retval = cs_self.CompareTo(v_retval_tmp);  //!!!auto
                 return v_retval;  //!!!auto
             }  //!!!auto
             catch (PyInterruptContextException)
@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
             {
                 cs_self = (Aspose.Pdf.Text.AbsorbedCell)(GenericMarshaler.ToObjInstance(arg_self));  //!!!auto
                 v_retval = cs_self.@TextFragments;  //!!!auto
-                v_retval_tmp = GenericMarshaler.FromObjInstance((object)v_retval);
+                v_retval_tmp = GenericMarshaler.FromObjInstance(v_retval);
                 return v_retval_tmp;  //!!!auto
             }  //!!!auto
             catch (PyInterruptContextException)
@@ -118,7 +118,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
             {
                 cs_self = (Aspose.Pdf.Text.AbsorbedCell)(GenericMarshaler.ToObjInstance(arg_self));  //!!!auto
                 v_retval = cs_self.@BorderInfo;  //!!!auto
-                v_retval_tmp = GenericMarshaler.FromObjInstance((object)v_retval);
+                v_retval_tmp = GenericMarshaler.FromObjInstance(v_retval);
                 return v_retval_tmp;  //!!!auto
             }  //!!!auto
             catch (PyInterruptContextException)

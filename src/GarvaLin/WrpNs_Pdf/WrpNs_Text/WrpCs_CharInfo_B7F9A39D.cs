@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
                 v_retval = cs_self.@SyncRoot;  //!!!auto
                 // SyncRoot goes through VariantMarshaler rather than GenericMarshaler, so it
                 // reaches the host as a variant value.
-                v_retval_tmp = VariantMarshaler.FromVariant((object)v_retval, PyExceptionOrigin.PyInterrupt);
+                v_retval_tmp = VariantMarshaler.FromVariant(v_retval, PyExceptionOrigin.PyInterrupt);
                 return v_retval_tmp;  //!!!auto
             }  //!!!auto
             catch (PyInterruptContextException)

@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
                 if ((cs_0 is Aspose.Pdf.Text.CoordinateOrigin))
                 {
                     v_retval_uni = (Aspose.Pdf.Text.CoordinateOrigin)cs_0;  //!!!auto
-                    v_retval = (Aspose.Pdf.Text.CoordinateOrigin)v_retval_uni;  //!!!auto
+                    v_retval = v_retval_uni;  //!!!auto
                     *argOut_1 = (int)v_retval;
                     return 1;  //!!!auto
                 }  //!!!auto

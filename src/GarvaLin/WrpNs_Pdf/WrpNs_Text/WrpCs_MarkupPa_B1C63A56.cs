@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
                 // The explicit List cast fixes the element type the proto marshaler sees; if the
                 // property's runtime type is not this List, the cast throws and the exception is
                 // reported.
-                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<Aspose.Pdf.Point[]>)((Aspose.Pdf.Text.MarkupParagraph)GenericMarshaler.ToObjInstance(arg_self)).SecondaryPoints, (Aspose.WrpGen.Interop.PyCollectionArg*)argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<Aspose.Pdf.Point[]>)((Aspose.Pdf.Text.MarkupParagraph)GenericMarshaler.ToObjInstance(arg_self)).SecondaryPoints, argRes);
             }
             catch (PyInterruptContextException)
             {
@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
         {
             try
             {
-                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<System.Int32>)((Aspose.Pdf.Text.MarkupParagraph)GenericMarshaler.ToObjInstance(arg_self)).ContinuationPageNumbers, (Aspose.WrpGen.Interop.PyCollectionArg*)argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<System.Int32>)((Aspose.Pdf.Text.MarkupParagraph)GenericMarshaler.ToObjInstance(arg_self)).ContinuationPageNumbers, argRes);
             }
             catch (PyInterruptContextException)
             {
@@ -82,7 +82,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
         {
             try
             {
-                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<Aspose.Pdf.Text.TextFragment>)((Aspose.Pdf.Text.MarkupParagraph)GenericMarshaler.ToObjInstance(arg_self)).Fragments, (Aspose.WrpGen.Interop.PyCollectionArg*)argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<Aspose.Pdf.Text.TextFragment>)((Aspose.Pdf.Text.MarkupParagraph)GenericMarshaler.ToObjInstance(arg_self)).Fragments, argRes);
             }
             catch (PyInterruptContextException)
             {
@@ -101,7 +101,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
         {
             try
             {
-                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<System.Collections.Generic.List<Aspose.Pdf.Text.TextFragment>>)((Aspose.Pdf.Text.MarkupParagraph)GenericMarshaler.ToObjInstance(arg_self)).Lines, (Aspose.WrpGen.Interop.PyCollectionArg*)argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<System.Collections.Generic.List<Aspose.Pdf.Text.TextFragment>>)((Aspose.Pdf.Text.MarkupParagraph)GenericMarshaler.ToObjInstance(arg_self)).Lines, argRes);
             }
             catch (PyInterruptContextException)
             {
@@ -308,7 +308,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
         {
             try
             {
-                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<Aspose.Pdf.Text.TextFragment>)((Aspose.Pdf.Text.MarkupSection)GenericMarshaler.ToObjInstance(arg_self)).Fragments, (Aspose.WrpGen.Interop.PyCollectionArg*)argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<Aspose.Pdf.Text.TextFragment>)((Aspose.Pdf.Text.MarkupSection)GenericMarshaler.ToObjInstance(arg_self)).Fragments, argRes);
             }
             catch (PyInterruptContextException)
             {
@@ -328,7 +328,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
         {
             try
             {
-                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<Aspose.Pdf.Text.MarkupParagraph>)((Aspose.Pdf.Text.MarkupSection)GenericMarshaler.ToObjInstance(arg_self)).Paragraphs, (Aspose.WrpGen.Interop.PyCollectionArg*)argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance((System.Collections.Generic.List<Aspose.Pdf.Text.MarkupParagraph>)((Aspose.Pdf.Text.MarkupSection)GenericMarshaler.ToObjInstance(arg_self)).Paragraphs, argRes);
             }
             catch (PyInterruptContextException)
             {

@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
                 object inst_xsrc = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (inst_xsrc is Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode xsrc)
                 {
-                    Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode mxdst = (Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode)xsrc;
+                    Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode mxdst = xsrc;
                     *oarg_1 = (int)mxdst;
                     return 1;
                 }
@@ -60,7 +60,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
                 object inst_xsrc = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
                 if (inst_xsrc is Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode xsrc)
                 {
-                    mxdst = (Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode)xsrc;
+                    mxdst = xsrc;
                     *oarg_1 = (int)mxdst;
                     return 1;
                 }

@@ -46,7 +46,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 			try
 			{
 				Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode iarg_;
-				object obj = ((IntPtr)iarg_0).ToNotNullInstance();
+				object obj = (iarg_0).ToNotNullInstance();
 				if (obj is Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode)
 				{
 					iarg_ = (Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode) obj;
@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
 			// Only a boxed TextFormattingMode counts as assignable; any other object yields 0.
-			if (!(((IntPtr)iarg_0).ToNotNullInstance() is Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode))
+			if (!((iarg_0).ToNotNullInstance() is Aspose.Pdf.Text.TextExtractionOptions.TextFormattingMode))
 				return 0;
 			return 1;
 		}

@@ -517,7 +517,7 @@ public static class WrpCs_TextFrag_70730DEC
     {
         try
         {
-            ((TextFragment)(GenericMarshaler.ToObjInstance(self))).WrapLinesCount = (int)(iarg_0);
+            ((TextFragment)(GenericMarshaler.ToObjInstance(self))).WrapLinesCount = (iarg_0);
         }
         catch (PyInterruptContextException)
         {

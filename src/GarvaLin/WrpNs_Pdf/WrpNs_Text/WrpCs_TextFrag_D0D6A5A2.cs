@@ -558,13 +558,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 				// mismatch.
 				if (obj == null)
 				{
-					*(IntPtr*)oarg_1 = GenericMarshaler.FromObjInstance(obj);
+					*oarg_1 = GenericMarshaler.FromObjInstance(obj);
 					return 1;
 				}
 				global::Aspose.Pdf.Text.TextFragmentAbsorber textFragmentAbsorber;
 				if ((textFragmentAbsorber = (obj as global::Aspose.Pdf.Text.TextFragmentAbsorber)) != null)
 				{
-					*(IntPtr*)oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(textFragmentAbsorber);
+					*oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(textFragmentAbsorber);
 					return 1;
 				}
 				return 0;
@@ -592,7 +592,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 				global::Aspose.Pdf.Text.TextFragmentAbsorber textFragmentAbsorber;
 				if ((textFragmentAbsorber = (obj as global::Aspose.Pdf.Text.TextFragmentAbsorber)) != null)
 				{
-					*(IntPtr*)oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(textFragmentAbsorber);
+					*oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(textFragmentAbsorber);
 					return 1;
 				}
 				return 0;
@@ -629,7 +629,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				*(IntPtr*)oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance(iarg_0));
+				*oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -651,7 +651,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				*(IntPtr*)oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Pdf.Text.TextFragmentAbsorber));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Pdf.Text.TextFragmentAbsorber));
 				return 1;
 			}
 			catch (PyInterruptContextException)

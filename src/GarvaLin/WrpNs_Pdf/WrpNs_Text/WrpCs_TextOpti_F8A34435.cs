@@ -20,13 +20,13 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 				object obj = GenericMarshaler.ToDualGensInstance(iarg_0);
 				if (obj == null)
 				{
-					*(IntPtr*)oarg_1 = GenericMarshaler.FromObjInstance(obj);
+					*oarg_1 = GenericMarshaler.FromObjInstance(obj);
 					return 1;
 				}
 				global::Aspose.Pdf.Text.TextOptions textOptions;
 				if ((textOptions = (obj as global::Aspose.Pdf.Text.TextOptions)) != null)
 				{
-					*(IntPtr*)oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextOptions>(textOptions);
+					*oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextOptions>(textOptions);
 					return 1;
 				}
 				return 0;
@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 				global::Aspose.Pdf.Text.TextOptions textOptions;
 				if ((textOptions = (obj as global::Aspose.Pdf.Text.TextOptions)) != null)
 				{
-					*(IntPtr*)oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextOptions>(textOptions);
+					*oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextOptions>(textOptions);
 					return 1;
 				}
 				return 0;
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				*(IntPtr*)oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextOptions>((global::Aspose.Pdf.Text.TextOptions)GenericMarshaler.ToObjInstance(iarg_0));
+				*oarg_1 = GenericMarshaler.FromObjInstance<global::Aspose.Pdf.Text.TextOptions>((global::Aspose.Pdf.Text.TextOptions)GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -104,7 +104,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				*(IntPtr*)oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Pdf.Text.TextOptions));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Pdf.Text.TextOptions));
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_Diff
             {
                 // A null handle for the argument reaches DiffOperation.Equals as null. The result
                 // then depends on that method.
-                return ((DiffOperation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Equals((DiffOperation)GenericMarshaler.ToObjInstance((IntPtr)arg_0));
+                return ((DiffOperation)GenericMarshaler.ToObjInstance(arg_self)).Equals((DiffOperation)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_Diff
         {
             try
             {
-                return (int)((DiffOperation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Operation;
+                return (int)((DiffOperation)GenericMarshaler.ToObjInstance(arg_self)).Operation;
             }
             catch (PyInterruptContextException)
             {
@@ -61,7 +61,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_Diff
             {
                 // Converts Text into a host string. The PyInterrupt origin decides how a
                 // conversion failure is raised.
-                return GenericMarshaler.FromString(((DiffOperation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Text, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((DiffOperation)GenericMarshaler.ToObjInstance(arg_self)).Text, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -115,7 +115,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_Diff
                 DiffOperation obj;
                 if ((obj = GenericMarshaler.ToNotNullInstance(arg_0) as DiffOperation) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance((DiffOperation)obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -150,7 +150,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_Diff
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((DiffOperation)GenericMarshaler.ToObjInstance((IntPtr)arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((DiffOperation)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -85,7 +85,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_Diff
         {
             try
             {
-                *argOut_1 = (int)(Operation)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+                *argOut_1 = (int)(Operation)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ComparePagesToPdf((Page)GenericMarshaler.ToObjInstance((IntPtr)arg_0), (Page)GenericMarshaler.ToObjInstance((IntPtr)arg_1), (string)GenericMarshaler.ToString(arg_2));
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToPdf((Page)GenericMarshaler.ToObjInstance(arg_0), (Page)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ComparePagesToPdf((Page)GenericMarshaler.ToObjInstance((IntPtr)arg_0), (Page)GenericMarshaler.ToObjInstance((IntPtr)arg_1), (Document)GenericMarshaler.ToObjInstance((IntPtr)arg_2));
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToPdf((Page)GenericMarshaler.ToObjInstance(arg_0), (Page)GenericMarshaler.ToObjInstance(arg_1), (Document)GenericMarshaler.ToObjInstance(arg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).GetDifference((Page)GenericMarshaler.ToObjInstance((IntPtr)arg_0), (Page)GenericMarshaler.ToObjInstance((IntPtr)arg_1)));
+                return GenericMarshaler.FromObjInstance(((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).GetDifference((Page)GenericMarshaler.ToObjInstance(arg_0), (Page)GenericMarshaler.ToObjInstance(arg_1)));
             }
             catch (PyInterruptContextException)
             {
@@ -106,7 +106,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).CompareDocumentsToPdf((Document)GenericMarshaler.ToObjInstance((IntPtr)arg_0), (Document)GenericMarshaler.ToObjInstance((IntPtr)arg_1), (string)GenericMarshaler.ToString(arg_2));
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToPdf((Document)GenericMarshaler.ToObjInstance(arg_0), (Document)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -124,7 +124,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ComparePagesToImage((Page)GenericMarshaler.ToObjInstance((IntPtr)arg_0), (Page)GenericMarshaler.ToObjInstance((IntPtr)arg_1), (string)GenericMarshaler.ToString(arg_2));
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToImage((Page)GenericMarshaler.ToObjInstance(arg_0), (Page)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -143,7 +143,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).CompareDocumentsToImages((Document)GenericMarshaler.ToObjInstance((IntPtr)arg_0), (Document)GenericMarshaler.ToObjInstance((IntPtr)arg_1), (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3), (System.Drawing.Imaging.ImageFormat)GenericMarshaler.ToObjInstance((IntPtr)arg_4));
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToImages((Document)GenericMarshaler.ToObjInstance(arg_0), (Document)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3), (System.Drawing.Imaging.ImageFormat)GenericMarshaler.ToObjInstance(arg_4));
             }
             catch (PyInterruptContextException)
             {
@@ -161,7 +161,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Resolution);
+                return GenericMarshaler.FromObjInstance(((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).Resolution);
             }
             catch (PyInterruptContextException)
             {
@@ -182,7 +182,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Resolution = (Resolution)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).Resolution = (Resolution)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -200,7 +200,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Color);
+                return GenericMarshaler.FromObjInstance(((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).Color);
             }
             catch (PyInterruptContextException)
             {
@@ -217,7 +217,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Color = (Aspose.Pdf.Color)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).Color = (Aspose.Pdf.Color)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -236,7 +236,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Threshold;
+                return ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).Threshold;
             }
             catch (PyInterruptContextException)
             {
@@ -257,7 +257,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Threshold = (double)arg_0;
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).Threshold = (double)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -313,7 +313,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
                 GraphicalPdfComparer obj;
                 if ((obj = GenericMarshaler.ToNotNullInstance(arg_0) as GraphicalPdfComparer) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance((GraphicalPdfComparer)obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -350,7 +350,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((GraphicalPdfComparer)GenericMarshaler.ToObjInstance((IntPtr)arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

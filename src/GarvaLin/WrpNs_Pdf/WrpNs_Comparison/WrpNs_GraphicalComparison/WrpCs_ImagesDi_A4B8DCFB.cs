@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((ImagesDifference)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).GetDestinationImage());
+                return GenericMarshaler.FromObjInstance(((ImagesDifference)GenericMarshaler.ToObjInstance(arg_self)).GetDestinationImage());
             }
             catch (PyInterruptContextException)
             {
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((ImagesDifference)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).DifferenceToImage((Aspose.Pdf.Color)GenericMarshaler.ToObjInstance((IntPtr)arg_0), (Aspose.Pdf.Color)GenericMarshaler.ToObjInstance((IntPtr)arg_1)));
+                return GenericMarshaler.FromObjInstance(((ImagesDifference)GenericMarshaler.ToObjInstance(arg_self)).DifferenceToImage((Aspose.Pdf.Color)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Pdf.Color)GenericMarshaler.ToObjInstance(arg_1)));
             }
             catch (PyInterruptContextException)
             {
@@ -59,7 +59,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((ImagesDifference)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).SourceImage);
+                return GenericMarshaler.FromObjInstance(((ImagesDifference)GenericMarshaler.ToObjInstance(arg_self)).SourceImage);
             }
             catch (PyInterruptContextException)
             {
@@ -79,7 +79,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((ImagesDifference)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Difference);
+                return GenericMarshaler.FromObjInstance(((ImagesDifference)GenericMarshaler.ToObjInstance(arg_self)).Difference);
             }
             catch (PyInterruptContextException)
             {
@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return ((ImagesDifference)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Stride;
+                return ((ImagesDifference)GenericMarshaler.ToObjInstance(arg_self)).Stride;
             }
             catch (PyInterruptContextException)
             {
@@ -121,7 +121,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                return ((ImagesDifference)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).Height;
+                return ((ImagesDifference)GenericMarshaler.ToObjInstance(arg_self)).Height;
             }
             catch (PyInterruptContextException)
             {
@@ -175,7 +175,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
                 ImagesDifference obj;
                 if ((obj = GenericMarshaler.ToNotNullInstance(arg_0) as ImagesDifference) != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance((ImagesDifference)obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -210,7 +210,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((ImagesDifference)GenericMarshaler.ToObjInstance((IntPtr)arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((ImagesDifference)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
