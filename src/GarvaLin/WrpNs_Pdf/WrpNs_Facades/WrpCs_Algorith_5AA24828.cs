@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static unsafe int btp_CastAs(IntPtr iarg_0, int* oarg_1) {
             try {
                 object tmp2_narrowObj;
-                tmp2_narrowObj = (object)(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0));
+                tmp2_narrowObj = (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0));
                 if (tmp2_narrowObj is Aspose.Pdf.Facades.Algorithm tmp4_enum) {
                     Aspose.Pdf.Facades.Algorithm tmp5_castObj = tmp4_enum;
                     *oarg_1 = (int)tmp5_castObj;

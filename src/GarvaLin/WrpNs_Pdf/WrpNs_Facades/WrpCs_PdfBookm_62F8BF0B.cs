@@ -95,7 +95,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             // means true and only 0 means false.
             try
             {
-                ((PdfBookmarkEditor)GenericMarshaler.ToObjInstance(self)).CreateBookmarks((Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_0), (bool)Convert.ToBoolean(iarg_1), (bool)Convert.ToBoolean(iarg_2));
+                ((PdfBookmarkEditor)GenericMarshaler.ToObjInstance(self)).CreateBookmarks(GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_0), (bool)Convert.ToBoolean(iarg_1), (bool)Convert.ToBoolean(iarg_2));
             }
             catch(PyInterruptContextException)
             {

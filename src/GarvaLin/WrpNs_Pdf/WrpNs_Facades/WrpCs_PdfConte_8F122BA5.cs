@@ -81,7 +81,7 @@ public static unsafe void call_000_BindPdf(
 try
 {
 	((PdfFacade)((PdfEditor)GenericMarshaler.ToObjInstance(self))).BindPdf(
-		(System.String)GenericMarshaler.ToString(iarg_0));
+		GenericMarshaler.ToString(iarg_0));
 }
 catch(PyInterruptContextException)
 {
@@ -103,7 +103,7 @@ public static unsafe void call_001_BindPdf(
 try
 {
 	((PdfFacade)((PdfEditor)GenericMarshaler.ToObjInstance(self))).BindPdf(
-		(System.IO.Stream)WrpStream.ToProtoStream(iarg_0));
+		WrpStream.ToProtoStream(iarg_0));
 }
 catch(PyInterruptContextException)
 {
@@ -132,10 +132,10 @@ public static unsafe void call_000_CreateWebLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateWebLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_4, PyExceptionOrigin.PyInterrupt));
 }
 catch(PyInterruptContextException)
@@ -158,10 +158,10 @@ public static unsafe void call_001_CreateWebLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateWebLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
 }
 catch(PyInterruptContextException)
 {
@@ -182,8 +182,8 @@ public static unsafe void call_002_CreateWebLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateWebLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2);
 }
 catch(PyInterruptContextException)
@@ -211,10 +211,10 @@ public static unsafe void call_000_CreateLocalLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateLocalLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		iarg_1,
 		iarg_2,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_4, PyExceptionOrigin.PyInterrupt));
 }
 catch(PyInterruptContextException)
@@ -237,10 +237,10 @@ public static unsafe void call_001_CreateLocalLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateLocalLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		iarg_1,
 		iarg_2,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
 }
 catch(PyInterruptContextException)
 {
@@ -261,7 +261,7 @@ public static unsafe void call_002_CreateLocalLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateLocalLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		iarg_1,
 		iarg_2);
 }
@@ -291,11 +291,11 @@ public static unsafe void call_000_CreatePdfDocumentLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePdfDocumentLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2,
 		iarg_3,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_5, PyExceptionOrigin.PyInterrupt));
 }
 catch(PyInterruptContextException)
@@ -319,11 +319,11 @@ public static unsafe void call_001_CreatePdfDocumentLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePdfDocumentLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2,
 		iarg_3,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4));
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4));
 }
 catch(PyInterruptContextException)
 {
@@ -345,8 +345,8 @@ public static unsafe void call_002_CreatePdfDocumentLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePdfDocumentLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2,
 		iarg_3);
 }
@@ -374,10 +374,10 @@ public static unsafe void call_000_CreateApplicationLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateApplicationLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_4, PyExceptionOrigin.PyInterrupt));
 }
 catch(PyInterruptContextException)
@@ -400,10 +400,10 @@ public static unsafe void call_001_CreateApplicationLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateApplicationLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
 }
 catch(PyInterruptContextException)
 {
@@ -424,8 +424,8 @@ public static unsafe void call_002_CreateApplicationLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateApplicationLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2);
 }
 catch(PyInterruptContextException)
@@ -453,11 +453,11 @@ public static unsafe void call_000_CreateFileAttachment(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateFileAttachment(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.String)GenericMarshaler.ToString(iarg_2),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToString(iarg_2),
 		iarg_3,
-		(System.String)GenericMarshaler.ToString(iarg_4));
+		GenericMarshaler.ToString(iarg_4));
 }
 catch(PyInterruptContextException)
 {
@@ -481,11 +481,11 @@ public static unsafe void call_001_CreateFileAttachment(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateFileAttachment(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.String)GenericMarshaler.ToString(iarg_2),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToString(iarg_2),
 		iarg_3,
-		(System.String)GenericMarshaler.ToString(iarg_4),
+		GenericMarshaler.ToString(iarg_4),
 		(System.Double)iarg_5);
 }
 catch(PyInterruptContextException)
@@ -514,12 +514,12 @@ public static unsafe void call_002_CreateFileAttachment(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateFileAttachment(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.IO.Stream)WrpStream.ToProtoStream(iarg_2),
-		(System.String)GenericMarshaler.ToString(iarg_3),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
+		WrpStream.ToProtoStream(iarg_2),
+		GenericMarshaler.ToString(iarg_3),
 		iarg_4,
-		(System.String)GenericMarshaler.ToString(iarg_5));
+		GenericMarshaler.ToString(iarg_5));
 }
 catch(PyInterruptContextException)
 {
@@ -544,12 +544,12 @@ public static unsafe void call_003_CreateFileAttachment(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateFileAttachment(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.IO.Stream)WrpStream.ToProtoStream(iarg_2),
-		(System.String)GenericMarshaler.ToString(iarg_3),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
+		WrpStream.ToProtoStream(iarg_2),
+		GenericMarshaler.ToString(iarg_3),
 		iarg_4,
-		(System.String)GenericMarshaler.ToString(iarg_5),
+		GenericMarshaler.ToString(iarg_5),
 		(System.Double)iarg_6);
 }
 catch(PyInterruptContextException)
@@ -573,8 +573,8 @@ public static unsafe void call_000_AddDocumentAttachment(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).AddDocumentAttachment(
-		(System.String)GenericMarshaler.ToString(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1));
+		GenericMarshaler.ToString(iarg_0),
+		GenericMarshaler.ToString(iarg_1));
 }
 catch(PyInterruptContextException)
 {
@@ -595,9 +595,9 @@ public static unsafe void call_001_AddDocumentAttachment(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).AddDocumentAttachment(
-		(System.IO.Stream)WrpStream.ToProtoStream(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.String)GenericMarshaler.ToString(iarg_2));
+		WrpStream.ToProtoStream(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToString(iarg_2));
 }
 catch(PyInterruptContextException)
 {
@@ -625,10 +625,10 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateRubberStamp(
 		iarg_0,
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
-		(System.String)GenericMarshaler.ToString(iarg_2),
-		(System.String)GenericMarshaler.ToString(iarg_3),
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4));
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
+		GenericMarshaler.ToString(iarg_2),
+		GenericMarshaler.ToString(iarg_3),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4));
 }
 catch(PyInterruptContextException)
 {
@@ -652,10 +652,10 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateRubberStamp(
 		iarg_0,
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
-		(System.String)GenericMarshaler.ToString(iarg_2),
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
-		(System.String)GenericMarshaler.ToString(iarg_4));
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
+		GenericMarshaler.ToString(iarg_2),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
+		GenericMarshaler.ToString(iarg_4));
 }
 catch(PyInterruptContextException)
 {
@@ -679,10 +679,10 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateRubberStamp(
 		iarg_0,
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
-		(System.String)GenericMarshaler.ToString(iarg_2),
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
-		(System.IO.Stream)WrpStream.ToProtoStream(iarg_4));
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
+		GenericMarshaler.ToString(iarg_2),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3),
+		WrpStream.ToProtoStream(iarg_4));
 }
 catch(PyInterruptContextException)
 {
@@ -754,9 +754,9 @@ try
 	// Convert.ToInt32 throws OverflowException for out-of-range values. That exception is then
 	// reported like any other.
 	return Convert.ToInt32(((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceText(
-		(System.String)GenericMarshaler.ToString(iarg_0),
+		GenericMarshaler.ToString(iarg_0),
 		iarg_1,
-		(System.String)GenericMarshaler.ToString(iarg_2),
+		GenericMarshaler.ToString(iarg_2),
 		(Aspose.Pdf.Text.TextState)GenericMarshaler.ToObjInstance(iarg_3)));
 }
 catch(PyInterruptContextException)
@@ -781,8 +781,8 @@ public static unsafe System.Int32 call_001_ReplaceText(
 try
 {
 	return Convert.ToInt32(((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceText(
-		(System.String)GenericMarshaler.ToString(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1)));
+		GenericMarshaler.ToString(iarg_0),
+		GenericMarshaler.ToString(iarg_1)));
 }
 catch(PyInterruptContextException)
 {
@@ -808,9 +808,9 @@ public static unsafe System.Int32 call_002_ReplaceText(
 try
 {
 	return Convert.ToInt32(((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceText(
-		(System.String)GenericMarshaler.ToString(iarg_0),
+		GenericMarshaler.ToString(iarg_0),
 		iarg_1,
-		(System.String)GenericMarshaler.ToString(iarg_2)));
+		GenericMarshaler.ToString(iarg_2)));
 }
 catch(PyInterruptContextException)
 {
@@ -835,8 +835,8 @@ public static unsafe System.Int32 call_003_ReplaceText(
 try
 {
 	return Convert.ToInt32(((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceText(
-		(System.String)GenericMarshaler.ToString(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToString(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		(Aspose.Pdf.Text.TextState)GenericMarshaler.ToObjInstance(iarg_2)));
 }
 catch(PyInterruptContextException)
@@ -859,8 +859,8 @@ public static unsafe System.Int32 call_004_ReplaceText(
 try
 {
 	return Convert.ToInt32(((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceText(
-		(System.String)GenericMarshaler.ToString(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToString(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2));
 }
 catch(PyInterruptContextException)
@@ -997,9 +997,9 @@ public static unsafe void call_000_CreateCustomActionLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateCustomActionLink(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
 		iarg_1,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_2),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_2),
 		SiApiArray_8D0DE04B.ToProtoArray(iarg_3, PyExceptionOrigin.PyInterrupt));
 }
 catch(PyInterruptContextException)
@@ -1022,10 +1022,10 @@ public static unsafe void call_000_CreateJavaScriptLink(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateJavaScriptLink(
-		(System.String)GenericMarshaler.ToString(iarg_0),
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
+		GenericMarshaler.ToString(iarg_0),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
 		iarg_2,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_3));
 }
 catch(PyInterruptContextException)
 {
@@ -1053,11 +1053,11 @@ public static unsafe void call_000_CreateText(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateText(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.String)GenericMarshaler.ToString(iarg_2),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToString(iarg_2),
 		(System.Boolean)Convert.ToBoolean(iarg_3),
-		(System.String)GenericMarshaler.ToString(iarg_4),
+		GenericMarshaler.ToString(iarg_4),
 		iarg_5);
 }
 catch(PyInterruptContextException)
@@ -1079,8 +1079,8 @@ public static unsafe void call_000_CreateFreeText(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateFreeText(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2);
 }
 catch(PyInterruptContextException)
@@ -1104,11 +1104,11 @@ public static unsafe void call_000_CreateMarkup(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateMarkup(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2,
 		iarg_3,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4));
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_4));
 }
 catch(PyInterruptContextException)
 {
@@ -1133,8 +1133,8 @@ public static unsafe void call_000_CreatePopup(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePopup(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		(System.Boolean)Convert.ToBoolean(iarg_2),
 		iarg_3);
 }
@@ -1186,16 +1186,16 @@ public static unsafe void call_000_CreateLine(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateLine(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		(System.Single)iarg_2,
 		(System.Single)iarg_3,
 		(System.Single)iarg_4,
 		(System.Single)iarg_5,
 		iarg_6,
 		iarg_7,
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_8),
-		(System.String)GenericMarshaler.ToString(iarg_9),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_8),
+		GenericMarshaler.ToString(iarg_9),
 		SiApiArray_1C150A13.ToProtoArray(iarg_10, PyExceptionOrigin.PyInterrupt),
 		SiApiArray_B3A70401.ToProtoArray(iarg_11, PyExceptionOrigin.PyInterrupt));
 }
@@ -1224,9 +1224,9 @@ public static unsafe void call_000_CreateSquareCircle(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateSquareCircle(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_2),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_2),
 		(System.Boolean)Convert.ToBoolean(iarg_3),
 		iarg_4,
 		iarg_5);
@@ -1257,8 +1257,8 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).DrawCurve(
 		(Aspose.Pdf.Facades.LineInfo)GenericMarshaler.ToObjInstance(iarg_0),
 		iarg_1,
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
-		(System.String)GenericMarshaler.ToString(iarg_3));
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
+		GenericMarshaler.ToString(iarg_3));
 }
 catch(PyInterruptContextException)
 {
@@ -1282,8 +1282,8 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePolygon(
 		(Aspose.Pdf.Facades.LineInfo)GenericMarshaler.ToObjInstance(iarg_0),
 		iarg_1,
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
-		(System.String)GenericMarshaler.ToString(iarg_3));
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
+		GenericMarshaler.ToString(iarg_3));
 }
 catch(PyInterruptContextException)
 {
@@ -1307,8 +1307,8 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreatePolyLine(
 		(Aspose.Pdf.Facades.LineInfo)GenericMarshaler.ToObjInstance(iarg_0),
 		iarg_1,
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
-		(System.String)GenericMarshaler.ToString(iarg_3));
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
+		GenericMarshaler.ToString(iarg_3));
 }
 catch(PyInterruptContextException)
 {
@@ -1333,11 +1333,11 @@ try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateCaret(
 		iarg_0,
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
-		(System.String)GenericMarshaler.ToString(iarg_3),
-		(System.String)GenericMarshaler.ToString(iarg_4),
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_5));
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_2),
+		GenericMarshaler.ToString(iarg_3),
+		GenericMarshaler.ToString(iarg_4),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_5));
 }
 catch(PyInterruptContextException)
 {
@@ -1365,13 +1365,13 @@ public static unsafe void call_000_CreateBookmarksAction(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateBookmarksAction(
-		(System.String)GenericMarshaler.ToString(iarg_0),
-		(System.Drawing.Color)GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_1),
+		GenericMarshaler.ToString(iarg_0),
+		GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_1),
 		(System.Boolean)Convert.ToBoolean(iarg_2),
 		(System.Boolean)Convert.ToBoolean(iarg_3),
-		(System.String)GenericMarshaler.ToString(iarg_4),
-		(System.String)GenericMarshaler.ToString(iarg_5),
-		(System.String)GenericMarshaler.ToString(iarg_6));
+		GenericMarshaler.ToString(iarg_4),
+		GenericMarshaler.ToString(iarg_5),
+		GenericMarshaler.ToString(iarg_6));
 }
 catch(PyInterruptContextException)
 {
@@ -1391,8 +1391,8 @@ public static unsafe void call_000_AddDocumentAdditionalAction(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).AddDocumentAdditionalAction(
-		(System.String)GenericMarshaler.ToString(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1));
+		GenericMarshaler.ToString(iarg_0),
+		GenericMarshaler.ToString(iarg_1));
 }
 catch(PyInterruptContextException)
 {
@@ -1473,7 +1473,7 @@ try
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).ReplaceImage(
 		iarg_0,
 		iarg_1,
-		(System.String)GenericMarshaler.ToString(iarg_2));
+		GenericMarshaler.ToString(iarg_2));
 }
 catch(PyInterruptContextException)
 {
@@ -1494,8 +1494,8 @@ public static unsafe void call_000_CreateMovie(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateMovie(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
 		iarg_2);
 }
 catch(PyInterruptContextException)
@@ -1519,11 +1519,11 @@ public static unsafe void call_000_CreateSound(
 try
 {
 	((PdfEditor)GenericMarshaler.ToObjInstance(self)).CreateSound(
-		(System.Drawing.Rectangle)GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
-		(System.String)GenericMarshaler.ToString(iarg_1),
-		(System.String)GenericMarshaler.ToString(iarg_2),
+		GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_0),
+		GenericMarshaler.ToString(iarg_1),
+		GenericMarshaler.ToString(iarg_2),
 		iarg_3,
-		(System.String)GenericMarshaler.ToString(iarg_4));
+		GenericMarshaler.ToString(iarg_4));
 }
 catch(PyInterruptContextException)
 {

@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Add((Aspose.Pdf.XmpPdfAExtensionObject)GenericMarshaler.ToObjInstance(arg_0), (string)GenericMarshaler.ToString(arg_1), (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3));
+                ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Add((Aspose.Pdf.XmpPdfAExtensionObject)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3));
             }
             catch (PyInterruptContextException)
             {
@@ -81,7 +81,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Add((string)GenericMarshaler.ToString(arg_0), (XmpValue)GenericMarshaler.ToObjInstance(arg_1));
+                ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Add(GenericMarshaler.ToString(arg_0), (XmpValue)GenericMarshaler.ToObjInstance(arg_1));
             }
             catch (PyInterruptContextException)
             {
@@ -96,7 +96,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Add((string)GenericMarshaler.ToString(arg_0), (object)VariantMarshaler.ToVariant(arg_1, PyExceptionOrigin.PyInterrupt));
+                ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Add(GenericMarshaler.ToString(arg_0), VariantMarshaler.ToVariant(arg_1, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -127,7 +127,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Remove((string)GenericMarshaler.ToString(arg_0));
+                return ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Remove(GenericMarshaler.ToString(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -145,7 +145,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Contains((string)GenericMarshaler.ToString(arg_0));
+                return ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).Contains(GenericMarshaler.ToString(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -197,7 +197,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromBytes(((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).GetXmpMetadata((string)GenericMarshaler.ToString(arg_0)));
+                return GenericMarshaler.FromBytes(((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).GetXmpMetadata(GenericMarshaler.ToString(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -214,7 +214,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).RegisterNamespaceURI((string)GenericMarshaler.ToString(arg_0), (string)GenericMarshaler.ToString(arg_1));
+                ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).RegisterNamespaceURI(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1));
             }
             catch (PyInterruptContextException)
             {
@@ -229,7 +229,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromString(((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).GetNamespaceURIByPrefix((string)GenericMarshaler.ToString(arg_0)), PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).GetNamespaceURIByPrefix(GenericMarshaler.ToString(arg_0)), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -246,7 +246,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return GenericMarshaler.FromString(((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).GetPrefixByNamespaceURI((string)GenericMarshaler.ToString(arg_0)), PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).GetPrefixByNamespaceURI(GenericMarshaler.ToString(arg_0)), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -279,7 +279,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                return ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).ContainsKey((string)GenericMarshaler.ToString(arg_0));
+                return ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).ContainsKey(GenericMarshaler.ToString(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -298,7 +298,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             try
             {
                 XmpValue value = (XmpValue)GenericMarshaler.ToObjInstance(arg_1);
-                bool retPyc = ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).TryGetValue((string)GenericMarshaler.ToString(arg_0), out value);
+                bool retPyc = ((PdfXmpMetadata)GenericMarshaler.ToObjInstance(arg_self)).TryGetValue(GenericMarshaler.ToString(arg_0), out value);
                 *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                 *(IntPtr*)argTrPinHandleStack = *(IntPtr*)argOut_1;
                 return retPyc;

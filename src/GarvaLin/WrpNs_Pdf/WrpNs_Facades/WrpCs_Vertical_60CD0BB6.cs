@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             {
                 // The host string is converted to a .NET string before the constructor runs, so a
                 // conversion failure is reported like a constructor failure.
-                return GenericMarshaler.FromNotNullInstance( new global::Aspose.Pdf.Facades.VerticalAlignmentType((string)(System.String)GenericMarshaler.ToString(arg_0)) );
+                return GenericMarshaler.FromNotNullInstance( new global::Aspose.Pdf.Facades.VerticalAlignmentType((string)GenericMarshaler.ToString(arg_0)) );
             }
             catch (PyInterruptContextException)
             {
