@@ -625,7 +625,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                object obj0 = (object)(GenericMarshaler.ToVarInstance(arg_0));
+                object obj0 = (GenericMarshaler.ToVarInstance(arg_0));
                 if (obj0 == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj0).ToPointer();

@@ -302,7 +302,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                object obj0 = (object)(GenericMarshaler.ToVarInstance(arg_0));
+                object obj0 = (GenericMarshaler.ToVarInstance(arg_0));
                 // A null input counts as a successful cast, so null passes through as a null
                 // handle.
                 if (obj0 == null)

@@ -64,7 +64,7 @@ namespace GarvaLin.WrpNs_Pdf
 
                 // The string goes back as a marshaled handle; a failure yields the zero pointer
                 // instead.
-                return (IntPtr) (GenericMarshaler.FromString(arg_selfObj.N));
+                return (GenericMarshaler.FromString(arg_selfObj.N));
 
             }
             catch (PyInterruptContextException)

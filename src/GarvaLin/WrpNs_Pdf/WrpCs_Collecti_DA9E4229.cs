@@ -80,7 +80,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 Aspose.Pdf.Collection arg_selfObj = (Aspose.Pdf.Collection) GenericMarshaler.ToObjInstance(arg_self);
 
-                return (IntPtr) (GenericMarshaler.FromString(arg_selfObj.DefaultEntry));
+                return (GenericMarshaler.FromString(arg_selfObj.DefaultEntry));
 
             }
             catch (PyInterruptContextException)

@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Pdf
             try {
                 // ToStcInstance unboxes the variant into the System.Drawing.Color struct. A
                 // variant of another kind throws here, and the error is reported.
-                return GenericMarshaler.FromObjInstance(global::Aspose.Pdf.Color.FromRgb((global::System.Drawing.Color)GenericMarshaler.ToStcInstance<global::System.Drawing.Color>(iarg_0)));
+                return GenericMarshaler.FromObjInstance(global::Aspose.Pdf.Color.FromRgb(GenericMarshaler.ToStcInstance<global::System.Drawing.Color>(iarg_0)));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default;
             } catch (Exception ex) {
@@ -94,7 +94,7 @@ namespace GarvaLin.WrpNs_Pdf
         /// </summary>
         static public unsafe global::System.IntPtr call_000_Parse(PyStringArg* iarg_0)  { // cbq_szu1kmp
             try {
-                return GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Color)global::Aspose.Pdf.Color.Parse((global::System.String)GenericMarshaler.ToString(iarg_0)));
+                return GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Color)global::Aspose.Pdf.Color.Parse(GenericMarshaler.ToString(iarg_0)));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default;
             } catch (Exception ex) {

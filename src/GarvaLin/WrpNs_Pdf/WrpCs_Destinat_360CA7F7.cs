@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Pdf
 				// A null result goes through FromObjInstance, not FromNotNullInstance, so a
 				// missing destination can reach the host as a null handle.
 				Aspose.Pdf.ExplicitDestination r_v = (Aspose.Pdf.ExplicitDestination)argObj_self.GetExplicitDestination(arg_0_v, arg_1_v==1);
-				nint rval = (IntPtr)GenericMarshaler.FromObjInstance(r_v);
+				nint rval = GenericMarshaler.FromObjInstance(r_v);
 				return rval;
 			}
 			catch (PyInterruptContextException) 

@@ -40,7 +40,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try
       {
-        return (IntPtr)(GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooterSettings)GenericMarshaler.ToObjInstance(self)).@PageRange));
+        return (GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooterSettings)GenericMarshaler.ToObjInstance(self)).@PageRange));
       }
       catch (PyInterruptContextException)
       {
@@ -76,7 +76,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try
       {
-        return (IntPtr)(GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooterSettings)GenericMarshaler.ToObjInstance(self)).@Header));
+        return (GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooterSettings)GenericMarshaler.ToObjInstance(self)).@Header));
       }
       catch (PyInterruptContextException)
       {
@@ -108,7 +108,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try
       {
-        return (IntPtr)(GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooterSettings)GenericMarshaler.ToObjInstance(self)).@Footer));
+        return (GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooterSettings)GenericMarshaler.ToObjInstance(self)).@Footer));
       }
       catch (PyInterruptContextException)
       {

@@ -92,7 +92,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try
       {
-        return (IntPtr)(GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooter)GenericMarshaler.ToObjInstance(self)).@Paragraphs));
+        return (GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooter)GenericMarshaler.ToObjInstance(self)).@Paragraphs));
       }
       catch (PyInterruptContextException)
       {
@@ -124,7 +124,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try
       {
-        return (IntPtr)(GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooter)GenericMarshaler.ToObjInstance(self)).@Margin));
+        return (GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.HeaderFooter)GenericMarshaler.ToObjInstance(self)).@Margin));
       }
       catch (PyInterruptContextException)
       {

@@ -14,7 +14,7 @@ public static class WrpCs_ImagePla_ED229F5C {
       Aspose.Pdf.ImagePlacementCollection targetObj = (Aspose.Pdf.ImagePlacementCollection)GenericMarshaler.ToObjInstance(self);
       // SyncRoot is passed back as a variant, so the script side gets whatever object the
       // collection hands out rather than a typed wrapper.
-      return (IntPtr)VariantMarshaler.FromVariant(targetObj.SyncRoot, PyExceptionOrigin.PyInterrupt);
+      return VariantMarshaler.FromVariant(targetObj.SyncRoot, PyExceptionOrigin.PyInterrupt);
     } catch (PyInterruptContextException) {
       return IntPtr.Zero;
     } catch (Exception ex) {

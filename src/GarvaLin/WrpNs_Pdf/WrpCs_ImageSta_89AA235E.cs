@@ -183,7 +183,7 @@ public static class WrpCs_ImageSta_89AA235E {
       string invCxtRetVal_1871 = targetObj.AlternativeText;
       // FromString gets the interrupt origin, so a conversion interrupted there is caught and
       // returns IntPtr.Zero.
-      return (IntPtr)GenericMarshaler.FromString(invCxtRetVal_1871, PyExceptionOrigin.PyInterrupt);
+      return GenericMarshaler.FromString(invCxtRetVal_1871, PyExceptionOrigin.PyInterrupt);
     } catch (PyInterruptContextException) {
       return IntPtr.Zero;
     } catch (Exception ex) {

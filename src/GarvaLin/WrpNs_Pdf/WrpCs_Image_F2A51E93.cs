@@ -28,7 +28,7 @@ public static class WrpCs_Image_F2A51E93 {
     try {
       System.Drawing.Image iarg_0_onStk = (System.Drawing.Image)GenericMarshaler.ToObjInstance(iarg_0);
       string invCxtRetVal_1873 = Aspose.Pdf.Image.GetMimeType(iarg_0_onStk);
-      return (IntPtr)GenericMarshaler.FromString(invCxtRetVal_1873, PyExceptionOrigin.PyInterrupt);
+      return GenericMarshaler.FromString(invCxtRetVal_1873, PyExceptionOrigin.PyInterrupt);
     } catch (PyInterruptContextException) {
       return IntPtr.Zero;
     } catch (Exception ex) {
@@ -42,7 +42,7 @@ public static class WrpCs_Image_F2A51E93 {
       // Clone is called through BaseParagraph, and its result is returned as a variant because the
       // declared return type is object.
       object invCxtRetVal_1874 = ((Aspose.Pdf.BaseParagraph)targetObj).Clone();
-      return (IntPtr)VariantMarshaler.FromVariant(invCxtRetVal_1874, PyExceptionOrigin.PyInterrupt);
+      return VariantMarshaler.FromVariant(invCxtRetVal_1874, PyExceptionOrigin.PyInterrupt);
     } catch (PyInterruptContextException) {
       return IntPtr.Zero;
     } catch (Exception ex) {
@@ -57,7 +57,7 @@ public static class WrpCs_Image_F2A51E93 {
     try {
       Aspose.Pdf.Image targetObj = (Aspose.Pdf.Image)GenericMarshaler.ToObjInstance(self);
       string invCxtRetVal_1875 = targetObj.File;
-      return (IntPtr)GenericMarshaler.FromString(invCxtRetVal_1875, PyExceptionOrigin.PyInterrupt);
+      return GenericMarshaler.FromString(invCxtRetVal_1875, PyExceptionOrigin.PyInterrupt);
     } catch (PyInterruptContextException) {
       return IntPtr.Zero;
     } catch (Exception ex) {

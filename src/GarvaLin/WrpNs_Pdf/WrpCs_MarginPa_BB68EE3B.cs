@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Pdf {
   public static class WrpCs_MarginPa_BB68EE3B {
     public static IntPtr ctor_000_MarginPartStyle(int iarg_0) {
       try {
-        return (IntPtr)GenericMarshaler.FromNotNullInstance(new MarginPartStyle(iarg_0));
+        return GenericMarshaler.FromNotNullInstance(new MarginPartStyle(iarg_0));
       } catch(PyInterruptContextException) {
         return default;
       } catch(Exception e) {
@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Pdf {
     /// </summary>
     public static IntPtr ctor_001_MarginPartStyle(int iarg_0) {
       try {
-        return (IntPtr)GenericMarshaler.FromNotNullInstance(new MarginPartStyle(Convert.ToBoolean(iarg_0)));
+        return GenericMarshaler.FromNotNullInstance(new MarginPartStyle(Convert.ToBoolean(iarg_0)));
       } catch(PyInterruptContextException) {
         return default;
       } catch(Exception e) {

@@ -176,7 +176,7 @@ WrpCs_Markdown_12DC254E
     {
         try
         {
-            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance((arg_self))).ResourcesDirectoryName = ((string)GenericMarshaler.ToString((arg_0)));
+            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance((arg_self))).ResourcesDirectoryName = (GenericMarshaler.ToString((arg_0)));
         }
         catch (PyInterruptContextException)
         {

@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Pdf {
   public static class WrpCs_Markdown_2B52E7CA {
     public static IntPtr ctor_000_MarkdownSaveOptions() {
       try {
-        return (IntPtr)GenericMarshaler.FromNotNullInstance(new MarkdownSaveOptions());
+        return GenericMarshaler.FromNotNullInstance(new MarkdownSaveOptions());
       } catch(PyInterruptContextException) {
         return default;
       } catch(Exception e) {

@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Pdf
 			try
 			{
 				var obj = ((global::Aspose.Pdf.Row)GenericMarshaler.ToObjInstance(arg_self)).Clone();
-				return (nint)VariantMarshaler.FromVariant((object)obj,  PyExceptionOrigin.PyInterrupt);
+				return VariantMarshaler.FromVariant((object)obj,  PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(nint); }

@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 // The Python string is copied into a managed string before the hyperlink is built;
                 // a conversion failure is reported like any other exception.
-                String arg_0_cvt = (String)GenericMarshaler.ToString(arg_0);
+                String arg_0_cvt = GenericMarshaler.ToString(arg_0);
                 WebHyperlink ______w_res = new WebHyperlink(arg_0_cvt);
                 return GenericMarshaler.FromNotNullInstance(______w_res);
             }
@@ -93,7 +93,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // The target object is unwrapped before the string, so a bad self handle is
                 // reported before the argument is converted.
                 WebHyperlink self = (WebHyperlink)GenericMarshaler.ToObjInstance(arg_self);
-                String arg_0_cvt = (String)GenericMarshaler.ToString(arg_0);
+                String arg_0_cvt = GenericMarshaler.ToString(arg_0);
                 // A void setter has no return value to signal failure, so Python learns of errors
                 // only through the reported exception.
                 self.Url = arg_0_cvt;

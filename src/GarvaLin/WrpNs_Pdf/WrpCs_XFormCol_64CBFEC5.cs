@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Pdf
                 XFormCollection self = (XFormCollection)GenericMarshaler.ToObjInstance(arg_self);
                 // The name is converted before the call, so a failure to read the string is
                 // reported before any form is removed.
-                String arg_0_cvt = (String)GenericMarshaler.ToString(arg_0);
+                String arg_0_cvt = GenericMarshaler.ToString(arg_0);
                 self.Delete(arg_0_cvt);
             }
             catch(PyInterruptContextException)

@@ -395,7 +395,7 @@ namespace GarvaLin.WrpNs_Pdf
       try
       {
         object _ll_obj;
-        _ll_obj = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+        _ll_obj = GenericMarshaler.ToDualGensInstance(iarg_0);
         // A null input counts as a successful cast and writes the marshaled null. Only a non-null
         // object of the wrong type returns 0.
         if (_ll_obj == null)
@@ -437,7 +437,7 @@ namespace GarvaLin.WrpNs_Pdf
       {
         Aspose.Pdf.XImageCollection resF;
         object _ll_obj;
-        _ll_obj = (object)GenericMarshaler.ToNotNullInstance(iarg_0);
+        _ll_obj = GenericMarshaler.ToNotNullInstance(iarg_0);
         resF = _ll_obj as Aspose.Pdf.XImageCollection;
         if (resF != null)
         {

@@ -444,7 +444,7 @@ namespace GarvaLin.WrpNs_Pdf
       try
       {
         object _ll_obj;
-        _ll_obj = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+        _ll_obj = GenericMarshaler.ToDualGensInstance(iarg_0);
         // Null is accepted as a successful cast and the marshaled null is written. Only a non-null
         // object of another type returns 0.
         if (_ll_obj == null)
@@ -485,7 +485,7 @@ namespace GarvaLin.WrpNs_Pdf
       {
         Aspose.Pdf.XImage resF;
         object _ll_obj;
-        _ll_obj = (object)GenericMarshaler.ToNotNullInstance(iarg_0);
+        _ll_obj = GenericMarshaler.ToNotNullInstance(iarg_0);
         resF = _ll_obj as Aspose.Pdf.XImage;
         if (resF != null)
         {

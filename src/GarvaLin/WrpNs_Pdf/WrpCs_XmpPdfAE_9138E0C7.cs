@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 // FromNotNullInstance is used because a constructor never yields null, so the
                 // handle is nonzero whenever this returns normally.
-                return GenericMarshaler.FromNotNullInstance(new XmpPdfAExtensionField((string)GenericMarshaler.ToString(arg_0), (string)GenericMarshaler.ToString(arg_1), (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3)));
+                return GenericMarshaler.FromNotNullInstance(new XmpPdfAExtensionField(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3)));
             }
             catch (PyInterruptContextException)
             {

@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new XmpPdfAExtensionSchemaDescription((string)GenericMarshaler.ToString(arg_0), (string)GenericMarshaler.ToString(arg_1), (string)GenericMarshaler.ToString(arg_2)));
+                return GenericMarshaler.FromNotNullInstance(new XmpPdfAExtensionSchemaDescription(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2)));
             }
             catch (PyInterruptContextException)
             {

@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 // arg_3 is cast straight to XmpPdfAExtensionCategoryType. C# enum casts do not
                 // check the range, so an undefined integer still produces a property.
-                return GenericMarshaler.FromNotNullInstance(new XmpPdfAExtensionProperty((string)GenericMarshaler.ToString(arg_0), (string)GenericMarshaler.ToString(arg_1), (string)GenericMarshaler.ToString(arg_2), (global::Aspose.Pdf.XmpPdfAExtensionCategoryType)arg_3, (string)GenericMarshaler.ToString(arg_4)));
+                return GenericMarshaler.FromNotNullInstance(new XmpPdfAExtensionProperty(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), (global::Aspose.Pdf.XmpPdfAExtensionCategoryType)arg_3, GenericMarshaler.ToString(arg_4)));
             }
             catch (PyInterruptContextException)
             {

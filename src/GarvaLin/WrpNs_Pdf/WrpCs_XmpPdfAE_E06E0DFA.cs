@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new XmpPdfAExtensionValueType((string)GenericMarshaler.ToString(arg_0), (string)GenericMarshaler.ToString(arg_1), (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3)));
+                return GenericMarshaler.FromNotNullInstance(new XmpPdfAExtensionValueType(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3)));
             }
             catch (PyInterruptContextException)
             {

@@ -116,7 +116,7 @@ public static class SiApiArray_6DA515F1
 		{
 			var listHandle = GCHandle.FromIntPtr(listPtr);
 			var list = (System.String[][])listHandle.Target;
-			object source = (*srcPtr).Kind == 0 ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+			object source = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 			if (object.ReferenceEquals(list, source))
 			{
 				if (step < 0) { Array.Reverse(list); return 1; }

@@ -116,7 +116,7 @@ public static class SiApiArray_793EE5EA
 		{
 			var listHandle = GCHandle.FromIntPtr(listPtr);
 			var list = (Aspose.Pdf.Facades.Form.FormImportResult[])listHandle.Target;
-			object source = (*srcPtr).Kind == 0 ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+			object source = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 			if (object.ReferenceEquals(list, source))
 			{
 				if (step < 0) { Array.Reverse(list); return 1; }

@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
 				IList<global::Aspose.Pdf.Drawing.Shape> list_013 = ((IList<global::Aspose.Pdf.Drawing.Shape>)(GCHandle.FromIntPtr(listPtr).Target));
 				if ((index < 0) || (index >= list_013.Count))
 					return 2;
-				 *oarg_0 = ((nint)(GenericMarshaler.FromObjInstance(list_013[index])));
+				 *oarg_0 = ((GenericMarshaler.FromObjInstance(list_013[index])));
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -46,7 +46,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-				return (nint)(GenericMarshaler.FromObjInstance(((IList<global::Aspose.Pdf.Drawing.Shape>)(gcHandle.Target))[index]));
+				return (GenericMarshaler.FromObjInstance(((IList<global::Aspose.Pdf.Drawing.Shape>)(gcHandle.Target))[index]));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -167,7 +167,7 @@ namespace Aspose.WrpGen.Generic
 				// removal.
 				global::Aspose.Pdf.Drawing.Shape shape_009 = list_012[index];
 				list_012.RemoveAt(index);
-				 *oarg_0 = ((nint)(GenericMarshaler.FromObjInstance(shape_009)));
+				 *oarg_0 = ((GenericMarshaler.FromObjInstance(shape_009)));
 				return 0;
 			}
 			catch (PyInterruptContextException)

@@ -58,7 +58,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var ent = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                var ent = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (ent == null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(ent);
@@ -89,7 +89,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var ent = (object)GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                var ent = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 var tgt = ent is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Annotations.Rendition> ? (
                         System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Annotations.Rendition>)ent : null;
                 if (tgt != null)
@@ -110,7 +110,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var ent = (object)GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+            var ent = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
             var tgt = ent is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Annotations.Rendition> ? (
                  System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Annotations.Rendition>)ent : null;
             return tgt != null ? 1 : 0;

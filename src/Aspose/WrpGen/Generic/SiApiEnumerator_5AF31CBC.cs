@@ -54,7 +54,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var ent = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                var ent = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (ent == null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(ent);
@@ -84,7 +84,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var ent = (object)GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                var ent = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 var tgt = ent is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Facades.Bookmark> ? (
                         System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Facades.Bookmark>)ent : null;
                 if (tgt != null)
@@ -104,7 +104,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var ent = (object)GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+            var ent = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
             var tgt = ent is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Facades.Bookmark> ? (
                  System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Facades.Bookmark>)ent : null;
             return tgt != null ? 1 : 0;

@@ -56,7 +56,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var ent = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                var ent = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (ent == null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(ent);
@@ -88,7 +88,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var ent = (object)GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                var ent = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 var tgt = ent is System.Collections.Generic.IEnumerator<System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>> ? (
                         System.Collections.Generic.IEnumerator<System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>>)ent : null;
                 if (tgt != null)
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var ent = (object)GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+            var ent = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
             var tgt = ent is System.Collections.Generic.IEnumerator<System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>> ? (
                  System.Collections.Generic.IEnumerator<System.Collections.Generic.List<global::Aspose.Pdf.Comparison.DiffOperation>>)ent : null;
             return tgt != null ? 1 : 0;

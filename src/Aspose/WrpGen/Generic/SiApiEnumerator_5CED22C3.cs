@@ -55,7 +55,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var ent = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                var ent = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (ent == null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(ent);
@@ -85,7 +85,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var ent = (object)GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                var ent = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 var tgt = ent is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Text.AbsorbedTable> ? (
                         System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Text.AbsorbedTable>)ent : null;
                 if (tgt != null)
@@ -105,7 +105,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var ent = (object)GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+            var ent = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
             var tgt = ent is System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Text.AbsorbedTable> ? (
                  System.Collections.Generic.IEnumerator<global::Aspose.Pdf.Text.AbsorbedTable>)ent : null;
             return tgt != null ? 1 : 0;

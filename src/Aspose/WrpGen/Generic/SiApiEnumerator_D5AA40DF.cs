@@ -52,7 +52,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var host = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+				var host = GenericMarshaler.ToDualGensInstance(iarg_0);
 				// Null input is treated as a successful conversion that produces null.
 				if (host == null)
 				{

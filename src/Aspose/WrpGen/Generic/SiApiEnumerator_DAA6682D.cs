@@ -50,7 +50,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var host = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+				var host = GenericMarshaler.ToDualGensInstance(iarg_0);
 				// A null input counts as a successful conversion to null.
 				if (host == null)
 				{

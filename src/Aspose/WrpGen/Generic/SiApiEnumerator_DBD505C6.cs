@@ -51,7 +51,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var host = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+				var host = GenericMarshaler.ToDualGensInstance(iarg_0);
 				// A null input succeeds and writes a null result.
 				if (host == null)
 				{

@@ -532,7 +532,7 @@ namespace Aspose.WrpGen.Generic {
        /// </summary>
        public unsafe static Int32 btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1) {
          try {
-            object __o_0 = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+            object __o_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
             if (__o_0 == null) {
                *oarg_1 = GenericMarshaler.FromObjInstance(__o_0);
                return 1;

@@ -135,7 +135,7 @@ namespace Aspose.WrpGen.Generic
                 var listHanle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr );
                 var list = (System.Collections.Generic.List<Aspose.Pdf.AI.Annotation>)(listHanle.Target);
                 var resultValue = list[index];
-                return (System.IntPtr)GenericMarshaler.FromObjInstance(resultValue);
+                return GenericMarshaler.FromObjInstance(resultValue);
             }
             catch (PyInterruptContextException)
             {

@@ -160,7 +160,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 // There is no range check here. An out-of-range index throws
                 // ArgumentOutOfRangeException, which is reported, and IntPtr.Zero is returned.
-                return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((System.Collections.Generic.List<Aspose.Pdf.AI.Tool>)handle.Target)[index]);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((System.Collections.Generic.List<Aspose.Pdf.AI.Tool>)handle.Target)[index]);
             }
             catch (PyInterruptContextException)
             {

@@ -31,7 +31,7 @@ public static class WrpCs_Detail_44FC861D
 		{
 			// The cast functions return 1 on success, 0 when the value is not a Detail, and -1
 			// when an exception was raised. The host must keep these three results apart.
-			object objArg = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+			object objArg = GenericMarshaler.ToDualGensInstance(iarg_0);
 			if (objArg is Aspose.Pdf.AI.Detail __lvalue)
 			{
 				*oarg_1 = (int)__lvalue;
@@ -64,7 +64,7 @@ public static class WrpCs_Detail_44FC861D
 			// CastAs takes a handle that must refer to an object, so there is no null branch. A
 			// mismatched type yields 0 and a thrown exception yields -1, which gives the host
 			// three distinct outcomes.
-			object objArg = (object)GenericMarshaler.ToNotNullInstance(iarg_0);
+			object objArg = GenericMarshaler.ToNotNullInstance(iarg_0);
 			if (objArg is Aspose.Pdf.AI.Detail)
 			{
 				__lvalue = (Aspose.Pdf.AI.Detail)objArg;
@@ -89,7 +89,7 @@ public static class WrpCs_Detail_44FC861D
 	{
 		// This check has no try block. An exception raised while resolving the handle is therefore
 		// not reported to the host from here.
-		return ((object)GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.AI.Detail) ? (ushort)1 : (ushort)0;
+		return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.AI.Detail) ? (ushort)1 : (ushort)0;
 	}
 
 	// re-interpret override for Aspose.Pdf.AI.Detail, self='Detail'.
@@ -190,7 +190,7 @@ public static class WrpCs_Document_6192B8F0
 			// The three strings and the int are passed to the constructor in the host's argument
 			// order. Swapping two string arguments would still compile but would assign the wrong
 			// fields.
-			return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.AI.DocumentChunk((string)GenericMarshaler.ToString(iarg_0),(string)GenericMarshaler.ToString(iarg_1),iarg_2,(string)GenericMarshaler.ToString(iarg_3)));  
+			return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.AI.DocumentChunk(GenericMarshaler.ToString(iarg_0),GenericMarshaler.ToString(iarg_1),iarg_2,GenericMarshaler.ToString(iarg_3)));  
 		}
 		catch (PyInterruptContextException)
 		{
@@ -281,7 +281,7 @@ public static class WrpCs_Document_6192B8F0
 	{
 		try
 		{
-			object objArg = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+			object objArg = GenericMarshaler.ToDualGensInstance(iarg_0);
 			// A null from the host counts as a successful cast: it is passed back as a null
 			// reference and 1 is returned. The Detail cast has no such branch, since an enum value
 			// cannot be null.
@@ -315,7 +315,7 @@ public static class WrpCs_Document_6192B8F0
 	{
 		try
 		{
-			object objArg = (object)GenericMarshaler.ToNotNullInstance(iarg_0);
+			object objArg = GenericMarshaler.ToNotNullInstance(iarg_0);
 			if (objArg is Aspose.Pdf.AI.DocumentChunk __lvalue)
 			{
 				*oarg_1 = GenericMarshaler.FromObjInstance(__lvalue);
@@ -339,7 +339,7 @@ public static class WrpCs_Document_6192B8F0
 	{
 		// A null handle is not taken as assignable, because ToNotNullInstance is used rather than
 		// the nullable conversion used by CastTo.
-		return ((object)GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.AI.DocumentChunk) ? (ushort)1 : (ushort)0;
+		return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.AI.DocumentChunk) ? (ushort)1 : (ushort)0;
 	}
 
 	// re-interpret override for Aspose.Pdf.AI.DocumentChunk, self='DocumentChunk'.
@@ -542,7 +542,7 @@ public static class WrpCs_Document_FCBD564A
 	{
 		try
 		{
-			object objArg = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+			object objArg = GenericMarshaler.ToDualGensInstance(iarg_0);
 			if (objArg is null)
 			{
 				*oarg_1 = GenericMarshaler.FromObjInstance(objArg);
@@ -571,7 +571,7 @@ public static class WrpCs_Document_FCBD564A
 	{
 		try
 		{
-			object objArg = (object)GenericMarshaler.ToNotNullInstance(iarg_0);
+			object objArg = GenericMarshaler.ToNotNullInstance(iarg_0);
 			if (objArg is Aspose.Pdf.AI.DocumentCollection __lvalue)
 			{
 				*oarg_1 = GenericMarshaler.FromObjInstance(__lvalue);
@@ -593,7 +593,7 @@ public static class WrpCs_Document_FCBD564A
 	// is_assignable func Aspose.Pdf.AI.DocumentCollection -> object.
 	public static int btp_IsAssignable(IntPtr iarg_0) 
 	{
-		return ((object)GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.AI.DocumentCollection) ? (ushort)1 : (ushort)0;
+		return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.AI.DocumentCollection) ? (ushort)1 : (ushort)0;
 	}
 
 	// re-interpret override for Aspose.Pdf.AI.DocumentCollection, self='DocumentCollection'.
@@ -681,7 +681,7 @@ public static class WrpCs_Embeddin_BAA46657
 	{
 		try
 		{
-			((Aspose.Pdf.AI.Embedding)GenericMarshaler.ToObjInstance(self)).Object = (string)GenericMarshaler.ToString(iarg_0);
+			((Aspose.Pdf.AI.Embedding)GenericMarshaler.ToObjInstance(self)).Object = GenericMarshaler.ToString(iarg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -762,7 +762,7 @@ public static class WrpCs_Embeddin_BAA46657
 	{
 		try
 		{
-			object objArg = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+			object objArg = GenericMarshaler.ToDualGensInstance(iarg_0);
 			if (objArg is null)
 			{
 				*oarg_1 = GenericMarshaler.FromObjInstance(objArg);
@@ -791,7 +791,7 @@ public static class WrpCs_Embeddin_BAA46657
 	{
 		try
 		{
-			object objArg = (object)GenericMarshaler.ToNotNullInstance(iarg_0);
+			object objArg = GenericMarshaler.ToNotNullInstance(iarg_0);
 			if (objArg is Aspose.Pdf.AI.Embedding __lvalue)
 			{
 				*oarg_1 = GenericMarshaler.FromObjInstance(__lvalue);
@@ -813,7 +813,7 @@ public static class WrpCs_Embeddin_BAA46657
 	// is_assignable func Aspose.Pdf.AI.Embedding -> object.
 	public static int btp_IsAssignable(IntPtr iarg_0) 
 	{
-		return ((object)GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.AI.Embedding) ? (ushort)1 : (ushort)0;
+		return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Pdf.AI.Embedding) ? (ushort)1 : (ushort)0;
 	}
 
 	// re-interpret override for Aspose.Pdf.AI.Embedding, self='Embedding'.

@@ -70,7 +70,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
         /// </summary>
         public unsafe static IntPtr call_001_WithDocument(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithDocument((string)GenericMarshaler.ToString(arg_0)));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithDocument(GenericMarshaler.ToString(arg_0)));
             } catch (PyInterruptContextException __pyIntEx) {
                 return IntPtr.Zero;
             } catch (Exception __tmp_except) {
@@ -106,7 +106,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
 
         public unsafe static IntPtr call_000_WithModel(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithModel((string)GenericMarshaler.ToString(arg_0)));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithModel(GenericMarshaler.ToString(arg_0)));
             } catch (PyInterruptContextException __pyIntEx) {
                 return IntPtr.Zero;
             } catch (Exception __tmp_except) {
@@ -202,7 +202,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
 
         public unsafe static IntPtr call_000_WithInstructions(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithInstructions((string)GenericMarshaler.ToString(arg_0)));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithInstructions(GenericMarshaler.ToString(arg_0)));
             } catch (PyInterruptContextException __pyIntEx) {
                 return IntPtr.Zero;
             } catch (Exception __tmp_except) {
@@ -213,7 +213,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
 
         public unsafe static IntPtr call_000_WithImageDescriptionPrompt(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithImageDescriptionPrompt((string)GenericMarshaler.ToString(arg_0)));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithImageDescriptionPrompt(GenericMarshaler.ToString(arg_0)));
             } catch (PyInterruptContextException __pyIntEx) {
                 return IntPtr.Zero;
             } catch (Exception __tmp_except) {
@@ -224,7 +224,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
 
         public unsafe static IntPtr call_000_WithAssistantName(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithAssistantName((string)GenericMarshaler.ToString(arg_0)));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithAssistantName(GenericMarshaler.ToString(arg_0)));
             } catch (PyInterruptContextException __pyIntEx) {
                 return IntPtr.Zero;
             } catch (Exception __tmp_except) {
@@ -235,7 +235,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
 
         public unsafe static IntPtr call_000_WithImageDetail(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithImageDetail((string)GenericMarshaler.ToString(arg_0)));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).WithImageDetail(GenericMarshaler.ToString(arg_0)));
             } catch (PyInterruptContextException __pyIntEx) {
                 return IntPtr.Zero;
             } catch (Exception __tmp_except) {
@@ -263,7 +263,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
         /// </summary>
         public unsafe static void set_ImageDetail(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                ((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).ImageDetail = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).ImageDetail = GenericMarshaler.ToString(arg_0);
             } catch (PyInterruptContextException __pyIntEx) {
             } catch (Exception __tmp_except) {
                 ExchangeHost.ReportException(__tmp_except);
@@ -283,7 +283,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
 
         public unsafe static void set_ImageDescriptionPrompt(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                ((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).ImageDescriptionPrompt = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).ImageDescriptionPrompt = GenericMarshaler.ToString(arg_0);
             } catch (PyInterruptContextException __pyIntEx) {
             } catch (Exception __tmp_except) {
                 ExchangeHost.ReportException(__tmp_except);
@@ -303,7 +303,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
 
         public unsafe static void set_AssistantName(IntPtr arg_self, PyStringArg* arg_0) {
             try {
-                ((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).AssistantName = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.AI.OpenAIImageDescriptionCopilotOptions)GenericMarshaler.ToObjInstance(arg_self)).AssistantName = GenericMarshaler.ToString(arg_0);
             } catch (PyInterruptContextException __pyIntEx) {
             } catch (Exception __tmp_except) {
                 ExchangeHost.ReportException(__tmp_except);

@@ -215,7 +215,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             // its shape.
             try
             {
-                 ((Aspose.Pdf.AI.LlamaChatCompletionRequest)GenericMarshaler.ToObjInstance(self)).LogitBias = ((object) VariantMarshaler.ToVariant(iarg_0,PyExceptionOrigin.PyInterrupt));
+                 ((Aspose.Pdf.AI.LlamaChatCompletionRequest)GenericMarshaler.ToObjInstance(self)).LogitBias = (VariantMarshaler.ToVariant(iarg_0,PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { }
             catch (System.Exception x) { ExchangeHost.ReportException(x); }

@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
         /// </summary>
         public static unsafe nint ctor_000_OpenAIChatCopilot(VariantArg* iarg_0, VariantArg* iarg_1) {
             try {
-                return (GenericMarshaler.FromNotNullInstance (new OpenAIChatCopilot ((IOpenAIClient)GenericMarshaler.ToTwinOrgnInstance<IOpenAIClient, RwpCs_IOpenAIC_390705FC>(iarg_0), (IChatCopilotOptions)GenericMarshaler.ToTwinOrgnInstance<IChatCopilotOptions, RwpCs_IChatCop_00E0F7EF>(iarg_1))));
+                return (GenericMarshaler.FromNotNullInstance (new OpenAIChatCopilot (GenericMarshaler.ToTwinOrgnInstance<IOpenAIClient, RwpCs_IOpenAIC_390705FC>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<IChatCopilotOptions, RwpCs_IChatCop_00E0F7EF>(iarg_1))));
             }
             catch (PyInterruptContextException) {
                 // An interrupt context exception returns 0 without calling ReportException, so the

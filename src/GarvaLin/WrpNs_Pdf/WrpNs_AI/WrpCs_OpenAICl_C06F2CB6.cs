@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
                 // Despite its name, this local holds the client cast from self, not the first
                 // argument.
                 OpenAIClient iarg_0_tp = ((OpenAIClient)(GenericMarshaler.ToObjInstance(self)));
-                *rbpval = (GenericMarshaler.FromTwinOrgnInstance(iarg_0_tp.GetSummaryCopilot((ISummaryCopilotOptions)GenericMarshaler.ToTwinOrgnInstance<ISummaryCopilotOptions, RwpCs_ISummary_92BFF1D9>(iarg_0)))) ;
+                *rbpval = (GenericMarshaler.FromTwinOrgnInstance(iarg_0_tp.GetSummaryCopilot(GenericMarshaler.ToTwinOrgnInstance<ISummaryCopilotOptions, RwpCs_ISummary_92BFF1D9>(iarg_0)))) ;
             }
             catch (PyInterruptContextException) {
             }
@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI {
         public static unsafe void call_000_GetChatCopilot(nint self, VariantArg* iarg_0, VariantArg* rbpval) {
             try {
                 OpenAIClient iarg_0_tp = ((OpenAIClient)(GenericMarshaler.ToObjInstance(self)));
-                *rbpval = (GenericMarshaler.FromTwinOrgnInstance(iarg_0_tp.GetChatCopilot((IChatCopilotOptions)GenericMarshaler.ToTwinOrgnInstance<IChatCopilotOptions, RwpCs_IChatCop_00E0F7EF>(iarg_0)))) ;
+                *rbpval = (GenericMarshaler.FromTwinOrgnInstance(iarg_0_tp.GetChatCopilot(GenericMarshaler.ToTwinOrgnInstance<IChatCopilotOptions, RwpCs_IChatCop_00E0F7EF>(iarg_0)))) ;
             }
             catch (PyInterruptContextException) {
             }

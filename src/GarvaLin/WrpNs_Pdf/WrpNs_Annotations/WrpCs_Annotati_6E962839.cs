@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                object obj = ((object)GenericMarshaler.ToVarInstance(arg_0));
+                object obj = (GenericMarshaler.ToVarInstance(arg_0));
                 // A type test is used so that a foreign value yields 0 instead of an exception;
                 // only a real failure yields -1.
                 if (obj is AnnotationState)
@@ -60,7 +60,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 AnnotationState var0;
 
-                object obj = ((object)GenericMarshaler.ToNotNullInstance(arg_0));
+                object obj = (GenericMarshaler.ToNotNullInstance(arg_0));
                 if (obj is AnnotationState)
                 {
                     var0 = (AnnotationState)obj;
@@ -90,7 +90,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (((((((object)GenericMarshaler.ToNotNullInstance(arg_0)) is AnnotationState)) ? (1) : (0))));
+            return ((((((GenericMarshaler.ToNotNullInstance(arg_0)) is AnnotationState)) ? (1) : (0))));
 
 		}
 
@@ -106,7 +106,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 
                 // A direct cast throws when the handle holds another type, and that error is
                 // reported to the host.
-                var0 = (AnnotationState)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (AnnotationState)(GenericMarshaler.ToObjInstance(arg_0));
                 *argOut_1 = (((int)var0));
                 return (1);
             }

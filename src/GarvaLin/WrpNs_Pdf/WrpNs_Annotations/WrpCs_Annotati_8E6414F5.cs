@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                object obj = ((object)GenericMarshaler.ToVarInstance(arg_0));
+                object obj = (GenericMarshaler.ToVarInstance(arg_0));
                 // A type test means a non-flags value gives 0 instead of an exception.
                 if (obj is AnnotationFlags)
                 {
@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 AnnotationFlags var0;
 
-                object obj = ((object)GenericMarshaler.ToNotNullInstance(arg_0));
+                object obj = (GenericMarshaler.ToNotNullInstance(arg_0));
                 if (obj is AnnotationFlags)
                 {
                     var0 = (AnnotationFlags)obj;
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (((((((object)GenericMarshaler.ToNotNullInstance(arg_0)) is AnnotationFlags)) ? (1) : (0))));
+            return ((((((GenericMarshaler.ToNotNullInstance(arg_0)) is AnnotationFlags)) ? (1) : (0))));
 
 		}
 
@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 AnnotationFlags var0;
 
                 // The cast throws for a non-flags object, and that error is reported to the host.
-                var0 = (AnnotationFlags)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (AnnotationFlags)(GenericMarshaler.ToObjInstance(arg_0));
                 *argOut_1 = (((int)var0));
                 return (1);
             }

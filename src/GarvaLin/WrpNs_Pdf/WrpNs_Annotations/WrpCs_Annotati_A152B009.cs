@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                object obj = ((object)GenericMarshaler.ToVarInstance(arg_0));
+                object obj = (GenericMarshaler.ToVarInstance(arg_0));
                 // A type test keeps a mismatch at 0 instead of an exception.
                 if (obj is AnnotationType)
                 {
@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 AnnotationType var0;
 
-                object obj = ((object)GenericMarshaler.ToNotNullInstance(arg_0));
+                object obj = (GenericMarshaler.ToNotNullInstance(arg_0));
                 if (obj is AnnotationType)
                 {
                     var0 = (AnnotationType)obj;
@@ -85,7 +85,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (((((((object)GenericMarshaler.ToNotNullInstance(arg_0)) is AnnotationType)) ? (1) : (0))));
+            return ((((((GenericMarshaler.ToNotNullInstance(arg_0)) is AnnotationType)) ? (1) : (0))));
 
 		}
 
@@ -99,7 +99,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 AnnotationType var0;
 
                 // A direct cast; a wrong type throws and the error is reported to the host.
-                var0 = (AnnotationType)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (AnnotationType)(GenericMarshaler.ToObjInstance(arg_0));
                 *argOut_1 = (((int)var0));
                 return (1);
             }

@@ -58,7 +58,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 
                 // The action is resolved and cast before the collection is touched, so a bad
                 // action leaves the current one in place.
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnEnter = var0;
             }
             catch (PyInterruptContextException)
@@ -108,7 +108,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnExit = var0;
             }
             catch (PyInterruptContextException)
@@ -156,7 +156,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnPressMouseBtn = var0;
             }
             catch (PyInterruptContextException)
@@ -204,7 +204,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnReleaseMouseBtn = var0;
             }
             catch (PyInterruptContextException)
@@ -252,7 +252,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnReceiveFocus = var0;
             }
             catch (PyInterruptContextException)
@@ -300,7 +300,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnOpenPage = var0;
             }
             catch (PyInterruptContextException)
@@ -348,7 +348,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnClosePage = var0;
             }
             catch (PyInterruptContextException)
@@ -396,7 +396,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnShowPage = var0;
             }
             catch (PyInterruptContextException)
@@ -444,7 +444,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnHidePage = var0;
             }
             catch (PyInterruptContextException)
@@ -492,7 +492,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnLostFocus = var0;
             }
             catch (PyInterruptContextException)
@@ -540,7 +540,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnModifyCharacter = var0;
             }
             catch (PyInterruptContextException)
@@ -588,7 +588,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnValidate = var0;
             }
             catch (PyInterruptContextException)
@@ -636,7 +636,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnFormat = var0;
             }
             catch (PyInterruptContextException)
@@ -684,7 +684,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 PdfAction var0;
 
-                var0 = (PdfAction)((object)GenericMarshaler.ToObjInstance(arg_0));
+                var0 = (PdfAction)(GenericMarshaler.ToObjInstance(arg_0));
                 ((AnnotationActionCollection)GenericMarshaler.ToObjInstance(arg_self)).OnCalculate = var0;
             }
             catch (PyInterruptContextException)
@@ -705,7 +705,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                object obj = ((object)GenericMarshaler.ToVarInstance(arg_0));
+                object obj = (GenericMarshaler.ToVarInstance(arg_0));
                 // A null variant counts as a successful cast because a reference type can hold
                 // null, and the null is marshalled back as the result.
                 if (obj == null)
@@ -746,7 +746,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                AnnotationActionCollection var0 = ((object)GenericMarshaler.ToNotNullInstance(arg_0)) as AnnotationActionCollection;
+                AnnotationActionCollection var0 = (GenericMarshaler.ToNotNullInstance(arg_0)) as AnnotationActionCollection;
                 if (((object)var0) != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance((var0)).ToPointer();
@@ -774,7 +774,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (((((((object)GenericMarshaler.ToNotNullInstance(arg_0)) is AnnotationActionCollection)) ? (1) : (0))));
+            return ((((((GenericMarshaler.ToNotNullInstance(arg_0)) is AnnotationActionCollection)) ? (1) : (0))));
 
 		}
 

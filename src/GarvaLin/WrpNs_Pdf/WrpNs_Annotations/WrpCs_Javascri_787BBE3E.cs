@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
 		{
 			try
 			{
-                ((global::Aspose.Pdf.Annotations.JavascriptAction)GenericMarshaler.ToObjInstance(self)).Script = (System.String)GenericMarshaler.ToString(iarg_0);
+                ((global::Aspose.Pdf.Annotations.JavascriptAction)GenericMarshaler.ToObjInstance(self)).Script = GenericMarshaler.ToString(iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{

@@ -62,7 +62,7 @@ public static int get_AnnotationType(global::System.IntPtr arg_self) {
 /// </summary>
 public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
     try {
-        object obj = (((object)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
+        object obj = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
         // A null value counts as a successful cast and is passed back as a null handle rather than
         // as a failure.
         if (obj == null) {
@@ -90,7 +90,7 @@ public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* ar
 /// </summary>
 public unsafe static int btp_CastAs(global::System.IntPtr arg_0, void** argOut_1) {
     try {
-        global::Aspose.Pdf.Annotations.SquigglyAnnotation cs_cast_res = (((object)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)))) as global::Aspose.Pdf.Annotations.SquigglyAnnotation;
+        global::Aspose.Pdf.Annotations.SquigglyAnnotation cs_cast_res = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)))) as global::Aspose.Pdf.Annotations.SquigglyAnnotation;
         if ((((object)(cs_cast_res))) != null) {
             *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((object)(cs_cast_res)))).ToPointer();
             return 1;

@@ -130,7 +130,7 @@ public unsafe static void set_Image(global::System.IntPtr arg_self, global::Aspo
 }
 public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
     try {
-        object obj = (((object)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
+        object obj = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
         // Null is a successful cast and comes back as a null handle with result 1.
         if (obj == null) {
             *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((obj)))).ToPointer();
@@ -157,7 +157,7 @@ public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* ar
 /// </summary>
 public unsafe static int btp_CastAs(global::System.IntPtr arg_0, void** argOut_1) {
     try {
-        global::Aspose.Pdf.Annotations.StampAnnotation cs_cast_res = (((object)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)))) as global::Aspose.Pdf.Annotations.StampAnnotation;
+        global::Aspose.Pdf.Annotations.StampAnnotation cs_cast_res = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)))) as global::Aspose.Pdf.Annotations.StampAnnotation;
         if ((((object)(cs_cast_res))) != null) {
             *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((object)(cs_cast_res)))).ToPointer();
             return 1;

@@ -12,7 +12,7 @@ public static class WrpCs_StampIco_EECDE9E6 {
 /// </summary>
 public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* arg_0, int* argOut_1) {
     try {
-        object target = (((object)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
+        object target = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
         if ((target is global::Aspose.Pdf.Annotations.StampIcon)) {
             global::Aspose.Pdf.Annotations.StampIcon cs_cast_val = ((global::Aspose.Pdf.Annotations.StampIcon)(target));
             *argOut_1 = ((int)(cs_cast_val));

@@ -13,7 +13,7 @@ public static class WrpCs_SubmitFo_2A206FAB {
 /// </summary>
 public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
     try {
-        object obj = (((object)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
+        object obj = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
         if (obj == null) {
             *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((obj)))).ToPointer();
             return 1;
@@ -38,7 +38,7 @@ public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* ar
 /// </summary>
 public unsafe static int btp_CastAs(global::System.IntPtr arg_0, void** argOut_1) {
     try {
-        global::Aspose.Pdf.Annotations.SubmitFormAction cs_cast_res = (((object)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)))) as global::Aspose.Pdf.Annotations.SubmitFormAction;
+        global::Aspose.Pdf.Annotations.SubmitFormAction cs_cast_res = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)))) as global::Aspose.Pdf.Annotations.SubmitFormAction;
         if ((((object)(cs_cast_res))) != null) {
             *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((object)(cs_cast_res)))).ToPointer();
             return 1;

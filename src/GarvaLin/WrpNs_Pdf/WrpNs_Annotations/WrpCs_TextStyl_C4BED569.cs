@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
       try 
       {
         const string __methName__ = nameof(set_FontName);
-        ((T)GenericMarshaler.ToObjInstance(arg_self)).FontName = (string)GenericMarshaler.ToString(arg_0);
+        ((T)GenericMarshaler.ToObjInstance(arg_self)).FontName = GenericMarshaler.ToString(arg_0);
       }
        catch (Interop.PyInterruptContextException) {
       }
@@ -164,7 +164,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
       try 
       {
         const string __methName__ = nameof(set_Color);
-        ((T)GenericMarshaler.ToObjInstance(arg_self)).Color = (System.Drawing.Color)DrawingMarshaler.ToColor(arg_0);
+        ((T)GenericMarshaler.ToObjInstance(arg_self)).Color = DrawingMarshaler.ToColor(arg_0);
       }
        catch (Interop.PyInterruptContextException) {
       }

@@ -34,7 +34,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
             try {
                 /*VoidType*/ProtoObjectMarshaler.FromProtoImplInstance(
                     ((global::Aspose.Pdf.Annotations.WidgetAnnotation)/**/GenericMarshaler.ToObjInstance(arg_self)).ExportToJson(
-                        (global::System.IO.Stream)/**/WrpStream.ToProtoStream(arg_0),
+                        WrpStream.ToProtoStream(arg_0),
                         (global::Aspose.Pdf.ExportFieldsToJsonOptions)/**/GenericMarshaler.ToObjInstance(arg_1)
                     ),
                 argRes);
@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
             try {
                 /*VoidType*/ProtoObjectMarshaler.FromProtoImplInstance(
                     ((global::Aspose.Pdf.Annotations.WidgetAnnotation)/**/GenericMarshaler.ToObjInstance(arg_self)).ExportToJson(
-                        (/* System.String */ string)/**/GenericMarshaler.ToString(arg_0),
+                        GenericMarshaler.ToString(arg_0),
                         (global::Aspose.Pdf.ExportFieldsToJsonOptions)/**/GenericMarshaler.ToObjInstance(arg_1)
                     ),
                 argRes);

@@ -26,7 +26,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
         public static unsafe void call_000_ReadAnnotations(VariantArg* arg_0, /* arg_1: Aspose.Pdf.Document */ nint arg_1) {
             try {
                 /*VoidType*/global::Aspose.Pdf.Annotations.XfdfReader.ReadAnnotations(
-                    (global::System.IO.Stream)/**/WrpStream.ToProtoStream(arg_0),
+                    WrpStream.ToProtoStream(arg_0),
                     (global::Aspose.Pdf.Document)/**/GenericMarshaler.ToObjInstance(arg_1)
                 );
             } catch (PyInterruptContextException) {
@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
         public static unsafe void call_000_ReadFields(VariantArg* arg_0, /* arg_1: Aspose.Pdf.Document */ nint arg_1) {
             try {
                 /*VoidType*/global::Aspose.Pdf.Annotations.XfdfReader.ReadFields(
-                    (global::System.IO.Stream)/**/WrpStream.ToProtoStream(arg_0),
+                    WrpStream.ToProtoStream(arg_0),
                     (global::Aspose.Pdf.Document)/**/GenericMarshaler.ToObjInstance(arg_1)
                 );
             } catch (PyInterruptContextException) {

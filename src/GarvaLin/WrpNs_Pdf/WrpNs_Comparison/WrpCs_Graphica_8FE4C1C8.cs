@@ -30,7 +30,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToPdf((global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2));
+                ((global::Aspose.Pdf.Comparison.GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToPdf((global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToString(arg_2));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -83,7 +83,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToPdf((global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2));
+                ((global::Aspose.Pdf.Comparison.GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToPdf((global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToString(arg_2));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToImage((global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2));
+                ((global::Aspose.Pdf.Comparison.GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToImage((global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToString(arg_2));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -117,7 +117,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToImages((global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3), (global::System.Drawing.Imaging.ImageFormat)GenericMarshaler.ToObjInstance(arg_4));
+                ((global::Aspose.Pdf.Comparison.GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToImages((global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), (global::System.Drawing.Imaging.ImageFormat)GenericMarshaler.ToObjInstance(arg_4));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -239,7 +239,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                object _self = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object _self = GenericMarshaler.ToVarInstance(arg_0);
                 if (_self == null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(_self);

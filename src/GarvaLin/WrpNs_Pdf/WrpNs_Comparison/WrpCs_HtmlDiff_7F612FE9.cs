@@ -77,7 +77,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
+                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), GenericMarshaler.ToString(arg_1));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -109,7 +109,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
+                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), GenericMarshaler.ToString(arg_1));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -144,7 +144,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).EqualStyle = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).EqualStyle = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -175,7 +175,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).InsertStyle = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).InsertStyle = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -206,7 +206,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).DeleteStyle = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.Comparison.HtmlDiffOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).DeleteStyle = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -263,7 +263,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                object _self = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object _self = GenericMarshaler.ToVarInstance(arg_0);
                 if (_self == null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(_self);

@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
             // the comparison result list passed on.
             try
             {
-                ((global::Aspose.Pdf.Comparison.IFileOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
+                ((global::Aspose.Pdf.Comparison.IFileOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_4BA4F1D0.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), GenericMarshaler.ToString(arg_1));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -29,7 +29,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                ((global::Aspose.Pdf.Comparison.IFileOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), (string)GenericMarshaler.ToString(arg_1));
+                ((global::Aspose.Pdf.Comparison.IFileOutputGenerator)GenericMarshaler.ToObjInstance(arg_self)).GenerateOutput(SiApiList_34E563E8.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt), GenericMarshaler.ToString(arg_1));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -48,7 +48,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
         {
             try
             {
-                object _self = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object _self = GenericMarshaler.ToVarInstance(arg_0);
                 // Null is handled before the type test because an "as" cast of null would also be
                 // null and could not be told apart from a type mismatch.
                 if (_self == null)

@@ -194,7 +194,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Flow
         public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1) {
             try {
                 object tmp2_dualObj;
-                tmp2_dualObj = (object)(Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0));
+                tmp2_dualObj = (Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0));
                 if (tmp2_dualObj == null) {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp2_dualObj);
                     return 1;

@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, int* oarg_1)
 		{
 			try {
-			object obj_ = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+			object obj_ = GenericMarshaler.ToDualGensInstance(iarg_0);
 			// Only a boxed DocMDPAccessPermissions matches; a plain integer is not converted and
 			// gives 0.
 			if (obj_ is Aspose.Pdf.Forms.DocMDPAccessPermissions) { var d_obj_ = (Aspose.Pdf.Forms.DocMDPAccessPermissions)obj_; *oarg_1 = (Int32)d_obj_; return 1; }

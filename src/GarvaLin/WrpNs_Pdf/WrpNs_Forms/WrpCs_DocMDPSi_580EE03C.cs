@@ -30,7 +30,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, nint* oarg_1)
 		{
 			try {
-			object obj_ = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+			object obj_ = GenericMarshaler.ToDualGensInstance(iarg_0);
 			// A null variant succeeds with a null result and return 1, not 0.
 			if (obj_ == null) { *oarg_1 = GenericMarshaler.FromObjInstance(obj_); return 1; }
 			var d_obj_ = obj_ as Aspose.Pdf.Forms.DocMDPSignature;

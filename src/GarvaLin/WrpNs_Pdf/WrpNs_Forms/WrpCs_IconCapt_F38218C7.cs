@@ -90,7 +90,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
             try
             {
                 TP* arg_out = (TP*)argOut_0;
-                *arg_out = (TP)GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Forms.IconCaptionPosition));
+                *arg_out = GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Forms.IconCaptionPosition));
                 return 1;
             }
             catch(PyInterruptContextException) { return 0; }
@@ -106,7 +106,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
             {
                 var self = (Aspose.Pdf.Forms.IconCaptionPosition)arg_self;
                 TP* arg_out = (TP*)argOut_0;
-                *arg_out = (TP)GenericMarshaler.FromObjInstance(self.GetType());
+                *arg_out = GenericMarshaler.FromObjInstance(self.GetType());
                 return 1;
             }
             catch(PyInterruptContextException) { return 0; }

@@ -258,7 +258,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
             try
             {
                 TP* arg_out = (TP*)argOut_0;
-                *arg_out = (TP)GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Forms.IconFit));
+                *arg_out = GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Forms.IconFit));
                 return 1;
             }
             catch(PyInterruptContextException) { return 0; }

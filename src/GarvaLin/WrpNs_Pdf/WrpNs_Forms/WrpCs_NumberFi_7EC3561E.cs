@@ -136,7 +136,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
             try
             {
                 TP* arg_out = (TP*)argOut_0;
-                *arg_out = (TP)GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Forms.NumberField));
+                *arg_out = GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Forms.NumberField));
                 return 1;
             }
             catch(PyInterruptContextException) { return 0; }

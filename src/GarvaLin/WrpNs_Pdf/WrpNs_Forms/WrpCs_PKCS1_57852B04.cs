@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				// The host's stream argument is adapted into a System.IO.Stream before the library
 				// constructor reads from it.
-				System.IO.Stream arg_0 = (System.IO.Stream)WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
+				System.IO.Stream arg_0 = WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
 				Aspose.Pdf.Forms.PKCS1 res = new Aspose.Pdf.Forms.PKCS1(arg_0);
 				// FromNotNullInstance is used because a constructor never yields null.
 				return GenericMarshaler.FromNotNullInstance(res);
@@ -56,8 +56,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				// Both strings are converted before construction. If either conversion fails, the
 				// constructor is never called.
-				System.String arg_0 = (System.String)GenericMarshaler.ToString(iarg_0); // .NET class:System.String
-				System.String arg_1 = (System.String)GenericMarshaler.ToString(iarg_1); // .NET class:System.String
+				System.String arg_0 = GenericMarshaler.ToString(iarg_0); // .NET class:System.String
+				System.String arg_1 = GenericMarshaler.ToString(iarg_1); // .NET class:System.String
 				Aspose.Pdf.Forms.PKCS1 res = new Aspose.Pdf.Forms.PKCS1(arg_0, arg_1);
 				return GenericMarshaler.FromNotNullInstance(res);
 			}
@@ -77,8 +77,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 			{
 				// This overload takes a stream plus one string. The stream is converted first, so
 				// a failure in stream conversion skips the string conversion.
-				System.IO.Stream arg_0 = (System.IO.Stream)WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
-				System.String arg_1 = (System.String)GenericMarshaler.ToString(iarg_1); // .NET class:System.String
+				System.IO.Stream arg_0 = WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
+				System.String arg_1 = GenericMarshaler.ToString(iarg_1); // .NET class:System.String
 				Aspose.Pdf.Forms.PKCS1 res = new Aspose.Pdf.Forms.PKCS1(arg_0, arg_1);
 				return GenericMarshaler.FromNotNullInstance(res);
 			}

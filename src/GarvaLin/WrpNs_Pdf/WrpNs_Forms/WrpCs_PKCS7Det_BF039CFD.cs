@@ -15,7 +15,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		{
 			try
 			{
-				System.IO.Stream arg_0 = (System.IO.Stream)WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
+				System.IO.Stream arg_0 = WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
 				Aspose.Pdf.Forms.PKCS7Detached res = new Aspose.Pdf.Forms.PKCS7Detached(arg_0);
 				return GenericMarshaler.FromNotNullInstance(res);
 			}
@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		{
 			try
 			{
-				System.IO.Stream arg_0 = (System.IO.Stream)WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
+				System.IO.Stream arg_0 = WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
 				// The host passes the enum as its raw int value. A C# enum cast does not check its
 				// range, so an undefined value reaches the library constructor unchanged.
 				Aspose.Pdf.DigestHashAlgorithm arg_1 = (Aspose.Pdf.DigestHashAlgorithm)iarg_1; // .NET class:Aspose.Pdf.DigestHashAlgorithm
@@ -91,8 +91,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		{
 			try
 			{
-				System.String arg_0 = (System.String)GenericMarshaler.ToString(iarg_0); // .NET class:System.String
-				System.String arg_1 = (System.String)GenericMarshaler.ToString(iarg_1); // .NET class:System.String
+				System.String arg_0 = GenericMarshaler.ToString(iarg_0); // .NET class:System.String
+				System.String arg_1 = GenericMarshaler.ToString(iarg_1); // .NET class:System.String
 				Aspose.Pdf.Forms.PKCS7Detached res = new Aspose.Pdf.Forms.PKCS7Detached(arg_0, arg_1);
 				return GenericMarshaler.FromNotNullInstance(res);
 			}
@@ -110,8 +110,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		{
 			try
 			{
-				System.String arg_0 = (System.String)GenericMarshaler.ToString(iarg_0); // .NET class:System.String
-				System.String arg_1 = (System.String)GenericMarshaler.ToString(iarg_1); // .NET class:System.String
+				System.String arg_0 = GenericMarshaler.ToString(iarg_0); // .NET class:System.String
+				System.String arg_1 = GenericMarshaler.ToString(iarg_1); // .NET class:System.String
 				// The strings are converted first and then the enum. The argument order matches
 				// the library constructor that takes two strings and an algorithm.
 				Aspose.Pdf.DigestHashAlgorithm arg_2 = (Aspose.Pdf.DigestHashAlgorithm)iarg_2; // .NET class:Aspose.Pdf.DigestHashAlgorithm
@@ -132,8 +132,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		{
 			try
 			{
-				System.IO.Stream arg_0 = (System.IO.Stream)WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
-				System.String arg_1 = (System.String)GenericMarshaler.ToString(iarg_1); // .NET class:System.String
+				System.IO.Stream arg_0 = WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
+				System.String arg_1 = GenericMarshaler.ToString(iarg_1); // .NET class:System.String
 				Aspose.Pdf.Forms.PKCS7Detached res = new Aspose.Pdf.Forms.PKCS7Detached(arg_0, arg_1);
 				return GenericMarshaler.FromNotNullInstance(res);
 			}
@@ -173,8 +173,8 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
 		{
 			try
 			{
-				System.IO.Stream arg_0 = (System.IO.Stream)WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
-				System.String arg_1 = (System.String)GenericMarshaler.ToString(iarg_1); // .NET class:System.String
+				System.IO.Stream arg_0 = WrpStream.ToProtoStream(iarg_0); // Stream:System.IO.Stream
+				System.String arg_1 = GenericMarshaler.ToString(iarg_1); // .NET class:System.String
 				// The enum comes from a raw int without range validation, as in the other
 				// overloads.
 				Aspose.Pdf.DigestHashAlgorithm arg_2 = (Aspose.Pdf.DigestHashAlgorithm)iarg_2; // .NET class:Aspose.Pdf.DigestHashAlgorithm

@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Forms
             try
             {
                 Aspose.Pdf.Forms.XFA @this = (Aspose.Pdf.Forms.XFA) GenericMarshaler.ToObjInstance(self);
-                @this.SetFieldImage(GenericMarshaler.ToString(iarg_0), (System.IO.Stream) WrpStream.ToProtoStream(iarg_1));
+                @this.SetFieldImage(GenericMarshaler.ToString(iarg_0), WrpStream.ToProtoStream(iarg_1));
             }
             catch (PyInterruptContextException e)
             {

@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
       {
          try
          {
-            ((Aspose.Pdf.LogicalStructure.BLSTextElement)GenericMarshaler.ToObjInstance(@self)).SetText((System.String)GenericMarshaler.ToString(@iarg_0));
+            ((Aspose.Pdf.LogicalStructure.BLSTextElement)GenericMarshaler.ToObjInstance(@self)).SetText(GenericMarshaler.ToString(@iarg_0));
          }
          catch (PyInterruptContextException)
          {

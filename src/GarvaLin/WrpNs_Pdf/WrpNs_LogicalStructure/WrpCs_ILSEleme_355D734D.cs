@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
         {
             try
             {
-                object oarg_0 = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                object oarg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null is a successful cast, returned as the marshaled null with code 1.
                 if( oarg_0 == null )
                 {

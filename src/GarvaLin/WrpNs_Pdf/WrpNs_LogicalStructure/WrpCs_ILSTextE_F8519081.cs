@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
                 Aspose.Pdf.LogicalStructure.ILSTextElement ret_val = (Aspose.Pdf.LogicalStructure.ILSTextElement)GenericMarshaler.ToObjInstance(self);
                 // The host string is converted first; a failure there is reported and SetText is
                 // never reached.
-                ret_val.SetText((string)GenericMarshaler.ToString(iarg_0));
+                ret_val.SetText(GenericMarshaler.ToString(iarg_0));
             }
             catch (PyInterruptContextException exception20)
             {
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
             try
             {
                 // Null input succeeds with code 1 rather than failing the cast.
-                object oarg_0 = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                object oarg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if( oarg_0 == null )
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(oarg_0);

@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
             try
             {
                 Aspose.Pdf.LogicalStructure.ITextElement ret_val = (Aspose.Pdf.LogicalStructure.ITextElement)GenericMarshaler.ToObjInstance(self);
-                ret_val.SetText((string)GenericMarshaler.ToString(iarg_0));
+                ret_val.SetText(GenericMarshaler.ToString(iarg_0));
             }
             catch (PyInterruptContextException exception40)
             {
@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
         {
             try
             {
-                object oarg_0 = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                object oarg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null is a successful cast with code 1.
                 if( oarg_0 == null )
                 {

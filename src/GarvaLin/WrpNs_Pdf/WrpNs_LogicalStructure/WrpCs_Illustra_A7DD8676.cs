@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
                 Aspose.Pdf.LogicalStructure.IllustrationElement ret_val = (Aspose.Pdf.LogicalStructure.IllustrationElement)GenericMarshaler.ToObjInstance(self);
                 // This overload passes one number; the next overload passes two to the matching
                 // library method.
-                ret_val.SetImage((string)GenericMarshaler.ToString(iarg_0), (double)iarg_1);
+                ret_val.SetImage(GenericMarshaler.ToString(iarg_0), (double)iarg_1);
             }
             catch (PyInterruptContextException exception01)
             {
@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
             try
             {
                 Aspose.Pdf.LogicalStructure.IllustrationElement ret_val = (Aspose.Pdf.LogicalStructure.IllustrationElement)GenericMarshaler.ToObjInstance(self);
-                ret_val.SetImage((string)GenericMarshaler.ToString(iarg_0), (double)iarg_1, (double)iarg_2);
+                ret_val.SetImage(GenericMarshaler.ToString(iarg_0), (double)iarg_1, (double)iarg_2);
             }
             catch (PyInterruptContextException exception02)
             {
@@ -75,7 +75,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
         {
             try
             {
-                object oarg_0 = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                object oarg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null input counts as a successful cast and is handed back as the marshaled
                 // null.
                 if( oarg_0 == null )

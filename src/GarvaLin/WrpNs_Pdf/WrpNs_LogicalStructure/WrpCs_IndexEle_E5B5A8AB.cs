@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
         {
             try
             {
-                object oarg_0 = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                object oarg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null counts as a successful cast and yields the marshaled null.
                 if( oarg_0 == null )
                 {

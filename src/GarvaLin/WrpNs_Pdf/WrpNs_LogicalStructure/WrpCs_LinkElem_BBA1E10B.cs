@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
                 Aspose.Pdf.LogicalStructure.LinkElement ret_val = (Aspose.Pdf.LogicalStructure.LinkElement)GenericMarshaler.ToObjInstance(self);
                 // The string conversion runs before SetText; a failure in it is reported and
                 // nothing is set.
-                ret_val.SetText((string)GenericMarshaler.ToString(iarg_0));
+                ret_val.SetText(GenericMarshaler.ToString(iarg_0));
             }
             catch (PyInterruptContextException exception53)
             {
@@ -107,7 +107,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure
         {
             try
             {
-                object oarg_0 = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                object oarg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null is accepted as a successful cast.
                 if( oarg_0 == null )
                 {

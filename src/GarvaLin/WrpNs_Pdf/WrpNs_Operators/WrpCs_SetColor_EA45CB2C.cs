@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // marshalled null.
                 if (asParclRes_0 == null)
                 {
-                    *oarg_1 = (nint)GenericMarshaler.FromObjInstance(asParclRes_0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(asParclRes_0);
                     return 1;
                 }
                 var asc = asParclRes_0 as Aspose.Pdf.Operators.SetColorOperator;

@@ -150,7 +150,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // A null argument is treated as a successful cast to a null SetDash.
                 if (asParclRes_0 == null)
                 {
-                    *oarg_1 = (nint)GenericMarshaler.FromObjInstance(asParclRes_0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(asParclRes_0);
                     return 1;
                 }
                 var asc = asParclRes_0 as Aspose.Pdf.Operators.SetDash;

@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // Null passes the cast and the marshalled null is written out.
                 if (asParclRes_0 == null)
                 {
-                    *oarg_1 = (nint)GenericMarshaler.FromObjInstance(asParclRes_0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(asParclRes_0);
                     return 1;
                 }
                 var asc = asParclRes_0 as Aspose.Pdf.Operators.SetFlat;

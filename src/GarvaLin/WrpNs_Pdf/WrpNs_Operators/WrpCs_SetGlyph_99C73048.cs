@@ -124,7 +124,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // A null input counts as a successful cast and writes a null handle.
                 if (asParclRes_0 == null)
                 {
-                    *oarg_1 = (nint)GenericMarshaler.FromObjInstance(asParclRes_0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(asParclRes_0);
                     return 1;
                 }
                 var asc = asParclRes_0 as Aspose.Pdf.Operators.SetGlyphsPositionShowText;

@@ -11,7 +11,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+				System.Object wr_inst = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
 				// A null input converts successfully to null instead of failing, so the host's
 				// none value passes through any cast.
 				if (wr_inst == null)
@@ -92,7 +92,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
+				System.Object wr_inst = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormEditorSetOptions)wr_inst);
 				return 1;
 			}
@@ -139,7 +139,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+				System.Object wr_inst = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
 				// Null passes through as a successful cast, which keeps the host's none value
 				// convertible to this options type.
 				if (wr_inst == null)
@@ -208,7 +208,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
+				System.Object wr_inst = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterValuesToCsvOptions)wr_inst);
 				return 1;
 			}
@@ -252,7 +252,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+				System.Object wr_inst = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
 				if (wr_inst == null)
 				{
 					*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(wr_inst);
@@ -315,7 +315,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
+				System.Object wr_inst = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporterOptions)wr_inst);
 				return 1;
 			}
@@ -406,7 +406,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+				System.Object wr_inst = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
 				// As with the options types, a null input is returned as a successful cast before
 				// any type test.
 				if (wr_inst == null)
@@ -475,7 +475,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				System.Object wr_inst = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
+				System.Object wr_inst = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Pdf.Plugins.FormExporter)wr_inst);
 				return 1;
 			}

@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				Aspose.Pdf.Plugins.IPlugin _self = (Aspose.Pdf.Plugins.IPlugin)GenericMarshaler.ToObjInstance(self);
-				Aspose.Pdf.Plugins.IPluginOptions _iarg0 = (Aspose.Pdf.Plugins.IPluginOptions)GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(iarg_0);
+				Aspose.Pdf.Plugins.IPluginOptions _iarg0 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(iarg_0);
 				// The result is passed on as a plain object handle, and a null result is not
 				// rejected.
 				Aspose.Pdf.Plugins.IOperationResult _result = _self.Process(_iarg0);

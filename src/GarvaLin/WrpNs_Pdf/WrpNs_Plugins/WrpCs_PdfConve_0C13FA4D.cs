@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				return (IntPtr)GenericMarshaler.FromNotNullInstance(new PdfConverterToHtmlOptions());
+				return GenericMarshaler.FromNotNullInstance(new PdfConverterToHtmlOptions());
 			}
 			catch(PyInterruptContextException)
 			{
@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// The integer is cast to SaveDataType unchecked; C# accepts values outside the
 				// defined members, so out-of-range input reaches the options constructor as is.
-				return (IntPtr)GenericMarshaler.FromNotNullInstance(new PdfConverterToHtmlOptions(( PdfConverterToHtmlOptions.SaveDataType )arg_0));
+				return GenericMarshaler.FromNotNullInstance(new PdfConverterToHtmlOptions(( PdfConverterToHtmlOptions.SaveDataType )arg_0));
 			}
 			catch(PyInterruptContextException)
 			{
@@ -63,7 +63,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// The double cast reads OperationName through the PdfConverterOptions base type;
 				// the string is marshaled with PyInterrupt as its exception origin.
-				return (IntPtr)GenericMarshaler.FromString(((PdfConverterOptions)(PdfConverterToHtmlOptions)GenericMarshaler.ToObjInstance(arg_self)).OperationName, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((PdfConverterOptions)(PdfConverterToHtmlOptions)GenericMarshaler.ToObjInstance(arg_self)).OperationName, PyExceptionOrigin.PyInterrupt);
 			}
 			catch(PyInterruptContextException)
 			{

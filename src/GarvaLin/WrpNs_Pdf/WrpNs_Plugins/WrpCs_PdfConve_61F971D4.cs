@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				return (IntPtr)GenericMarshaler.FromNotNullInstance(new PdfConverterToDocOptions());
+				return GenericMarshaler.FromNotNullInstance(new PdfConverterToDocOptions());
 			}
 			catch(PyInterruptContextException)
 			{
@@ -151,7 +151,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// OperationName is read through the PdfConverterOptions base type and marshaled as
 				// a string.
-				return (IntPtr)GenericMarshaler.FromString(((PdfConverterOptions)(PdfConverterToDocOptions)GenericMarshaler.ToObjInstance(arg_self)).OperationName, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((PdfConverterOptions)(PdfConverterToDocOptions)GenericMarshaler.ToObjInstance(arg_self)).OperationName, PyExceptionOrigin.PyInterrupt);
 			}
 			catch(PyInterruptContextException)
 			{

@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			// IntPtr.Zero signals failure to the caller.
 			try
 			{
-				return (IntPtr)GenericMarshaler.FromNotNullInstance(new PdfConverter());
+				return GenericMarshaler.FromNotNullInstance(new PdfConverter());
 			}
 			catch(PyInterruptContextException)
 			{
@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// The options argument arrives as a variant and is cast to IPluginOptions; a wrong
 				// type throws InvalidCastException, which is reported and yields IntPtr.Zero.
-				return (IntPtr)GenericMarshaler.FromObjInstance(((PdfConverter)GenericMarshaler.ToObjInstance(arg_self)).Process((IPluginOptions)GenericMarshaler.ToVarInstance(arg_0)));
+				return GenericMarshaler.FromObjInstance(((PdfConverter)GenericMarshaler.ToObjInstance(arg_self)).Process((IPluginOptions)GenericMarshaler.ToVarInstance(arg_0)));
 			}
 			catch(PyInterruptContextException)
 			{

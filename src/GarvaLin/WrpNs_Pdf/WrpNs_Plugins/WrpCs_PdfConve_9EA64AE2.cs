@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				return (IntPtr)GenericMarshaler.FromNotNullInstance(new PdfConverterToExcelOptions());
+				return GenericMarshaler.FromNotNullInstance(new PdfConverterToExcelOptions());
 			}
 			catch(PyInterruptContextException)
 			{

@@ -182,7 +182,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         static public unsafe void set_Reason( CT arg_self, PyStringArg* arg_0 )
         {
             try {
-                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Reason = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Reason = GenericMarshaler.ToString(arg_0);
             }
             catch( PyInterruptContextException ) {
             }
@@ -213,7 +213,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         static public unsafe void set_Contact( CT arg_self, PyStringArg* arg_0 )
         {
             try {
-                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Contact = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Contact = GenericMarshaler.ToString(arg_0);
             }
             catch( PyInterruptContextException ) {
             }
@@ -244,7 +244,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         static public unsafe void set_Location( CT arg_self, PyStringArg* arg_0 )
         {
             try {
-                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Location = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Location = GenericMarshaler.ToString(arg_0);
             }
             catch( PyInterruptContextException ) {
             }
@@ -275,7 +275,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         static public unsafe void set_Name( CT arg_self, PyStringArg* arg_0 )
         {
             try {
-                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Name = (string)GenericMarshaler.ToString(arg_0);
+                ((global::Aspose.Pdf.Plugins.SignOptions)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
             }
             catch( PyInterruptContextException ) {
             }

@@ -891,7 +891,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Tagged
             {
                 // This uses the nullable conversion, unlike btp_CastAs. That is why the explicit
                 // null branch below is needed.
-                object inst_0 = (object)GenericMarshaler.ToDualGensInstance(iarg_0);
+                object inst_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null reference passes the cast on purpose, the same way a C# cast of null to
                 // an interface succeeds. The caller receives whatever FromObjInstance produces for
                 // null.

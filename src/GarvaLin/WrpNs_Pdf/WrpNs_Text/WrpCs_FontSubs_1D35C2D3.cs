@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return (global::System.IntPtr)global::Aspose.WrpGen.Interop.VariantMarshaler.FromVariant(((global::Aspose.Pdf.Text.FontSubstitutionCollection)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SyncRoot, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+				return global::Aspose.WrpGen.Interop.VariantMarshaler.FromVariant(((global::Aspose.Pdf.Text.FontSubstitutionCollection)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SyncRoot, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException __pyEx)
 			{

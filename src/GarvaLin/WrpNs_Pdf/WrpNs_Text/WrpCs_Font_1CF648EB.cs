@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return (global::System.IntPtr)global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(((global::Aspose.Pdf.Text.Font)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).GetLastFontEmbeddingError(), global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(((global::Aspose.Pdf.Text.Font)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).GetLastFontEmbeddingError(), global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException __pyEx)
 			{
@@ -78,7 +78,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return (global::System.IntPtr)global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(((global::Aspose.Pdf.Text.Font)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FontName, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(((global::Aspose.Pdf.Text.Font)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FontName, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException __pyEx)
 			{
@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return (global::System.IntPtr)global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(((global::Aspose.Pdf.Text.Font)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DecodedFontName, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(((global::Aspose.Pdf.Text.Font)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DecodedFontName, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException __pyEx)
 			{
@@ -115,7 +115,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return (global::System.IntPtr)global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(((global::Aspose.Pdf.Text.Font)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).BaseFont, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(((global::Aspose.Pdf.Text.Font)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).BaseFont, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException __pyEx)
 			{

@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return (global::System.IntPtr)global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Text.ITableElement)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Rectangle);
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Text.ITableElement)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Rectangle);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException __pyEx)
 			{

@@ -165,7 +165,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Visit(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.XForm>(iarg_0));
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Visit(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.XForm>(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -180,7 +180,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).ApplyForAllFragments(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.Font>(iarg_0));
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).ApplyForAllFragments(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.Font>(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -199,7 +199,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).ApplyForAllFragments(iarg_0);
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).ApplyForAllFragments(iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -214,7 +214,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).ApplyForAllFragments(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.Font>(iarg_0), iarg_1);
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).ApplyForAllFragments(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.Font>(iarg_0), iarg_1);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -229,7 +229,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).RemoveAllText(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Page>(iarg_0));
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).RemoveAllText(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Page>(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -248,7 +248,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).RemoveAllText(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Page>(iarg_0), GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Rectangle>(iarg_1));
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).RemoveAllText(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Page>(iarg_0), GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Rectangle>(iarg_1));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -263,7 +263,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).RemoveAllText(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Document>(iarg_0));
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).RemoveAllText(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Document>(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -278,7 +278,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Reset();
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Reset();
 			}
 			catch (PyInterruptContextException)
 			{
@@ -297,7 +297,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextFragments);
+				return GenericMarshaler.FromObjInstance((GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextFragments);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -314,7 +314,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextFragments = GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentCollection>(iarg_0);
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextFragments = GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentCollection>(iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -332,7 +332,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 				// The string is marshalled with PyInterrupt as the exception origin, so a failure
 				// inside the conversion follows the interrupt path rather than the ordinary report
 				// path.
-				return GenericMarshaler.FromString(((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Phrase, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString((GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Phrase, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -349,7 +349,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Phrase = GenericMarshaler.ToString(iarg_0);
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Phrase = GenericMarshaler.ToString(iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -364,7 +364,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextSearchOptions);
+				return GenericMarshaler.FromObjInstance((GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextSearchOptions);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -381,7 +381,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextSearchOptions = GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextSearchOptions>(iarg_0);
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextSearchOptions = GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextSearchOptions>(iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -396,7 +396,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextEditOptions);
+				return GenericMarshaler.FromObjInstance((GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextEditOptions);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -413,7 +413,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextEditOptions = GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextEditOptions>(iarg_0);
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextEditOptions = GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextEditOptions>(iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -428,7 +428,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextReplaceOptions);
+				return GenericMarshaler.FromObjInstance((GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextReplaceOptions);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -445,7 +445,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextReplaceOptions = GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextReplaceOptions>(iarg_0);
+				(GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).TextReplaceOptions = GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextReplaceOptions>(iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -464,7 +464,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return Convert.ToInt32(((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).HasErrors);
+				return Convert.ToInt32((GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).HasErrors);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -481,7 +481,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Text.TextFragmentAbsorber)GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Errors);
+				return GenericMarshaler.FromObjInstance((GenericMarshaler.ToObjInstance<global::Aspose.Pdf.Text.TextFragmentAbsorber>(self)).Errors);
 			}
 			catch (PyInterruptContextException)
 			{

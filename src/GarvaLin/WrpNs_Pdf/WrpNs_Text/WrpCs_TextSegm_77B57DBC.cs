@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
                 // actual call
                 object result = instance.SyncRoot;
                 // marshal result
-                return (IntPtr)VariantMarshaler.FromVariant(result, PyExceptionOrigin.PyInterrupt);
+                return VariantMarshaler.FromVariant(result, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -114,7 +114,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
                 // actual call
                 Aspose.Pdf.Text.TextSegment result = callCtx_self[index];
                 // marshal result
-                return (IntPtr)GenericMarshaler.FromObjInstance(result);
+                return GenericMarshaler.FromObjInstance(result);
             }
             catch (PyInterruptContextException)
             {

@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Artifacts.WrpNs_Pagination
         {
             try
             {
-                var fObj = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var fObj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input counts as a successful cast: it returns 1 and writes the marshaled
                 // null, not 0.
                 if (fObj is null)

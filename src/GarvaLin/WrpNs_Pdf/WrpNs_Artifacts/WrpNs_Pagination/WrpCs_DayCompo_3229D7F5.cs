@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Artifacts.WrpNs_Pagination
         {
             try
             {
-                var fObj = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var fObj = GenericMarshaler.ToVarInstance(arg_0);
                 // Null is treated as a successful cast and returns 1.
                 if (fObj is null)
                 {

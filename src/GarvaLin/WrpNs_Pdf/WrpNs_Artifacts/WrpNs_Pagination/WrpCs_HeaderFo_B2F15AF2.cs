@@ -199,7 +199,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Artifacts.WrpNs_Pagination
         {
             try
             {
-                var fObj = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var fObj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input returns 1, with the marshaled null written out.
                 if (fObj is null)
                 {

@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToPdf((Page)GenericMarshaler.ToObjInstance(arg_0), (Page)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2));
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToPdf((Page)GenericMarshaler.ToObjInstance(arg_0), (Page)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToString(arg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -106,7 +106,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToPdf((Document)GenericMarshaler.ToObjInstance(arg_0), (Document)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2));
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToPdf((Document)GenericMarshaler.ToObjInstance(arg_0), (Document)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToString(arg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -124,7 +124,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToImage((Page)GenericMarshaler.ToObjInstance(arg_0), (Page)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2));
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).ComparePagesToImage((Page)GenericMarshaler.ToObjInstance(arg_0), (Page)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToString(arg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -143,7 +143,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_GraphicalComparison
         {
             try
             {
-                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToImages((Document)GenericMarshaler.ToObjInstance(arg_0), (Document)GenericMarshaler.ToObjInstance(arg_1), (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3), (System.Drawing.Imaging.ImageFormat)GenericMarshaler.ToObjInstance(arg_4));
+                ((GraphicalPdfComparer)GenericMarshaler.ToObjInstance(arg_self)).CompareDocumentsToImages((Document)GenericMarshaler.ToObjInstance(arg_0), (Document)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), (System.Drawing.Imaging.ImageFormat)GenericMarshaler.ToObjInstance(arg_4));
             }
             catch (PyInterruptContextException)
             {

@@ -611,7 +611,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_SideBySideComparison
                 // overload index. The string is passed straight to Compare without any checks
                 // here. The call returns nothing, so the host learns of a failure only through
                 // ReportException.
-                SideBySidePdfComparer.Compare( (Aspose.Pdf.Page)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), (Aspose.Pdf.Page)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)), (String)(Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_2)), (SideBySideComparisonOptions)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_3)) );
+                SideBySidePdfComparer.Compare( (Aspose.Pdf.Page)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), (Aspose.Pdf.Page)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)), (Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_2)), (SideBySideComparisonOptions)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_3)) );
             }
             catch (PyInterruptContextException)
             {
@@ -628,7 +628,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison.WrpNs_SideBySideComparison
             {
                 // This is the whole-document overload. Its argument order matches the page
                 // overload, with the two inputs first, then the string, then the options.
-                SideBySidePdfComparer.Compare( (Aspose.Pdf.Document)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), (Aspose.Pdf.Document)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)), (String)(Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_2)), (SideBySideComparisonOptions)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_3)) );
+                SideBySidePdfComparer.Compare( (Aspose.Pdf.Document)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), (Aspose.Pdf.Document)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)), (Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_2)), (SideBySideComparisonOptions)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_3)) );
             }
             catch (PyInterruptContextException)
             {
