@@ -59,7 +59,7 @@ WrpCs_Markdown_12DC254E
     {
         try
         {
-            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance((arg_self))).ExtractVectorGraphics = ((arg_0));
+            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).ExtractVectorGraphics = (arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -136,7 +136,7 @@ WrpCs_Markdown_12DC254E
     {
         try
         {
-            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance((arg_self))).SubscriptAndSuperscriptConversion = ((arg_0));
+            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SubscriptAndSuperscriptConversion = (arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -176,7 +176,7 @@ WrpCs_Markdown_12DC254E
     {
         try
         {
-            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance((arg_self))).ResourcesDirectoryName = (GenericMarshaler.ToString((arg_0)));
+            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).ResourcesDirectoryName = (GenericMarshaler.ToString(arg_0));
         }
         catch (PyInterruptContextException)
         {
@@ -211,7 +211,7 @@ WrpCs_Markdown_12DC254E
     {
         try
         {
-            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance((arg_self))).UseImageHtmlTag = ((arg_0));
+            ((Aspose.Pdf.MarkdownSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).UseImageHtmlTag = (arg_0);
         }
         catch (PyInterruptContextException)
         {

@@ -641,7 +641,7 @@ namespace GarvaLin.WrpNs_Pdf
                 if (source == null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(source);
-                    return unchecked((1));
+                    return unchecked(1);
                 }
 
                 {
@@ -652,7 +652,7 @@ namespace GarvaLin.WrpNs_Pdf
                     if (impl != null)
                     {
                         *oarg_1 = GenericMarshaler.FromObjInstance(impl);
-                        return unchecked((1));
+                        return unchecked(1);
                     }
                 }
 
@@ -688,7 +688,7 @@ namespace GarvaLin.WrpNs_Pdf
                     if (impl != null)
                     {
                         *oarg_1 = GenericMarshaler.FromObjInstance(impl);
-                        return unchecked((1));
+                        return unchecked(1);
                     }
                 }
 
@@ -713,7 +713,7 @@ namespace GarvaLin.WrpNs_Pdf
             // This method has no try/catch, unlike every other entry point, so anything thrown
             // while resolving the handle leaves the method unhandled.
             var source = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (source is Aspose.Pdf.Matrix3D) { return unchecked((1)); }
+            if (source is Aspose.Pdf.Matrix3D) { return unchecked(1); }
             return 0;
         }
         
@@ -728,7 +728,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Pdf.Matrix3D)GenericMarshaler.ToObjInstance(iarg_0));
-               return unchecked((1));
+               return unchecked(1);
             }
             catch (PyInterruptContextException e_0)
             {
@@ -751,7 +751,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Pdf.Matrix3D));
-                return unchecked((1));
+                return unchecked(1);
             }
             catch (PyInterruptContextException e_0)
             {

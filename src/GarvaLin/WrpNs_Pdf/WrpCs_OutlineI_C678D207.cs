@@ -217,12 +217,12 @@ namespace GarvaLin.WrpNs_Pdf
 			}
 			catch(PyInterruptContextException)
 			{
-				return (0);
+				return 0;
 			}
 			catch(Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (0);
+				return 0;
 			}
 		}
 		public static void set_Italic(IntPtr self, int iarg_0)
@@ -247,12 +247,12 @@ namespace GarvaLin.WrpNs_Pdf
 			}
 			catch(PyInterruptContextException)
 			{
-				return (0);
+				return 0;
 			}
 			catch(Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (0);
+				return 0;
 			}
 		}
 		public static void set_Bold(IntPtr self, int iarg_0)
@@ -344,12 +344,12 @@ namespace GarvaLin.WrpNs_Pdf
 			}
 			catch(PyInterruptContextException)
 			{
-				return (0);
+				return 0;
 			}
 			catch(Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (0);
+				return 0;
 			}
 		}
 		public static IntPtr get_Parent(IntPtr self)
@@ -379,12 +379,12 @@ namespace GarvaLin.WrpNs_Pdf
 			}
 			catch(PyInterruptContextException)
 			{
-				return (0);
+				return 0;
 			}
 			catch(Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (0);
+				return 0;
 			}
 		}
 		public static int get_IsSynchronized(IntPtr self)
@@ -395,12 +395,12 @@ namespace GarvaLin.WrpNs_Pdf
 			}
 			catch(PyInterruptContextException)
 			{
-				return (0);
+				return 0;
 			}
 			catch(Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (0);
+				return 0;
 			}
 		}
 		public static IntPtr get_SyncRoot(IntPtr self)
@@ -429,12 +429,12 @@ namespace GarvaLin.WrpNs_Pdf
 			}
 			catch(PyInterruptContextException)
 			{
-				return (0);
+				return 0;
 			}
 			catch(Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (0);
+				return 0;
 			}
 		}
 		public static void set_Open(IntPtr self, int iarg_0)
@@ -459,12 +459,12 @@ namespace GarvaLin.WrpNs_Pdf
 			}
 			catch(PyInterruptContextException)
 			{
-				return (0);
+				return 0;
 			}
 			catch(Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (0);
+				return 0;
 			}
 		}
 		#endregion

@@ -24,12 +24,12 @@ namespace GarvaLin.WrpNs_Pdf
 			}
 			catch(PyInterruptContextException)
 			{
-				return (0);
+				return 0;
 			}
 			catch(Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (0);
+				return 0;
 			}
 		}
 		#endregion

@@ -130,7 +130,7 @@ namespace GarvaLin.WrpNs_Pdf {
       // Both overloads change the rectangle in place and return nothing.
       try {
         
-        ((Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(self)).Rotate((iarg_0));
+        ((Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(self)).Rotate(iarg_0);
         
       } catch (PyInterruptContextException) {
       } catch (System.Exception ex) {

@@ -104,7 +104,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				((global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(arg_self)).Rotate((arg_0));
+				((global::Aspose.Pdf.Rectangle)GenericMarshaler.ToObjInstance(arg_self)).Rotate(arg_0);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

@@ -58,7 +58,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations {
             try {
                 object arg___obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (arg___obj == null) {
-                    *(argOut_1) = GenericMarshaler.FromObjInstance((arg___obj)).ToPointer();
+                    *(argOut_1) = GenericMarshaler.FromObjInstance(arg___obj).ToPointer();
                     return 1;
                 }
                 global::Aspose.Pdf.Annotations.PolylineAnnotation arg___tmp = (arg___obj as global::Aspose.Pdf.Annotations.PolylineAnnotation);

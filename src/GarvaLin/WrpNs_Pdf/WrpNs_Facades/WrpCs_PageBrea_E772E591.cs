@@ -125,7 +125,7 @@ namespace GarvaLin
                         // for a non-matching object and would return 0 instead.
                         if (o == null)
                         {
-                            *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((o)).ToPointer();
+                            *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(o).ToPointer();
                             return 1;
                         }
                         if ((instance = o as Aspose.Pdf.Facades.PdfFileEditor.PageBreak) != null)

@@ -486,12 +486,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (-1);
+                return -1;
             }
         }
 
@@ -513,12 +513,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (-1);
+                return -1;
             }
         }
 
@@ -552,12 +552,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
 
@@ -574,12 +574,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
     }

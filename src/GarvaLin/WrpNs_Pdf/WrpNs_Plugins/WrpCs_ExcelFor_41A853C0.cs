@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     case PdfToExcelOptions.ExcelFormat value:
                         PdfToExcelOptions.ExcelFormat expr = (PdfToExcelOptions.ExcelFormat)(value);
                         int result;
-                        *@argOut_1 = (int)((expr));
+                        *@argOut_1 = (int)(expr);
                         result = (1);
                         return result;
                     default:
@@ -44,7 +44,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     case PdfToExcelOptions.ExcelFormat value:
                         int result;
                         obj = (PdfToExcelOptions.ExcelFormat)(value);
-                        *@argOut_1 = (int)((obj));
+                        *@argOut_1 = (int)(obj);
                         result = (1);
                         return result;
                     default:

@@ -31,12 +31,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (-1);
+                return -1;
             }
         }
 
@@ -59,12 +59,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (-1);
+                return -1;
             }
         }
 
@@ -88,12 +88,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
 
@@ -110,12 +110,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
 
@@ -128,12 +128,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
 
@@ -150,12 +150,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
     }

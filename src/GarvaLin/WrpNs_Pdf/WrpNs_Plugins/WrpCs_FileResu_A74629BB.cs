@@ -171,12 +171,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (-1);
+                return -1;
             }
         }
 
@@ -197,12 +197,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (-1);
+                return -1;
             }
         }
 
@@ -227,12 +227,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
 
@@ -248,12 +248,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
     }

@@ -106,12 +106,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (-1);
+                return -1;
             }
         }
 
@@ -132,12 +132,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (-1);
+                return -1;
             }
         }
 
@@ -161,12 +161,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
 
@@ -182,12 +182,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
     }

@@ -103,18 +103,18 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     return 1;
                 }
 
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
                 // Here -1 rather than 0 marks an error, because 0 already means the value is not
                 // this type.
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -128,19 +128,19 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 if (typeof(PdfGeneratorTableOptions) == (System.Type)GenericMarshaler.ToObjInstance(arg_0))
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance((PdfGeneratorTableOptions)selfObj).ToPointer();
-                    return (1);
+                    return 1;
                 }
 
                 return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -156,16 +156,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     return 1;
                 }
 
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -184,16 +184,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 *argOut_1 = GenericMarshaler.FromObjInstance((PdfGeneratorTableBuilder)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 // A failed exact cast throws and is reported, so 0 here means failure, not a type
                 // mismatch.
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
 
@@ -204,16 +204,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PdfGeneratorTableBuilder)).ToPointer();
                 // Hands the host the runtime type object, for example to compare with the argument
                 // of CastFrom.
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
     }

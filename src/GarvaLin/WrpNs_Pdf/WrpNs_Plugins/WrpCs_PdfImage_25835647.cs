@@ -74,16 +74,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 }
 
                 // 0 means the value is not a PdfImage; -1 would mean an error was reported.
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -98,16 +98,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     return 1;
                 }
 
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -124,16 +124,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 // an exact cast is special case of casting
                 *argOut_1 = GenericMarshaler.FromObjInstance((PdfImage)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 // A wrong type throws on the cast and is reported, and the method then returns 0.
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
 
@@ -142,16 +142,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PdfImage)).ToPointer();
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
     }

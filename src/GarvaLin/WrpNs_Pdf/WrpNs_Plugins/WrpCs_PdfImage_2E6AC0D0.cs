@@ -71,12 +71,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 // Returns 0 on error, which the host can't tell apart from an enum value of 0
                 // without checking for a reported exception.
-                return (0);
+                return 0;
             }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
 
@@ -135,12 +135,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch(PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
 
@@ -184,16 +184,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 }
 
                 // 0 means the value is some other type; the host treats -1 as an error.
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -208,16 +208,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     return 1;
                 }
 
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -233,16 +233,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 // an exact cast is special case of casting
                 *argOut_1 = GenericMarshaler.FromObjInstance((PdfImageToJpegOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
 
@@ -251,16 +251,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PdfImageToJpegOptions)).ToPointer();
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
     }

@@ -97,16 +97,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     return 1;
                 }
 
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -121,16 +121,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     return 1;
                 }
 
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -146,16 +146,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 // an exact cast is special case of casting
                 *argOut_1 = GenericMarshaler.FromObjInstance((PdfImageOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
 
@@ -164,16 +164,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PdfImageOptions)).ToPointer();
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
     }

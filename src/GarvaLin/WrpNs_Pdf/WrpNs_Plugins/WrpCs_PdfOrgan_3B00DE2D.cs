@@ -51,16 +51,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 
                 // 0 means the value is not merge options, while -1 means an exception was
                 // reported.
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -76,16 +76,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     return 1;
                 }
 
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -102,16 +102,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 // an exact cast is special case of casting
                 *argOut_1 = GenericMarshaler.FromObjInstance((PdfOrganizerMergeOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 // A failed exact cast throws and is reported, so this returns 0 only on error.
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
 
@@ -120,16 +120,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PdfOrganizerMergeOptions)).ToPointer();
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
     }

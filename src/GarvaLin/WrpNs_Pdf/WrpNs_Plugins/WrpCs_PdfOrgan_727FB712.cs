@@ -39,12 +39,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             }
             catch(PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
 
@@ -89,16 +89,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 }
 
                 // 0 means the value is some other type; -1 means an error was reported.
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -113,16 +113,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                     return 1;
                 }
 
-                return (0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (-1);
+                return -1;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (-1);
+                return -1;
             }
         }
 
@@ -138,16 +138,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 // an exact cast is special case of casting
                 *argOut_1 = GenericMarshaler.FromObjInstance((PdfOrganizerRotateOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
 
@@ -156,16 +156,16 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PdfOrganizerRotateOptions)).ToPointer();
-                return (1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (0);
+                return 0;
             }
             catch (System.Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (0);
+                return 0;
             }
         }
     }

@@ -23,7 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Signatures
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 // An error also yields 0, which is indistinguishable from "no compromised
                 // signatures" unless the caller checks for a pending Python error.
-                return (0);
+                return 0;
             }
         }
 
@@ -40,7 +40,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Signatures
                 return 0;
             } catch (System.Exception ex) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (0);
+                return 0;
             }
         }
 
