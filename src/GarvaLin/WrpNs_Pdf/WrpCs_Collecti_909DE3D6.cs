@@ -92,8 +92,7 @@ namespace GarvaLin.WrpNs_Pdf
                 *argResHasValue = __nullableResult != null ? 1 : 0;
                 // When O is null this yields 0, which the host tells apart from a real 0 only by
                 // the flag.
-                int __result = __nullableResult.GetValueOrDefault();
-                return __result;
+                return __nullableResult.GetValueOrDefault();
             }
             catch (PyInterruptContextException)
             {

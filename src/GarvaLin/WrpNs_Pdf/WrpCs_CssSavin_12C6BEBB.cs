@@ -9,8 +9,7 @@ namespace GarvaLin.WrpNs_Pdf {
 	public static class WrpCs_CssSavin_12C6BEBB {
 		public static int get_CssNumber(IntPtr arg_self) {
 			try {
-				int result = ((global::Aspose.Pdf.HtmlSaveOptions.CssSavingInfo)GenericMarshaler.ToObjInstance(arg_self)).CssNumber;
-				return result;
+				return ((global::Aspose.Pdf.HtmlSaveOptions.CssSavingInfo)GenericMarshaler.ToObjInstance(arg_self)).CssNumber;
 			} catch (PyInterruptContextException) {
 				// On failure the host gets 0, which cannot be told apart from a real CssNumber of
 				// 0 without checking the reported error.
@@ -32,8 +31,7 @@ namespace GarvaLin.WrpNs_Pdf {
 			try {
 				// The interrupt origin tells the string marshaler how to signal a host interrupt
 				// during the conversion.
-				IntPtr result = GenericMarshaler.FromString(((global::Aspose.Pdf.HtmlSaveOptions.CssSavingInfo)GenericMarshaler.ToObjInstance(arg_self)).SupposedURL, PyExceptionOrigin.PyInterrupt);
-				return result;
+				return GenericMarshaler.FromString(((global::Aspose.Pdf.HtmlSaveOptions.CssSavingInfo)GenericMarshaler.ToObjInstance(arg_self)).SupposedURL, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				// A zero pointer here means failure or a pending interrupt.
 				return default(IntPtr);

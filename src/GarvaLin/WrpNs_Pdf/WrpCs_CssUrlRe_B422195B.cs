@@ -11,8 +11,7 @@ namespace GarvaLin.WrpNs_Pdf {
 			try {
 				// The new instance is registered with the marshaler and its handle is returned to
 				// the host.
-				IntPtr result = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.HtmlSaveOptions.CssUrlRequestInfo());
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.HtmlSaveOptions.CssUrlRequestInfo());
 			} catch (PyInterruptContextException) {
 				return default(IntPtr);
 			} catch (Exception ex) {
@@ -26,8 +25,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool get_CustomProcessingCancelled(IntPtr arg_self) {
 			try {
-				bool result = ((global::Aspose.Pdf.HtmlSaveOptions.CssUrlRequestInfo)GenericMarshaler.ToObjInstance(arg_self)).CustomProcessingCancelled;
-				return result;
+				return ((global::Aspose.Pdf.HtmlSaveOptions.CssUrlRequestInfo)GenericMarshaler.ToObjInstance(arg_self)).CustomProcessingCancelled;
 			} catch (PyInterruptContextException) {
 				// On failure this reports false, the same as "not cancelled", so the host must
 				// check the reported error.

@@ -9,8 +9,7 @@ namespace GarvaLin.WrpNs_Pdf {
 	public static class WrpCs_DateComp_6F04B0E3 {
 		public static IntPtr ctor_000_DateComponent() {
 			try {
-				IntPtr result = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.DateComponent());
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.DateComponent());
 			} catch (PyInterruptContextException) {
 				return default(IntPtr);
 			} catch (Exception ex) {
@@ -26,8 +25,7 @@ namespace GarvaLin.WrpNs_Pdf {
 			try {
 				// The resulting format string is converted to a host string and may be a zero
 				// pointer on failure.
-				IntPtr result = GenericMarshaler.FromString(((global::Aspose.Pdf.DateComponent)GenericMarshaler.ToObjInstance(arg_self)).GetFormat(System.Convert.ToChar(arg_0)), PyExceptionOrigin.PyInterrupt);
-				return result;
+				return GenericMarshaler.FromString(((global::Aspose.Pdf.DateComponent)GenericMarshaler.ToObjInstance(arg_self)).GetFormat(System.Convert.ToChar(arg_0)), PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				return default(IntPtr);
 			} catch (Exception ex) {
@@ -40,8 +38,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		/// </summary>
 		public static int get_Format(IntPtr arg_self) {
 			try {
-				int result = ((global::Aspose.Pdf.DateComponent)GenericMarshaler.ToObjInstance(arg_self)).Format;
-				return result;
+				return ((global::Aspose.Pdf.DateComponent)GenericMarshaler.ToObjInstance(arg_self)).Format;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception ex) {

@@ -10,8 +10,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		public static IntPtr ctor_000_DayComponent() {
 			try {
 				// The default constructor is the only one offered to the host.
-				IntPtr result = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.PageDate.DayComponent());
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.PageDate.DayComponent());
 			} catch (PyInterruptContextException) {
 				return default(IntPtr);
 			} catch (Exception ex) {
@@ -24,8 +23,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		/// </summary>
 		public static IntPtr call_000_GetFormat(IntPtr arg_self) {
 			try {
-				IntPtr result = GenericMarshaler.FromString(((global::Aspose.Pdf.PageDate.DayComponent)GenericMarshaler.ToObjInstance(arg_self)).GetFormat(), PyExceptionOrigin.PyInterrupt);
-				return result;
+				return GenericMarshaler.FromString(((global::Aspose.Pdf.PageDate.DayComponent)GenericMarshaler.ToObjInstance(arg_self)).GetFormat(), PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				return default(IntPtr);
 			} catch (Exception ex) {

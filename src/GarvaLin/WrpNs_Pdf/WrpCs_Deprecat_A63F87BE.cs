@@ -12,8 +12,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		/// </summary>
 		public static IntPtr ctor_000_DeprecatedFeatureException() {
 			try {
-				IntPtr result = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.DeprecatedFeatureException());
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.DeprecatedFeatureException());
 			} catch (PyInterruptContextException) {
 				return default(IntPtr);
 			} catch (Exception ex) {
@@ -26,8 +25,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		/// </summary>
 		public unsafe static IntPtr ctor_001_DeprecatedFeatureException(PyStringArg* arg_0) {
 			try {
-				IntPtr result = GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.DeprecatedFeatureException(GenericMarshaler.ToString(arg_0)));
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Pdf.DeprecatedFeatureException(GenericMarshaler.ToString(arg_0)));
 			} catch (PyInterruptContextException) {
 				return default(IntPtr);
 			} catch (Exception ex) {

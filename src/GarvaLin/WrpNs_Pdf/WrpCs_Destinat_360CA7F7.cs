@@ -29,8 +29,7 @@ namespace GarvaLin.WrpNs_Pdf
 				// only when the host sent true.
 				int arg_1_v = arg_1 ? 1 : 0;
 				int r_v = (int)argObj_self.GetPageNumber(arg_0_v, arg_1_v==1);
-				int rval = r_v;
-				return rval;
+				return r_v;
 			}
 			catch (PyInterruptContextException) 
 			{
@@ -57,8 +56,7 @@ namespace GarvaLin.WrpNs_Pdf
 				// A null result goes through FromObjInstance, not FromNotNullInstance, so a
 				// missing destination can reach the host as a null handle.
 				Aspose.Pdf.ExplicitDestination r_v = (Aspose.Pdf.ExplicitDestination)argObj_self.GetExplicitDestination(arg_0_v, arg_1_v==1);
-				nint rval = GenericMarshaler.FromObjInstance(r_v);
-				return rval;
+				return GenericMarshaler.FromObjInstance(r_v);
 			}
 			catch (PyInterruptContextException) 
 			{
@@ -98,8 +96,7 @@ namespace GarvaLin.WrpNs_Pdf
 		    	// that as an error.
 		    	Aspose.Pdf.DestinationCollection argObj_self = (Aspose.Pdf.DestinationCollection)GenericMarshaler.ToObjInstance(arg_self);
 				System.Int32 r_v = (System.Int32)argObj_self.Count;
-				int rval = r_v;
-				return rval;
+				return r_v;
 			}
 			catch (PyInterruptContextException) 
 			{
@@ -117,8 +114,7 @@ namespace GarvaLin.WrpNs_Pdf
 			{
 		    	Aspose.Pdf.DestinationCollection argObj_self = (Aspose.Pdf.DestinationCollection)GenericMarshaler.ToObjInstance(arg_self);
 				System.Boolean r_v = (System.Boolean)argObj_self.IsReadOnly;
-				bool rval = r_v;
-				return rval;
+				return r_v;
 			}
 			catch (PyInterruptContextException) 
 			{

@@ -22,8 +22,7 @@ namespace GarvaLin.WrpNs_Pdf
 				Aspose.Pdf.DjvuLoadOptions r_v = (Aspose.Pdf.DjvuLoadOptions)new Aspose.Pdf.DjvuLoadOptions();
 				// A new object cannot be null, so the not-null wrapper is used; 0 comes back only
 				// on an exception.
-				nint rval = GenericMarshaler.FromNotNullInstance(r_v);
-				return rval;
+				return GenericMarshaler.FromNotNullInstance(r_v);
 			}
 			catch (PyInterruptContextException) 
 			{

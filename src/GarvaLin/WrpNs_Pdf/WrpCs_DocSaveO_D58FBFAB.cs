@@ -52,8 +52,7 @@ namespace GarvaLin.WrpNs_Pdf
                 var lresult = new Aspose.Pdf.DocSaveOptions();
                 // The instance was just constructed, so it cannot be null here and the not-null
                 // marshaling path applies.
-                var lresMarsh = GenericMarshaler.FromNotNullInstance(lresult);
-                return lresMarsh;
+                return GenericMarshaler.FromNotNullInstance(lresult);
             }
             catch (PyInterruptContextException)
             {
@@ -81,8 +80,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.Mode;
-                var lresMarsh = (tyInt32)lresult;
-                return lresMarsh;
+                return (tyInt32)lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -118,8 +116,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.RelativeHorizontalProximity;
-                var lresMarsh = lresult;
-                return lresMarsh;
+                return lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -153,8 +150,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.MaxDistanceBetweenTextLines;
-                var lresMarsh = lresult;
-                return lresMarsh;
+                return lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -194,8 +190,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.RecognizeBullets;
-                var lresMarsh = lresult;
-                return lresMarsh;
+                return lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -230,8 +225,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.AddReturnToLineEnd;
-                var lresMarsh = lresult;
-                return lresMarsh;
+                return lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -265,8 +259,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.ImageResolutionX;
-                var lresMarsh = lresult;
-                return lresMarsh;
+                return lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -302,8 +295,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.ImageResolutionY;
-                var lresMarsh = lresult;
-                return lresMarsh;
+                return lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -339,8 +331,7 @@ namespace GarvaLin.WrpNs_Pdf
                 var lresult = larg_self.Format;
                 // Same integer mapping as Mode. If the value is 0 after a failure, it is
                 // indistinguishable from the enum member whose value is 0.
-                var lresMarsh = (tyInt32)lresult;
-                return lresMarsh;
+                return (tyInt32)lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -374,8 +365,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.BatchSize;
-                var lresMarsh = lresult;
-                return lresMarsh;
+                return lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -415,8 +405,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // The origin argument tells the marshaler to raise host-side failures during the
                 // conversion as an interrupt. That interrupt is caught below and is not reported a
                 // second time.
-                var lresMarsh = GenericMarshaler.FromString(lresult, PyExceptionOrigin.PyInterrupt);
-                return lresMarsh;
+                return GenericMarshaler.FromString(lresult, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -455,8 +444,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.ConvertType3Fonts;
-                var lresMarsh = lresult;
-                return lresMarsh;
+                return lresult;
             }
             catch (PyInterruptContextException)
             {
@@ -491,8 +479,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var larg_self = (Aspose.Pdf.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var lresult = larg_self.ReSaveFonts;
-                var lresMarsh = lresult;
-                return lresMarsh;
+                return lresult;
             }
             catch (PyInterruptContextException)
             {

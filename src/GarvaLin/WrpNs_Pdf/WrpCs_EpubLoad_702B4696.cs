@@ -21,8 +21,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                nint ret_2 = GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.EpubLoadOptions());
-                return ret_2;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.EpubLoadOptions());
             }
             catch(PyInterruptContextException)
             {
@@ -39,8 +38,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                nint ret_2 = GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.EpubLoadOptions(DrawingMarshaler.ToSizeF(arg_0)));
-                return ret_2;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.EpubLoadOptions(DrawingMarshaler.ToSizeF(arg_0)));
             }
             catch(PyInterruptContextException)
             {
@@ -72,8 +70,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                nint ret_1 = GenericMarshaler.FromObjInstance(((Aspose.Pdf.EpubLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).Margin);
-                return ret_1;
+                return GenericMarshaler.FromObjInstance(((Aspose.Pdf.EpubLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).Margin);
             }
             catch(PyInterruptContextException)
             {
@@ -105,8 +102,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                nint ret_1 = GenericMarshaler.FromString(((Aspose.Pdf.EpubLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).CustomCss, PyExceptionOrigin.PyInterrupt);
-                return ret_1;
+                return GenericMarshaler.FromString(((Aspose.Pdf.EpubLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).CustomCss, PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException)
             {
@@ -138,8 +134,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                int ret_1 = (int)((Aspose.Pdf.EpubLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).MarginsAreaUsageMode;
-                return ret_1;
+                return (int)((Aspose.Pdf.EpubLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).MarginsAreaUsageMode;
             }
             catch(PyInterruptContextException)
             {
@@ -171,8 +166,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                int ret_1 = (int)((Aspose.Pdf.EpubLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).PageSizeAdjustmentMode;
-                return ret_1;
+                return (int)((Aspose.Pdf.EpubLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).PageSizeAdjustmentMode;
             }
             catch(PyInterruptContextException)
             {

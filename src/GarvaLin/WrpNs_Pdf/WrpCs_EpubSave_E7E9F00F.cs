@@ -21,8 +21,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                nint ret_2 = GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.EpubSaveOptions());
-                return ret_2;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.EpubSaveOptions());
             }
             catch(PyInterruptContextException)
             {
@@ -39,8 +38,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                nint ret_1 = GenericMarshaler.FromString(((Aspose.Pdf.EpubSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).Title, PyExceptionOrigin.PyInterrupt);
-                return ret_1;
+                return GenericMarshaler.FromString(((Aspose.Pdf.EpubSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).Title, PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException)
             {
@@ -72,8 +70,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                int ret_1 = (int)((Aspose.Pdf.EpubSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).ContentRecognitionMode;
-                return ret_1;
+                return (int)((Aspose.Pdf.EpubSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).ContentRecognitionMode;
             }
             catch(PyInterruptContextException)
             {

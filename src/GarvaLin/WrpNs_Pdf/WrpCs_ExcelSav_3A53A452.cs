@@ -22,8 +22,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                nint ret_2 = GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.ExcelSaveOptions());
-                return ret_2;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.ExcelSaveOptions());
             }
             catch(PyInterruptContextException)
             {
@@ -41,8 +40,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                bool ret_1 = ((Aspose.Pdf.ExcelSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).MinimizeTheNumberOfWorksheets;
-                return ret_1;
+                return ((Aspose.Pdf.ExcelSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).MinimizeTheNumberOfWorksheets;
             }
             catch(PyInterruptContextException)
             {
@@ -75,8 +73,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                bool ret_1 = ((Aspose.Pdf.ExcelSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).InsertBlankColumnAtFirst;
-                return ret_1;
+                return ((Aspose.Pdf.ExcelSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).InsertBlankColumnAtFirst;
             }
             catch(PyInterruptContextException)
             {
@@ -109,8 +106,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                bool ret_1 = ((Aspose.Pdf.ExcelSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).UniformWorksheets;
-                return ret_1;
+                return ((Aspose.Pdf.ExcelSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).UniformWorksheets;
             }
             catch(PyInterruptContextException)
             {
@@ -142,8 +138,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                int ret_1 = (int)((Aspose.Pdf.ExcelSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).Format;
-                return ret_1;
+                return (int)((Aspose.Pdf.ExcelSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).Format;
             }
             catch(PyInterruptContextException)
             {

@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                bool ret_1 = ((Aspose.Pdf.ExportFieldsOptions)GenericMarshaler.ToObjInstance(arg_self)).ExportPasswordValue;
-                return ret_1;
+                return ((Aspose.Pdf.ExportFieldsOptions)GenericMarshaler.ToObjInstance(arg_self)).ExportPasswordValue;
             }
             catch(PyInterruptContextException)
             {

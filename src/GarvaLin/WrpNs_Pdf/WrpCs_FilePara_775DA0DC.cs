@@ -45,8 +45,7 @@ namespace GarvaLin.WrpNs_Pdf {
         public static int get_Size(System.IntPtr self) {
             try {
                 var oProtoInstance = (Aspose.Pdf.FileParams) GenericMarshaler.ToObjInstance(self);
-                var oRet = oProtoInstance.Size;
-                return oRet;
+                return oProtoInstance.Size;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 // leave a Python exception indicator set

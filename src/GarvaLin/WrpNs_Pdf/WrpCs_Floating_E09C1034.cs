@@ -16,8 +16,7 @@ namespace GarvaLin.WrpNs_Pdf
         // The host passes float sizes; they are given to the FloatingBox constructor as they
         // stand, with no range check here.
         var self = new global::Aspose.Pdf.FloatingBox(iarg_0, iarg_1);
-        IntPtr returnValue = GenericMarshaler.FromNotNullInstance(self);
-        return returnValue;
+        return GenericMarshaler.FromNotNullInstance(self);
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -32,8 +31,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try {
         var self = new global::Aspose.Pdf.FloatingBox();
-        IntPtr returnValue = GenericMarshaler.FromNotNullInstance(self);
-        return returnValue;
+        return GenericMarshaler.FromNotNullInstance(self);
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -47,8 +45,7 @@ namespace GarvaLin.WrpNs_Pdf
       try {
         // Clone is reached through BaseParagraph and comes back as a variant, so the host gets
         // whatever runtime type the clone has rather than a handle typed as FloatingBox.
-        IntPtr returnValue = VariantMarshaler.FromVariant((((global::Aspose.Pdf.BaseParagraph)(global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Clone(), PyExceptionOrigin.PyInterrupt);
-        return returnValue;
+        return VariantMarshaler.FromVariant((((global::Aspose.Pdf.BaseParagraph)(global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Clone(), PyExceptionOrigin.PyInterrupt);
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -62,8 +59,7 @@ namespace GarvaLin.WrpNs_Pdf
       try {
         // FromObjInstance is used rather than FromNotNullInstance, so an unset ColumnInfo reaches
         // the host as a null handle rather than failing.
-        IntPtr returnValue = GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).ColumnInfo));
-        return returnValue;
+        return GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).ColumnInfo));
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -91,8 +87,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static double get_Width(IntPtr self)
     {
       try {
-        double returnValue = (((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Width;
-        return returnValue;
+        return (((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Width;
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0.0;
       } catch (System.Exception exception) {
@@ -116,8 +111,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static double get_Height(IntPtr self)
     {
       try {
-        double returnValue = (((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Height;
-        return returnValue;
+        return (((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Height;
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0.0;
       } catch (System.Exception exception) {
@@ -143,8 +137,7 @@ namespace GarvaLin.WrpNs_Pdf
       try {
         // Booleans cross the boundary as int: false becomes 0 and true becomes 1; 0 is also the
         // failure value.
-        int returnValue = System.Convert.ToInt32((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).IsNeedRepeating);
-        return returnValue;
+        return System.Convert.ToInt32((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).IsNeedRepeating);
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0;
       } catch (System.Exception exception) {
@@ -168,8 +161,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static IntPtr get_Paragraphs(IntPtr self)
     {
       try {
-        IntPtr returnValue = GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).Paragraphs));
-        return returnValue;
+        return GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).Paragraphs));
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -193,8 +185,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static IntPtr get_Border(IntPtr self)
     {
       try {
-        IntPtr returnValue = GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).Border));
-        return returnValue;
+        return GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).Border));
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -218,8 +209,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static IntPtr get_BackgroundColor(IntPtr self)
     {
       try {
-        IntPtr returnValue = GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).BackgroundColor));
-        return returnValue;
+        return GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).BackgroundColor));
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -243,8 +233,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static IntPtr get_BackgroundImage(IntPtr self)
     {
       try {
-        IntPtr returnValue = GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).BackgroundImage));
-        return returnValue;
+        return GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).BackgroundImage));
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -268,8 +257,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static IntPtr get_Padding(IntPtr self)
     {
       try {
-        IntPtr returnValue = GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).Padding));
-        return returnValue;
+        return GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).Padding));
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -295,8 +283,7 @@ namespace GarvaLin.WrpNs_Pdf
       try {
         // The enum crosses as its underlying int; a returned 0 may be a real member or the failure
         // value.
-        int returnValue = (int)(((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).PositioningMode);
-        return returnValue;
+        return (int)(((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self)).PositioningMode);
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0;
       } catch (System.Exception exception) {
@@ -320,8 +307,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static double get_Left(IntPtr self)
     {
       try {
-        double returnValue = (((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Left;
-        return returnValue;
+        return (((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Left;
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0.0;
       } catch (System.Exception exception) {
@@ -345,8 +331,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static double get_Top(IntPtr self)
     {
       try {
-        double returnValue = (((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Top;
-        return returnValue;
+        return (((global::Aspose.Pdf.FloatingBox)GenericMarshaler.ToObjInstance(self))).Top;
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0.0;
       } catch (System.Exception exception) {

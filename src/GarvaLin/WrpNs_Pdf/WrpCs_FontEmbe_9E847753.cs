@@ -16,8 +16,7 @@ namespace GarvaLin.WrpNs_Pdf
         // The Python string is turned into a .NET string before being passed on as the exception
         // message.
         var self = new global::Aspose.Pdf.FontEmbeddingException(GenericMarshaler.ToString(iarg_0));
-        IntPtr returnValue = GenericMarshaler.FromNotNullInstance(self);
-        return returnValue;
+        return GenericMarshaler.FromNotNullInstance(self);
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {

@@ -13,8 +13,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try {
         var self = new global::Aspose.Pdf.FontEmbeddingOptions();
-        IntPtr returnValue = GenericMarshaler.FromNotNullInstance(self);
-        return returnValue;
+        return GenericMarshaler.FromNotNullInstance(self);
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return IntPtr.Zero;
       } catch (System.Exception exception) {
@@ -27,8 +26,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try {
         // true maps to 1 and false to 0; a 0 after a reported exception looks the same as false.
-        int returnValue = System.Convert.ToInt32((((global::Aspose.Pdf.FontEmbeddingOptions)GenericMarshaler.ToObjInstance(self))).UseDefaultSubstitution);
-        return returnValue;
+        return System.Convert.ToInt32((((global::Aspose.Pdf.FontEmbeddingOptions)GenericMarshaler.ToObjInstance(self))).UseDefaultSubstitution);
       } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0;
       } catch (System.Exception exception) {

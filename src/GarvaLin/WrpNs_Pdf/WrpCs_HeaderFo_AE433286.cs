@@ -67,8 +67,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var self = (HeaderFooter)GenericMarshaler.ToObjInstance(arg_self);
-                var res = self.IsClipExtraContent;
-                return res;
+                return self.IsClipExtraContent;
 
             }
             catch (PyInterruptContextException)

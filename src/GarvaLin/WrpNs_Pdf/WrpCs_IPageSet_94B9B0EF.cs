@@ -19,8 +19,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 // The property value is wrapped as a handle; a null list is passed to
                 // FromObjInstance as is.
-                var ret = GenericMarshaler.FromObjInstance(((Aspose.Pdf.IPageSetOptions)GenericMarshaler.ToObjInstance(arg_self)).ExplicitListOfSavedPages);
-                return ret;
+                return GenericMarshaler.FromObjInstance(((Aspose.Pdf.IPageSetOptions)GenericMarshaler.ToObjInstance(arg_self)).ExplicitListOfSavedPages);
             }
             catch (PyInterruptContextException)
             {

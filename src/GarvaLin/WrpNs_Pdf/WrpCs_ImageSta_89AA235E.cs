@@ -70,8 +70,7 @@ public static class WrpCs_ImageSta_89AA235E {
   public static unsafe Double get_Width(IntPtr self) {
     try {
       Aspose.Pdf.ImageStamp targetObj = (Aspose.Pdf.ImageStamp)GenericMarshaler.ToObjInstance(self);
-      double invRetVal_1866 = ((Aspose.Pdf.Stamp)targetObj).Width;
-      return invRetVal_1866;
+      return ((Aspose.Pdf.Stamp)targetObj).Width;
     } catch (PyInterruptContextException) {
       // A getter that fails returns 0, which looks the same as a real width of 0.
       return 0;
@@ -92,8 +91,7 @@ public static class WrpCs_ImageSta_89AA235E {
   public static unsafe Double get_Height(IntPtr self) {
     try {
       Aspose.Pdf.ImageStamp targetObj = (Aspose.Pdf.ImageStamp)GenericMarshaler.ToObjInstance(self);
-      double invRetVal_1867 = ((Aspose.Pdf.Stamp)targetObj).Height;
-      return invRetVal_1867;
+      return ((Aspose.Pdf.Stamp)targetObj).Height;
     } catch (PyInterruptContextException) {
       return 0;
     } catch (Exception ex) {
@@ -113,8 +111,7 @@ public static class WrpCs_ImageSta_89AA235E {
   public static unsafe Double get_XIndent(IntPtr self) {
     try {
       Aspose.Pdf.ImageStamp targetObj = (Aspose.Pdf.ImageStamp)GenericMarshaler.ToObjInstance(self);
-      double invRetVal_1868 = ((Aspose.Pdf.Stamp)targetObj).XIndent;
-      return invRetVal_1868;
+      return ((Aspose.Pdf.Stamp)targetObj).XIndent;
     } catch (PyInterruptContextException) {
       return 0;
     } catch (Exception ex) {
@@ -134,8 +131,7 @@ public static class WrpCs_ImageSta_89AA235E {
   public static unsafe Double get_YIndent(IntPtr self) {
     try {
       Aspose.Pdf.ImageStamp targetObj = (Aspose.Pdf.ImageStamp)GenericMarshaler.ToObjInstance(self);
-      double invRetVal_1869 = ((Aspose.Pdf.Stamp)targetObj).YIndent;
-      return invRetVal_1869;
+      return ((Aspose.Pdf.Stamp)targetObj).YIndent;
     } catch (PyInterruptContextException) {
       return 0;
     } catch (Exception ex) {
@@ -159,8 +155,7 @@ public static class WrpCs_ImageSta_89AA235E {
   public static unsafe Int32 get_Quality(IntPtr self) {
     try {
       Aspose.Pdf.ImageStamp targetObj = (Aspose.Pdf.ImageStamp)GenericMarshaler.ToObjInstance(self);
-      int invRetVal_1870 = targetObj.Quality;
-      return invRetVal_1870;
+      return targetObj.Quality;
     } catch (PyInterruptContextException) {
       return 0;
     } catch (Exception ex) {

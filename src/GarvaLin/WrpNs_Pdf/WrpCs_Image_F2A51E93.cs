@@ -114,8 +114,7 @@ public static class WrpCs_Image_F2A51E93 {
   public static unsafe Double get_FixWidth(IntPtr self) {
     try {
       Aspose.Pdf.Image targetObj = (Aspose.Pdf.Image)GenericMarshaler.ToObjInstance(self);
-      double invRetVal_1878 = targetObj.FixWidth;
-      return invRetVal_1878;
+      return targetObj.FixWidth;
     } catch (PyInterruptContextException) {
       return 0;
     } catch (Exception ex) {
@@ -135,8 +134,7 @@ public static class WrpCs_Image_F2A51E93 {
   public static unsafe Double get_FixHeight(IntPtr self) {
     try {
       Aspose.Pdf.Image targetObj = (Aspose.Pdf.Image)GenericMarshaler.ToObjInstance(self);
-      double invRetVal_1879 = targetObj.FixHeight;
-      return invRetVal_1879;
+      return targetObj.FixHeight;
     } catch (PyInterruptContextException) {
       return 0;
     } catch (Exception ex) {
@@ -183,8 +181,7 @@ public static class WrpCs_Image_F2A51E93 {
   public static unsafe Double get_ImageScale(IntPtr self) {
     try {
       Aspose.Pdf.Image targetObj = (Aspose.Pdf.Image)GenericMarshaler.ToObjInstance(self);
-      double invRetVal_1881 = targetObj.ImageScale;
-      return invRetVal_1881;
+      return targetObj.ImageScale;
     } catch (PyInterruptContextException) {
       return 0;
     } catch (Exception ex) {

@@ -81,8 +81,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var instance = (Aspose.Pdf.MarginInfo)GenericMarshaler.ToObjInstance(self);
-                var value = instance.Right;
-                return value;
+                return instance.Right;
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
@@ -103,8 +102,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var instance = (Aspose.Pdf.MarginInfo)GenericMarshaler.ToObjInstance(self);
-                var value = instance.Top;
-                return value;
+                return instance.Top;
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
@@ -125,8 +123,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var instance = (Aspose.Pdf.MarginInfo)GenericMarshaler.ToObjInstance(self);
-                var value = instance.Bottom;
-                return value;
+                return instance.Bottom;
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }

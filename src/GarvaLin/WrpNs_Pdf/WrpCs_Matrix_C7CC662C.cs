@@ -327,8 +327,7 @@ namespace GarvaLin.WrpNs_Pdf
 				// The rotation code is cast to the enum without validation, and the angle comes
 				// back as a plain double. On a failure the host sees 0 and should check for a
 				// reported exception to tell it apart from a real zero angle.
-				Double returnVal = Aspose.Pdf.Matrix.GetAngle((Aspose.Pdf.Rotation)arg_0);
-				return returnVal;
+				return Aspose.Pdf.Matrix.GetAngle((Aspose.Pdf.Rotation)arg_0);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -487,8 +486,7 @@ namespace GarvaLin.WrpNs_Pdf
 			{
 				// Coefficient getters return the raw double. An error is signalled only through
 				// ExchangeHost, because 0 is also a valid coefficient.
-				var returnVal = ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).A;
-				return returnVal;
+				return ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).A;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -522,8 +520,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				var returnVal = ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).B;
-				return returnVal;
+				return ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).B;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -557,8 +554,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				var returnVal = ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).C;
-				return returnVal;
+				return ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).C;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -592,8 +588,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				var returnVal = ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).D;
-				return returnVal;
+				return ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).D;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -627,8 +622,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				var returnVal = ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).E;
-				return returnVal;
+				return ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).E;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -662,8 +656,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				var returnVal = ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).F;
-				return returnVal;
+				return ((Aspose.Pdf.Matrix)GenericMarshaler.ToObjInstance(arg_self)).F;
 			}
 			catch (PyInterruptContextException ex)
 			{

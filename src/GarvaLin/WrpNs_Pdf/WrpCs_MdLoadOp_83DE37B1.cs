@@ -77,8 +77,7 @@ namespace GarvaLin.WrpNs_Pdf
 		{
 			try
 			{
-				var returnVal = ((Aspose.Pdf.MdLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).IsPriorityCssPageRule;
-				return returnVal;
+				return ((Aspose.Pdf.MdLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).IsPriorityCssPageRule;
 			}
 			catch (PyInterruptContextException ex)
 			{

@@ -30,8 +30,7 @@ namespace GarvaLin.WrpNs_Pdf {
     /// </summary>
     public static int get_RequestTimeout(nint self) {
         try {
-            var iret = ((Aspose.Pdf.OcspSettings)GenericMarshaler.ToObjInstance(self)).RequestTimeout;
-            return iret;
+            return ((Aspose.Pdf.OcspSettings)GenericMarshaler.ToObjInstance(self)).RequestTimeout;
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception ex) {

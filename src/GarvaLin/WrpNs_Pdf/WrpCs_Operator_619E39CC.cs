@@ -25,8 +25,7 @@ namespace GarvaLin.WrpNs_Pdf
         // The result is typed as object so the same FromNotNullInstance path serves every
         // constructor. "new" never yields null, which is what the not-null marshaler expects.
         System.Object res = new global::Aspose.Pdf.OperatorSelector();
-        IntPtr res2 = GenericMarshaler.FromNotNullInstance(res);
-        return res2;
+        return GenericMarshaler.FromNotNullInstance(res);
       }
       catch (PyInterruptContextException) { return default; }
       catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default; }
@@ -44,8 +43,7 @@ namespace GarvaLin.WrpNs_Pdf
         // as it comes. Whatever the constructor does with a null operator then decides the
         // outcome.
         System.Object res = new global::Aspose.Pdf.OperatorSelector((global::Aspose.Pdf.Operator)GenericMarshaler.ToObjInstance(arg_0));
-        IntPtr res2 = GenericMarshaler.FromNotNullInstance(res);
-        return res2;
+        return GenericMarshaler.FromNotNullInstance(res);
       }
       catch (PyInterruptContextException) { return default; }
       catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default; }

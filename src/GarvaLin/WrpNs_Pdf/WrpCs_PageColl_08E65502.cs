@@ -306,8 +306,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                var __retVal = ((Aspose.Pdf.PageCollection)GenericMarshaler.ToObjInstance(self)).IndexOf((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(iarg_0));
-                return __retVal;
+                return ((Aspose.Pdf.PageCollection)GenericMarshaler.ToObjInstance(self)).IndexOf((Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(iarg_0));
             }
             catch (PyInterruptContextException)
             {

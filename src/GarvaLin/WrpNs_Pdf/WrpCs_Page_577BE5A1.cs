@@ -207,8 +207,7 @@ namespace GarvaLin.WrpNs_Pdf
       try {
         var self = (Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_self);
         var _arg_0 = GenericMarshaler.ToString(arg_0);
-        var ret = self.TrySaveVectorGraphics(_arg_0);
-        return ret;
+        return self.TrySaveVectorGraphics(_arg_0);
       } catch (PyInterruptContextException) {
       } catch (Exception ex) { ExchangeHost.ReportException(ex); }
       // This line is reached only after an exception, so the host gets false. It cannot tell that
@@ -221,8 +220,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try {
         var self = (Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_self);
-        var ret = self.HasVectorGraphics();
-        return ret;
+        return self.HasVectorGraphics();
       } catch (PyInterruptContextException) {
       } catch (Exception ex) { ExchangeHost.ReportException(ex); }
       return default(System.Boolean);
@@ -236,8 +234,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try {
         var self = (Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_self);
-        var ret = self.IsBlank(arg_0);
-        return ret;
+        return self.IsBlank(arg_0);
       } catch (PyInterruptContextException) {
       } catch (Exception ex) { ExchangeHost.ReportException(ex); }
       return default(System.Boolean);
@@ -289,8 +286,7 @@ namespace GarvaLin.WrpNs_Pdf
     public static System.Int32 call_000_RotationToInt(System.Int32 arg_0)
     {
       try {
-        var ret = Aspose.Pdf.Page.RotationToInt((Aspose.Pdf.Rotation)arg_0);
-        return ret;
+        return Aspose.Pdf.Page.RotationToInt((Aspose.Pdf.Rotation)arg_0);
       } catch (PyInterruptContextException) {
       } catch (Exception ex) { ExchangeHost.ReportException(ex); }
       // A zero returned here may mean a real result of 0 or an error that was caught. The host has
@@ -429,8 +425,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try {
         var self = (Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_self);
-        var ret = self.IsAddParagraphsAfterLast;
-        return ret;
+        return self.IsAddParagraphsAfterLast;
       } catch (PyInterruptContextException) {
       } catch (Exception ex) { ExchangeHost.ReportException(ex); }
       return default(System.Boolean);
@@ -699,8 +694,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try {
         var self = (Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_self);
-        var ret = self.Duration;
-        return ret;
+        return self.Duration;
       } catch (PyInterruptContextException) {
       } catch (Exception ex) { ExchangeHost.ReportException(ex); }
       return default(System.Double);
@@ -911,8 +905,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try {
         var self = (Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_self);
-        var ret = self.Number;
-        return ret;
+        return self.Number;
       } catch (PyInterruptContextException) {
       } catch (Exception ex) { ExchangeHost.ReportException(ex); }
       return default(System.Int32);
@@ -1019,8 +1012,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try {
         var self = (Aspose.Pdf.Page)GenericMarshaler.ToObjInstance(arg_self);
-        var ret = self.UserUnit;
-        return ret;
+        return self.UserUnit;
       } catch (PyInterruptContextException) {
       } catch (Exception ex) { ExchangeHost.ReportException(ex); }
       return default(System.Double);

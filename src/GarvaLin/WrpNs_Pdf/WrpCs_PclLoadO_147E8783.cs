@@ -20,8 +20,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 global::Aspose.Pdf.PclLoadOptions retObject = (global::Aspose.Pdf.PclLoadOptions) GenericMarshaler.ToObjInstance(self);
-                int result = retObject.BatchSize;
-                return result;
+                return retObject.BatchSize;
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -47,8 +46,7 @@ namespace GarvaLin.WrpNs_Pdf
                 global::Aspose.Pdf.PclLoadOptions retObject = (global::Aspose.Pdf.PclLoadOptions) GenericMarshaler.ToObjInstance(self);
                 // The enum goes out as its underlying int. The setter casts back without range
                 // checks, so the host must keep the numeric values in line with ConversionEngines.
-                int result = (int) retObject.ConversionEngine;
-                return result;
+                return (int) retObject.ConversionEngine;
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -76,8 +74,7 @@ namespace GarvaLin.WrpNs_Pdf
                 global::Aspose.Pdf.PclLoadOptions retObject = (global::Aspose.Pdf.PclLoadOptions) GenericMarshaler.ToObjInstance(self);
                 // The bool is sent as 1 or 0, because the boundary carries ints rather than
                 // booleans.
-                int result = Convert.ToInt32(retObject.SupressErrors);
-                return result;
+                return Convert.ToInt32(retObject.SupressErrors);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }

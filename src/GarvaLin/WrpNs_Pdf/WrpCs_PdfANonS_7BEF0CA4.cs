@@ -20,8 +20,7 @@ namespace GarvaLin.WrpNs_Pdf
                 global::Aspose.Pdf.PdfANonSpecificationFlags retObject = (global::Aspose.Pdf.PdfANonSpecificationFlags) GenericMarshaler.ToObjInstance(self);
                 // The flag crosses as 1 or 0. A failed read also yields 0, which looks the same as
                 // false.
-                int result = Convert.ToInt32(retObject.CheckDifferentNamesInFontDictionaries);
-                return result;
+                return Convert.ToInt32(retObject.CheckDifferentNamesInFontDictionaries);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }

@@ -19,8 +19,7 @@ namespace GarvaLin.WrpNs_Pdf
                 global::Aspose.Pdf.PdfASymbolicFontEncodingStrategy retObject = (global::Aspose.Pdf.PdfASymbolicFontEncodingStrategy) GenericMarshaler.ToObjInstance(self);
                 // Narrowing to Int16 assumes the CMapEncodingTableType values fit in 16 bits. The
                 // setter and the ctor_001 constructor use the same width.
-                System.Int16 result = (System.Int16) retObject.PreferredCmapEncodingTable;
-                return result;
+                return (System.Int16) retObject.PreferredCmapEncodingTable;
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }

@@ -40,8 +40,7 @@ namespace GarvaLin.WrpNs_Pdf
             try {
                 object argp_0 = (global::Aspose.Pdf.Point)GenericMarshaler.ToObjInstance(iarg_0);
                 object argp_1 = (global::Aspose.Pdf.Point)GenericMarshaler.ToObjInstance(iarg_1);
-                double __ret__ = global::Aspose.Pdf.Point.Distance((global::Aspose.Pdf.Point)argp_0, (global::Aspose.Pdf.Point)argp_1);
-                return __ret__;
+                return global::Aspose.Pdf.Point.Distance((global::Aspose.Pdf.Point)argp_0, (global::Aspose.Pdf.Point)argp_1);
             }
             catch (PyInterruptContextException) { return default(double); }
             catch (Exception __exc__) { ExchangeHost.ReportException(__exc__); return default(double); }

@@ -16,8 +16,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		public static Int32 get_EventType(nint self) {
 			try {
 				UnifiedSaveOptions.ProgressEventHandlerInfo obj = (UnifiedSaveOptions.ProgressEventHandlerInfo)self.ToObjInstance()!;
-				Int32 __result = (Int32)obj.EventType;
-				return __result;
+				return (Int32)obj.EventType;
 			} // for <<Python Interruption>> and other runtime code coexisted in the same frame domain
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) {
@@ -45,8 +44,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		public static Int32 get_Value(nint self) {
 			try {
 				UnifiedSaveOptions.ProgressEventHandlerInfo obj = (UnifiedSaveOptions.ProgressEventHandlerInfo)self.ToObjInstance()!;
-				Int32 __result = (Int32)obj.Value;
-				return __result;
+				return (Int32)obj.Value;
 			} // for <<Python Interruption>> and other runtime code coexisted in the same frame domain
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) {
@@ -70,8 +68,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		public static Int32 get_MaxValue(nint self) {
 			try {
 				UnifiedSaveOptions.ProgressEventHandlerInfo obj = (UnifiedSaveOptions.ProgressEventHandlerInfo)self.ToObjInstance()!;
-				Int32 __result = (Int32)obj.MaxValue;
-				return __result;
+				return (Int32)obj.MaxValue;
 			} // for <<Python Interruption>> and other runtime code coexisted in the same frame domain
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) {
@@ -98,8 +95,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		public static nint get_DocumentId(nint self) {
 			try {
 				UnifiedSaveOptions.ProgressEventHandlerInfo obj = (UnifiedSaveOptions.ProgressEventHandlerInfo)self.ToObjInstance()!;
-				nint __result = ((Guid)obj.DocumentId).FromGuid();
-				return __result;
+				return ((Guid)obj.DocumentId).FromGuid();
 			} // for <<Python Interruption>> and other runtime code coexisted in the same frame domain
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) {

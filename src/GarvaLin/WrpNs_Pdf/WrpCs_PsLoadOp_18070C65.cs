@@ -64,8 +64,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		public static Int32 get_ConvertFontsToTTF(nint self) {
 			try {
 				PsLoadOptions obj = (PsLoadOptions)self.ToObjInstance()!;
-				Int32 __result = System.Convert.ToInt32(obj.ConvertFontsToTTF);
-				return __result;
+				return System.Convert.ToInt32(obj.ConvertFontsToTTF);
 			} // for <<Python Interruption>> and other runtime code coexisted in the same frame domain
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) {

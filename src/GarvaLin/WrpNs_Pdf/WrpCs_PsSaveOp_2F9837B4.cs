@@ -46,8 +46,7 @@ namespace GarvaLin.WrpNs_Pdf {
 		public static Int32 get_EmbedFont(nint self) {
 			try {
 				PsSaveOptions obj = (PsSaveOptions)self.ToObjInstance()!;
-				Int32 __result = System.Convert.ToInt32(obj.EmbedFont);
-				return __result;
+				return System.Convert.ToInt32(obj.EmbedFont);
 			} // for <<Python Interruption>> and other runtime code coexisted in the same frame domain
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) {

@@ -248,9 +248,7 @@ namespace GarvaLin.WrpNs_Pdf {
 			{
 				var @this =
 					((__Other_Aspose_Pdf_Row)GenericMarshaler.ToObjInstance(self));
-				var __result__ =
-					@this.MinRowHeight;
-				return __result__;
+				return @this.MinRowHeight;
 			}
 			catch(PyInterruptContextException)
 			{
@@ -290,9 +288,7 @@ namespace GarvaLin.WrpNs_Pdf {
 			{
 				var @this =
 					((__Other_Aspose_Pdf_Row)GenericMarshaler.ToObjInstance(self));
-				var __result__ =
-					@this.FixedRowHeight;
-				return __result__;
+				return @this.FixedRowHeight;
 			}
 			catch(PyInterruptContextException)
 			{

@@ -52,9 +52,7 @@ namespace GarvaLin.WrpNs_Pdf {
 			{
 				var @this =
 					((__Other_Aspose_Pdf_Rows)GenericMarshaler.ToObjInstance(self));
-				var __result__ =
-					@this.Count;
-				return __result__;
+				return @this.Count;
 			}
 			catch(PyInterruptContextException)
 			{

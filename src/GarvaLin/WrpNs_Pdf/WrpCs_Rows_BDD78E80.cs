@@ -41,8 +41,7 @@ namespace GarvaLin.WrpNs_Pdf
         /// </summary>
         public static int call_000_IndexOf(nint arg_self, nint arg_0) {
             try {
-                var obj = ((global::Aspose.Pdf.Rows)GenericMarshaler.ToObjInstance(arg_self)).IndexOf((global::Aspose.Pdf.Row)GenericMarshaler.ToObjInstance(arg_0));
-				return obj;
+                return ((global::Aspose.Pdf.Rows)GenericMarshaler.ToObjInstance(arg_self)).IndexOf((global::Aspose.Pdf.Row)GenericMarshaler.ToObjInstance(arg_0));
 			}
 			catch (PyInterruptContextException) { return default(int); }
 			catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(int); }

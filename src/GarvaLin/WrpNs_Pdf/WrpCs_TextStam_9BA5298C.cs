@@ -309,8 +309,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 Aspose.Pdf.TextStamp cs_self = (Aspose.Pdf.TextStamp)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-                System.Double cs_ret = ((Aspose.Pdf.Stamp)cs_self).Width;
-                return cs_ret;
+                return ((Aspose.Pdf.Stamp)cs_self).Width;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
             catch (System.Exception __ex__) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex__); return 0; }
@@ -331,8 +330,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 Aspose.Pdf.TextStamp cs_self = (Aspose.Pdf.TextStamp)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-                System.Double cs_ret = ((Aspose.Pdf.Stamp)cs_self).Height;
-                return cs_ret;
+                return ((Aspose.Pdf.Stamp)cs_self).Height;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
             catch (System.Exception __ex__) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex__); return 0; }
@@ -353,8 +351,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 Aspose.Pdf.TextStamp cs_self = (Aspose.Pdf.TextStamp)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-                System.Double cs_ret = cs_self.MaxRowWidth;
-                return cs_ret;
+                return cs_self.MaxRowWidth;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
             catch (System.Exception __ex__) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex__); return 0; }

@@ -22,8 +22,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // The object is created with the library's default flag values; callers change
                 // them through the setters below.
                 var retObj = new Aspose.Pdf.UnifiedSaveOptions();
-                System.IntPtr retNative = GenericMarshaler.FromNotNullInstance(retObj);
-                return retNative;
+                return GenericMarshaler.FromNotNullInstance(retObj);
             }
             catch (PyInterruptContextException)
             {
@@ -50,8 +49,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // The cast throws if the handle refers to another type; the catch below turns that
                 // into a reported error and a false result.
                 var selfObj = (Aspose.Pdf.UnifiedSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var retObj = selfObj.ExtractOcrSublayerOnly;
-                return retObj;
+                return selfObj.ExtractOcrSublayerOnly;
             }
             catch (PyInterruptContextException)
             {
@@ -89,8 +87,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var selfObj = (Aspose.Pdf.UnifiedSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var retObj = selfObj.TryMergeAdjacentSameBackgroundImages;
-                return retObj;
+                return selfObj.TryMergeAdjacentSameBackgroundImages;
             }
             catch (PyInterruptContextException)
             {
@@ -126,8 +123,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var selfObj = (Aspose.Pdf.UnifiedSaveOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var retObj = selfObj.IsMultiThreading;
-                return retObj;
+                return selfObj.IsMultiThreading;
             }
             catch (PyInterruptContextException)
             {

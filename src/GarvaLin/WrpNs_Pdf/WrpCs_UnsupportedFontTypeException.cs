@@ -24,8 +24,7 @@ namespace GarvaLin.WrpNs_Pdf
                 var value0 = GenericMarshaler.ToString(arg_0);
                 // The exception is only built and returned as a handle here; it is never thrown.
                 var retObj = new Aspose.Pdf.UnsupportedFontTypeException(value0);
-                System.IntPtr retNative = GenericMarshaler.FromNotNullInstance(retObj);
-                return retNative;
+                return GenericMarshaler.FromNotNullInstance(retObj);
             }
             catch (PyInterruptContextException)
             {

@@ -24,8 +24,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // object is created and a zero handle comes back.
                 var value1 = GenericMarshaler.ToString(arg_1);
                 var retObj = new Aspose.Pdf.WarningInfo(value0, value1);
-                System.IntPtr retNative = GenericMarshaler.FromNotNullInstance(retObj);
-                return retNative;
+                return GenericMarshaler.FromNotNullInstance(retObj);
             }
             catch (PyInterruptContextException)
             {
@@ -46,8 +45,7 @@ namespace GarvaLin.WrpNs_Pdf
                 var retObj = selfObj.WarningMessage;
                 // PyInterrupt is given as the origin for failures in building the Python string,
                 // so they take the PyInterruptContextException path and are not reported twice.
-                System.IntPtr retNative = GenericMarshaler.FromString(retObj, PyExceptionOrigin.PyInterrupt);
-                return retNative;
+                return GenericMarshaler.FromString(retObj, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -66,8 +64,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 var selfObj = (Aspose.Pdf.WarningInfo)GenericMarshaler.ToObjInstance(arg_self);
                 // The enum goes back as its underlying int, the same form the constructor takes.
-                var retObj = (int)selfObj.WarningTypeProperty;
-                return retObj;
+                return (int)selfObj.WarningTypeProperty;
             }
             catch (PyInterruptContextException)
             {

@@ -19,8 +19,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 // A new artifact with the library defaults; it is not attached to any page here.
                 var retObj = new Aspose.Pdf.WatermarkArtifact();
-                System.IntPtr retNative = GenericMarshaler.FromNotNullInstance(retObj);
-                return retNative;
+                return GenericMarshaler.FromNotNullInstance(retObj);
             }
             catch (PyInterruptContextException)
             {

@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var retOR = new Aspose.Pdf.XslFoLoadOptions();
-                var retIR = GenericMarshaler.FromNotNullInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromNotNullInstance(retOR);
             }
             catch (PyInterruptContextException)
             {
@@ -49,8 +48,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // any options object is built.
                 var inOR0 = GenericMarshaler.ToString(arg_0);
                 var retOR = new Aspose.Pdf.XslFoLoadOptions(inOR0);
-                var retIR = GenericMarshaler.FromNotNullInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromNotNullInstance(retOR);
             }
             catch (PyInterruptContextException)
             {
@@ -71,8 +69,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // constructor reads it.
                 var inOR0 = WrpStream.ToProtoStream(arg_0, null);
                 var retOR = new Aspose.Pdf.XslFoLoadOptions(inOR0);
-                var retIR = GenericMarshaler.FromNotNullInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromNotNullInstance(retOR);
             }
             catch (PyInterruptContextException)
             {
@@ -95,8 +92,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // The string is marshaled with the interrupt origin, so a failure while building
                 // the Python string surfaces through the interrupt path rather than as a reported
                 // exception.
-                var retIR = GenericMarshaler.FromString(retOR, PyExceptionOrigin.PyInterrupt);
-                return retIR;
+                return GenericMarshaler.FromString(retOR, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -139,8 +135,7 @@ namespace GarvaLin.WrpNs_Pdf
                 var retOR = inOR0.ParsingErrorsHandlingType;
                 // The enum crosses the boundary as its underlying integer, so Python sees the
                 // numeric member values.
-                var retIR = (int)retOR;
-                return retIR;
+                return (int)retOR;
             }
             catch (PyInterruptContextException)
             {
@@ -324,8 +319,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 var retOR = new Aspose.Pdf.PageDate.YearComponent();
-                var retIR = GenericMarshaler.FromNotNullInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromNotNullInstance(retOR);
             }
             catch (PyInterruptContextException)
             {
@@ -347,8 +341,7 @@ namespace GarvaLin.WrpNs_Pdf
                 // The format string comes back from the library and is marshaled with the
                 // interrupt origin like other string results.
                 var retOR = inOR0.GetFormat();
-                var retIR = GenericMarshaler.FromString(retOR, PyExceptionOrigin.PyInterrupt);
-                return retIR;
+                return GenericMarshaler.FromString(retOR, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -103,29 +103,25 @@ namespace Aspose.WrpGen.Generic
             // Every write-style call first turns the managed array into a native handle, then
             // passes that handle to the callback.
             var value_in = GenericMarshaler.FromObjInstance(value);
-            var hr = SetItemField.Value(listId, index, value_in);
-            return hr;
+            return SetItemField.Value(listId, index, value_in);
         }
 
         internal static int Add(System.IntPtr listId, Aspose.Pdf.Point[] value)
         {
             var value_in = GenericMarshaler.FromObjInstance(value);
-            var hr = AddField.Value(listId, value_in);
-            return hr;
+            return AddField.Value(listId, value_in);
         }
 
         internal static int Insert(System.IntPtr listId, int index, Aspose.Pdf.Point[] value)
         {
             var value_in = GenericMarshaler.FromObjInstance(value);
-            var hr = InsertField.Value(listId, index, value_in);
-            return hr;
+            return InsertField.Value(listId, index, value_in);
         }
 
         internal static int Remove(System.IntPtr listId, Aspose.Pdf.Point[] value)
         {
             var value_in = GenericMarshaler.FromObjInstance(value);
-            var hr = RemoveField.Value(listId, value_in);
-            return hr;
+            return RemoveField.Value(listId, value_in);
         }
 
         /// <summary>
@@ -135,15 +131,13 @@ namespace Aspose.WrpGen.Generic
         internal static int Contains(System.IntPtr listId, Aspose.Pdf.Point[] value)
         {
             var value_in = GenericMarshaler.FromObjInstance(value);
-            var hr = ContainsField.Value(listId, value_in);
-            return hr;
+            return ContainsField.Value(listId, value_in);
         }
 
         internal static int IndexOf(System.IntPtr listId, Aspose.Pdf.Point[] value)
         {
             var value_in = GenericMarshaler.FromObjInstance(value);
-            var hr = IndexOfField.Value(listId, value_in);
-            return hr;
+            return IndexOfField.Value(listId, value_in);
         }
     }
 }

@@ -106,18 +106,15 @@ namespace Aspose.WrpGen.Generic {
 		/// returned without interpretation.
 		/// </summary>
 		internal static int SetItem(nint listId, int index, Operator value) {
-			int returnVar_ = SetItemField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
-			return returnVar_;
+			return SetItemField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
 		}
 		
 		internal static int Add(nint listId, Operator value) {
-			int returnVar_ = AddField.Value(listId, GenericMarshaler.FromObjInstance(value));
-			return returnVar_;
+			return AddField.Value(listId, GenericMarshaler.FromObjInstance(value));
 		}
 		
 		internal static int Insert(nint listId, int index, Operator value) {
-			int returnVar_ = InsertField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
-			return returnVar_;
+			return InsertField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
 		}
 		
 		/// <summary>
@@ -125,13 +122,11 @@ namespace Aspose.WrpGen.Generic {
 		/// or absent items is set natively.
 		/// </summary>
 		internal static int Remove(nint listId, Operator value) {
-			int returnVar_ = RemoveField.Value(listId, GenericMarshaler.FromObjInstance(value));
-			return returnVar_;
+			return RemoveField.Value(listId, GenericMarshaler.FromObjInstance(value));
 		}
 		
 		internal static int Contains(nint listId, Operator value) {
-			int returnVar_ = ContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
-			return returnVar_;
+			return ContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
 		}
 		
 		/// <summary>
@@ -139,8 +134,7 @@ namespace Aspose.WrpGen.Generic {
 		/// this side.
 		/// </summary>
 		internal static int IndexOf(nint listId, Operator value) {
-			int returnVar_ = IndexOfField.Value(listId, GenericMarshaler.FromObjInstance(value));
-			return returnVar_;
+			return IndexOfField.Value(listId, GenericMarshaler.FromObjInstance(value));
 		}
 	}
 }

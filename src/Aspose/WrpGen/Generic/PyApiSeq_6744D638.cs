@@ -114,23 +114,20 @@ namespace Aspose.WrpGen.Generic {
         internal static System.Int32 Contains(System.IntPtr listId, Aspose.Pdf.Operator value) {
             // The operator is turned into a host handle before the call. The integer result is
             // returned raw for the caller to interpret.
-            var result = ContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return ContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
         }
         
         /// <exception cref="Aspose.WrpGen.Interop.PyGenericException"/>
         internal static System.Int32 IndexOf(System.IntPtr listId, Aspose.Pdf.Operator value) {
             // The value is marshaled the same way as for Contains. The result is the host's
             // answer, returned without translation.
-            var result = IndexOfField.Value(listId, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return IndexOfField.Value(listId, GenericMarshaler.FromObjInstance(value));
         }
         
         /// <exception cref="Aspose.WrpGen.Interop.PyGenericException"/>
         internal static System.Int32 IterContains(System.IntPtr listId, Aspose.Pdf.Operator value) {
             // Same marshaling as Contains, but through the separate IterContains slot.
-            var result = IterContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return IterContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
         }
         
     }

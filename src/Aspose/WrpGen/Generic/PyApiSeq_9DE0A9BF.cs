@@ -96,15 +96,13 @@ namespace Aspose.WrpGen.Generic {
         internal static System.Int32 Contains(System.IntPtr listId, Aspose.Pdf.Point[] value) {
             // The array is handed over as one object handle. The host decides how equality is
             // judged.
-            var result = ContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return ContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
         }
         
         /// <exception cref="Aspose.WrpGen.Interop.PyGenericException"/>
         internal static System.Int32 IndexOf(System.IntPtr listId, Aspose.Pdf.Point[] value) {
             // Same marshaling as Contains. The host's integer result is returned unchanged.
-            var result = IndexOfField.Value(listId, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return IndexOfField.Value(listId, GenericMarshaler.FromObjInstance(value));
         }
         
     }

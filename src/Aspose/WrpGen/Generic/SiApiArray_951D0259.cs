@@ -334,18 +334,15 @@ namespace Aspose.WrpGen.Generic
         {
             if (arg->Kind == global::Aspose.WrpGen.Interop.VariantKind.CLRInstance)
             {
-                var result0 = (global::System.String[][])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
-                return result0;
+                return (global::System.String[][])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
             }
             if (arg->Kind == global::Aspose.WrpGen.Interop.VariantKind.PyList)
             {
-                var result1 = SiApiArray_951D0259.CreateArrayFromPyList(arg->Value, origin);
-                return result1;
+                return SiApiArray_951D0259.CreateArrayFromPyList(arg->Value, origin);
             }
             if (arg->Kind == global::Aspose.WrpGen.Interop.VariantKind.PySequence)
             {
-                var result2 = SiApiArray_951D0259.CreateArrayFromPySequence(arg->Value, origin);
-                return result2;
+                return SiApiArray_951D0259.CreateArrayFromPySequence(arg->Value, origin);
             }
 
             throw new global::System.NotSupportedException();

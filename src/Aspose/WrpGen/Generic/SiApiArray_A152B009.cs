@@ -47,18 +47,15 @@ namespace Aspose.WrpGen.Generic
         {
             if (arg->Kind == global::Aspose.WrpGen.Interop.VariantKind.CLRInstance)
             {
-                var result0 = (global::Aspose.Pdf.Annotations.AnnotationType[])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
-                return result0;
+                return (global::Aspose.Pdf.Annotations.AnnotationType[])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
             }
             if (arg->Kind == global::Aspose.WrpGen.Interop.VariantKind.PyList)
             {
-                var result1 = SiApiArray_A152B009.CreateArrayFromPyList(arg->Value, origin);
-                return result1;
+                return SiApiArray_A152B009.CreateArrayFromPyList(arg->Value, origin);
             }
             if (arg->Kind == global::Aspose.WrpGen.Interop.VariantKind.PySequence)
             {
-                var result2 = SiApiArray_A152B009.CreateArrayFromPySequence(arg->Value, origin);
-                return result2;
+                return SiApiArray_A152B009.CreateArrayFromPySequence(arg->Value, origin);
             }
 
             throw new global::System.NotSupportedException();

@@ -106,8 +106,7 @@ namespace Aspose.WrpGen.Generic {
 
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 System.Enum[] list = (System.Enum[])handle.Target;
-                System.IntPtr ptr = GenericMarshaler.FromObjInstance(list[index]);
-                return ptr;
+                return GenericMarshaler.FromObjInstance(list[index]);
             }
             catch (PyInterruptContextException) {
                 return (IntPtr)0;
@@ -317,8 +316,7 @@ namespace Aspose.WrpGen.Generic {
 				if (start < end)
 				{
 					// Array.IndexOf returns the absolute index, not an offset from start.
-					var idx = Array.IndexOf(list, (System.Enum)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
-					return idx;
+					return Array.IndexOf(list, (System.Enum)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
 				}
 
 				return -1;

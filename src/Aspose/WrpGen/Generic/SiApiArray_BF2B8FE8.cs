@@ -408,8 +408,7 @@ namespace Aspose.WrpGen.Generic
         {
             if ((*arg).Kind == Interop.B2AMarshalKind.BY_VALUE)
             {
-                var nativeMarshal = ((Aspose.Pdf.Text.Font[])Interop.GenericMarshaler.ToObjInstance((*arg).Value));
-                return nativeMarshal;
+                return ((Aspose.Pdf.Text.Font[])Interop.GenericMarshaler.ToObjInstance((*arg).Value));
             }
             else if ((*arg).Kind == Interop.B2AMarshalKind.PY_OBJ)
             {

@@ -403,8 +403,7 @@ namespace Aspose.WrpGen.Generic
         {
             if ((*arg).Kind == Interop.B2AMarshalKind.BY_VALUE)
             {
-                var nativeMarshal = ((System.Nullable<double>[])Interop.GenericMarshaler.ToObjInstance((*arg).Value));
-                return nativeMarshal;
+                return ((System.Nullable<double>[])Interop.GenericMarshaler.ToObjInstance((*arg).Value));
             }
             else if ((*arg).Kind == Interop.B2AMarshalKind.PY_OBJ)
             {

@@ -297,8 +297,7 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Length;
 				if (start < end)
 				{
-					var idx = Array.IndexOf(list, GenericMarshaler.ToString(arg_0), start, end - start);
-					return idx;
+					return Array.IndexOf(list, GenericMarshaler.ToString(arg_0), start, end - start);
 				}
 
 				return -1;

@@ -61,8 +61,7 @@ namespace Aspose.WrpGen.Generic
         {
             if ((*arg).Kind == Interop.B2AMarshalKind.BY_VALUE)
             {
-                var nativeMarshal = ((Aspose.Pdf.Annotations.Annotation[])Interop.GenericMarshaler.ToObjInstance((*arg).Value));
-                return nativeMarshal;
+                return ((Aspose.Pdf.Annotations.Annotation[])Interop.GenericMarshaler.ToObjInstance((*arg).Value));
             }
             else if ((*arg).Kind == Interop.B2AMarshalKind.PY_OBJ)
             {

@@ -16,8 +16,7 @@ namespace Aspose.WrpGen.Generic
                 var val  = GCHandle.FromIntPtr(listPtr);
                 var inst = (List<Aspose.Pdf.Comparison.TextItemComparisonStatistics>)val.Target;
                 // A failure returns -1, so callers must treat -1 as an error and not as a length.
-                int res  = inst.Count;                                                                   
-                return res;
+                return inst.Count;
             }
             catch (PyInterruptContextException) { return -1; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -43,8 +42,7 @@ namespace Aspose.WrpGen.Generic
                 inst.Remove((Aspose.Pdf.Comparison.TextItemComparisonStatistics)GenericMarshaler.ToObjInstance(iarg_0));
                 // Returns 1 when an equal item was removed and 0 when none matched; only the first
                 // match is removed.
-                var res  = inst.Count < olen ? 1 : 0;                                                    
-                return res;
+                return inst.Count < olen ? 1 : 0;
             }
             catch (PyInterruptContextException) { return -1; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -67,8 +65,7 @@ namespace Aspose.WrpGen.Generic
                 var val  = GCHandle.FromIntPtr(listPtr);
                 var inst = (List<Aspose.Pdf.Comparison.TextItemComparisonStatistics>)val.Target;
                 bool tmpRes = inst.Contains((Aspose.Pdf.Comparison.TextItemComparisonStatistics)GenericMarshaler.ToObjInstance(iarg_0));
-                var res  = tmpRes ? 1 : 0;                                                               
-                return res;
+                return tmpRes ? 1 : 0;
             }
             catch (PyInterruptContextException) { return -1; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -100,8 +97,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var val  = GCHandle.FromIntPtr(listPtr);
                 var inst = (List<Aspose.Pdf.Comparison.TextItemComparisonStatistics>)val.Target;
-                var res  = GenericMarshaler.FromObjInstance(inst[index]);                                
-                return res;
+                return GenericMarshaler.FromObjInstance(inst[index]);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }

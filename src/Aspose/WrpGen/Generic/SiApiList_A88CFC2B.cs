@@ -382,8 +382,7 @@ public static class SiApiList_A88CFC2B {
             if (end > list.Count) end = list.Count;
             if (start < end) {
                 var value = (DiffOperation)GenericMarshaler.ToObjInstance(iarg_0)!;
-                int v = list.IndexOf(value, start, end - start);
-                return v;
+                return list.IndexOf(value, start, end - start);
             }
             return -1;
         }

@@ -23,8 +23,7 @@ public static class SiApiList_F3FCFCC8
         try {
             GCHandle gch  = GCHandle.FromIntPtr(listPtr);
             List<Aspose.Pdf.Plugins.Message> list = (List<Aspose.Pdf.Plugins.Message>)gch.Target;
-            Int32 selfRet = list.Count;
-            return selfRet;
+            return list.Count;
         }
         catch(PyInterruptContextException) { return -1; }
         catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }

@@ -129,8 +129,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var lvSelf = (AssistantListResponse) GenericMarshaler.ToObjInstance(arg_self);
-                bool lvResult = lvSelf.HasMore;
-                return lvResult;
+                return lvSelf.HasMore;
             }
             #region Exceptions
             catch (PyInterruptContextException)

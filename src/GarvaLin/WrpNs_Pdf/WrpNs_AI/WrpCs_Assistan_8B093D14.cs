@@ -307,8 +307,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 global::System.Nullable<global::System.Double> fieldVal = selfVal.Temperature;
                 *argResHasValue = fieldVal != null ? 1 : 0;
                 // An unset value becomes default(double), 0.0.
-                double argRes = fieldVal ?? default(double);
-				return argRes;
+                return fieldVal ?? default(double);
             }
             catch(PyInterruptContextException)
             {
@@ -358,8 +357,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var selfVal = ((Aspose.Pdf.AI.AssistantCreateRequest)GenericMarshaler.ToObjInstance(arg_self));
                 global::System.Nullable<global::System.Double> fieldVal = selfVal.TopP;
                 *argResHasValue = fieldVal != null ? 1 : 0;
-                double argRes = fieldVal ?? default(double);
-				return argRes;
+                return fieldVal ?? default(double);
             }
             catch(PyInterruptContextException)
             {

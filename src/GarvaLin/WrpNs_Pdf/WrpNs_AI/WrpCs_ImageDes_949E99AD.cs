@@ -49,8 +49,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 // The PyInterrupt origin decides how a failure while building the Python string is
                 // raised. Such a failure ends up in the interrupt catch below and yields 0 without
                 // a report.
-                var rret_0 = GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
-                return rret_0;
+                return GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -87,8 +86,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var r_wi = ((Aspose.Pdf.AI.ImageDescription)GenericMarshaler.ToObjInstance(self));
-                var rret_0 = (r_wi.PageNumber);
-                return rret_0;
+                return (r_wi.PageNumber);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -122,8 +120,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 var r_wi = ((Aspose.Pdf.AI.ImageDescription)GenericMarshaler.ToObjInstance(self));
                 var roarg_0 = (r_wi.ImageBytes);
-                var rret_0 = GenericMarshaler.FromBytes(roarg_0);
-                return rret_0;
+                return GenericMarshaler.FromBytes(roarg_0);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -154,8 +151,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 var r_wi = ((Aspose.Pdf.AI.ImageDescription)GenericMarshaler.ToObjInstance(self));
                 var roarg_0 = (r_wi.Description);
-                var rret_0 = GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
-                return rret_0;
+                return GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -187,8 +183,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 var r_wi = ((Aspose.Pdf.AI.ImageDescription)GenericMarshaler.ToObjInstance(self));
                 var roarg_0 = (r_wi.Rectangle);
-                var rret_0 = GenericMarshaler.FromObjInstance(roarg_0);
-                return rret_0;
+                return GenericMarshaler.FromObjInstance(roarg_0);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }

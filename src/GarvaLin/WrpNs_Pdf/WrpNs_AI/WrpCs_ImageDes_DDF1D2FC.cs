@@ -41,8 +41,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var roarg_0 = (r_wi.FilePath);
                 // A null FilePath goes through FromString as well. What it becomes in Python
                 // depends on that marshaler.
-                var rret_0 = GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
-                return rret_0;
+                return GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -73,8 +72,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var r_wi = ((Aspose.Pdf.AI.ImageDescriptionResult)GenericMarshaler.ToObjInstance(self));
                 var roarg_0 = (r_wi.PdfDocument);
                 // The PdfDocument is marshaled through the generic object path.
-                var rret_0 = GenericMarshaler.FromObjInstance(roarg_0);
-                return rret_0;
+                return GenericMarshaler.FromObjInstance(roarg_0);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -110,8 +108,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var r_wi = ((Aspose.Pdf.AI.ImageDescriptionResult)GenericMarshaler.ToObjInstance(self));
                 var roarg_0 = (r_wi.ImageDescriptions);
                 // The collection is marshaled as one object handle, not converted item by item.
-                var rret_0 = GenericMarshaler.FromObjInstance(roarg_0);
-                return rret_0;
+                return GenericMarshaler.FromObjInstance(roarg_0);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -127,8 +124,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var roarg_0 = (r_wi.IsPdfDocument);
                 // Convert.ToInt32 maps true to 1 and false to 0, but a failure also gives 0. So 0
                 // alone does not mean false.
-                var rret_0 = Convert.ToInt32(roarg_0);
-                return rret_0;
+                return Convert.ToInt32(roarg_0);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -143,8 +139,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var r_wi = ((Aspose.Pdf.AI.ImageDescriptionResult)GenericMarshaler.ToObjInstance(self));
                 var roarg_0 = (r_wi.IsPdfDocumentPath);
                 // Same mapping as IsPdfDocument: 1 is true, and 0 is false or a failure.
-                var rret_0 = Convert.ToInt32(roarg_0);
-                return rret_0;
+                return Convert.ToInt32(roarg_0);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }

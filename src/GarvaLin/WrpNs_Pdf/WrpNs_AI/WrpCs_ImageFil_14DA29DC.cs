@@ -41,8 +41,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var roarg_0 = (r_wi.FileId);
                 // FileId is marshaled with the PyInterrupt origin, so a conversion interrupt
                 // returns 0 without a report.
-                var rret_0 = GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
-                return rret_0;
+                return GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -76,8 +75,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var r_wi = ((Aspose.Pdf.AI.ImageFile)GenericMarshaler.ToObjInstance(self));
                 var roarg_0 = (r_wi.Detail);
                 // Detail is marshaled like FileId. The getter returns 0 on any failure.
-                var rret_0 = GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
-                return rret_0;
+                return GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }

@@ -40,8 +40,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var r_wi = ((Aspose.Pdf.AI.ImageUrl)GenericMarshaler.ToObjInstance(self));
                 var roarg_0 = (r_wi.Url);
                 // A failed string conversion is caught as an interrupt and yields 0, not a handle.
-                var rret_0 = GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
-                return rret_0;
+                return GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }
@@ -75,8 +74,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 var r_wi = ((Aspose.Pdf.AI.ImageUrl)GenericMarshaler.ToObjInstance(self));
                 var roarg_0 = (r_wi.Detail);
                 // Detail uses the same string marshaling as Url. 0 signals failure.
-                var rret_0 = GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
-                return rret_0;
+                return GenericMarshaler.FromString(roarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception exn) { ExchangeHost.ReportException(exn); return 0; }

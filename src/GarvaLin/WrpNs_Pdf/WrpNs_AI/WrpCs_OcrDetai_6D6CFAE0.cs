@@ -40,8 +40,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 // A null or wrong-type argument either throws here or is passed on to CompareTo,
                 // whose handling of null decides the result.
                 var val_arg0 = (Aspose.Pdf.AI.OcrDetail)GenericMarshaler.ToObjInstance(arg_0);
-                var result_0 = instance_self.CompareTo(val_arg0);
-                return result_0;
+                return instance_self.CompareTo(val_arg0);
             }
             catch (PyInterruptContextException)
             {
@@ -62,8 +61,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var instance_self = (OcrDetail)GenericMarshaler.ToObjInstance(arg_self);
-                var result_0 = instance_self.PageNumber;
-                return result_0;
+                return instance_self.PageNumber;
             }
             catch (PyInterruptContextException)
             {
@@ -100,8 +98,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var instance_self = (OcrDetail)GenericMarshaler.ToObjInstance(arg_self);
-                var result_0 = instance_self.Success;
-                return result_0;
+                return instance_self.Success;
             }
             catch (PyInterruptContextException)
             {

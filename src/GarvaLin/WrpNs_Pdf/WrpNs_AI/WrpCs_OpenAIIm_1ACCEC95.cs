@@ -17,8 +17,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 // The bool is widened to Int32 so it crosses the boundary as 1 or 0. A 0 is also
                 // returned on failure, so the host has to check for a reported error before
                 // reading 0 as false.
-                Int32 retval = Convert.ToInt32(((Aspose.Pdf.AI.OpenAIImageDescriptionCopilot)GenericMarshaler.ToObjInstance(self)).HasContext);
-                return retval;
+                return Convert.ToInt32(((Aspose.Pdf.AI.OpenAIImageDescriptionCopilot)GenericMarshaler.ToObjInstance(self)).HasContext);
             }
             catch (PyInterruptContextException)
             {

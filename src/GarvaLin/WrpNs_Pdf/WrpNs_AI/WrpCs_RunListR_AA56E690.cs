@@ -83,8 +83,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             // tells them apart.
             try {
                 var dynSelf = (Aspose.Pdf.AI.RunListResponse) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var tmp = dynSelf.HasMore;
-                return tmp;
+                return dynSelf.HasMore;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(bool); }
             catch (System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return default(bool); }

@@ -135,8 +135,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         {
             try
             {
-                bool prop = ((Aspose.Pdf.AI.RunStepListResponse)GenericMarshaler.ToObjInstance(arg_self)).HasMore;
-                return prop;
+                return ((Aspose.Pdf.AI.RunStepListResponse)GenericMarshaler.ToObjInstance(arg_self)).HasMore;
             }
             catch (PyInterruptContextException excP)
             {

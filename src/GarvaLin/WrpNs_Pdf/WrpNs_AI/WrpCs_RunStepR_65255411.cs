@@ -21,8 +21,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         // The not-null marshaler fits here because a freshly constructed object is never null. If
         // construction fails, the default handle (zero) is returned after the exception is
         // reported.
-        var result = GenericMarshaler.FromNotNullInstance(result0);
-        return result;
+        return GenericMarshaler.FromNotNullInstance(result0);
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -46,8 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         // Strings are marshaled with the PyInterrupt origin, so an interrupt raised during
         // conversion lands in the first catch and yields a default handle without reporting.
         var result1 = GenericMarshaler.FromString(result0,Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -91,8 +89,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         var obj0 = (Aspose.Pdf.AI.RunStepResponse) GenericMarshaler.ToObjInstance(self);
         var result0 = obj0.Object;
         var result1 = GenericMarshaler.FromString(result0,Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -133,8 +130,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
       {
         var obj0 = (Aspose.Pdf.AI.RunStepResponse) GenericMarshaler.ToObjInstance(self);
         var result0 = obj0.CreatedAt;
-        var result = result0;
-        return result;
+        return result0;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -177,8 +173,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         var obj0 = (Aspose.Pdf.AI.RunStepResponse) GenericMarshaler.ToObjInstance(self);
         var result0 = obj0.AssistantId;
         var result1 = GenericMarshaler.FromString(result0,Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -220,8 +215,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         var obj0 = (Aspose.Pdf.AI.RunStepResponse) GenericMarshaler.ToObjInstance(self);
         var result0 = obj0.ThreadId;
         var result1 = GenericMarshaler.FromString(result0,Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -263,8 +257,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         var obj0 = (Aspose.Pdf.AI.RunStepResponse) GenericMarshaler.ToObjInstance(self);
         var result0 = obj0.RunId;
         var result1 = GenericMarshaler.FromString(result0,Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -306,8 +299,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         var obj0 = (Aspose.Pdf.AI.RunStepResponse) GenericMarshaler.ToObjInstance(self);
         var result0 = obj0.RunStepType;
         var result1 = GenericMarshaler.FromString(result0,Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -349,8 +341,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         var obj0 = (Aspose.Pdf.AI.RunStepResponse) GenericMarshaler.ToObjInstance(self);
         var result0 = obj0.Status;
         var result1 = GenericMarshaler.FromString(result0,Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -394,8 +385,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         // FromObjInstance, not the not-null variant, is used because StepDetails may be unset; a
         // null property becomes a null handle.
         var result1 = GenericMarshaler.FromObjInstance(result0);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -441,8 +431,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         var result0 = obj0.LastError;
         // Null LastError maps to a null handle, the same as the other object-valued getters.
         var result1 = GenericMarshaler.FromObjInstance(result0);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -673,8 +662,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
         var result0 = obj0.Usage;
         // Null Usage maps to a null handle.
         var result1 = GenericMarshaler.FromObjInstance(result0);
-        var result = result1;
-        return result;
+        return result1;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {

@@ -98,8 +98,7 @@ using System; using System.IO; using System.Text; using System.Collections; usin
 		{
 			try
 			{
-				var ret = ((Aspose.Pdf.AI.ToolChoice)GenericMarshaler.ToObjInstance(arg_self)).IsStringValue;
-				return ret;
+				return ((Aspose.Pdf.AI.ToolChoice)GenericMarshaler.ToObjInstance(arg_self)).IsStringValue;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -119,8 +118,7 @@ using System; using System.IO; using System.Text; using System.Collections; usin
 		{
 			try
 			{
-				var ret = ((Aspose.Pdf.AI.ToolChoice)GenericMarshaler.ToObjInstance(arg_self)).IsObjectValue;
-				return ret;
+				return ((Aspose.Pdf.AI.ToolChoice)GenericMarshaler.ToObjInstance(arg_self)).IsObjectValue;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 object csRetVal = null;
                 csRetVal = new Aspose.Pdf.AI.VectorStoreFileBatchFileListResponse();
-                nint pyRetVal = GenericMarshaler.FromNotNullInstance(csRetVal);
-                return pyRetVal;
+                return GenericMarshaler.FromNotNullInstance(csRetVal);
             }
             catch (PyInterruptContextException)
             {
@@ -53,8 +52,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csSelf = GenericMarshaler.ToObjInstance(self);
                 object csRetVal = null;
                 csRetVal = GenericMarshaler.FromString(((Aspose.Pdf.AI.VectorStoreFileBatchFileListResponse)csSelf).FirstId, PyExceptionOrigin.PyInterrupt);
-                nint pyRetVal = (nint)csRetVal;
-                return pyRetVal;
+                return (nint)csRetVal;
             }
             catch (PyInterruptContextException)
             {
@@ -99,8 +97,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csSelf = GenericMarshaler.ToObjInstance(self);
                 object csRetVal = null;
                 csRetVal = GenericMarshaler.FromString(((Aspose.Pdf.AI.VectorStoreFileBatchFileListResponse)csSelf).LastId, PyExceptionOrigin.PyInterrupt);
-                nint pyRetVal = (nint)csRetVal;
-                return pyRetVal;
+                return (nint)csRetVal;
             }
             catch (PyInterruptContextException)
             {
@@ -142,8 +139,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csSelf = GenericMarshaler.ToObjInstance(self);
                 System.Boolean csRetVal = ((Aspose.Pdf.AI.VectorStoreFileBatchFileListResponse)csSelf).HasMore;
                 // Convert.ToInt32 maps true to 1 and false to 0.
-                int pyRetVal = System.Convert.ToInt32(csRetVal);
-                return pyRetVal;
+                return System.Convert.ToInt32(csRetVal);
             }
             catch (PyInterruptContextException)
             {
@@ -187,8 +183,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csSelf = GenericMarshaler.ToObjInstance(self);
                 object csRetVal = null;
                 csRetVal = GenericMarshaler.FromObjInstance(((Aspose.Pdf.AI.VectorStoreFileBatchFileListResponse)csSelf).Data);
-                nint pyRetVal = (nint)csRetVal;
-                return pyRetVal;
+                return (nint)csRetVal;
             }
             catch (PyInterruptContextException)
             {

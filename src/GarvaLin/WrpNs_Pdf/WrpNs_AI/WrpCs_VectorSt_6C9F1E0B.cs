@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 object csRetVal = null;
                 csRetVal = new Aspose.Pdf.AI.VectorStoreFileBatchCreateRequest();
-                nint pyRetVal = GenericMarshaler.FromNotNullInstance(csRetVal);
-                return pyRetVal;
+                return GenericMarshaler.FromNotNullInstance(csRetVal);
             }
             catch (PyInterruptContextException)
             {
@@ -47,8 +46,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csSelf = GenericMarshaler.ToObjInstance(self);
                 object csRetVal = null;
                 csRetVal = GenericMarshaler.FromObjInstance(((Aspose.Pdf.AI.VectorStoreFileBatchCreateRequest)csSelf).FileIds);
-                nint pyRetVal = (nint)csRetVal;
-                return pyRetVal;
+                return (nint)csRetVal;
             }
             catch (PyInterruptContextException)
             {

@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 object csRetVal = null;
                 csRetVal = new Aspose.Pdf.AI.VectorStoreFileBatchResponse();
-                nint pyRetVal = GenericMarshaler.FromNotNullInstance(csRetVal);
-                return pyRetVal;
+                return GenericMarshaler.FromNotNullInstance(csRetVal);
             }
             catch (PyInterruptContextException)
             {
@@ -49,8 +48,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csSelf = GenericMarshaler.ToObjInstance(self);
                 object csRetVal = null;
                 csRetVal = GenericMarshaler.FromString(((Aspose.Pdf.AI.VectorStoreFileBatchResponse)csSelf).Id, PyExceptionOrigin.PyInterrupt);
-                nint pyRetVal = (nint)csRetVal;
-                return pyRetVal;
+                return (nint)csRetVal;
             }
             catch (PyInterruptContextException)
             {
@@ -94,8 +92,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csSelf = GenericMarshaler.ToObjInstance(self);
                 object csRetVal = null;
                 csRetVal = GenericMarshaler.FromString(((Aspose.Pdf.AI.VectorStoreFileBatchResponse)csSelf).Object, PyExceptionOrigin.PyInterrupt);
-                nint pyRetVal = (nint)csRetVal;
-                return pyRetVal;
+                return (nint)csRetVal;
             }
             catch (PyInterruptContextException)
             {
@@ -183,8 +180,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csSelf = GenericMarshaler.ToObjInstance(self);
                 object csRetVal = null;
                 csRetVal = GenericMarshaler.FromString(((Aspose.Pdf.AI.VectorStoreFileBatchResponse)csSelf).VectorStoreId, PyExceptionOrigin.PyInterrupt);
-                nint pyRetVal = (nint)csRetVal;
-                return pyRetVal;
+                return (nint)csRetVal;
             }
             catch (PyInterruptContextException)
             {
@@ -227,8 +223,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csRetVal = null;
                 // As with the other string getters, a cast failure is reported and 0 is returned.
                 csRetVal = GenericMarshaler.FromString(((Aspose.Pdf.AI.VectorStoreFileBatchResponse)csSelf).Status, PyExceptionOrigin.PyInterrupt);
-                nint pyRetVal = (nint)csRetVal;
-                return pyRetVal;
+                return (nint)csRetVal;
             }
             catch (PyInterruptContextException)
             {
@@ -270,8 +265,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 object csSelf = GenericMarshaler.ToObjInstance(self);
                 object csRetVal = null;
                 csRetVal = GenericMarshaler.FromObjInstance(((Aspose.Pdf.AI.VectorStoreFileBatchResponse)csSelf).FileCounts);
-                nint pyRetVal = (nint)csRetVal;
-                return pyRetVal;
+                return (nint)csRetVal;
             }
             catch (PyInterruptContextException)
             {

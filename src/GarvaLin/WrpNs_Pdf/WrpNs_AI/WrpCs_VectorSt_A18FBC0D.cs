@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 // A newly built instance is never null, so the not-null conversion fits.
                 // IntPtr.Zero is returned only when something fails.
-                var resHandle = GenericMarshaler.FromNotNullInstance(new W0.VectorStoreCreateRequest());
-                return resHandle;
+                return GenericMarshaler.FromNotNullInstance(new W0.VectorStoreCreateRequest());
             }
             catch (PyInterruptContextException ex)
             {
@@ -77,8 +76,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreCreateRequest)GenericMarshaler.ToObjInstance(arg_self)).Name;
-                IntPtr returnString_ = GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
-                return returnString_;
+                return GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -111,8 +109,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreCreateRequest)GenericMarshaler.ToObjInstance(arg_self)).ExpiresAfter;
-                IntPtr resRedirectNs_ = GenericMarshaler.FromObjInstance(result_);
-                return resRedirectNs_;
+                return GenericMarshaler.FromObjInstance(result_);
             }
             catch (PyInterruptContextException ex)
             {

@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 // A new instance is never null, so the not-null conversion applies. IntPtr.Zero
                 // signals failure.
-                var resHandle = GenericMarshaler.FromNotNullInstance(new W0.VectorStoreResponse());
-                return resHandle;
+                return GenericMarshaler.FromNotNullInstance(new W0.VectorStoreResponse());
             }
             catch (PyInterruptContextException ex)
             {
@@ -41,8 +40,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreResponse)GenericMarshaler.ToObjInstance(arg_self)).Id;
-                IntPtr returnString_ = GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
-                return returnString_;
+                return GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -77,8 +75,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreResponse)GenericMarshaler.ToObjInstance(arg_self)).Object;
-                IntPtr returnString_ = GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
-                return returnString_;
+                return GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -160,8 +157,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreResponse)GenericMarshaler.ToObjInstance(arg_self)).Name;
-                IntPtr returnString_ = GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
-                return returnString_;
+                return GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -244,8 +240,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreResponse)GenericMarshaler.ToObjInstance(arg_self)).FileCounts;
-                IntPtr resRedirectNs_ = GenericMarshaler.FromObjInstance(result_);
-                return resRedirectNs_;
+                return GenericMarshaler.FromObjInstance(result_);
             }
             catch (PyInterruptContextException ex)
             {
@@ -280,8 +275,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreResponse)GenericMarshaler.ToObjInstance(arg_self)).Status;
-                IntPtr returnString_ = GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
-                return returnString_;
+                return GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -316,8 +310,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreResponse)GenericMarshaler.ToObjInstance(arg_self)).ExpiresAfter;
-                IntPtr resRedirectNs_ = GenericMarshaler.FromObjInstance(result_);
-                return resRedirectNs_;
+                return GenericMarshaler.FromObjInstance(result_);
             }
             catch (PyInterruptContextException ex)
             {

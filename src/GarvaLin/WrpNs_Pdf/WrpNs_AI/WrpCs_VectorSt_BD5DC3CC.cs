@@ -21,8 +21,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 // A new instance is never null, and IntPtr.Zero from this method signals failure.
-                var resHandle = GenericMarshaler.FromNotNullInstance(new W0.VectorStoreModifyRequest());
-                return resHandle;
+                return GenericMarshaler.FromNotNullInstance(new W0.VectorStoreModifyRequest());
             }
             catch (PyInterruptContextException ex)
             {
@@ -39,8 +38,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreModifyRequest)GenericMarshaler.ToObjInstance(arg_self)).Name;
-                IntPtr returnString_ = GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
-                return returnString_;
+                return GenericMarshaler.FromString(result_, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -75,8 +73,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             try
             {
                 var result_ = ((W0.VectorStoreModifyRequest)GenericMarshaler.ToObjInstance(arg_self)).ExpiresAfter;
-                IntPtr resRedirectNs_ = GenericMarshaler.FromObjInstance(result_);
-                return resRedirectNs_;
+                return GenericMarshaler.FromObjInstance(result_);
             }
             catch (PyInterruptContextException ex)
             {

@@ -28,8 +28,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 var arg_0 = (Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(iarg_0);
                 var result = new Aspose.Pdf.Annotations.PDF3DCrossSectionArray(arg_0);
-                var result2 = GenericMarshaler.FromNotNullInstance(result);
-                return result2;
+                return GenericMarshaler.FromNotNullInstance(result);
             }
             catch (PyInterruptContextException ex)
             {
@@ -114,8 +113,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 var arg_0 = (Aspose.Pdf.Annotations.PDF3DCrossSectionArray)GenericMarshaler.ToObjInstance(self);
-                var result = arg_0.Count;
-                return result;
+                return arg_0.Count;
             }
             catch (PyInterruptContextException ex)
             {
@@ -338,8 +336,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 var arg_0 = (Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(iarg_0);
                 var result = new Aspose.Pdf.Annotations.PDF3DCrossSection(arg_0);
-                var result2 = GenericMarshaler.FromNotNullInstance(result);
-                return result2;
+                return GenericMarshaler.FromNotNullInstance(result);
             }
             catch (PyInterruptContextException ex)
             {
@@ -361,8 +358,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 var px_0 = (Aspose.Pdf.Annotations.PDF3DCrossSection)GenericMarshaler.ToObjInstance(self);
-                var result = GenericMarshaler.FromObjInstance(px_0.Center);
-                return result;
+                return GenericMarshaler.FromObjInstance(px_0.Center);
             }
             catch (PyInterruptContextException ex)
             {
@@ -403,8 +399,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 var arg_0 = (Aspose.Pdf.Annotations.PDF3DCrossSection)GenericMarshaler.ToObjInstance(self);
-                var result = arg_0.CuttingPlaneOpacity;
-                return result;
+                return arg_0.CuttingPlaneOpacity;
             }
             catch (PyInterruptContextException ex)
             {
@@ -442,8 +437,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 var px_0 = (Aspose.Pdf.Annotations.PDF3DCrossSection)GenericMarshaler.ToObjInstance(self);
-                var result = GenericMarshaler.FromObjInstance(px_0.CuttingPlaneOrientation);
-                return result;
+                return GenericMarshaler.FromObjInstance(px_0.CuttingPlaneOrientation);
             }
             catch (PyInterruptContextException ex)
             {
@@ -481,8 +475,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 var px_0 = (Aspose.Pdf.Annotations.PDF3DCrossSection)GenericMarshaler.ToObjInstance(self);
-                var result = GenericMarshaler.FromObjInstance(px_0.CuttingPlaneColor);
-                return result;
+                return GenericMarshaler.FromObjInstance(px_0.CuttingPlaneColor);
             }
             catch (PyInterruptContextException ex)
             {
@@ -520,8 +513,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 var px_0 = (Aspose.Pdf.Annotations.PDF3DCrossSection)GenericMarshaler.ToObjInstance(self);
-                var result = GenericMarshaler.FromObjInstance(px_0.CuttingPlanesIntersectionColor);
-                return result;
+                return GenericMarshaler.FromObjInstance(px_0.CuttingPlanesIntersectionColor);
             }
             catch (PyInterruptContextException ex)
             {
@@ -563,8 +555,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 var arg_0 = (Aspose.Pdf.Annotations.PDF3DCrossSection)GenericMarshaler.ToObjInstance(self);
-                var result = Convert.ToInt32(arg_0.Visibility);
-                return result;
+                return Convert.ToInt32(arg_0.Visibility);
             }
             catch (PyInterruptContextException ex)
             {
@@ -727,8 +718,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             try
             {
                 var result = new Aspose.Pdf.Annotations.PDF3DCuttingPlaneOrientation();
-                var result2 = GenericMarshaler.FromNotNullInstance(result);
-                return result2;
+                return GenericMarshaler.FromNotNullInstance(result);
             }
             catch (PyInterruptContextException ex)
             {
@@ -753,8 +743,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
                 var arg_1 = NullBlittMarshaler.ToValue_23DE84C0(iarg_1);
                 var arg_2 = NullBlittMarshaler.ToValue_23DE84C0(iarg_2);
                 var result = new Aspose.Pdf.Annotations.PDF3DCuttingPlaneOrientation(arg_0, arg_1, arg_2);
-                var result2 = GenericMarshaler.FromNotNullInstance(result);
-                return result2;
+                return GenericMarshaler.FromNotNullInstance(result);
             }
             catch (PyInterruptContextException ex)
             {

@@ -19,8 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 var self = (Aspose.Pdf.Annotations.CornerPrinterMarkAnnotation)GenericMarshaler.ToObjInstance(arg_self);
                 var result = self.Position;
-                var resultMarshaled = (Int32)result;
-                return resultMarshaled;
+                return (Int32)result;
             }
             catch (PyInterruptContextException)
             {

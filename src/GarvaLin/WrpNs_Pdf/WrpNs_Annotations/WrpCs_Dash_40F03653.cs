@@ -141,8 +141,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 var self = (Aspose.Pdf.Annotations.Dash)GenericMarshaler.ToObjInstance(arg_self);
                 var result = self.Pattern;
-                var resultMarshaled = GenericMarshaler.FromObjInstance(result);
-                return resultMarshaled;
+                return GenericMarshaler.FromObjInstance(result);
             }
             catch (PyInterruptContextException)
             {

@@ -248,8 +248,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 var self = (Aspose.Pdf.Annotations.DefaultAppearance)GenericMarshaler.ToObjInstance(arg_self);
                 var result = self.Font;
-                var resultMarshaled = GenericMarshaler.FromObjInstance(result);
-                return resultMarshaled;
+                return GenericMarshaler.FromObjInstance(result);
             }
             catch (PyInterruptContextException)
             {
@@ -272,8 +271,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
             {
                 var self = (Aspose.Pdf.Annotations.DefaultAppearance)GenericMarshaler.ToObjInstance(arg_self);
                 var result = self.Text;
-                var resultMarshaled = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-                return resultMarshaled;
+                return GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -191,8 +191,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
     {
       try
       {
-        var r = ((Aspose.Pdf.Annotations.HideAction)GenericMarshaler.ToObjInstance(self)).IsHidden;
-        return r;
+        return ((Aspose.Pdf.Annotations.HideAction)GenericMarshaler.ToObjInstance(self)).IsHidden;
       }
       catch(PyInterruptContextException)
       {

@@ -298,8 +298,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                var retVal0000 = ((global::Aspose.Pdf.Annotations.RedactionAnnotation) GenericMarshaler.ToObjInstance(arg_self)).FontSize;
-                return retVal0000;
+                return ((global::Aspose.Pdf.Annotations.RedactionAnnotation) GenericMarshaler.ToObjInstance(arg_self)).FontSize;
             }
             catch (PyInterruptContextException)
             {
@@ -334,8 +333,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                var retVal0000 = ((global::Aspose.Pdf.Annotations.RedactionAnnotation) GenericMarshaler.ToObjInstance(arg_self)).Repeat;
-                return retVal0000;
+                return ((global::Aspose.Pdf.Annotations.RedactionAnnotation) GenericMarshaler.ToObjInstance(arg_self)).Repeat;
             }
             catch (PyInterruptContextException)
             {

@@ -35,8 +35,7 @@ public static class WrpCs_TextItem_79695901
 		{
 			// If self does not refer to a TextItemComparisonStatistics, the cast throws. That is
 			// reported and yields 0.
-			var __result = ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).TotalCharacters;
-			return __result;
+			return ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).TotalCharacters;
 		}
 		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 		{
@@ -56,8 +55,7 @@ public static class WrpCs_TextItem_79695901
 	{
 		try
 		{
-			var __result = ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).DeletedCharactersCount;
-			return __result;
+			return ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).DeletedCharactersCount;
 		}
 		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 		{
@@ -77,8 +75,7 @@ public static class WrpCs_TextItem_79695901
 	{
 		try
 		{
-			var __result = ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).InsertedCharactersCount;
-			return __result;
+			return ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).InsertedCharactersCount;
 		}
 		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 		{
@@ -98,8 +95,7 @@ public static class WrpCs_TextItem_79695901
 	{
 		try
 		{
-			var __result = ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).DeleteOperationsCount;
-			return __result;
+			return ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).DeleteOperationsCount;
 		}
 		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 		{
@@ -119,8 +115,7 @@ public static class WrpCs_TextItem_79695901
 	{
 		try
 		{
-			var __result = ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).InsertOperationsCount;
-			return __result;
+			return ((global::Aspose.Pdf.Comparison.TextItemComparisonStatistics)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).InsertOperationsCount;
 		}
 		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 		{

@@ -62,8 +62,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Comparison
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
       var tmp = GenericMarshaler.ToNotNullInstance(iarg_0);
-      int result = tmp is global::Aspose.Pdf.Comparison.Operation ? 1 : 0;
-      return result;
+      return tmp is global::Aspose.Pdf.Comparison.Operation ? 1 : 0;
     }
 
 

@@ -79,8 +79,7 @@ public static ObjId ctor_002_DictionaryEditor(ObjId arg_0) {
 public static unsafe bool call_000_ContainsKey(ObjId arg_self, PyStringArg* arg_0) {
 	try {
 	var host_p0 = ((Aspose.Pdf.DataEditor.DictionaryEditor)GenericMarshaler.ToObjInstance(arg_self));
-	var res_r0 = host_p0.ContainsKey(GenericMarshaler.ToString(arg_0));
-	return res_r0;
+	return host_p0.ContainsKey(GenericMarshaler.ToString(arg_0));
 	}
 	catch (PyInterruptContextException)
 	{
@@ -101,8 +100,7 @@ public static unsafe bool call_000_ContainsKey(ObjId arg_self, PyStringArg* arg_
 public static unsafe bool call_000_Remove(ObjId arg_self, PyStringArg* arg_0) {
 	try {
 	var host_p0 = ((Aspose.Pdf.DataEditor.DictionaryEditor)GenericMarshaler.ToObjInstance(arg_self));
-	var res_r0 = host_p0.Remove(GenericMarshaler.ToString(arg_0));
-	return res_r0;
+	return host_p0.Remove(GenericMarshaler.ToString(arg_0));
 	}
 	catch (PyInterruptContextException)
 	{

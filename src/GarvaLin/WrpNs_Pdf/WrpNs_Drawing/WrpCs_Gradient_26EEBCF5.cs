@@ -120,8 +120,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Drawing {
         public static double get_StartingRadius(nint self) {
             try {
                 var self_ = (Aspose.Pdf.Drawing.GradientRadialShading)GenericMarshaler.ToObjInstance(self);
-                var self_P0 = self_.StartingRadius;
-                return self_P0;
+                return self_.StartingRadius;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0d;
@@ -152,8 +151,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Drawing {
         public static double get_EndingRadius(nint self) {
             try {
                 var self_ = (Aspose.Pdf.Drawing.GradientRadialShading)GenericMarshaler.ToObjInstance(self);
-                var self_P0 = self_.EndingRadius;
-                return self_P0;
+                return self_.EndingRadius;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0d;

@@ -20,20 +20,17 @@ namespace   GarvaLin . WrpNs_Pdf . WrpNs_Facades   {
 
 // Every entry point catches PyInterruptContextException before the general catch, so a host
 // interrupt returns zero without being reported as an error.
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue.Percents			(				iarg_0			)			);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue.Percents			(				iarg_0			)			);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.IntPtr			call_000_Units			(			double			iarg_0			)			{
 			try	{
 
 
 // Same shape as the percent factory, but the number is read as an absolute size in units.
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue.Units			(				iarg_0			)			);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue.Units			(				iarg_0			)			);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.IntPtr			call_000_Auto			(			)						{
 			try	{
 // Has no argument because the size is left for the library to compute.
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue.Auto			(			)			);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeValue.Auto			(			)			);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.Double			get_Value			(			System.IntPtr			self			)			{
 			try	{
 // A zero result is ambiguous here because it is also what an error returns. Callers must check the

@@ -19,8 +19,7 @@ namespace   GarvaLin . WrpNs_Pdf . WrpNs_Facades   {
 			try	{
 
 	Aspose.Pdf.Facades.PdfFileEditor	.	ContentsResizeParameters		result_0			=		new			Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters			(			)					;
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(result_0);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(result_0);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.IntPtr			ctor_001_ContentsResizeParameters			(			System.IntPtr			iarg_0		,	System.IntPtr			iarg_1		,	System.IntPtr			iarg_2		,	System.IntPtr			iarg_3		,	System.IntPtr			iarg_4		,	System.IntPtr			iarg_5			)			{
 			try	{
 	// The six handles are unwrapped with direct casts. A handle to any other type throws
@@ -31,55 +30,48 @@ return			qiretvar_0			;
 	// Argument order is passed through unchanged from the host call to the library constructor, so
 	// the host must supply the six values in the order the constructor declares.
 	Aspose.Pdf.Facades.PdfFileEditor	.	ContentsResizeParameters		result_0			=		new			Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters			(				iarg_0_impcast_		,				iarg_1_impcast_		,				iarg_2_impcast_		,				iarg_3_impcast_		,				iarg_4_impcast_		,				iarg_5_impcast_			)					;
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(result_0);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(result_0);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.IntPtr			call_000_Margins			(			double			iarg_0		,	double			iarg_1		,	double			iarg_2		,	double			iarg_3			)			{
 			try	{
 
 
 // The four doubles are forwarded in the host's order. Each one is taken as units; the percent
 // variant below takes percentages instead.
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.Margins			(				iarg_0		,				iarg_1		,				iarg_2		,				iarg_3			)			);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.Margins			(				iarg_0		,				iarg_1		,				iarg_2		,				iarg_3			)			);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.IntPtr			call_000_MarginsPercent			(			double			iarg_0		,	double			iarg_1		,	double			iarg_2		,	double			iarg_3			)			{
 			try	{
 
 
 // Same argument order as Margins, but every value is a percentage of the page. For example, 10,
 // 10, 10, 10 leaves a ten percent margin on each side.
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.MarginsPercent			(				iarg_0		,				iarg_1		,				iarg_2		,				iarg_3			)			);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.MarginsPercent			(				iarg_0		,				iarg_1		,				iarg_2		,				iarg_3			)			);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.IntPtr			call_000_ContentSize			(			double			iarg_0		,	double			iarg_1			)			{
 			try	{
 
 
 // Sets the content width and height in units. How the remaining space is placed is left to the
 // library.
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.ContentSize			(				iarg_0		,				iarg_1			)			);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.ContentSize			(				iarg_0		,				iarg_1			)			);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.IntPtr			call_000_ContentSizePercent			(			double			iarg_0		,	double			iarg_1			)			{
 			try	{
 
 
 // Percent form of ContentSize. For example, 50, 50 asks for content half the page's width and half
 // its height.
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.ContentSizePercent			(				iarg_0		,				iarg_1			)			);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.ContentSizePercent			(				iarg_0		,				iarg_1			)			);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.IntPtr			call_000_PageResize			(			double			iarg_0		,	double			iarg_1			)			{
 			try	{
 
 
 // Resizes the page to the given width and height in units, rather than shrinking the content
 // within the existing page.
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.PageResize			(				iarg_0		,				iarg_1			)			);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.PageResize			(				iarg_0		,				iarg_1			)			);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.IntPtr			call_000_PageResizePct			(			double			iarg_0		,	double			iarg_1			)			{
 			try	{
 
 
 // Percent form of PageResize, where both arguments are percentages.
-System.IntPtr			qiretvar_0			=		Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.PageResizePct			(				iarg_0		,				iarg_1			)			);
-return			qiretvar_0			;
+return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance			(				Aspose.Pdf.Facades.PdfFileEditor.ContentsResizeParameters.PageResizePct			(				iarg_0		,				iarg_1			)			);
 			}			catch	(		PyInterruptContextException		)			{				return	0;			}			catch	(Exception	exc_)	{				ExchangeHost.ReportException	(		exc_		);			return	0;			}		}		public	static	System.Int32			get_ChangeMediaBox			(			System.IntPtr			self			)			{
 			try	{
 // The bool is returned as 1 or 0. A zero is indistinguishable from an error unless the host's

@@ -74,8 +74,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 		try
 		{
 			var inst = (FormFieldFacade)GenericMarshaler.ToObjInstance(self);
-			var nret = inst.BorderStyle;
-			return nret;
+			return inst.BorderStyle;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -95,8 +94,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 		try
 		{
 			var inst = (FormFieldFacade)GenericMarshaler.ToObjInstance(self);
-			var nret = inst.BorderWidth;
-			return nret;
+			return inst.BorderWidth;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -166,8 +164,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 		try
 		{
 			var inst = (FormFieldFacade)GenericMarshaler.ToObjInstance(self);
-			var nret = inst.FontSize;
-			return nret;
+			return inst.FontSize;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -238,8 +235,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 		try
 		{
 			var inst = (FormFieldFacade)GenericMarshaler.ToObjInstance(self);
-			var nret = inst.Alignment;
-			return nret;
+			return inst.Alignment;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -259,8 +255,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 		try
 		{
 			var inst = (FormFieldFacade)GenericMarshaler.ToObjInstance(self);
-			var nret = inst.Rotation;
-			return nret;
+			return inst.Rotation;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -305,8 +300,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 		try
 		{
 			var inst = (FormFieldFacade)GenericMarshaler.ToObjInstance(self);
-			var nret = inst.ButtonStyle;
-			return nret;
+			return inst.ButtonStyle;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -382,8 +376,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 		try
 		{
 			var inst = (FormFieldFacade)GenericMarshaler.ToObjInstance(self);
-			var nret = inst.PageNumber;
-			return nret;
+			return inst.PageNumber;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -505,8 +498,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderWidthUndified;
-			return nret;
+			return FormFieldFacade.BorderWidthUndified;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -519,8 +511,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderWidthUndefined;
-			return nret;
+			return FormFieldFacade.BorderWidthUndefined;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -529,8 +520,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderWidthThin;
-			return nret;
+			return FormFieldFacade.BorderWidthThin;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -539,8 +529,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderWidthMedium;
-			return nret;
+			return FormFieldFacade.BorderWidthMedium;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -549,8 +538,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderWidthThick;
-			return nret;
+			return FormFieldFacade.BorderWidthThick;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -562,8 +550,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderStyleSolid;
-			return nret;
+			return FormFieldFacade.BorderStyleSolid;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -572,8 +559,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderStyleDashed;
-			return nret;
+			return FormFieldFacade.BorderStyleDashed;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -582,8 +568,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderStyleBeveled;
-			return nret;
+			return FormFieldFacade.BorderStyleBeveled;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -592,8 +577,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderStyleInset;
-			return nret;
+			return FormFieldFacade.BorderStyleInset;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -602,8 +586,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderStyleUnderline;
-			return nret;
+			return FormFieldFacade.BorderStyleUnderline;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -612,8 +595,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.BorderStyleUndefined;
-			return nret;
+			return FormFieldFacade.BorderStyleUndefined;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -679,8 +661,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.AlignTop;
-			return nret;
+			return FormFieldFacade.AlignTop;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -689,8 +670,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.AlignMiddle;
-			return nret;
+			return FormFieldFacade.AlignMiddle;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -699,8 +679,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.AlignBottom;
-			return nret;
+			return FormFieldFacade.AlignBottom;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -712,8 +691,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.CheckBoxStyleCircle;
-			return nret;
+			return FormFieldFacade.CheckBoxStyleCircle;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -722,8 +700,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.CheckBoxStyleCheck;
-			return nret;
+			return FormFieldFacade.CheckBoxStyleCheck;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -732,8 +709,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.CheckBoxStyleCross;
-			return nret;
+			return FormFieldFacade.CheckBoxStyleCross;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -742,8 +718,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.CheckBoxStyleDiamond;
-			return nret;
+			return FormFieldFacade.CheckBoxStyleDiamond;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -752,8 +727,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.CheckBoxStyleStar;
-			return nret;
+			return FormFieldFacade.CheckBoxStyleStar;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -762,8 +736,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.CheckBoxStyleSquare;
-			return nret;
+			return FormFieldFacade.CheckBoxStyleSquare;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -772,8 +745,7 @@ public static class WrpCs_FormFiel_5DB43F7C
 	{
 		try
 		{
-			var nret = FormFieldFacade.CheckBoxStyleUndefined;
-			return nret;
+			return FormFieldFacade.CheckBoxStyleUndefined;
 		}
 		catch (PyInterruptContextException) { return default; }
 		catch (Exception e) { ExchangeHost.ReportException(e); return default; }

@@ -98,8 +98,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try
             {
-                var mdc_res = ((global::Aspose.Pdf.Facades.LineInfo)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).LineWidth;
-                return mdc_res;
+                return ((global::Aspose.Pdf.Facades.LineInfo)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).LineWidth;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -135,8 +134,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
             {
                 // The bool is converted to int, so true becomes 1 and false becomes 0. A zero
                 // return can therefore also mean an error occurred.
-                var mdc_res = global::System.Convert.ToInt32(((global::Aspose.Pdf.Facades.LineInfo)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Visibility);
-                return mdc_res;
+                return global::System.Convert.ToInt32(((global::Aspose.Pdf.Facades.LineInfo)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Visibility);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -279,8 +279,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_000_CoversWholeDocument(IntPtr arg_self, PyStringArg* arg_0)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).CoversWholeDocument(GenericMarshaler.ToString(arg_0));
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).CoversWholeDocument(GenericMarshaler.ToString(arg_0));
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -292,8 +291,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_001_CoversWholeDocument(IntPtr arg_self, IntPtr arg_0)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).CoversWholeDocument((global::Aspose.Pdf.Facades.SignatureName)GenericMarshaler.ToObjInstance(arg_0));
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).CoversWholeDocument((global::Aspose.Pdf.Facades.SignatureName)GenericMarshaler.ToObjInstance(arg_0));
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -308,8 +306,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static Int32 call_000_GetRevision(IntPtr arg_self, PyStringArg* arg_0)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).GetRevision(GenericMarshaler.ToString(arg_0));
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).GetRevision(GenericMarshaler.ToString(arg_0));
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -320,8 +317,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static Int32 call_001_GetRevision(IntPtr arg_self, IntPtr arg_0)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).GetRevision((global::Aspose.Pdf.Facades.SignatureName)GenericMarshaler.ToObjInstance(arg_0));
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).GetRevision((global::Aspose.Pdf.Facades.SignatureName)GenericMarshaler.ToObjInstance(arg_0));
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -516,8 +512,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_000_VerifySignature(IntPtr arg_self, PyStringArg* arg_0)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).VerifySignature(GenericMarshaler.ToString(arg_0));
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).VerifySignature(GenericMarshaler.ToString(arg_0));
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -529,8 +524,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_001_VerifySignature(IntPtr arg_self, IntPtr arg_0)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).VerifySignature((global::Aspose.Pdf.Facades.SignatureName)GenericMarshaler.ToObjInstance(arg_0));
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).VerifySignature((global::Aspose.Pdf.Facades.SignatureName)GenericMarshaler.ToObjInstance(arg_0));
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -601,8 +595,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_005_VerifySignature(IntPtr arg_self, IntPtr arg_0, PyBytesArg* arg_1)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).VerifySignature((global::Aspose.Pdf.Facades.SignatureName)GenericMarshaler.ToObjInstance(arg_0), BuiltOverExpressions.ToX509Certificate2(GenericMarshaler.ToBytes(arg_1)));
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).VerifySignature((global::Aspose.Pdf.Facades.SignatureName)GenericMarshaler.ToObjInstance(arg_0), BuiltOverExpressions.ToX509Certificate2(GenericMarshaler.ToBytes(arg_1)));
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -706,8 +699,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static Int32 call_000_GetAccessPermissions(IntPtr arg_self)
         {
             try {
-                var vResult = (Int32)((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).GetAccessPermissions();
-                return vResult;
+                return (Int32)((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).GetAccessPermissions();
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -774,8 +766,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_000_IsContainSignature(IntPtr arg_self)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).IsContainSignature();
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).IsContainSignature();
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -787,8 +778,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_000_ContainsSignature(IntPtr arg_self)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).ContainsSignature();
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).ContainsSignature();
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -800,8 +790,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_000_ContainsUsageRights(IntPtr arg_self)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).ContainsUsageRights();
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).ContainsUsageRights();
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -813,8 +802,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_000_IsCoversWholeDocument(IntPtr arg_self, PyStringArg* arg_0)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).IsCoversWholeDocument(GenericMarshaler.ToString(arg_0));
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).IsCoversWholeDocument(GenericMarshaler.ToString(arg_0));
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -828,8 +816,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static Int32 call_000_GetTotalRevision(IntPtr arg_self)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).GetTotalRevision();
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).GetTotalRevision();
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -865,8 +852,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool call_000_VerifySigned(IntPtr arg_self, PyStringArg* arg_0)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).VerifySigned(GenericMarshaler.ToString(arg_0));
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).VerifySigned(GenericMarshaler.ToString(arg_0));
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -947,8 +933,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool get_IsLtvEnabled(IntPtr arg_self)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).IsLtvEnabled;
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).IsLtvEnabled;
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {
@@ -960,8 +945,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         public static bool get_IsCertified(IntPtr arg_self)
         {
             try {
-                var vResult = ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).IsCertified;
-                return vResult;
+                return ((global::Aspose.Pdf.Facades.PdfFileSignature)GenericMarshaler.ToObjInstance(arg_self)).IsCertified;
             } catch(PyInterruptContextException) {
                 return default;
             } catch(Exception xCode) {

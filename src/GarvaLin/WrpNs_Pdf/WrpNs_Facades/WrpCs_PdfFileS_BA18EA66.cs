@@ -937,8 +937,7 @@
       {
         try
         {
-          var L257 = (global::System.Int32)((global::Aspose.Pdf.Facades.PdfFileStamp)GenericMarshaler.ToObjInstance(self)).NumberingStyle;
-          return L257;
+          return (global::System.Int32)((global::Aspose.Pdf.Facades.PdfFileStamp)GenericMarshaler.ToObjInstance(self)).NumberingStyle;
         }
         catch(PyInterruptContextException)
         {

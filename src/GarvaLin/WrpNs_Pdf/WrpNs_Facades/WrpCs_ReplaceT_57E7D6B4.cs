@@ -39,8 +39,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 			try
 			{
 			    var __target = (global::Aspose.Pdf.Facades.ReplaceTextStrategy)GenericMarshaler.ToObjInstance(arg_self);
-			    var result = __target.IsRegularExpressionUsed;
-			    return result;
+			    return __target.IsRegularExpressionUsed;
 			}
 			catch (PyInterruptContextException) 
 			{

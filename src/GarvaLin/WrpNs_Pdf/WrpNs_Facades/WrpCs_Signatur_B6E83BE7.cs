@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 			try
 			{
 			    var __target = (global::Aspose.Pdf.Facades.SignatureName)GenericMarshaler.ToObjInstance(arg_self);
-			    var result = __target.HasSignature;
-			    return result;
+			    return __target.HasSignature;
 			}
 			catch (PyInterruptContextException) 
 			{

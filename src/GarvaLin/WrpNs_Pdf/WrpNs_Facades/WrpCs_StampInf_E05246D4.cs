@@ -19,8 +19,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 			try
 			{
 			    var __target = (global::Aspose.Pdf.Facades.StampInfo)GenericMarshaler.ToObjInstance(arg_self);
-			    var result = __target.StampId;
-			    return result;
+			    return __target.StampId;
 			}
 			catch (PyInterruptContextException) 
 			{
@@ -38,8 +37,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 			try
 			{
 			    var __target = (global::Aspose.Pdf.Facades.StampInfo)GenericMarshaler.ToObjInstance(arg_self);
-			    var result = __target.IndexOnPage;
-			    return result;
+			    return __target.IndexOnPage;
 			}
 			catch (PyInterruptContextException) 
 			{
@@ -171,8 +169,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
 			try
 			{
 			    var __target = (global::Aspose.Pdf.Facades.StampInfo)GenericMarshaler.ToObjInstance(arg_self);
-			    var result = __target.Visible;
-			    return result;
+			    return __target.Visible;
 			}
 			catch (PyInterruptContextException) 
 			{

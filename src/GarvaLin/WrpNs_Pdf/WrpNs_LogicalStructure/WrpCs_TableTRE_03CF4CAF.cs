@@ -158,8 +158,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure {
             try {
                 // The value is returned as-is; on failure 0.0 is returned, which the host cannot
                 // tell apart from a real height of 0.
-                var var_0 = ((Aspose.Pdf.LogicalStructure.TableTRElement) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).MinRowHeight;
-                return var_0;
+                return ((Aspose.Pdf.LogicalStructure.TableTRElement) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).MinRowHeight;
             }
             catch ( Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -193,8 +192,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_LogicalStructure {
         {
             try {
                 // On failure this returns 0.0, which looks the same as a fixed height of 0.
-                var var_0 = ((Aspose.Pdf.LogicalStructure.TableTRElement) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).FixedRowHeight;
-                return var_0;
+                return ((Aspose.Pdf.LogicalStructure.TableTRElement) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).FixedRowHeight;
             }
             catch ( Aspose.WrpGen.Interop.PyInterruptContextException )
             {

@@ -52,8 +52,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				var __result__ = ((Aspose.Pdf.Operators.LineTo)GenericMarshaler.ToObjInstance(arg_self)).X;
-				return __result__;
+				return ((Aspose.Pdf.Operators.LineTo)GenericMarshaler.ToObjInstance(arg_self)).X;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -89,8 +88,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				var __result__ = ((Aspose.Pdf.Operators.LineTo)GenericMarshaler.ToObjInstance(arg_self)).Y;
-				return __result__;
+				return ((Aspose.Pdf.Operators.LineTo)GenericMarshaler.ToObjInstance(arg_self)).Y;
 			}
 			catch (PyInterruptContextException)
 			{

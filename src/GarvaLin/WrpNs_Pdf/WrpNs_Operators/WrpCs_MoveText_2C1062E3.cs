@@ -54,8 +54,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				var __result__ = ((Aspose.Pdf.Operators.MoveTextPosition)GenericMarshaler.ToObjInstance(arg_self)).X;
-				return __result__;
+				return ((Aspose.Pdf.Operators.MoveTextPosition)GenericMarshaler.ToObjInstance(arg_self)).X;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -91,8 +90,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				var __result__ = ((Aspose.Pdf.Operators.MoveTextPosition)GenericMarshaler.ToObjInstance(arg_self)).Y;
-				return __result__;
+				return ((Aspose.Pdf.Operators.MoveTextPosition)GenericMarshaler.ToObjInstance(arg_self)).Y;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -55,8 +55,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				var __result__ = ((Aspose.Pdf.Operators.MoveTextPositionSetLeading)GenericMarshaler.ToObjInstance(arg_self)).X;
-				return __result__;
+				return ((Aspose.Pdf.Operators.MoveTextPositionSetLeading)GenericMarshaler.ToObjInstance(arg_self)).X;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -92,8 +91,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				var __result__ = ((Aspose.Pdf.Operators.MoveTextPositionSetLeading)GenericMarshaler.ToObjInstance(arg_self)).Y;
-				return __result__;
+				return ((Aspose.Pdf.Operators.MoveTextPositionSetLeading)GenericMarshaler.ToObjInstance(arg_self)).Y;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -45,8 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				var result = ((MoveTo)ToObjInstance(arg_self)).X;
-				return result;
+				return ((MoveTo)ToObjInstance(arg_self)).X;
 			}
 			catch (PyInterruptContextException) { return default(double); }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return default(double); }
@@ -69,8 +68,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				var result = ((MoveTo)ToObjInstance(arg_self)).Y;
-				return result;
+				return ((MoveTo)ToObjInstance(arg_self)).Y;
 			}
 			catch (PyInterruptContextException) { return default(double); }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return default(double); }

@@ -17,8 +17,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 rval = self.getColor();
                 // Conversion failures raise an interrupt that the first catch turns into a 0
                 // handle.
-                var rrv = global::Aspose.WrpGen.Generic.WrpQr_Color_186684281.FromInstance(rval, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-                return rrv;
+                return global::Aspose.WrpGen.Generic.WrpQr_Color_186684281.FromInstance(rval, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

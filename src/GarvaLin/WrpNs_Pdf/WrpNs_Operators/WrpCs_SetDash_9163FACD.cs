@@ -17,8 +17,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 var asParclRes_0 = global::Aspose.WrpGen.Generic.SiApiArray_1C150A13.ToProtoArray(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 rval = new Aspose.Pdf.Operators.SetDash(asParclRes_0, iarg_1);
                 // A newly constructed object is never null, so the non-null marshaler is used.
-                var rrv = GenericMarshaler.FromNotNullInstance(rval);
-                return rrv;
+                return GenericMarshaler.FromNotNullInstance(rval);
             }
             catch (PyInterruptContextException)
             {
@@ -64,8 +63,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 rval = self.Pattern;
                 // The array is passed back as an object handle, so a null pattern comes back as a
                 // null handle and not an empty array.
-                var rrv = GenericMarshaler.FromObjInstance(rval);
-                return rrv;
+                return GenericMarshaler.FromObjInstance(rval);
             }
             catch (PyInterruptContextException)
             {
@@ -109,8 +107,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             {
                 var self = (Aspose.Pdf.Operators.SetDash)GenericMarshaler.ToObjInstance(self_);
                 rval = self.Phase;
-                var rrv = rval;
-                return rrv;
+                return rval;
             }
             catch (PyInterruptContextException)
             {

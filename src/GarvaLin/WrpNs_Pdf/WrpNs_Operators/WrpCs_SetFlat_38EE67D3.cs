@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // The flatness value is passed through unchanged; any range checking is left to
                 // SetFlat.
                 rval = new Aspose.Pdf.Operators.SetFlat(iarg_0);
-                var rrv = GenericMarshaler.FromNotNullInstance(rval);
-                return rrv;
+                return GenericMarshaler.FromNotNullInstance(rval);
             }
             catch (PyInterruptContextException)
             {
@@ -58,8 +57,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             {
                 var self = (Aspose.Pdf.Operators.SetFlat)GenericMarshaler.ToObjInstance(self_);
                 rval = self.Flatness;
-                var rrv = rval;
-                return rrv;
+                return rval;
             }
             catch (PyInterruptContextException)
             {

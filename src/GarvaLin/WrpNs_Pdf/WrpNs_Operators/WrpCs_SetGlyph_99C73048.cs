@@ -16,8 +16,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // enumerated is up to the constructor.
                 var asParclRes_0 = GenericMarshaler.ToTwinOrgnInstance<global::System.Collections.Generic.IEnumerable<global::Aspose.Pdf.Operators.GlyphPosition>, global::Aspose.WrpGen.Generic.WrpEnumerable_09DA4675>(iarg_0);
                 rval = new Aspose.Pdf.Operators.SetGlyphsPositionShowText(asParclRes_0);
-                var rrv = GenericMarshaler.FromNotNullInstance(rval);
-                return rrv;
+                return GenericMarshaler.FromNotNullInstance(rval);
             }
             catch (PyInterruptContextException)
             {
@@ -81,8 +80,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 rval = self.Text;
                 // A string that cannot be converted raises an interrupt, which the catch turns
                 // into 0.
-                var rrv = GenericMarshaler.FromString(rval, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-                return rrv;
+                return GenericMarshaler.FromString(rval, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

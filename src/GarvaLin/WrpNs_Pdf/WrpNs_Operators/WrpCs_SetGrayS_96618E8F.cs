@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // The gray level is passed through unchanged; any range checking is left to
                 // SetGrayStroke.
                 rval = new Aspose.Pdf.Operators.SetGrayStroke(iarg_0);
-                var rrv = GenericMarshaler.FromNotNullInstance(rval);
-                return rrv;
+                return GenericMarshaler.FromNotNullInstance(rval);
             }
             catch (PyInterruptContextException)
             {
@@ -39,8 +38,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
                 // The colour comes from SetGrayStroke itself; this wrapper only marshals it.
                 rval = self.getColor();
                 // A colour conversion failure raises an interrupt and returns 0.
-                var rrv = global::Aspose.WrpGen.Generic.WrpQr_Color_186684281.FromInstance(rval, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-                return rrv;
+                return global::Aspose.WrpGen.Generic.WrpQr_Color_186684281.FromInstance(rval, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -82,8 +80,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             {
                 var self = (Aspose.Pdf.Operators.SetGrayStroke)GenericMarshaler.ToObjInstance(self_);
                 rval = self.Gray;
-                var rrv = rval;
-                return rrv;
+                return rval;
             }
             catch (PyInterruptContextException)
             {

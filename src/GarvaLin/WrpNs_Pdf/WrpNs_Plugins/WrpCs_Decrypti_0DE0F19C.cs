@@ -55,8 +55,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 string ret = target.OwnerPassword;
                 // FromString takes an interrupt origin, so a host interrupt during conversion
                 // surfaces as PyInterruptContextException and is handled by the first catch.
-                nint ret_iptr = GenericMarshaler.FromString(ret, PyExceptionOrigin.PyInterrupt);
-                return ret_iptr;
+                return GenericMarshaler.FromString(ret, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -56,8 +56,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 Aspose.Pdf.Document ret = target.Process(s_arg_0);
                 // FromObjInstance is used rather than FromNotNullInstance, so a null document from
                 // Process is marshalled as nil instead of failing.
-                nint ret_iptr = GenericMarshaler.FromObjInstance(ret);
-                return ret_iptr;
+                return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException)
             {

@@ -123,8 +123,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var options = (Aspose.Pdf.Plugins.FieldOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var value = (options).Contents;
-                var ret = GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
-                return ret;
+                return GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
     }
             catch (PyInterruptContextException) { return default; }
             catch (System.Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -150,8 +149,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var options = (Aspose.Pdf.Plugins.FieldOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var value = (options).Name;
-                var ret = GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
-                return ret;
+                return GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
     }
             catch (PyInterruptContextException) { return default; }
             catch (System.Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -177,8 +175,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var options = (Aspose.Pdf.Plugins.FieldOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var value = (options).Color;
-                var ret = GenericMarshaler.FromObjInstance(value);
-                return ret;
+                return GenericMarshaler.FromObjInstance(value);
     }
             catch (PyInterruptContextException) { return default; }
             catch (System.Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -237,8 +234,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var options = (Aspose.Pdf.Plugins.FieldOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var value = (options).DefaultAppearance;
-                var ret = GenericMarshaler.FromObjInstance(value);
-                return ret;
+                return GenericMarshaler.FromObjInstance(value);
     }
             catch (PyInterruptContextException) { return default; }
             catch (System.Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -345,8 +341,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var options = (Aspose.Pdf.Plugins.FieldOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var value = (options).PartialName;
-                var ret = GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
-                return ret;
+                return GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
     }
             catch (PyInterruptContextException) { return default; }
             catch (System.Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -368,8 +363,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var options = (Aspose.Pdf.Plugins.FieldOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var value = (options).AlternateName;
-                var ret = GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
-                return ret;
+                return GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
     }
             catch (PyInterruptContextException) { return default; }
             catch (System.Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -391,8 +385,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var options = (Aspose.Pdf.Plugins.FieldOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var value = (options).MappingName;
-                var ret = GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
-                return ret;
+                return GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
     }
             catch (PyInterruptContextException) { return default; }
             catch (System.Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -414,8 +407,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 var options = (Aspose.Pdf.Plugins.FieldOptions)GenericMarshaler.ToObjInstance(arg_self);
                 var value = (options).Value;
-                var ret = GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
-                return ret;
+                return GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
     }
             catch (PyInterruptContextException) { return default; }
             catch (System.Exception exc) { ExchangeHost.ReportException(exc); return default; }

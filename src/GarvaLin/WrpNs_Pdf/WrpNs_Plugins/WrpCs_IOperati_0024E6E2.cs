@@ -75,8 +75,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				Aspose.Pdf.Plugins.IOperationResult _self = (Aspose.Pdf.Plugins.IOperationResult)GenericMarshaler.ToObjInstance(self);
-				bool _prop = _self.IsFile;
-				return _prop;
+				return _self.IsFile;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -98,8 +97,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				Aspose.Pdf.Plugins.IOperationResult _self = (Aspose.Pdf.Plugins.IOperationResult)GenericMarshaler.ToObjInstance(self);
-				bool _prop = _self.IsStream;
-				return _prop;
+				return _self.IsStream;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -121,8 +119,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				Aspose.Pdf.Plugins.IOperationResult _self = (Aspose.Pdf.Plugins.IOperationResult)GenericMarshaler.ToObjInstance(self);
-				bool _prop = _self.IsString;
-				return _prop;
+				return _self.IsString;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -64,8 +64,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				Aspose.Pdf.Plugins.JpegOptions _self = (Aspose.Pdf.Plugins.JpegOptions)GenericMarshaler.ToObjInstance(self);
-				int _prop = _self.Quality;
-				return _prop;
+				return _self.Quality;
 			}
 			catch (PyInterruptContextException)
 			{

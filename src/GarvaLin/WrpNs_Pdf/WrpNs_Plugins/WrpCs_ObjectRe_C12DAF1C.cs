@@ -51,14 +51,12 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 // On failure a default VariantArg stands in for the value; the host must check for
                 // a reported exception, because the empty variant alone does not show that a
                 // failure happened.
-                var dummyRetVal4 = new global::Aspose.WrpGen.Interop.VariantArg();
-                return dummyRetVal4;
+                return new global::Aspose.WrpGen.Interop.VariantArg();
             }
             catch (global::System.Exception x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
-                var dummyRetVal4 = new global::Aspose.WrpGen.Interop.VariantArg();
-                return dummyRetVal4;
+                return new global::Aspose.WrpGen.Interop.VariantArg();
             }
         }
 
@@ -73,8 +71,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try
             {
                 var captureInstance1 = ((global::Aspose.Pdf.Plugins.ObjectResult)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
-                var apiRetVal1 = captureInstance1.IsFile;
-                return apiRetVal1;
+                return captureInstance1.IsFile;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -96,8 +93,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try
             {
                 var captureInstance1 = ((global::Aspose.Pdf.Plugins.ObjectResult)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
-                var apiRetVal1 = captureInstance1.IsStream;
-                return apiRetVal1;
+                return captureInstance1.IsStream;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -119,8 +115,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try
             {
                 var captureInstance1 = ((global::Aspose.Pdf.Plugins.ObjectResult)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
-                var apiRetVal1 = captureInstance1.IsString;
-                return apiRetVal1;
+                return captureInstance1.IsString;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -142,8 +137,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try
             {
                 var captureInstance1 = ((global::Aspose.Pdf.Plugins.ObjectResult)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
-                var apiRetVal1 = captureInstance1.IsObject;
-                return apiRetVal1;
+                return captureInstance1.IsObject;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -114,8 +114,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				OrganizerBaseOptions self = (OrganizerBaseOptions)GenericMarshaler.ToObjInstance(arg_self);
-				bool res = self.CloseInputStreams;
-				return res;
+				return self.CloseInputStreams;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -156,8 +155,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				OrganizerBaseOptions self = (OrganizerBaseOptions)GenericMarshaler.ToObjInstance(arg_self);
-				bool res = self.CloseOutputStreams;
-				return res;
+				return self.CloseOutputStreams;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -220,8 +220,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 // The int is passed through unchanged, so a failure and a real resolution of 0
                 // both come back as 0.
-                var ret_0 = ((Aspose.Pdf.Plugins.PdfToImageOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).OutputResolution;
-                return ret_0;
+                return ((Aspose.Pdf.Plugins.PdfToImageOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).OutputResolution;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

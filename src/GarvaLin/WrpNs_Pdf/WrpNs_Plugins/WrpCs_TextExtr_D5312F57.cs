@@ -17,8 +17,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				nint result = GenericMarshaler.FromNotNullInstance(new TextExtractorOptions((TextExtractorOptions.TextFormattingMode)arg_0));
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new TextExtractorOptions((TextExtractorOptions.TextFormattingMode)arg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -35,8 +34,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				nint result = GenericMarshaler.FromNotNullInstance(new TextExtractorOptions());
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new TextExtractorOptions());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -55,8 +53,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// The object is read through the PdfExtractorOptions base type, so OperationName
 				// is the one that base type exposes.
-				nint result = GenericMarshaler.FromString(((PdfExtractorOptions)(TextExtractorOptions)GenericMarshaler.ToObjInstance(arg_self)).OperationName, PyExceptionOrigin.PyInterrupt);
-				return result;
+				return GenericMarshaler.FromString(((PdfExtractorOptions)(TextExtractorOptions)GenericMarshaler.ToObjInstance(arg_self)).OperationName, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -73,8 +70,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				int result = (int)((TextExtractorOptions)GenericMarshaler.ToObjInstance(arg_self)).FormattingMode;
-				return result;
+				return (int)((TextExtractorOptions)GenericMarshaler.ToObjInstance(arg_self)).FormattingMode;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				nint result = GenericMarshaler.FromNotNullInstance(new TiffOptions());
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new TiffOptions());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -34,8 +33,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			try
 			{
 				// OperationName is read through the PdfToImageOptions base type.
-				nint result = GenericMarshaler.FromString(((PdfToImageOptions)(TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).OperationName, PyExceptionOrigin.PyInterrupt);
-				return result;
+				return GenericMarshaler.FromString(((PdfToImageOptions)(TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).OperationName, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -57,8 +55,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				bool result = ((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveAsMultiPageTiff;
-				return result;
+				return ((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveAsMultiPageTiff;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -90,8 +87,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				int result = (int)((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).Compression;
-				return result;
+				return (int)((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).Compression;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -123,8 +119,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				int result = (int)((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).Depth;
-				return result;
+				return (int)((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).Depth;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -156,8 +151,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				float result = ((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).Brightness;
-				return result;
+				return ((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).Brightness;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -189,8 +183,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				int result = (int)((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).CoordinateType;
-				return result;
+				return (int)((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).CoordinateType;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -223,8 +216,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				bool result = ((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).SkipBlankPages;
-				return result;
+				return ((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).SkipBlankPages;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -256,8 +248,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				int result = (int)((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).Shape;
-				return result;
+				return (int)((TiffOptions)GenericMarshaler.ToObjInstance(arg_self)).Shape;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -13,8 +13,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				nint result = GenericMarshaler.FromNotNullInstance(new Tiff());
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new Tiff());
 			}
 			catch (PyInterruptContextException)
 			{

@@ -12,8 +12,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				nint result = GenericMarshaler.FromNotNullInstance(new TocGenerator());
-				return result;
+				return GenericMarshaler.FromNotNullInstance(new TocGenerator());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -36,8 +35,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// The result is marshaled with FromObjInstance, which differs from the
 				// constructor's FromNotNullInstance.
-				nint result = GenericMarshaler.FromObjInstance(((TocGenerator)GenericMarshaler.ToObjInstance(arg_self)).Process(((IPluginOptions)GenericMarshaler.ToVarInstance(arg_0))));
-				return result;
+				return GenericMarshaler.FromObjInstance(((TocGenerator)GenericMarshaler.ToObjInstance(arg_self)).Process(((IPluginOptions)GenericMarshaler.ToVarInstance(arg_0))));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -42,8 +42,7 @@ public static Int32 get_PromptTokens(IntPtr arg_self)
     try
     {
 
-        var arg_ret_ = ((TUsageModel) GenericMarshaler.ToObjInstance(arg_self)).PromptTokens;
-        return arg_ret_;
+        return ((TUsageModel) GenericMarshaler.ToObjInstance(arg_self)).PromptTokens;
     }
     catch (PyInterruptContextException py_ctx)
     {
@@ -85,8 +84,7 @@ public static Int32 get_CompletionTokens(IntPtr arg_self)
     try
     {
 
-        var arg_ret_ = ((TUsageModel) GenericMarshaler.ToObjInstance(arg_self)).CompletionTokens;
-        return arg_ret_;
+        return ((TUsageModel) GenericMarshaler.ToObjInstance(arg_self)).CompletionTokens;
     }
     catch (PyInterruptContextException py_ctx)
     {
@@ -123,8 +121,7 @@ public static Int32 get_TotalTokens(IntPtr arg_self)
     try
     {
 
-        var arg_ret_ = ((TUsageModel) GenericMarshaler.ToObjInstance(arg_self)).TotalTokens;
-        return arg_ret_;
+        return ((TUsageModel) GenericMarshaler.ToObjInstance(arg_self)).TotalTokens;
     }
     catch (PyInterruptContextException py_ctx)
     {

@@ -83,8 +83,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing {
       try {
         var var_self = (Aspose.Pdf.Printing.PaperSource)GenericMarshaler.ToObjInstance(
           arg_self);
-        var var_res = var_self.RawKind;
-        return var_res;
+        return var_self.RawKind;
       }
       catch (PyInterruptContextException) { return 0; }
       catch (Exception e_) {

@@ -59,8 +59,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
                 // InvalidCastException, which is reported to the host as an ordinary error.
                 Aspose.Pdf.Printing.StartEndPageEventArgs target = (Aspose.Pdf.Printing.StartEndPageEventArgs)GenericMarshaler.ToObjInstance(arg_self);
                 // Aspose::Pdf::Printing::StartEndPageEventArgs::CurrentPage-methods<Prp0>.get__0
-                int ret = (int)target.CurrentPage;
-                return ret;
+                return (int)target.CurrentPage;
             }
             catch (PyInterruptContextException)
             {
@@ -86,8 +85,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
             {
                 Aspose.Pdf.Printing.StartEndPageEventArgs target = (Aspose.Pdf.Printing.StartEndPageEventArgs)GenericMarshaler.ToObjInstance(arg_self);
                 // Aspose::Pdf::Printing::StartEndPageEventArgs::TotalPages-methods<Prp0>.get__0
-                int ret = (int)target.TotalPages;
-                return ret;
+                return (int)target.TotalPages;
             }
             catch (PyInterruptContextException)
             {
@@ -109,8 +107,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
             {
                 Aspose.Pdf.Printing.StartEndPageEventArgs target = (Aspose.Pdf.Printing.StartEndPageEventArgs)GenericMarshaler.ToObjInstance(arg_self);
                 // Aspose::Pdf::Printing::StartEndPageEventArgs::CurrentCopy-methods<Prp0>.get__0
-                int ret = (int)target.CurrentCopy;
-                return ret;
+                return (int)target.CurrentCopy;
             }
             catch (PyInterruptContextException)
             {
@@ -132,8 +129,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Printing
             {
                 Aspose.Pdf.Printing.StartEndPageEventArgs target = (Aspose.Pdf.Printing.StartEndPageEventArgs)GenericMarshaler.ToObjInstance(arg_self);
                 // Aspose::Pdf::Printing::StartEndPageEventArgs::TotalCopies-methods<Prp0>.get__0
-                int ret = (int)target.TotalCopies;
-                return ret;
+                return (int)target.TotalCopies;
             }
             catch (PyInterruptContextException)
             {

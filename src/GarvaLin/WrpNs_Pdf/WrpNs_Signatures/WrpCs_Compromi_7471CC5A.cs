@@ -34,8 +34,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Signatures
             try {
                 var inst_self = (global::Aspose.Pdf.Signatures.CompromiseCheckResult) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 var result_info = (global::Aspose.Pdf.Signatures.SignaturesCoverage) inst_self.SignaturesCoverage;
-                 int result = (int)result_info;
-                return result;
+                 return (int)result_info;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (System.Exception ex) {

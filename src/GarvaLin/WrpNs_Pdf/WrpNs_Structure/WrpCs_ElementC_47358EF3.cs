@@ -25,8 +25,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Structure
 				var self = (Aspose.Pdf.Structure.ElementCollection)GenericMarshaler.ToObjInstance(arg_self);
 				// A handle that is not an Element throws on the cast before Remove runs, so the
 				// collection is left unchanged.
-				var result = self.Remove((Aspose.Pdf.Structure.Element)GenericMarshaler.ToObjInstance(arg_0));
-				return result;
+				return self.Remove((Aspose.Pdf.Structure.Element)GenericMarshaler.ToObjInstance(arg_0));
 			}
 			catch (PyInterruptContextException) { return default; }
 			catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -39,8 +38,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Structure
 			try
 			{
 				var self = (Aspose.Pdf.Structure.ElementCollection)GenericMarshaler.ToObjInstance(arg_self);
-				var result = self.Count;
-				return result;
+				return self.Count;
 			}
 			catch (PyInterruptContextException) { return default; }
 			catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }

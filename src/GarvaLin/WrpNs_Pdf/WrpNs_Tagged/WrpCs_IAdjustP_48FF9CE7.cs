@@ -159,8 +159,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Tagged
                 // Hands the host a factory rather than an instance, so every invocation builds a
                 // new reverse-binding object.
                 var cs_tpobj_0 = new Func<Object>(() => {
-                        var cs_ret_0 = new RwpCs_IAdjustP_48FF9CE7();
-                        return cs_ret_0;
+                        return new RwpCs_IAdjustP_48FF9CE7();
 
                     });
                 return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(cs_tpobj_0);

@@ -56,8 +56,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Text
         try
         {
           var _ok_0 = (global::Aspose.Pdf.Text.FontSourceCollection)GenericMarshaler.ToObjInstance(arg_self);
-            var _retVal_ = _ok_0.IsSynchronized;
-          return _retVal_;
+            return _ok_0.IsSynchronized;
         }
         catch (PyInterruptContextException)
         {

@@ -43,8 +43,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Utils
         {
             try
             {
-                var objRes = ( (Aspose.Pdf.Utils.DictionaryEditor) GenericMarshaler.ToObjInstance (arg_self)). ContainsKey ( GenericMarshaler.ToString (arg_0));
-                return objRes;
+                return ( (Aspose.Pdf.Utils.DictionaryEditor) GenericMarshaler.ToObjInstance (arg_self)). ContainsKey ( GenericMarshaler.ToString (arg_0));
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception ex) { ExchangeHost.ReportException (ex); return default; }
@@ -55,8 +54,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Utils
         {
             try
             {
-                var objRes = ( (Aspose.Pdf.Utils.DictionaryEditor) GenericMarshaler.ToObjInstance (arg_self)). Remove ( GenericMarshaler.ToString (arg_0));
-                return objRes;
+                return ( (Aspose.Pdf.Utils.DictionaryEditor) GenericMarshaler.ToObjInstance (arg_self)). Remove ( GenericMarshaler.ToString (arg_0));
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception ex) { ExchangeHost.ReportException (ex); return default; }

@@ -33,8 +33,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector {
 			try {
 				// A null or foreign handle fails here as an exception and is reported. It does not
 				// return an undefined value.
-				var retVal_86FC6EFF = ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).UnpackPageContentXForm;
-				return retVal_86FC6EFF;
+				return ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).UnpackPageContentXForm;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception x_5422D3CD) {
@@ -59,8 +58,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector {
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool get_ExtractEverySubPathToSvg(IntPtr arg_self) {
 			try {
-				var retVal_8CAB0BA7 = ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).ExtractEverySubPathToSvg;
-				return retVal_8CAB0BA7;
+				return ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).ExtractEverySubPathToSvg;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception x_5422D3CD) {
@@ -108,8 +106,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector {
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool get_StrictExtractionAreaBoundCheck(IntPtr arg_self) {
 			try {
-				var retVal_75C86435 = ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).StrictExtractionAreaBoundCheck;
-				return retVal_75C86435;
+				return ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).StrictExtractionAreaBoundCheck;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception x_5422D3CD) {
@@ -133,8 +130,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector {
 		/// </summary>
 		public static double get_GroupStrength(IntPtr arg_self) {
 			try {
-				var retVal_11476618 = ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).GroupStrength;
-				return retVal_11476618;
+				return ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).GroupStrength;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception x_5422D3CD) {
@@ -155,8 +151,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector {
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool get_AutoGrouping(IntPtr arg_self) {
 			try {
-				var retVal_F276329A = ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).AutoGrouping;
-				return retVal_F276329A;
+				return ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).AutoGrouping;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception x_5422D3CD) {
@@ -176,8 +171,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector {
 		
 		public static double get_MinStrokeWidth(IntPtr arg_self) {
 			try {
-				var retVal_C39D8E94 = ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).MinStrokeWidth;
-				return retVal_C39D8E94;
+				return ((global::Aspose.Pdf.Vector.SvgExtractionOptions)(GenericMarshaler.ToObjInstance(arg_self)!)).MinStrokeWidth;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception x_5422D3CD) {

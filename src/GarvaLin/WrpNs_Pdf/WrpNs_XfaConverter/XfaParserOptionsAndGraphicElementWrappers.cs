@@ -32,8 +32,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_XfaConverter
                 // not a link to the Python object.
                 var inOR0 = DrawingMarshaler.ToSizeF(arg_0);
                 var retOR = new Aspose.Pdf.XfaConverter.XfaParserOptions(inOR0);
-                var retIR = GenericMarshaler.FromNotNullInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromNotNullInstance(retOR);
             }
             catch (PyInterruptContextException)
             {
@@ -106,8 +105,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_XfaConverter
                 var inIR0 = arg_self;
                 var inOR0 = (Aspose.Pdf.XfaConverter.XfaParserOptions)GenericMarshaler.ToObjInstance(inIR0);
                 var retOR = inOR0.Signed;
-                var retIR = retOR;
-                return retIR;
+                return retOR;
             }
             catch (PyInterruptContextException)
             {
@@ -156,8 +154,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_XfaConverter
                 var inIR0 = arg_self;
                 var inOR0 = (Aspose.Pdf.XfaConverter.XfaParserOptions)GenericMarshaler.ToObjInstance(inIR0);
                 var retOR = inOR0.EmulateRequierdGroups;
-                var retIR = retOR;
-                return retIR;
+                return retOR;
             }
             catch (PyInterruptContextException)
             {
@@ -200,8 +197,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_XfaConverter
                 var retOR = inOR0.BasePath;
                 // BasePath here is a Uri, not a string, so it goes through the Uri converter
                 // instead of the plain string marshaler used by the XSL-FO options.
-                var retIR = StrCodeWrapper.FromUri(retOR, PyExceptionOrigin.PyInterrupt);
-                return retIR;
+                return StrCodeWrapper.FromUri(retOR, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -373,8 +369,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector
                 // With no argument, the SVG markup comes back as a string instead of being written
                 // anywhere.
                 var retOR = inOR0.SaveToSvg();
-                var retIR = GenericMarshaler.FromString(retOR, PyExceptionOrigin.PyInterrupt);
-                return retIR;
+                return GenericMarshaler.FromString(retOR, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -468,8 +463,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector
                 var retOR = inOR0.SourcePage;
                 // A nullable marshaler is used, so an element without a source page reaches Python
                 // as None.
-                var retIR = GenericMarshaler.FromObjInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromObjInstance(retOR);
             }
             catch (PyInterruptContextException)
             {
@@ -489,8 +483,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector
                 var inIR0 = arg_self;
                 var inOR0 = (Aspose.Pdf.Vector.GraphicElement)GenericMarshaler.ToObjInstance(inIR0);
                 var retOR = inOR0.Matrix;
-                var retIR = GenericMarshaler.FromObjInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromObjInstance(retOR);
             }
             catch (PyInterruptContextException)
             {
@@ -510,8 +503,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector
                 var inIR0 = arg_self;
                 var inOR0 = (Aspose.Pdf.Vector.GraphicElement)GenericMarshaler.ToObjInstance(inIR0);
                 var retOR = inOR0.Rectangle;
-                var retIR = GenericMarshaler.FromObjInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromObjInstance(retOR);
             }
             catch (PyInterruptContextException)
             {
@@ -531,8 +523,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector
                 var inIR0 = arg_self;
                 var inOR0 = (Aspose.Pdf.Vector.GraphicElement)GenericMarshaler.ToObjInstance(inIR0);
                 var retOR = inOR0.Position;
-                var retIR = GenericMarshaler.FromObjInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromObjInstance(retOR);
             }
             catch (PyInterruptContextException)
             {
@@ -577,8 +568,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Vector
                 var inOR0 = (Aspose.Pdf.Vector.GraphicElement)GenericMarshaler.ToObjInstance(inIR0);
                 // Parent may be absent and is marshaled with the nullable converter.
                 var retOR = inOR0.Parent;
-                var retIR = GenericMarshaler.FromObjInstance(retOR);
-                return retIR;
+                return GenericMarshaler.FromObjInstance(retOR);
             }
             catch (PyInterruptContextException)
             {

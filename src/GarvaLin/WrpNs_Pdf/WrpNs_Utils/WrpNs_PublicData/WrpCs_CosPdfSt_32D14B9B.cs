@@ -70,8 +70,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Utils.WrpNs_PublicData
         {
             try {
                 Aspose.Pdf.Utils.PublicData.CosPdfString self = (Aspose.Pdf.Utils.PublicData.CosPdfString)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                System.Boolean _ret_result = self.IsHexadecimal;
-                return _ret_result;
+                return self.IsHexadecimal;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException _exc) {
                 return false;
             } catch (System.Exception _exc) {
