@@ -166,7 +166,7 @@ namespace GarvaLin.WrpNs_Pdf
                 object inptArg_0 = GenericMarshaler.ToVarInstance(arg_0);
                 if (inptArg_0 == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(((inptArg_0))).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(inptArg_0).ToPointer();
                     return 1;
                 }
                 SaveOptions obtainedCast_1 = (inptArg_0 as SaveOptions);

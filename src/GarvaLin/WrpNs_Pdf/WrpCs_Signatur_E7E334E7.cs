@@ -78,7 +78,7 @@ namespace GarvaLin.WrpNs_Pdf
                 object inptArg_0 = GenericMarshaler.ToVarInstance(arg_0);
                 if (inptArg_0 == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(((inptArg_0))).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(inptArg_0).ToPointer();
                     return 1;
                 }
                 SignaturesCompromiseDetector obtainedCast_1 = (inptArg_0 as SignaturesCompromiseDetector);

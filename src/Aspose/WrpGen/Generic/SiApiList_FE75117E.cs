@@ -628,7 +628,7 @@ namespace Aspose.WrpGen.Generic
                 System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult> instance = (System.Collections.Generic.List<Aspose.Pdf.Plugins.IOperationResult>) System.Runtime.InteropServices.GCHandle.FromIntPtr( listPtr).Target;
                 // A step of -1 is handed to RemoveRange as one contiguous block, so start is
                 // then the highest index of that block.
-                if (step == (-1))
+                if (step == -1)
                 {
                     instance.RemoveRange(start - length + 1, length);
                 }

@@ -113,11 +113,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
                 // does not show success; the host's reported exception does.
                 return ((Annotation)GenericMarshaler.ToObjInstance(self)).StartIndex;
             }
-            catch (PyInterruptContextException) { return (0); }
+            catch (PyInterruptContextException) { return 0; }
             catch (System.Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (0);
+                return 0;
             }
         }
         public static void set_StartIndex(System.IntPtr self, int iarg_0)
@@ -138,11 +138,11 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_AI
             {
                 return ((Annotation)GenericMarshaler.ToObjInstance(self)).EndIndex;
             }
-            catch (PyInterruptContextException) { return (0); }
+            catch (PyInterruptContextException) { return 0; }
             catch (System.Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (0);
+                return 0;
             }
         }
         public static void set_EndIndex(System.IntPtr self, int iarg_0)

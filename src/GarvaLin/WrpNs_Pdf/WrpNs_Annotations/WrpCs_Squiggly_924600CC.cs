@@ -66,10 +66,10 @@ public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* ar
         // A null value counts as a successful cast and is passed back as a null handle rather than
         // as a failure.
         if (obj == null) {
-            *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((obj))).ToPointer();
+            *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
             return 1;
         }
-        global::Aspose.Pdf.Annotations.SquigglyAnnotation cs_cast_res = ((obj)) as global::Aspose.Pdf.Annotations.SquigglyAnnotation;
+        global::Aspose.Pdf.Annotations.SquigglyAnnotation cs_cast_res = (obj) as global::Aspose.Pdf.Annotations.SquigglyAnnotation;
         if ((((object)(cs_cast_res))) != null) {
             *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((object)(cs_cast_res)))).ToPointer();
             return 1;

@@ -133,11 +133,11 @@ public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* ar
         object obj = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
         // Null is a successful cast and comes back as a null handle with result 1.
         if (obj == null) {
-            *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((obj))).ToPointer();
+            *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
             return 1;
         }
         // The result is 1 for a stamp, 0 for any other type, and -1 when an exception is reported.
-        global::Aspose.Pdf.Annotations.StampAnnotation cs_cast_res = ((obj)) as global::Aspose.Pdf.Annotations.StampAnnotation;
+        global::Aspose.Pdf.Annotations.StampAnnotation cs_cast_res = (obj) as global::Aspose.Pdf.Annotations.StampAnnotation;
         if ((((object)(cs_cast_res))) != null) {
             *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((object)(cs_cast_res)))).ToPointer();
             return 1;

@@ -60,11 +60,11 @@ public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* ar
     try {
         object obj = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
         if (obj == null) {
-            *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((obj))).ToPointer();
+            *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
             return 1;
         }
         // The result is 1 for a strike-out, 0 for any other type, and -1 on a reported error.
-        global::Aspose.Pdf.Annotations.StrikeOutAnnotation cs_cast_res = ((obj)) as global::Aspose.Pdf.Annotations.StrikeOutAnnotation;
+        global::Aspose.Pdf.Annotations.StrikeOutAnnotation cs_cast_res = (obj) as global::Aspose.Pdf.Annotations.StrikeOutAnnotation;
         if ((((object)(cs_cast_res))) != null) {
             *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((object)(cs_cast_res)))).ToPointer();
             return 1;

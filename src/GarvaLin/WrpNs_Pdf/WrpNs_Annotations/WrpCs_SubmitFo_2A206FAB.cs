@@ -15,10 +15,10 @@ public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* ar
     try {
         object obj = (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0))));
         if (obj == null) {
-            *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((obj))).ToPointer();
+            *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
             return 1;
         }
-        global::Aspose.Pdf.Annotations.SubmitFormAction cs_cast_res = ((obj)) as global::Aspose.Pdf.Annotations.SubmitFormAction;
+        global::Aspose.Pdf.Annotations.SubmitFormAction cs_cast_res = (obj) as global::Aspose.Pdf.Annotations.SubmitFormAction;
         if ((((object)(cs_cast_res))) != null) {
             *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((object)(cs_cast_res)))).ToPointer();
             return 1;

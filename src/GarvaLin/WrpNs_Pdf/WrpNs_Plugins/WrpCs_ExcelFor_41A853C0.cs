@@ -18,10 +18,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                         PdfToExcelOptions.ExcelFormat expr = (PdfToExcelOptions.ExcelFormat)(value);
                         int result;
                         *@argOut_1 = (int)(expr);
-                        result = (1);
+                        result = 1;
                         return result;
                     default:
-                        result = (0);
+                        result = 0;
                         return result;
                 }
             }
@@ -45,10 +45,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                         int result;
                         obj = (PdfToExcelOptions.ExcelFormat)(value);
                         *@argOut_1 = (int)(obj);
-                        result = (1);
+                        result = 1;
                         return result;
                     default:
-                        result = (0);
+                        result = 0;
                         return result;
                 }
             }
@@ -78,7 +78,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_1 = (int)((PdfToExcelOptions.ExcelFormat)(GenericMarshaler.ToObjInstance(arg_0)));
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (PyInterruptContextException) {
@@ -94,7 +94,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_0 = (GenericMarshaler.FromObjInstance((PdfToExcelOptions.ExcelFormat)(arg_self)).ToPointer());
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (PyInterruptContextException) {
@@ -110,7 +110,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_0 = (GenericMarshaler.FromObjInstance(typeof(PdfToExcelOptions.ExcelFormat)).ToPointer());
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (PyInterruptContextException) {
@@ -126,7 +126,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_0 = (GenericMarshaler.FromObjInstance(((PdfToExcelOptions.ExcelFormat)(arg_self)).GetType()).ToPointer());
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (PyInterruptContextException) {

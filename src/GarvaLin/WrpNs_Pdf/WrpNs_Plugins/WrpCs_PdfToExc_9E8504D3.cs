@@ -132,10 +132,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                         global::Aspose.Pdf.Plugins.PdfToExcelOptions expr = (global::Aspose.Pdf.Plugins.PdfToExcelOptions)(value);
                         int result;
                         *@argOut_1 = (GenericMarshaler.FromObjInstance(expr).ToPointer());
-                        result = (1);
+                        result = 1;
                         return result;
                     default:
-                        result = (0);
+                        result = 0;
                         return result;
                 }
             }
@@ -159,10 +159,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                         int result;
                         obj = value;
                         *@argOut_1 = (GenericMarshaler.FromObjInstance(obj).ToPointer());
-                        result = (1);
+                        result = 1;
                         return result;
                     default:
-                        result = (0);
+                        result = 0;
                         return result;
                 }
             }
@@ -192,7 +192,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_1 = (GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Plugins.PdfToExcelOptions)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -208,7 +208,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_0 = (GenericMarshaler.FromObjInstance(typeof(PdfToExcelOptions)).ToPointer());
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {

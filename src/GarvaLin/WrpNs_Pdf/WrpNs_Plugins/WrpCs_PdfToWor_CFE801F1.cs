@@ -113,10 +113,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                         global::Aspose.Pdf.Plugins.PdfToWordOptions expr = (global::Aspose.Pdf.Plugins.PdfToWordOptions)(value);
                         int result;
                         *@argOut_1 = (GenericMarshaler.FromObjInstance(expr).ToPointer());
-                        result = (1);
+                        result = 1;
                         return result;
                     default:
-                        result = (0);
+                        result = 0;
                         return result;
                 }
             }
@@ -140,10 +140,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                         int result;
                         obj = value;
                         *@argOut_1 = (GenericMarshaler.FromObjInstance(obj).ToPointer());
-                        result = (1);
+                        result = 1;
                         return result;
                     default:
-                        result = (0);
+                        result = 0;
                         return result;
                 }
             }
@@ -173,7 +173,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_1 = (GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Plugins.PdfToWordOptions)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -189,7 +189,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_0 = (GenericMarshaler.FromObjInstance(typeof(PdfToWordOptions)).ToPointer());
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {

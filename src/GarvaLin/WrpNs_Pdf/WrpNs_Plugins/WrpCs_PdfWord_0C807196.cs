@@ -51,10 +51,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                         global::Aspose.Pdf.Plugins.PdfWord expr = (global::Aspose.Pdf.Plugins.PdfWord)(value);
                         int result;
                         *@argOut_1 = (GenericMarshaler.FromObjInstance(expr).ToPointer());
-                        result = (1);
+                        result = 1;
                         return result;
                     default:
-                        result = (0);
+                        result = 0;
                         return result;
                 }
             }
@@ -78,10 +78,10 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                         int result;
                         obj = value;
                         *@argOut_1 = (GenericMarshaler.FromObjInstance(obj).ToPointer());
-                        result = (1);
+                        result = 1;
                         return result;
                     default:
-                        result = (0);
+                        result = 0;
                         return result;
                 }
             }
@@ -111,7 +111,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_1 = (GenericMarshaler.FromObjInstance((global::Aspose.Pdf.Plugins.PdfWord)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -127,7 +127,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             try {
                 int result;
                 *@argOut_0 = (GenericMarshaler.FromObjInstance(typeof(PdfWord)).ToPointer());
-                result = (1);
+                result = 1;
                 return result;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
