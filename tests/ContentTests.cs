@@ -18,8 +18,9 @@ namespace GarvaLin.Tests
     public unsafe class ContentTests
     {
         // The host's functions: Visit(Fill) of a host operator selector (table 1, slot 11, the
-        // selector's field 000), and item reads of a host list of floats (PyApiList_FCB07591).
-        const int VisitFillSlot = 11, FloatListType = 61;
+        // selector's field 000) and Visit(MP) (slot 23, field 012), and item reads of a host list of
+        // floats (PyApiList_FCB07591).
+        const int VisitFillSlot = 11, VisitMarkedPointSlot = 23, FloatListType = 61;
 
         [ThreadStatic] static List<(nint Self, object Operator)> t_visits;
         [ThreadStatic] static int t_visitResult;
@@ -28,6 +29,7 @@ namespace GarvaLin.Tests
         static ContentTests()
         {
             HostFixture.SetHostFunction(1, VisitFillSlot, (nint)(delegate* unmanaged<nint, nint, nint*, int>)&VisitFill);
+            HostFixture.SetHostFunction(1, VisitMarkedPointSlot, (nint)(delegate* unmanaged<nint, nint, nint*, int>)&VisitFill);
             HostFixture.SetHostFunction(2 + FloatListType, 0, (nint)(delegate* unmanaged<nint, int, float*, int>)&FloatListGetItem);
         }
 
@@ -97,12 +99,17 @@ namespace GarvaLin.Tests
             var visit = Assert.Single(t_visits);
             Assert.Equal(selector, visit.Self);
             Assert.Same(GenericMarshaler.ToObjInstance(fill), visit.Operator);
+            // Every operator's Accept takes the host's selector, a marked point's too.
+            using var tag = new HostString("Tag");
+            nint markedPoint = WrpCs_MP_44EEA250.ctor_000_MP(tag.Ptr);
+            WrpCs_MP_44EEA250.call_000_Accept(markedPoint, &arg);
+            Assert.Same(GenericMarshaler.ToObjInstance(markedPoint), t_visits[^1].Operator);
             // The library's own selector is taken where a selector is.
             var own = HostFixture.ObjectArg(WrpCs_Operator_619E39CC.ctor_000_OperatorSelector());
             WrpCs_Fill_E2640FF3.call_000_Accept(fill, &own);
             Assert.Empty(HostFixture.Errors);
             HostFixture.Release(selector);
-            HostFixture.Free(fill, own.Value);
+            HostFixture.Free(fill, markedPoint, own.Value);
         }
 
         [Fact]

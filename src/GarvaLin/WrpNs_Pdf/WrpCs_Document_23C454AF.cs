@@ -152,13 +152,13 @@ namespace GarvaLin.WrpNs_Pdf
 
         /// <summary>
         /// The third argument arrives as a variant because ICustomSecurityHandler is an interface,
-        /// and ToVarInstance can deliver any implementing object.
+        /// and ToTwinOrgnInstance can deliver any implementing object, the host's own too.
         /// </summary>
         public static unsafe nint ctor_007_Document(VariantArg* arg_0, PyStringArg* arg_1, VariantArg* arg_2)
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Document(WrpStream.ToProtoStream(arg_0, null), GenericMarshaler.ToString(arg_1), (Aspose.Pdf.Security.ICustomSecurityHandler)GenericMarshaler.ToVarInstance(arg_2)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Document(WrpStream.ToProtoStream(arg_0, null), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_2)));
             }
             catch (PyInterruptContextException)
             {
@@ -196,7 +196,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Document(WrpStream.ToProtoStream(arg_0, null), GenericMarshaler.ToString(arg_1), arg_2, (Aspose.Pdf.Security.ICustomSecurityHandler)GenericMarshaler.ToVarInstance(arg_3)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Document(WrpStream.ToProtoStream(arg_0, null), GenericMarshaler.ToString(arg_1), arg_2, GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_3)));
             }
             catch (PyInterruptContextException)
             {
@@ -251,7 +251,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Document(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (Aspose.Pdf.Security.ICustomSecurityHandler)GenericMarshaler.ToVarInstance(arg_2)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Document(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_2)));
             }
             catch (PyInterruptContextException)
             {
@@ -302,7 +302,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Document(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), arg_2, (Aspose.Pdf.Security.ICustomSecurityHandler)GenericMarshaler.ToVarInstance(arg_3)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Document(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), arg_2, GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_3)));
             }
             catch (PyInterruptContextException)
             {
@@ -984,7 +984,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                ((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_self)).Encrypt(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (Aspose.Pdf.Facades.DocumentPrivilege)GenericMarshaler.ToObjInstance(arg_2), (Aspose.Pdf.Security.ICustomSecurityHandler)GenericMarshaler.ToVarInstance(arg_3));
+                ((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_self)).Encrypt(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (Aspose.Pdf.Facades.DocumentPrivilege)GenericMarshaler.ToObjInstance(arg_2), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_3));
             }
             catch (PyInterruptContextException)
             {
@@ -999,7 +999,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                ((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_self)).Encrypt(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (Aspose.Pdf.Permissions)arg_2, (Aspose.Pdf.Security.ICustomSecurityHandler)GenericMarshaler.ToVarInstance(arg_3));
+                ((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_self)).Encrypt(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (Aspose.Pdf.Permissions)arg_2, GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_3));
             }
             catch (PyInterruptContextException)
             {
@@ -2073,7 +2073,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                ((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_self)).OpenAction = (Aspose.Pdf.Annotations.IAppointment)GenericMarshaler.ToVarInstance(arg_0);
+                ((Aspose.Pdf.Document)GenericMarshaler.ToObjInstance(arg_self)).OpenAction = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Annotations.IAppointment, GarvaLin.WrpNs_Pdf.WrpNs_Annotations.RwpCs_IAppoint_9B2612C7>(arg_0);
             }
             catch (PyInterruptContextException)
             {

@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Pdf
             // unchanged.
             try
             {
-                ((global::Aspose.Pdf.INamedDestinationCollection)(GenericMarshaler.ToObjInstance(arg_self))).Add(GenericMarshaler.ToString(arg_0), (global::Aspose.Pdf.Annotations.IAppointment)GenericMarshaler.ToVarInstance(arg_1));
+                ((global::Aspose.Pdf.INamedDestinationCollection)(GenericMarshaler.ToObjInstance(arg_self))).Add(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Annotations.IAppointment, global::GarvaLin.WrpNs_Pdf.WrpNs_Annotations.RwpCs_IAppoint_9B2612C7>(arg_1));
                 return;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Pdf
             {
                 // The hard cast makes a value that is not an IWarningCallback throw; the error is
                 // reported and the old handler stays. A null variant clears the handler.
-                GenericMarshaler.ToObjInstance<Aspose.Pdf.LoadOptions>(arg_self).WarningHandler = (Aspose.Pdf.IWarningCallback)GenericMarshaler.ToVarInstance(arg_0);
+                GenericMarshaler.ToObjInstance<Aspose.Pdf.LoadOptions>(arg_self).WarningHandler = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IWarningCallback, RwpCs_IWarning_0F7060BE>(arg_0);
             }
             catch (PyInterruptContextException)
             {

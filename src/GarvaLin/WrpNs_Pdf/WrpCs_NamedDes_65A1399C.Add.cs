@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Pdf
 				var _iv_self = GenericMarshaler.ToObjInstance(arg_self);
 				var _a0 = GenericMarshaler.ToString(arg_0);
 				// A null variant passes this cast as null, so a null value reaches Add unchanged.
-				var _a1 = (global::Aspose.Pdf.Annotations.IAppointment)GenericMarshaler.ToVarInstance(arg_1);
+				var _a1 = GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Annotations.IAppointment, global::GarvaLin.WrpNs_Pdf.WrpNs_Annotations.RwpCs_IAppoint_9B2612C7>(arg_1);
 				((global::Aspose.Pdf.NamedDestinationCollection)_iv_self).Add(_a0, _a1);
 			}
 			catch (PyInterruptContextException)

@@ -228,7 +228,7 @@ namespace GarvaLin.WrpNs_Pdf
 			try
 			{
 				var self = (Aspose.Pdf.OperatorCollection)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-				var arg_0_c = (Aspose.Pdf.IOperatorSelector)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+				var arg_0_c = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0);
 				self.Accept(arg_0_c);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -183,7 +183,7 @@ namespace GarvaLin.WrpNs_Pdf
             try
             {
                 ((OutlineItemCollection)GenericMarshaler.ToObjInstance(arg_self)).Destination =
-                    (Aspose.Pdf.Annotations.IAppointment)GenericMarshaler.ToVarInstance(arg_0);
+                    GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Annotations.IAppointment, GarvaLin.WrpNs_Pdf.WrpNs_Annotations.RwpCs_IAppoint_9B2612C7>(arg_0);
             }
             catch (PyInterruptContextException)
             {

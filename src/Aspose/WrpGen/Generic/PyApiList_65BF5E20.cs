@@ -26,7 +26,7 @@ namespace Aspose.WrpGen.Generic
                 #pragma warning disable 162
                 // The variant is converted, then cast; an object not implementing the interface
                 // throws here.
-                value = (Aspose.Pdf.IBoundsCheckableItem) GenericMarshaler.ToVarInstance(&_localArgOut_0);
+                value = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IBoundsCheckableItem, GarvaLin.WrpNs_Pdf.RwpCs_IBoundsC_145C77B9>(&_localArgOut_0);
                 #pragma warning restore 162
             }
             else

@@ -59,7 +59,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // The cast fails if the variant's object does not implement the interface;
                     // cleanup still runs.
-                    value = (IBoundsCheckableItem)GenericMarshaler.ToVarInstance(&argOut_0);
+                    value = GenericMarshaler.ToTwinOrgnInstance<IBoundsCheckableItem, GarvaLin.WrpNs_Pdf.RwpCs_IBoundsC_145C77B9>(&argOut_0);
                 }
                 else
                 {

@@ -38,9 +38,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                // ToVarInstance converts the variant argument before the cast to the element
+                // ToTwinOrgnInstance converts the variant argument before the cast to the element
                 // interface. A mismatch throws and is reported.
-                Aspose.Pdf.DataEditor.ICosPdfPrimitive param_0 = (Aspose.Pdf.DataEditor.ICosPdfPrimitive)GenericMarshaler.ToVarInstance(arg_0);
+                Aspose.Pdf.DataEditor.ICosPdfPrimitive param_0 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.DataEditor.ICosPdfPrimitive, GarvaLin.WrpNs_Pdf.WrpNs_DataEditor.RwpCs_ICosPdfP_206FD624>(arg_0);
                 ((ICollection<Aspose.Pdf.DataEditor.ICosPdfPrimitive>)handle.Target).Add(param_0);
             }
             catch (PyInterruptContextException)
@@ -57,7 +57,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                Aspose.Pdf.DataEditor.ICosPdfPrimitive param_0 = (Aspose.Pdf.DataEditor.ICosPdfPrimitive)GenericMarshaler.ToVarInstance(arg_0);
+                Aspose.Pdf.DataEditor.ICosPdfPrimitive param_0 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.DataEditor.ICosPdfPrimitive, GarvaLin.WrpNs_Pdf.WrpNs_DataEditor.RwpCs_ICosPdfP_206FD624>(arg_0);
                 ICollection<Aspose.Pdf.DataEditor.ICosPdfPrimitive> __self = ((ICollection<Aspose.Pdf.DataEditor.ICosPdfPrimitive>)handle.Target);
                 // Success is judged by the change in size: 1 if removed, 0 if absent, and -1 on
                 // error.
@@ -188,7 +188,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                Aspose.Pdf.DataEditor.ICosPdfPrimitive value = (Aspose.Pdf.DataEditor.ICosPdfPrimitive)GenericMarshaler.ToVarInstance(arg_0);
+                Aspose.Pdf.DataEditor.ICosPdfPrimitive value = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.DataEditor.ICosPdfPrimitive, GarvaLin.WrpNs_Pdf.WrpNs_DataEditor.RwpCs_ICosPdfP_206FD624>(arg_0);
                 return ((ICollection<Aspose.Pdf.DataEditor.ICosPdfPrimitive>)handle.Target).Contains(value) ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -208,7 +208,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IEnumerable<Aspose.Pdf.DataEditor.ICosPdfPrimitive> list = (IEnumerable<Aspose.Pdf.DataEditor.ICosPdfPrimitive>)handle.Target;
-                Aspose.Pdf.DataEditor.ICosPdfPrimitive item = (Aspose.Pdf.DataEditor.ICosPdfPrimitive)GenericMarshaler.ToVarInstance(arg_0);
+                Aspose.Pdf.DataEditor.ICosPdfPrimitive item = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.DataEditor.ICosPdfPrimitive, GarvaLin.WrpNs_Pdf.WrpNs_DataEditor.RwpCs_ICosPdfP_206FD624>(arg_0);
                 int res = 0;
                 foreach (var x in list)
                 {

@@ -534,7 +534,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
         {
             try
             {
-                ((Aspose.Pdf.Annotations.LinkAnnotation)GenericMarshaler.ToObjInstance(arg_self)).Destination = (Aspose.Pdf.Annotations.IAppointment)GenericMarshaler.ToVarInstance(arg_0);
+                ((Aspose.Pdf.Annotations.LinkAnnotation)GenericMarshaler.ToObjInstance(arg_self)).Destination = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Annotations.IAppointment, RwpCs_IAppoint_9B2612C7>(arg_0);
             }
             catch (PyInterruptContextException ex)
             {

@@ -163,7 +163,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
     {
       try
       {
-        ((Aspose.Pdf.Annotations.GoToAction)GenericMarshaler.ToObjInstance(self)).Destination = (Aspose.Pdf.Annotations.IAppointment)GenericMarshaler.ToVarInstance(value);
+        ((Aspose.Pdf.Annotations.GoToAction)GenericMarshaler.ToObjInstance(self)).Destination = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Annotations.IAppointment, RwpCs_IAppoint_9B2612C7>(value);
       }
       catch(PyInterruptContextException)
       {

@@ -154,7 +154,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Annotations
     {
       try
       {
-        ((Aspose.Pdf.Annotations.GoToAction)(Aspose.Pdf.Annotations.GoToRemoteAction)GenericMarshaler.ToObjInstance(self)).Destination = (Aspose.Pdf.Annotations.IAppointment)GenericMarshaler.ToVarInstance(value);
+        ((Aspose.Pdf.Annotations.GoToAction)(Aspose.Pdf.Annotations.GoToRemoteAction)GenericMarshaler.ToObjInstance(self)).Destination = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Annotations.IAppointment, RwpCs_IAppoint_9B2612C7>(value);
       }
       catch(PyInterruptContextException)
       {

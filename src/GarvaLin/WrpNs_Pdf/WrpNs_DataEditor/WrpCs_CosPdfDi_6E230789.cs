@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_DataEditor
         public static unsafe bool call_000_TryGetValue( /* borrow */ IntPtr /* P_Aspose_WrpGen_Interop_PyObjectArg */ arg_self, /* borrow */ /* P_Aspose_WrpGen_Interop_PyStringArg */ PyStringArg* arg_0, /* P_Aspose_WrpGen_Interop_VariantArg */ VariantArg* arg_1 /* s_methodOutPara_Impl_Val_CosPdfDictionary_ref_Aspose_Pdf_DataEditor_ICosPdfPrimitive*/, PyObjectOutArg* argOut_1, void** argTrPinHandleStack)
         {
             try {
-                /* s_methodOutParaApiDecl_Impl_Val_CosPdfDictionary_ref_Aspose_Pdf_DataEditor_ICosPdfPrimitive */global::Aspose.Pdf.DataEditor.ICosPdfPrimitive tempVal_arg_1 = (global::Aspose.Pdf.DataEditor.ICosPdfPrimitive)GenericMarshaler.ToVarInstance(arg_1);
+                /* s_methodOutParaApiDecl_Impl_Val_CosPdfDictionary_ref_Aspose_Pdf_DataEditor_ICosPdfPrimitive */global::Aspose.Pdf.DataEditor.ICosPdfPrimitive tempVal_arg_1 = GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.DataEditor.ICosPdfPrimitive, RwpCs_ICosPdfP_206FD624>(arg_1);
                 bool s_retValOrOut = default(bool);
                 s_retValOrOut = ((global::Aspose.Pdf.DataEditor.CosPdfDictionary)GenericMarshaler.ToObjInstance(arg_self)).TryGetValue(/* s_transTypeIn_Norpx_Sys_String_Ref_String_String */GenericMarshaler.ToString(arg_0), out /* for ByRef, Var */ tempVal_arg_1);
                 // This runs even when the lookup fails, so a miss still fills argOut_1 with
@@ -121,7 +121,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_DataEditor
         public static unsafe void call_000_Add( /* borrow */ IntPtr /* P_Aspose_WrpGen_Interop_PyObjectArg */ arg_self, /* borrow */ /* P_Aspose_WrpGen_Interop_PyStringArg */ PyStringArg* arg_0, /* borrow */ VariantArg* arg_1  /* P_Aspose_WrpGen_Interop_VariantArg */ )
         {
             try {
-                ((global::Aspose.Pdf.DataEditor.CosPdfDictionary)GenericMarshaler.ToObjInstance(arg_self)).Add(/* s_transTypeIn_Norpx_Sys_String_Ref_String_String */GenericMarshaler.ToString(arg_0), /* s_transTypeIn_Norpx_Aspose_Pdf_DataEditor_ICosPdfPrimitive_Ref_ICosPdfPrimitive_Aspose_Pdf_DataEditor_ICosPdfPrimitive */(global::Aspose.Pdf.DataEditor.ICosPdfPrimitive)GenericMarshaler.ToVarInstance(arg_1));
+                ((global::Aspose.Pdf.DataEditor.CosPdfDictionary)GenericMarshaler.ToObjInstance(arg_self)).Add(/* s_transTypeIn_Norpx_Sys_String_Ref_String_String */GenericMarshaler.ToString(arg_0), /* s_transTypeIn_Norpx_Aspose_Pdf_DataEditor_ICosPdfPrimitive_Ref_ICosPdfPrimitive_Aspose_Pdf_DataEditor_ICosPdfPrimitive */GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.DataEditor.ICosPdfPrimitive, RwpCs_ICosPdfP_206FD624>(arg_1));
             } catch (PyInterruptContextException) {
             } catch (Exception s_ex_0) {
                 ExchangeHost.ReportException(s_ex_0);

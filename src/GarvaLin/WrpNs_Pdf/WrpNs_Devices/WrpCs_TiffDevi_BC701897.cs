@@ -64,7 +64,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice((Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_1), (Aspose.Pdf.IIndexBitmapConverter)GenericMarshaler.ToVarInstance(arg_2)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice((Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_2)));
             }
             catch (PyInterruptContextException)
             {
@@ -102,7 +102,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice((Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Pdf.IIndexBitmapConverter)GenericMarshaler.ToVarInstance(arg_1)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice((Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_1)));
             }
             catch (PyInterruptContextException)
             {
@@ -163,7 +163,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice(arg_0, arg_1, (Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(arg_2), (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_3), (Aspose.Pdf.IIndexBitmapConverter)GenericMarshaler.ToVarInstance(arg_4)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice(arg_0, arg_1, (Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(arg_2), (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_3), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_4)));
             }
             catch (PyInterruptContextException)
             {
@@ -201,7 +201,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice((Aspose.Pdf.PageSize)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(arg_1), (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_2), (Aspose.Pdf.IIndexBitmapConverter)GenericMarshaler.ToVarInstance(arg_3)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice((Aspose.Pdf.PageSize)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Pdf.Devices.Resolution)GenericMarshaler.ToObjInstance(arg_1), (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_2), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_3)));
             }
             catch (PyInterruptContextException)
             {
@@ -282,7 +282,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice(arg_0, arg_1, (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_2), (Aspose.Pdf.IIndexBitmapConverter)GenericMarshaler.ToVarInstance(arg_3)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice(arg_0, arg_1, (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_2), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_3)));
             }
             catch (PyInterruptContextException)
             {
@@ -301,7 +301,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Devices
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice((Aspose.Pdf.PageSize)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_1), (Aspose.Pdf.IIndexBitmapConverter)GenericMarshaler.ToVarInstance(arg_2)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Devices.TiffDevice((Aspose.Pdf.PageSize)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Pdf.Devices.TiffSettings)GenericMarshaler.ToObjInstance(arg_1), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_2)));
             }
             catch (PyInterruptContextException)
             {

@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             try
             {
                 ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.BDC)GenericMarshaler.ToObjInstance(arg_self)).Accept(
-                    (Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                    GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -300,7 +300,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             try
             {
                 ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.BI)GenericMarshaler.ToObjInstance(arg_self)).Accept(
-                    (Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                    GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -607,7 +607,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             try
             {
                 ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.BMC)GenericMarshaler.ToObjInstance(arg_self)).Accept(
-                    (Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                    GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -792,7 +792,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             try
             {
                 ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.BT)GenericMarshaler.ToObjInstance(arg_self)).Accept(
-                    (Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                    GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -939,7 +939,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             try
             {
                 ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.BX)GenericMarshaler.ToObjInstance(arg_self)).Accept(
-                    (Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                    GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException)
             {

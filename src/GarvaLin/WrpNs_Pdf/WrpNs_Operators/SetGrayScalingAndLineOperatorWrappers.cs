@@ -74,7 +74,7 @@ namespace GarvaLin
                 {
                     try
                     {
-                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetGrayStroke)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept((global::Aspose.Pdf.IOperatorSelector)global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0));
+                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetGrayStroke)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept(global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
                     {
@@ -322,7 +322,7 @@ namespace GarvaLin
                 {
                     try
                     {
-                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetGray)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept((global::Aspose.Pdf.IOperatorSelector)global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0));
+                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetGray)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept(global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
                     {
@@ -524,7 +524,7 @@ namespace GarvaLin
                 {
                     try
                     {
-                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetHorizontalTextScaling)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept((global::Aspose.Pdf.IOperatorSelector)global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0));
+                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetHorizontalTextScaling)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept(global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
                     {
@@ -728,7 +728,7 @@ namespace GarvaLin
                 {
                     try
                     {
-                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetLineCap)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept((global::Aspose.Pdf.IOperatorSelector)global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0));
+                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetLineCap)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept(global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
                     {
@@ -953,7 +953,7 @@ namespace GarvaLin
                 {
                     try
                     {
-                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetLineJoin)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept((global::Aspose.Pdf.IOperatorSelector)global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0));
+                        ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.SetLineJoin)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept(global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
                     {

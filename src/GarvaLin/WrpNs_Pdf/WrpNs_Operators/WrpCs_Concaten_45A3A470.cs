@@ -64,7 +64,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         {
             try
             {
-                ((Aspose.Pdf.Operators.ConcatenateMatrix)GenericMarshaler.ToObjInstance(arg_self)).Accept((Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                ((Aspose.Pdf.Operators.ConcatenateMatrix)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
                 return;
             }
             catch (PyInterruptContextException)

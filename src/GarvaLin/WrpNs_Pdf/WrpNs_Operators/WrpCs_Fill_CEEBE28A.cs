@@ -38,7 +38,7 @@ public unsafe static void call_000_Accept(
 	) {
 	try {
     ((Aspose.Pdf.Operator)(global::Aspose.Pdf.Operators.Fill)GenericMarshaler.ToObjInstance(arg_self)).Accept(
-        (global::Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0)
+        GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0)
         );
 	}
     catch (PyInterruptContextException) {

@@ -31,7 +31,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				((MoveTo)ToObjInstance(arg_self) as Operator).Accept((IOperatorSelector)ToVarInstance(arg_0));
+				((MoveTo)ToObjInstance(arg_self) as Operator).Accept(ToTwinOrgnInstance<IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
 			}
 			catch (PyInterruptContextException) { }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); }

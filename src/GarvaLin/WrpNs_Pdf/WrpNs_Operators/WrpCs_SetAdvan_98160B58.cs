@@ -168,7 +168,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 		{
 			try
 			{
-				((global::Aspose.Pdf.Operators.SetAdvancedColor) GenericMarshaler.ToObjInstance(arg_self)).Accept((global::Aspose.Pdf.IOperatorSelector) GenericMarshaler.ToVarInstance(arg_0));
+				((global::Aspose.Pdf.Operators.SetAdvancedColor) GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
 			}
 			catch (PyInterruptContextException)
 			{

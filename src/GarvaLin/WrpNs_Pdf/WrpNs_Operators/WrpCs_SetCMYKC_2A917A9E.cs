@@ -72,7 +72,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 			// operator and the error is reported.
 			try
 			{
-				((asp.Operator)(aspops.SetCMYKColor)com.GenericMarshaler.ToObjInstance(@__self__)).Accept((asp.IOperatorSelector)com.GenericMarshaler.ToVarInstance(@ive));
+				((asp.Operator)(aspops.SetCMYKColor)com.GenericMarshaler.ToObjInstance(@__self__)).Accept(com.GenericMarshaler.ToTwinOrgnInstance<asp.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(@ive));
 			}
 			catch (com.PyInterruptContextException)
 			{

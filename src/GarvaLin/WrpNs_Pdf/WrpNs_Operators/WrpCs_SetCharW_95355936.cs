@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 			// IOperatorSelector; a wrong variant type throws and is reported.
 			try
 			{
-				((asp.Operator)(aspops.SetCharWidth)com.GenericMarshaler.ToObjInstance(@__self__)).Accept((asp.IOperatorSelector)com.GenericMarshaler.ToVarInstance(@ive));
+				((asp.Operator)(aspops.SetCharWidth)com.GenericMarshaler.ToObjInstance(@__self__)).Accept(com.GenericMarshaler.ToTwinOrgnInstance<asp.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(@ive));
 			}
 			catch (com.PyInterruptContextException)
 			{

@@ -48,7 +48,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 			// the base class's virtual dispatch.
 			try
 			{
-				((asp.Operator)(aspops.SetCharWidthBoundingBox)com.GenericMarshaler.ToObjInstance(@__self__)).Accept((asp.IOperatorSelector)com.GenericMarshaler.ToVarInstance(@ive));
+				((asp.Operator)(aspops.SetCharWidthBoundingBox)com.GenericMarshaler.ToObjInstance(@__self__)).Accept(com.GenericMarshaler.ToTwinOrgnInstance<asp.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(@ive));
 			}
 			catch (com.PyInterruptContextException)
 			{

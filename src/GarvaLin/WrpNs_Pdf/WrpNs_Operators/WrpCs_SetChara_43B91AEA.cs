@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
 			// the wrong object.
 			try
 			{
-				((asp.Operator)(aspops.SetCharacterSpacing)com.GenericMarshaler.ToObjInstance(@__self__)).Accept((asp.IOperatorSelector)com.GenericMarshaler.ToVarInstance(@ive));
+				((asp.Operator)(aspops.SetCharacterSpacing)com.GenericMarshaler.ToObjInstance(@__self__)).Accept(com.GenericMarshaler.ToTwinOrgnInstance<asp.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(@ive));
 			}
 			catch (com.PyInterruptContextException)
 			{

@@ -146,7 +146,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         {
             try
             {
-                ((Operator)(SetColor)GenericMarshaler.ToObjInstance(arg_self)).Accept((IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                ((Operator)(SetColor)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException) { }
             catch (Exception exn)

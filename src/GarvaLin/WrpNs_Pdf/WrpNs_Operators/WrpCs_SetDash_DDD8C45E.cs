@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
         {
             try
             {
-                ((Operator)(SetDash)GenericMarshaler.ToObjInstance(arg_self)).Accept((IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                ((Operator)(SetDash)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException) { }
             catch (Exception exn)

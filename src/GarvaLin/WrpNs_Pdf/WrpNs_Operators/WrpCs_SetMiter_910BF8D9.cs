@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
              Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
             try {
-                ((Aspose.Pdf.Operators.SetMiterLimit)GenericMarshaler.ToObjInstance(arg_self)).Accept((Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                ((Aspose.Pdf.Operators.SetMiterLimit)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException) {
                 return;

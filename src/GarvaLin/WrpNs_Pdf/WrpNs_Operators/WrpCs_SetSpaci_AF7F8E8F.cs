@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             // InvalidCastException, which is reported like any other error.
             try
             {
-                ((SetSpacingMoveToNextLineShowText)GenericMarshaler.ToObjInstance(arg_self)).Accept((IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                ((SetSpacingMoveToNextLineShowText)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
                 return;
             }
             catch (PyInterruptContextException)

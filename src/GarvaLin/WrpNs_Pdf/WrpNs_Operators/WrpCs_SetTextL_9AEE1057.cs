@@ -46,7 +46,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             // A selector of the wrong type fails the cast and is reported.
             try
             {
-                ((SetTextLeading)GenericMarshaler.ToObjInstance(arg_self)).Accept((IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                ((SetTextLeading)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
                 return;
             }
             catch (PyInterruptContextException)

@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             // A selector of the wrong type fails the cast and is reported.
             try
             {
-                ((SetTextRise)GenericMarshaler.ToObjInstance(arg_self)).Accept((IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0));
+                ((SetTextRise)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
                 return;
             }
             catch (PyInterruptContextException)

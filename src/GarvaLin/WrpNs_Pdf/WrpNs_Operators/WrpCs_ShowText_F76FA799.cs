@@ -80,7 +80,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators {
             // this operator.
             try {
                 ((global::Aspose.Pdf.Operator)(global::Aspose.Pdf.Operators.ShowText)GenericMarshaler.ToObjInstance(arg_self)).Accept(
-                    (global::Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0)
+                    GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0)
                 );
             } catch (PyInterruptContextException) {
             } catch (System.Exception e) {

@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators {
             // The selector sees this operator through the base operator type's Accept.
             try {
                 ((global::Aspose.Pdf.Operator)(global::Aspose.Pdf.Operators.Stroke)GenericMarshaler.ToObjInstance(arg_self)).Accept(
-                    (global::Aspose.Pdf.IOperatorSelector)GenericMarshaler.ToVarInstance(arg_0)
+                    GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0)
                 );
             } catch (PyInterruptContextException) {
             } catch (System.Exception e) {

@@ -49,7 +49,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 Aspose.Pdf.Plugins.DocConverter target = (Aspose.Pdf.Plugins.DocConverter)GenericMarshaler.ToObjInstance(arg_self);
                 // Aspose::Pdf::Plugins::DocConverter::Process-methods<c100>
                 // Selected overload InstanceMethod/ITagged PreselectedConditionalPairItem via PropertyAlias none for auto-prop NONE
-                Aspose.Pdf.Plugins.IPluginOptions s_arg_0 = (Aspose.Pdf.Plugins.IPluginOptions)GenericMarshaler.ToVarInstance(arg_0);
+                Aspose.Pdf.Plugins.IPluginOptions s_arg_0 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0);
                 // The options argument is passed as a variant and cast to the interface, so any
                 // options type implementing IPluginOptions is accepted, and a type that does not
                 // implement it throws before Process runs.

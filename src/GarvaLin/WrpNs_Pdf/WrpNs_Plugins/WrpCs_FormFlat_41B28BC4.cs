@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 // Both casts are direct, so a wrong self type or options type throws and is
                 // reported as IntPtr.Zero. A null options variant is passed on to Process
                 // unchanged.
-                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Plugins.FormFlattener)GenericMarshaler.ToObjInstance(arg_self)).Process((global::Aspose.Pdf.Plugins.IPluginOptions)GenericMarshaler.ToVarInstance(arg_0)));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Plugins.FormFlattener)GenericMarshaler.ToObjInstance(arg_self)).Process(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
                 #pragma warning restore
             }
 			catch(PyInterruptContextException) { return IntPtr.Zero; }

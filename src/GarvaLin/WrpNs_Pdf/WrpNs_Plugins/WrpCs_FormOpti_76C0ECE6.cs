@@ -23,7 +23,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((global::Aspose.Pdf.Plugins.FormOptions)GenericMarshaler.ToObjInstance(arg_self)).AddInput((global::Aspose.Pdf.Plugins.IDataSource)GenericMarshaler.ToVarInstance(arg_0));
+				((global::Aspose.Pdf.Plugins.FormOptions)GenericMarshaler.ToObjInstance(arg_self)).AddInput(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
 			}
 			catch(PyInterruptContextException) { }
             catch (Exception exc){ ExchangeHost.ReportException(exc); }
@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				((global::Aspose.Pdf.Plugins.FormOptions)GenericMarshaler.ToObjInstance(arg_self)).AddOutput((global::Aspose.Pdf.Plugins.IDataSource)GenericMarshaler.ToVarInstance(arg_0));
+				((global::Aspose.Pdf.Plugins.FormOptions)GenericMarshaler.ToObjInstance(arg_self)).AddOutput(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
 			}
 			catch(PyInterruptContextException) { }
             catch (Exception exc){ ExchangeHost.ReportException(exc); }

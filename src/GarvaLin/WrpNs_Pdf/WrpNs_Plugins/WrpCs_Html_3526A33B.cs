@@ -49,7 +49,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 Aspose.Pdf.Plugins.Html plugin = (Aspose.Pdf.Plugins.Html)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 // A direct cast, so options of another type throw an InvalidCastException, which
                 // is reported to the host rather than returning 0 silently.
-                Aspose.Pdf.Plugins.IPluginOptions options = (Aspose.Pdf.Plugins.IPluginOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                Aspose.Pdf.Plugins.IPluginOptions options = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0);
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(plugin.Process(options));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 Aspose.Pdf.Plugins.IPlugin plugin = (Aspose.Pdf.Plugins.IPlugin)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 // A direct cast: options of the wrong type throw, and 0 is returned after the
                 // error is reported.
-                Aspose.Pdf.Plugins.IPluginOptions options = (Aspose.Pdf.Plugins.IPluginOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                Aspose.Pdf.Plugins.IPluginOptions options = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0);
                 // The result is marshalled as a plain object handle; a null result gives a null
                 // handle rather than an error.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(plugin.Process(options));

@@ -33,7 +33,7 @@ unsafe public static IntPtr call_000_Process(IntPtr arg_self, VariantArg* arg_0)
     {
         // The variant argument is hard-cast to IPluginOptions, so a wrong options type throws and
         // is reported, and the host gets a zero pointer instead of a result.
-        return GenericMarshaler.FromObjInstance(((Merger) GenericMarshaler.ToObjInstance(arg_self)).Process((IPluginOptions) GenericMarshaler.ToVarInstance(arg_0)));
+        return GenericMarshaler.FromObjInstance(((Merger) GenericMarshaler.ToObjInstance(arg_self)).Process(GenericMarshaler.ToTwinOrgnInstance<IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
     }
     catch (PyInterruptContextException)
     {

@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				Ofd self = (Ofd)GenericMarshaler.ToObjInstance(arg_self);
 				// If the variant holds a non-IPluginOptions object, the cast throws; that is
 				// reported and zero is returned.
-				IPluginOptions options = (IPluginOptions)GenericMarshaler.ToVarInstance(arg_0);
+				IPluginOptions options = GenericMarshaler.ToTwinOrgnInstance<IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0);
 				IPluginResult res = self.Process(options);
 				// Process may return null, so the nullable marshaler is used.
 				return GenericMarshaler.FromObjInstance(res);

@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				Optimizer self = (Optimizer)GenericMarshaler.ToObjInstance(arg_self);
 				// If the variant is not an IPluginOptions, the cast throws; that is reported and
 				// zero is returned.
-				IPluginOptions options = (IPluginOptions)GenericMarshaler.ToVarInstance(arg_0);
+				IPluginOptions options = GenericMarshaler.ToTwinOrgnInstance<IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0);
 				IPluginResult res = self.Process(options);
 				// A null result from Process goes to the host as a null handle.
 				return GenericMarshaler.FromObjInstance(res);

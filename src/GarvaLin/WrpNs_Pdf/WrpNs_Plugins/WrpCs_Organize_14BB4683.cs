@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				OrganizerBaseOptions self = (OrganizerBaseOptions)GenericMarshaler.ToObjInstance(arg_self);
 				// Any IDataSource implementation is accepted; any other object makes the cast
 				// throw, and that is reported.
-				IDataSource source = (IDataSource)GenericMarshaler.ToVarInstance(arg_0);
+				IDataSource source = GenericMarshaler.ToTwinOrgnInstance<IDataSource, RwpCs_IDataSou_21FA7880>(arg_0);
 				self.AddInput(source);
 			}
 			catch (PyInterruptContextException)
@@ -55,7 +55,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				OrganizerBaseOptions self = (OrganizerBaseOptions)GenericMarshaler.ToObjInstance(arg_self);
 				// The same cast rules apply to outputs as to inputs.
-				IDataSource target = (IDataSource)GenericMarshaler.ToVarInstance(arg_0);
+				IDataSource target = GenericMarshaler.ToTwinOrgnInstance<IDataSource, RwpCs_IDataSou_21FA7880>(arg_0);
 				self.AddOutput(target);
 			}
 			catch (PyInterruptContextException)

@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				PdfAConvertOptions self = (PdfAConvertOptions)GenericMarshaler.ToObjInstance(arg_self);
 				// The target must implement IDataSource, or the cast throws and the error is
 				// reported.
-				IDataSource target = (IDataSource)GenericMarshaler.ToVarInstance(arg_0);
+				IDataSource target = GenericMarshaler.ToTwinOrgnInstance<IDataSource, RwpCs_IDataSou_21FA7880>(arg_0);
 				self.AddOutput(target);
 			}
 			catch (PyInterruptContextException)

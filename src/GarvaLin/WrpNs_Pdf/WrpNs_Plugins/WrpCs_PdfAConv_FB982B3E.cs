@@ -37,8 +37,7 @@ public static class WrpCs_PdfAConv_FB982B3E {
                 ((Aspose.Pdf.Plugins.PdfAConverter)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)                 ).
                     Process(
-                        (Aspose.Pdf.Plugins.IPluginOptions)
-                            Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0)
+                        Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)
                     )
             );
         }

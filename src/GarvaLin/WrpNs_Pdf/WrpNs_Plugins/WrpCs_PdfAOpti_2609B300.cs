@@ -17,7 +17,7 @@ public static class WrpCs_PdfAOpti_2609B300 {
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)
             ).
             AddInput(
-                (Aspose.Pdf.Plugins.IDataSource)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0));
+                Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         }
@@ -155,7 +155,7 @@ public static class WrpCs_PdfAOpti_2609B300 {
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)
             ).
             LogOutputSource = 
-                (Aspose.Pdf.Plugins.IDataSource)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         }

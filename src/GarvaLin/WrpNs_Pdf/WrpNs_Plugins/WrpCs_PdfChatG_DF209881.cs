@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((Plugins.PdfChatGpt)GenericMarshaler.ToObjInstance(arg_self)).Process((Plugins.IPluginOptions)GenericMarshaler.ToVarInstance(arg_0)));
+				return GenericMarshaler.FromObjInstance(((Plugins.PdfChatGpt)GenericMarshaler.ToObjInstance(arg_self)).Process(GenericMarshaler.ToTwinOrgnInstance<Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             // throws InvalidCastException, which is reported, and nothing is added.
             try
             {
-                ((PdfChatGptOptions)ToObjInstance(arg_self)).AddInput((IDataSource)ToVarInstance(arg_0));
+                ((PdfChatGptOptions)ToObjInstance(arg_self)).AddInput(ToTwinOrgnInstance<IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
             }
             catch(ExceptionInterruptContextException)
             {
@@ -60,7 +60,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         {
             try
             {
-                ((PdfChatGptOptions)ToObjInstance(arg_self)).AddOutput((IDataSource)ToVarInstance(arg_0));
+                ((PdfChatGptOptions)ToObjInstance(arg_self)).AddOutput(ToTwinOrgnInstance<IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
             }
             catch(ExceptionInterruptContextException)
             {

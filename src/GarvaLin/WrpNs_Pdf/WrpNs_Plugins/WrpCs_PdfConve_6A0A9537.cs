@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// The options argument arrives as a variant and is cast to IPluginOptions; a wrong
 				// type throws InvalidCastException, which is reported and yields IntPtr.Zero.
-				return GenericMarshaler.FromObjInstance(((PdfConverter)GenericMarshaler.ToObjInstance(arg_self)).Process((IPluginOptions)GenericMarshaler.ToVarInstance(arg_0)));
+				return GenericMarshaler.FromObjInstance(((PdfConverter)GenericMarshaler.ToObjInstance(arg_self)).Process(GenericMarshaler.ToTwinOrgnInstance<IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
 			}
 			catch(PyInterruptContextException)
 			{

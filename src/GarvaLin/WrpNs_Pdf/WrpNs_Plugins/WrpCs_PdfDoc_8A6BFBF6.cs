@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 // The options variant is cast to IPluginOptions, so a non-plugin object fails with
                 // a reported InvalidCastException and a zero handle. The result is wrapped with
                 // FromObjInstance, which is not the non-null variant used by the constructors.
-                return FromObjInstance(((PdfDoc)ToObjInstance(arg_self)).Process((IPluginOptions)ToVarInstance(arg_0)));
+                return FromObjInstance(((PdfDoc)ToObjInstance(arg_self)).Process(ToTwinOrgnInstance<IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
             }
             catch(ExceptionInterruptContextException)
             {

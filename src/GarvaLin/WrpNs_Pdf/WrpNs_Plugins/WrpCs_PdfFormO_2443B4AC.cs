@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 ((Aspose.Pdf.Plugins.PdfFormOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(
                     arg_self)).AddDataSource(
-                    (Aspose.Pdf.Plugins.IDataSource)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(
+                    Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(
                         arg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 ((Aspose.Pdf.Plugins.PdfFormOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(
                     arg_self)).AddSaveDataSource(
-                    (Aspose.Pdf.Plugins.IDataSource)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(
+                    Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(
                         arg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -30,7 +30,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 // Whatever Process returns is marshaled back as an object handle; a null result
                 // and a failure both reach the host as the default handle.
-                return GenericMarshaler.FromObjInstance(((Aspose.Pdf.Plugins.PdfForm)GenericMarshaler.ToObjInstance(arg_self)).Process((Aspose.Pdf.Plugins.IPluginOptions)GenericMarshaler.ToVarInstance(arg_0)));
+                return GenericMarshaler.FromObjInstance(((Aspose.Pdf.Plugins.PdfForm)GenericMarshaler.ToObjInstance(arg_self)).Process(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception e_bt) { ExchangeHost.ReportException(e_bt); return default; }

@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 // A variant that is not an IPluginOptions throws at the cast; the exception is
                 // reported and a zero handle returned. The result is wrapped with FromObjInstance,
                 // which is not the non-null variant used by the constructors.
-                return FromObjInstance(((PdfHtml)ToObjInstance(arg_self)).Process((IPluginOptions)ToVarInstance(arg_0)));
+                return FromObjInstance(((PdfHtml)ToObjInstance(arg_self)).Process(ToTwinOrgnInstance<IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
             }
             catch(ExceptionInterruptContextException)
             {

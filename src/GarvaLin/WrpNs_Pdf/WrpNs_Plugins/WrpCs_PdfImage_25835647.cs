@@ -40,7 +40,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
             {
                 return 
                     GenericMarshaler.FromObjInstance(
-                        ((PdfImage)GenericMarshaler.ToObjInstance(arg_self)).Process((IPluginOptions)GenericMarshaler.ToVarInstance(arg_0))
+                        ((PdfImage)GenericMarshaler.ToObjInstance(arg_self)).Process(GenericMarshaler.ToTwinOrgnInstance<IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0))
                     );
             }
             catch(PyInterruptContextException)

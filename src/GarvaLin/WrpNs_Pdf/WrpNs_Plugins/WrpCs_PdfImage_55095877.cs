@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         {
             try
             {
-                ((PdfImageOptions)GenericMarshaler.ToObjInstance(arg_self)).AddDataSource((IDataSource)GenericMarshaler.ToVarInstance(arg_0));
+                ((PdfImageOptions)GenericMarshaler.ToObjInstance(arg_self)).AddDataSource(GenericMarshaler.ToTwinOrgnInstance<IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
             }
             catch(PyInterruptContextException)
             {

@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 var argObj_self = (Aspose.Pdf.Plugins.PdfOrganizer)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 // The options come in as a variant, so the host may pass any IPluginOptions
                 // implementation, such as the split, resize, compress or optimize options.
-                var argObj_0 = (Aspose.Pdf.Plugins.IPluginOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var argObj_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0);
                 // Any exception from the library call is reported to the host and a zero handle is
                 // returned.
                 var argRet_0 = argObj_self.Process(argObj_0);

@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         {
             try
             {
-                ((Aspose.Pdf.Plugins.PdfOrganizerOptions)GenericMarshaler.ToObjInstance(arg_self)).AddDataSource((Aspose.Pdf.Plugins.IDataSource)GenericMarshaler.ToVarInstance(arg_0));
+                ((Aspose.Pdf.Plugins.PdfOrganizerOptions)GenericMarshaler.ToObjInstance(arg_self)).AddDataSource(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
             }
             catch (PyInterruptContextException) { }
             catch (Exception e_bt) { ExchangeHost.ReportException(e_bt); }
@@ -34,7 +34,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         {
             try
             {
-                ((Aspose.Pdf.Plugins.PdfOrganizerOptions)GenericMarshaler.ToObjInstance(arg_self)).AddSaveDataSource((Aspose.Pdf.Plugins.IDataSource)GenericMarshaler.ToVarInstance(arg_0));
+                ((Aspose.Pdf.Plugins.PdfOrganizerOptions)GenericMarshaler.ToObjInstance(arg_self)).AddSaveDataSource(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
             }
             catch (PyInterruptContextException) { }
             catch (Exception e_bt) { ExchangeHost.ReportException(e_bt); }

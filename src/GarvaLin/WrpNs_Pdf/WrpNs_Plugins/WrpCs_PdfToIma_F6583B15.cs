@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			// exception that is reported, and nothing is added.
 			try{
 				((Aspose.Pdf.Plugins.PdfToImageOptions)GenericMarshaler.ToObjInstance(arg_self))
-					.AddInput((Aspose.Pdf.Plugins.IDataSource)GenericMarshaler.ToVarInstance(arg_0));
+					.AddInput(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
 			}
 			catch(PyInterruptContextException){
 			}
@@ -27,7 +27,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			// Works like AddInput, with the same cast rule for IDataSource.
 			try{
 				((Aspose.Pdf.Plugins.PdfToImageOptions)GenericMarshaler.ToObjInstance(arg_self))
-					.AddOutput((Aspose.Pdf.Plugins.IDataSource)GenericMarshaler.ToVarInstance(arg_0));
+					.AddOutput(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
 			}
 			catch(PyInterruptContextException){
 			}

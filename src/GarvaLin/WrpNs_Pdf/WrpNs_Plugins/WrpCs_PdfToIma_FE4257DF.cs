@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 				// The options are hard-cast to IPluginOptions; a null or default handle means the
 				// call failed and the exception, unless it was an interrupt, has been reported.
 				return GenericMarshaler.FromObjInstance(((Aspose.Pdf.Plugins.PdfToImage)GenericMarshaler.ToObjInstance(arg_self))
-					.Process((Aspose.Pdf.Plugins.IPluginOptions)GenericMarshaler.ToVarInstance(arg_0)));
+					.Process(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
 			}
 			catch(PyInterruptContextException){
 				return default(IntPtr);

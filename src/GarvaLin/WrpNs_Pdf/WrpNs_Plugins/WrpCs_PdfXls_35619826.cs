@@ -48,7 +48,7 @@ public static unsafe IntPtr call_000_Process(IntPtr arg_self, VariantArg* arg_0)
     {
         // The argument arrives as a variant, so it may hold any object; a wrong type fails at this
         // cast and is reported as an exception.
-        var arg_0_var = (Aspose.Pdf.Plugins.IPluginOptions)GenericMarshaler.ToVarInstance(arg_0);
+        var arg_0_var = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0);
 
         var arg_ret_ = ((TPdfXlsModel)GenericMarshaler.ToObjInstance(arg_self)).Process(arg_0_var);
         return GenericMarshaler.FromObjInstance(arg_ret_);

@@ -40,7 +40,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         {
             try {
                 return GenericMarshaler.FromObjInstance((( global::Aspose.Pdf.Plugins.Signature)GenericMarshaler.ToObjInstance(arg_self))
-                .Process(( global::Aspose.Pdf.Plugins.IPluginOptions )GenericMarshaler.ToVarInstance( arg_0 )));
+                .Process(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>( arg_0 )));
             }
             catch( PyInterruptContextException ) {
                 return IntPtr.Zero;

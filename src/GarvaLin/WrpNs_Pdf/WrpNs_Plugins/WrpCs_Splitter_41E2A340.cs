@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         // type is reported as a cast error and 0 is returned. The plugin result is passed back as
         // an object handle, whatever its concrete type.
         return GenericMarshaler.FromObjInstance(((Aspose.Pdf.Plugins.Splitter)GenericMarshaler.ToObjInstance(arg_self)).Process(
-          (Aspose.Pdf.Plugins.IPluginOptions)GenericMarshaler.ToVarInstance(arg_0)
+          GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)
         ));
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)

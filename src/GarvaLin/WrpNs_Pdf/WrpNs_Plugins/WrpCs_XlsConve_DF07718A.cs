@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                 // Both the self handle and the options variant are cast directly. A wrong type
                 // throws InvalidCastException, which is reported, and the caller gets IntPtr.Zero.
                 // A null variant reaches Process as null.
-                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Plugins.XlsConverter)GenericMarshaler.ToObjInstance(arg_self)).Process((global::Aspose.Pdf.Plugins.IPluginOptions)GenericMarshaler.ToVarInstance(arg_0)));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.Pdf.Plugins.XlsConverter)GenericMarshaler.ToObjInstance(arg_self)).Process(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
             }
             catch(PyInterruptContextException)
             {
