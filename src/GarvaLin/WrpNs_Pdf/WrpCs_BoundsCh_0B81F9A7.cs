@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Pdf
     {
       try
       {
-        (((Aspose.Pdf.BoundsCheckableList)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)))).Add((Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IBoundsCheckableItem, RwpCs_IBoundsC_145C77B9>(arg_0)));
+        (((Aspose.Pdf.BoundsCheckableList)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)))).Add(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IBoundsCheckableItem, RwpCs_IBoundsC_145C77B9>(arg_0));
         return;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -161,7 +161,7 @@ namespace GarvaLin.WrpNs_Pdf
       {
         // IndexOf returns -1 for a missing item. On error the result is default(int), 0, which
         // looks like a real index, so the caller must check the error state.
-        return (((Aspose.Pdf.BoundsCheckableList)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)))).IndexOf((Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IBoundsCheckableItem, RwpCs_IBoundsC_145C77B9>(arg_0)));
+        return (((Aspose.Pdf.BoundsCheckableList)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)))).IndexOf(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IBoundsCheckableItem, RwpCs_IBoundsC_145C77B9>(arg_0));
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {

@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Pdf
             // swallowed without a second report.
             try
             {
-                ((Aspose.Pdf.Operator)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept((Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0)));
+                ((Aspose.Pdf.Operator)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Accept(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -44,7 +44,7 @@ namespace GarvaLin.WrpNs_Pdf
         {
             try
             {
-                ((SaveOptions)GenericMarshaler.ToObjInstance(arg_self)).WarningHandler = (GenericMarshaler.ToTwinOrgnInstance<IWarningCallback, RwpCs_IWarning_0F7060BE>(arg_0));
+                ((SaveOptions)GenericMarshaler.ToObjInstance(arg_self)).WarningHandler = GenericMarshaler.ToTwinOrgnInstance<IWarningCallback, RwpCs_IWarning_0F7060BE>(arg_0);
             }
             catch (PyInterruptContextException)
             {

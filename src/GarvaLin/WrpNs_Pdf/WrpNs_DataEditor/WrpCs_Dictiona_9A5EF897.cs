@@ -124,7 +124,7 @@ public static unsafe bool call_000_TryGetValue(ObjId arg_self, PyStringArg* arg_
 	var host_p0 = ((Aspose.Pdf.DataEditor.DictionaryEditor)GenericMarshaler.ToObjInstance(arg_self));
 	// The incoming variant gives the out variable a starting value, but TryGetValue overwrites it
 	// before it is read.
-	var res_r1 = (GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.DataEditor.ICosPdfPrimitive, RwpCs_ICosPdfP_206FD624>(arg_1));
+	var res_r1 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.DataEditor.ICosPdfPrimitive, RwpCs_ICosPdfP_206FD624>(arg_1);
 	var res_r0 = host_p0.TryGetValue(GenericMarshaler.ToString(arg_0), out res_r1);
 	// The result is written back even when the key is missing, so the caller must check the
 	// boolean return before using the value.

@@ -174,7 +174,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try 
             { 
-                ((Aspose.Pdf.Facades.PdfConverter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SaveAsTIFF(Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), arg_1, arg_2, ((Aspose.Pdf.Devices.TiffSettings) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_3)), (Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_4)));
+                ((Aspose.Pdf.Facades.PdfConverter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SaveAsTIFF(Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), arg_1, arg_2, ((Aspose.Pdf.Devices.TiffSettings) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_3)), Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_4));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (Exception exn__) 
@@ -282,7 +282,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try 
             { 
-                ((Aspose.Pdf.Facades.PdfConverter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SaveAsTIFF(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null), arg_1, arg_2, ((Aspose.Pdf.Devices.TiffSettings) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_3)), (Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_4)));
+                ((Aspose.Pdf.Facades.PdfConverter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SaveAsTIFF(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null), arg_1, arg_2, ((Aspose.Pdf.Devices.TiffSettings) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_3)), Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_4));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (Exception exn__) 
@@ -308,7 +308,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try 
             { 
-                ((Aspose.Pdf.Facades.PdfConverter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SaveAsTIFF(Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), ((Aspose.Pdf.Devices.TiffSettings) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)), (Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_2)));
+                ((Aspose.Pdf.Facades.PdfConverter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SaveAsTIFF(Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), ((Aspose.Pdf.Devices.TiffSettings) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)), Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_2));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (Exception exn__) 
@@ -334,7 +334,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
         {
             try 
             { 
-                ((Aspose.Pdf.Facades.PdfConverter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SaveAsTIFF(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null), ((Aspose.Pdf.Devices.TiffSettings) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)), (Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_2)));
+                ((Aspose.Pdf.Facades.PdfConverter) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SaveAsTIFF(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null), ((Aspose.Pdf.Devices.TiffSettings) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)), Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IIndexBitmapConverter, RwpCs_IIndexBi_D187563C>(arg_2));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (Exception exn__) 

@@ -104,7 +104,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
     {
       try
       {
-        return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Facades.PdfFileInfo(WrpStream.ToProtoStream(arg_0, null), GenericMarshaler.ToString(arg_1), (GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_2))));
+        return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Facades.PdfFileInfo(WrpStream.ToProtoStream(arg_0, null), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_2)));
       }
       catch (PyInterruptContextException)
       {
@@ -155,7 +155,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Facades
     {
       try
       {
-        return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Facades.PdfFileInfo(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_2))));
+        return GenericMarshaler.FromNotNullInstance(new Aspose.Pdf.Facades.PdfFileInfo(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Security.ICustomSecurityHandler, GarvaLin.WrpNs_Pdf.WrpNs_Security.RwpCs_ICustomS_E9F32F3B>(arg_2)));
       }
       catch (PyInterruptContextException)
       {

@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators {
         /// </summary>
         public static unsafe void call_000_Accept(nint arg_self, VariantArg* arg_0) {
             try {
-                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.CurveTo1)GenericMarshaler.ToObjInstance(arg_self)).Accept(((GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0))));
+                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.CurveTo1)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException) {}
             catch (System.Exception e) {
@@ -192,7 +192,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators {
         /// </summary>
         public static unsafe void call_000_Accept(nint arg_self, VariantArg* arg_0) {
             try {
-                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.CurveTo2)GenericMarshaler.ToObjInstance(arg_self)).Accept(((GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0))));
+                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.CurveTo2)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException) {}
             catch (System.Exception e) {
@@ -322,7 +322,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators {
 
         public static unsafe void call_000_Accept(nint arg_self, VariantArg* arg_0) {
             try {
-                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.CurveTo)GenericMarshaler.ToObjInstance(arg_self)).Accept(((GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0))));
+                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.CurveTo)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException) {}
             catch (System.Exception e) {
@@ -599,7 +599,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators {
 
         public static unsafe void call_000_Accept(nint arg_self, VariantArg* arg_0) {
             try {
-                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.Do)GenericMarshaler.ToObjInstance(arg_self)).Accept(((GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0))));
+                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.Do)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException) {}
             catch (System.Exception e) {
@@ -731,7 +731,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators {
 
         public static unsafe void call_000_Accept(nint arg_self, VariantArg* arg_0) {
             try {
-                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.DP)GenericMarshaler.ToObjInstance(arg_self)).Accept(((GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0))));
+                ((Aspose.Pdf.Operator)(Aspose.Pdf.Operators.DP)GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException) {}
             catch (System.Exception e) {

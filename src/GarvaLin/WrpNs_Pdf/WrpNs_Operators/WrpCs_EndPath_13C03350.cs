@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators {
         
         public static unsafe void call_000_Accept(nint arg_self, VariantArg* arg_0) {
             try {
-                ((Aspose.Pdf.Operator)((Aspose.Pdf.Operators.EndPath)(GenericMarshaler.ToObjInstance(arg_self)))).Accept(((GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0))));
+                ((Aspose.Pdf.Operator)((Aspose.Pdf.Operators.EndPath)(GenericMarshaler.ToObjInstance(arg_self)))).Accept(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             }
             catch (PyInterruptContextException) {
                 return;

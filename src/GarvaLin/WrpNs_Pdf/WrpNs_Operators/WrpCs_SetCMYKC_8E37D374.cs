@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             // The selector is cast to IOperatorSelector. A variant holding any other type raises
             // an invalid cast, which is reported to the host, and Accept never runs.
             try {
-                ((global::Aspose.Pdf.Operator) (global::Aspose.Pdf.Operators.SetCMYKColorStroke) GenericMarshaler.ToObjInstance(arg_self)).Accept((GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0)));
+                ((global::Aspose.Pdf.Operator) (global::Aspose.Pdf.Operators.SetCMYKColorStroke) GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (System.Exception __ex) {
                 ExchangeHost.ReportException(__ex);

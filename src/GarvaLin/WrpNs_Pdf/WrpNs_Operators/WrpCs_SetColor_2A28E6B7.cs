@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             // Both the operator handle and the selector variant are cast before Accept. A wrong
             // type in either is reported to the host, and nothing is visited.
             try {
-                ((global::Aspose.Pdf.Operator) (global::Aspose.Pdf.Operators.SetColorSpace) GenericMarshaler.ToObjInstance(arg_self)).Accept((GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0)));
+                ((global::Aspose.Pdf.Operator) (global::Aspose.Pdf.Operators.SetColorSpace) GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (System.Exception __ex) {
                 ExchangeHost.ReportException(__ex);

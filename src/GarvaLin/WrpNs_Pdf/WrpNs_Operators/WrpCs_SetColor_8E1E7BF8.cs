@@ -31,7 +31,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Operators
             // The operator handle must be a SetColorSpaceStroke and the variant an
             // IOperatorSelector, or the cast fails and is reported.
             try {
-                ((global::Aspose.Pdf.Operator) (global::Aspose.Pdf.Operators.SetColorSpaceStroke) GenericMarshaler.ToObjInstance(arg_self)).Accept((GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0)));
+                ((global::Aspose.Pdf.Operator) (global::Aspose.Pdf.Operators.SetColorSpaceStroke) GenericMarshaler.ToObjInstance(arg_self)).Accept(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.IOperatorSelector, RwpCs_IOperato_F9A3A5B7>(arg_0));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (System.Exception __ex) {
                 ExchangeHost.ReportException(__ex);

@@ -15,7 +15,7 @@ public static class WrpCs_PdfConve_6246A751 {
         // The argument is hard-cast to IDataSource, so a value of another type is reported as an
         // InvalidCastException and nothing is added.
         try {
-            ((Aspose.Pdf.Plugins.PdfConverterOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddInput((Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0)));
+            ((Aspose.Pdf.Plugins.PdfConverterOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddInput(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
         catch (System.Exception ex) {
@@ -32,7 +32,7 @@ public static class WrpCs_PdfConve_6246A751 {
         // The same as AddInput: a non-IDataSource argument is reported as an error and the outputs
         // stay unchanged.
         try {
-            ((Aspose.Pdf.Plugins.PdfConverterOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddOutput((Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0)));
+            ((Aspose.Pdf.Plugins.PdfConverterOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddOutput(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
         catch (System.Exception ex) {

@@ -27,7 +27,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
                                            global::Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
             try {
-                return GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.Plugins.PdfExcel)(GenericMarshaler.ToObjInstance(arg_self))).Process(((GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0))))));
+                return GenericMarshaler.FromObjInstance((((global::Aspose.Pdf.Plugins.PdfExcel)(GenericMarshaler.ToObjInstance(arg_self))).Process(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0))));
             }
             catch (PyInterruptContextException) {
                 return default(global::System.IntPtr);

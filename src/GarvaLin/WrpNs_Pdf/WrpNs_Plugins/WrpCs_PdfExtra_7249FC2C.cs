@@ -15,7 +15,7 @@ public static class WrpCs_PdfExtra_7249FC2C {
         // Any argument that is not an IDataSource fails the cast and is reported; the input list
         // is left unchanged.
         try {
-            ((Aspose.Pdf.Plugins.PdfExtractorOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddInput((Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0)));
+            ((Aspose.Pdf.Plugins.PdfExtractorOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddInput(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
         catch (System.Exception ex) {

@@ -16,7 +16,7 @@ public static class WrpCs_PdfExtra_DAD01C96 {
         try {
             // The Process result is marshalled with FromObjInstance, so a null result also
             // produces whatever that marshaler gives for null.
-            return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Pdf.Plugins.PdfExtractor)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Process((Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0))));
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Pdf.Plugins.PdfExtractor)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Process(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
         catch (System.Exception ex) {

@@ -62,7 +62,7 @@ namespace GarvaLin
             // InvalidCastException, which is reported.
             return GenericMarshaler.FromObjInstance(
                     ((Aspose.Pdf.Plugins.PdfGenerator)GenericMarshaler.ToObjInstance(arg_self))
-                    .Process((GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, GarvaLin.WrpNs_Pdf.WrpNs_Plugins.RwpCs_IPluginO_FD3A8F66>(arg_0))));
+                    .Process(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, GarvaLin.WrpNs_Pdf.WrpNs_Plugins.RwpCs_IPluginO_FD3A8F66>(arg_0)));
           }
           catch (PyInterruptContextException)
           {

@@ -14,7 +14,7 @@ public static class WrpCs_PdfGener_A1D3AECD {
     public static unsafe void call_000_AddInput(System.IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {
         // A non-IDataSource argument is reported as a cast error and nothing is added.
         try {
-            ((Aspose.Pdf.Plugins.PdfGeneratorOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddInput((Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0)));
+            ((Aspose.Pdf.Plugins.PdfGeneratorOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddInput(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
         catch (System.Exception ex) {
@@ -30,7 +30,7 @@ public static class WrpCs_PdfGener_A1D3AECD {
     public static unsafe void call_000_AddOutput(System.IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {
         // The same cast rule as AddInput applies to outputs.
         try {
-            ((Aspose.Pdf.Plugins.PdfGeneratorOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddOutput((Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0)));
+            ((Aspose.Pdf.Plugins.PdfGeneratorOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AddOutput(Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IDataSource, RwpCs_IDataSou_21FA7880>(arg_0));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
         catch (System.Exception ex) {

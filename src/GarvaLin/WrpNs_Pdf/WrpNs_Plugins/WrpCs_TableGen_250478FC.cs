@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Aspose.Pdf.Plugins.TableGenerator)GenericMarshaler.ToObjInstance(arg_self)).Process((GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0))));
+                return GenericMarshaler.FromObjInstance(((Aspose.Pdf.Plugins.TableGenerator)GenericMarshaler.ToObjInstance(arg_self)).Process(GenericMarshaler.ToTwinOrgnInstance<Aspose.Pdf.Plugins.IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception pyInterrupt_5199E73F) { ExchangeHost.ReportException(pyInterrupt_5199E73F); return default; }

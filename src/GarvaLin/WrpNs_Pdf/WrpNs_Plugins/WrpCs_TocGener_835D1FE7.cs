@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Pdf.WrpNs_Plugins
 			{
 				// The result is marshaled with FromObjInstance, which differs from the
 				// constructor's FromNotNullInstance.
-				return GenericMarshaler.FromObjInstance(((TocGenerator)GenericMarshaler.ToObjInstance(arg_self)).Process((GenericMarshaler.ToTwinOrgnInstance<IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0))));
+				return GenericMarshaler.FromObjInstance(((TocGenerator)GenericMarshaler.ToObjInstance(arg_self)).Process(GenericMarshaler.ToTwinOrgnInstance<IPluginOptions, RwpCs_IPluginO_FD3A8F66>(arg_0)));
 			}
 			catch (PyInterruptContextException)
 			{
